@@ -1,0 +1,541 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using System.Drawing;
+using System.Data.Common;
+using System.ComponentModel;
+using System.IO;
+using System.Drawing.Imaging;
+using FirebirdSql.Data.FirebirdClient;
+using FirebirdSql.Data.Isql;
+using ControlLibrary2015;
+using ControlLibrary2015.Datagrids;
+using ControlLibrary2015.Datagrids.EditingControls;
+using ControlLibrary2015.ExpressButton;
+using ControlLibrary2015.Forms;
+using ControlLibrary2015.TabControls.CustomUserControl;
+using ControlLibrary2015.UserControls;
+using ControlLibrary2015.UserControlsOld;
+using BaseLine.Classes;
+using BaseLine.Datasets;
+using Microsoft.Win32;
+using AMSGridViewState = ControlLibrary2015.UserControlsOld.AMSGridViewState;
+using ButtonClickEventArgs = ControlLibrary2015.UserControlsOld.ButtonClickEventArgs;
+
+namespace BaseLine.Forms
+{
+    public partial class Form_ConfigurareOspatari : Form_BaseEx
+    {
+
+
+        private TipUser _tipUser;
+        private TabPagePanel tabPageDrepturi;
+        private System.Data.DataTable dtAccesMese;
+        private bool _supressCheckedChanged;
+
+        private System.ComponentModel.IContainer components;
+        private ControlLibrary2015.Datagrids.DataGridViewEx extendedDataGridView_Ospatari;
+        private ControlLibrary2015.UserControlsOld.AMSControlEx_Old amsControlEx_Operatori;
+        private BaseLine.Datasets.DS_Data ds_Data;
+        private System.Windows.Forms.OpenFileDialog openFileDialog1;
+        private ControlLibrary2015.TreeViews.TreeViewEx treeView1;
+        private System.Windows.Forms.CheckBox checkBox2;
+        private System.Windows.Forms.CheckBox checkBox3;
+        private System.Windows.Forms.CheckBox checkBox4;
+        private System.Windows.Forms.CheckBox checkBox5;
+        private System.Windows.Forms.CheckBox checkBox6;
+        private System.Windows.Forms.CheckBox checkBox7;
+        private System.Windows.Forms.CheckBox checkBox8;
+        private System.Windows.Forms.ImageList imageList1;
+        private System.Windows.Forms.CheckBox checkBox9;
+        private System.Windows.Forms.CheckBox checkBox10;
+        private System.Windows.Forms.CheckBox checkBox11;
+        private System.Windows.Forms.Label lbl_ParolaVeche;
+        private ControlLibrary2015.TextBoxes.TextBoxExtended txt_ParolaVeche;
+        private System.Windows.Forms.Label label2;
+        private ControlLibrary2015.TextBoxes.TextBoxExtended txt_ParolaNoua;
+        private System.Windows.Forms.Label label3;
+        private ControlLibrary2015.TextBoxes.TextBoxExtended txt_RepetaParola;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.HelpProvider helpProvider;
+        private System.Windows.Forms.CheckBox checkBox12;
+        private System.Windows.Forms.CheckBox checkBox13;
+        private System.Windows.Forms.CheckBox chk_IntraDirectInModVanzare;
+        private System.Windows.Forms.CheckBox checkBox15;
+        private System.Windows.Forms.CheckBox checkBox16;
+        private System.Windows.Forms.CheckBox checkBox17;
+        private System.Windows.Forms.CheckBox checkBox19;
+        private System.Windows.Forms.CheckBox checkBox20;
+        private System.Windows.Forms.CheckBox checkBox21;
+        private System.Windows.Forms.CheckBox checkBox22;
+        private System.Windows.Forms.CheckBox checkBox23;
+        private System.Windows.Forms.CheckBox checkBox24;
+        public System.Windows.Forms.BindingSource bs_Ospatari;
+        private System.Windows.Forms.RadioButton radioButton_Livrari;
+        private System.Windows.Forms.RadioButton radioButton_Restaurant;
+        private System.Windows.Forms.RadioButton radioButton_Normal;
+        private System.Windows.Forms.CheckBox checkBox1;
+        private System.Windows.Forms.CheckBox checkBox18;
+        private System.Windows.Forms.CheckBox checkBox26;
+        private System.Windows.Forms.CheckBox checkBox25;
+        private System.Windows.Forms.CheckBox checkBox27;
+        private System.Windows.Forms.CheckBox checkBox28;
+        private System.Windows.Forms.CheckBox checkBox29;
+        private System.Windows.Forms.CheckBox checkBox30;
+        private ControlLibrary2015.Datagrids.DataGridViewEx extendedDataGridView_AccesGestiuni;
+        private System.Windows.Forms.BindingSource gestiuniSetariBindingSource;
+        private System.Windows.Forms.CheckBox checkBox31;
+        private System.Windows.Forms.CheckBox checkBox32;
+        private System.Windows.Forms.CheckBox checkBox34;
+        private System.Windows.Forms.CheckBox checkBox33;
+        private System.Windows.Forms.CheckBox checkBox43;
+        private System.Windows.Forms.CheckBox checkBox45;
+        private System.Windows.Forms.CheckBox checkBox44;
+        private ControlLibrary2015.Datagrids.DataGridViewEx extendedDataGridView_AccesMese;
+        private ControlLibrary2015.Datagrids.DataGridViewCheckBoxColumnEx dataGridViewCheckBoxColumn1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Column2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn DENUMIRE;
+        private System.Windows.Forms.DataGridViewTextBoxColumn denumire_LOCATIE;
+        private System.Windows.Forms.DataGridViewTextBoxColumn NR_SCAUNE;
+        private ControlLibrary2015.Datagrids.DataGridViewScrollBarHelperColumn dataGridViewScrollBarHelperColumn3;
+        private System.Windows.Forms.CheckBox chk_DelogareAutomataLaIesireDePeMasa;
+        private System.Windows.Forms.CheckBox checkBox47;
+        private System.Windows.Forms.CheckBox checkBox48;
+        private ControlLibrary2015.GroupBoxes.GroupBoxEx collapsibleGroupBox_General;
+        private ControlLibrary2015.GroupBoxes.GroupBoxEx collapsibleGroupBox_OperatiiCasaMarcat;
+        private ControlLibrary2015.GroupBoxes.GroupBoxEx collapsibleGroupBox_ModulRestaurant;
+        private System.Windows.Forms.CheckBox checkBox49;
+        private System.Windows.Forms.CheckBox checkBox50;
+        private System.Windows.Forms.CheckBox checkBox51;
+        private System.Windows.Forms.CheckBox chk_CheckAllGestiuni;
+        private ControlLibrary2015.Datagrids.DataGridViewCheckBoxColumnEx Column_UseGestiune;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cODGESTIUNEDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dENUMIREGESTIUNEDataGridViewTextBoxColumn;
+        private ControlLibrary2015.Datagrids.DataGridViewScrollBarHelperColumn dataGridViewScrollBarHelperColumn2;
+        private System.Windows.Forms.BindingSource articoleGrupeBindingSource;
+        private System.Windows.Forms.TreeView treeView_AccesGrupe;
+        private System.Windows.Forms.Label label7;
+        private ControlLibrary2015.TextBoxes.TextBoxExtended txt_CardAcces;
+        private System.Windows.Forms.CheckBox checkBox52;
+        private System.Windows.Forms.CheckBox checkBox53;
+        private System.Windows.Forms.CheckBox checkBox56;
+        private System.Windows.Forms.Panel panel_Distantier;
+        private System.Windows.Forms.CheckBox checkBox57;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Column4;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cODDataGridViewTextBoxColumn;
+        private ControlLibrary2015.Datagrids.DataGridViewComboBoxColumnEx Column_TipUtilizator;
+        private System.Windows.Forms.DataGridViewTextBoxColumn usernameColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn nUMEDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cODBAREDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewButtonColumn Column1;
+        private System.Windows.Forms.DataGridViewImageColumn Column_Imagine;
+        private System.Windows.Forms.DataGridViewTextBoxColumn CNP;
+        private System.Windows.Forms.DataGridViewTextBoxColumn bULETINDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn pOLITIEDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewButtonColumn Column_AlegeCaleImagine;
+        private ControlLibrary2015.Datagrids.DataGridViewScrollBarHelperColumn dataGridViewScrollBarHelperColumn1;
+        private ControlLibrary2015.TabControls.CustomUserControl.TabControlCustom tabControlCustom1;
+        private ControlLibrary2015.TabControls.CustomUserControl.TabButton tabButtonl_DrepturiPubline;
+        private ControlLibrary2015.TabControls.CustomUserControl.TabPagePanel tabPagePanel_DrepturiPubLine;
+        private ControlLibrary2015.TabControls.CustomUserControl.TabButton tabButton_AccesMeniu;
+        private ControlLibrary2015.TabControls.CustomUserControl.TabPagePanel tabPagePanel_AccesMeniu;
+        private ControlLibrary2015.TabControls.CustomUserControl.TabButton tabButton_DrepturiMarketLine;
+        private ControlLibrary2015.TabControls.CustomUserControl.TabPagePanel tabPagePanel_DrepturiMarketLine;
+        private ControlLibrary2015.TabControls.CustomUserControl.TabButton tabButton_ParolaOperator;
+        private ControlLibrary2015.TabControls.CustomUserControl.TabPagePanel tabPagePanel_Parola;
+        private ControlLibrary2015.TabControls.CustomUserControl.TabButton tabButton_AccesMese;
+        private ControlLibrary2015.TabControls.CustomUserControl.TabPagePanel tabPagePanel_AccesMese;
+        private ControlLibrary2015.TabControls.CustomUserControl.TabButton tabButton_AccesGrupe;
+        private ControlLibrary2015.TabControls.CustomUserControl.TabPagePanel tabPagePanel_AccesGrupe;
+        private ControlLibrary2015.TabControls.CustomUserControl.TabButton tabButton_AccesGestiuni;
+        private ControlLibrary2015.TabControls.CustomUserControl.TabPagePanel tabPagePanel_AccesGestiuni;
+        private System.Windows.Forms.Label label6;
+        private ControlLibrary2015.GroupBoxes.GroupBoxEx collapsibleGroupBox_ModulHotel;
+        private System.Windows.Forms.CheckBox checkBox55;
+        private System.Windows.Forms.CheckBox checkBox37;
+        private System.Windows.Forms.CheckBox checkBox42;
+        private System.Windows.Forms.CheckBox checkBox35;
+        private System.Windows.Forms.CheckBox checkBox41;
+        private System.Windows.Forms.CheckBox checkBox36;
+        private System.Windows.Forms.CheckBox checkBox40;
+        private System.Windows.Forms.CheckBox checkBox39;
+        private System.Windows.Forms.CheckBox checkBox54;
+        private System.Windows.Forms.CheckBox checkBox38;
+        private System.Windows.Forms.Label lbl_BottomRestaurant;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.CheckBox checkBox58;
+        private System.Windows.Forms.CheckBox checkBox59;
+        private System.Windows.Forms.CheckBox checkBox60;
+        private ControlLibrary2015.GroupBoxes.GroupBoxEx groupBoxEx1;
+        private ControlLibrary2015.GroupBoxes.GroupBoxEx groupBoxEx3;
+        private System.Windows.Forms.Label label11;
+        private ControlLibrary2015.GroupBoxes.GroupBoxEx groupBoxEx2;
+        private System.Windows.Forms.Label label8;
+        private ControlLibrary2015.Buttons.VistaButton btn_SchimbaParola;
+
+        public Form_ConfigurareOspatari()
+        {
+            InitializeComponent();
+
+        }
+
+        private void Form_Ospatari_Load(object sender, EventArgs e)
+        {
+            bs_Ospatari.BindingComplete += Bs_Ospatari_BindingComplete;
+            
+            tabPageDrepturi = tabPagePanel_DrepturiPubLine;
+
+            DataTable tableTip = new DataTable();
+            tableTip.Columns.Add("tip");
+            tableTip.Columns.Add("denumire");
+            if (globalShare.ProductName == "MarketLine")
+            {
+                Text = "Casieri";
+
+                tabPageDrepturi = tabPagePanel_DrepturiMarketLine;
+                tabPageDrepturi.TabText = "Drepturi";
+                tabControlCustom1.RemoveTabPage(tabPagePanel_DrepturiPubLine);
+                tabControlCustom1.RemoveTabPage(tabPagePanel_AccesMese);
+                extendedDataGridView_Ospatari.Columns.Remove(Column1);
+
+                tableTip.Rows.Add("Administrator", "ADMIN");
+                tableTip.Rows.Add("SefSala", "Sef de tura");
+                tableTip.Rows.Add("Ospatar", "Vanzator");
+                tableTip.Rows.Add("Custom", "Custom");
+
+            }
+
+            if (globalShare.ProductName == "PubLine")
+            {
+                tabPageDrepturi = tabPagePanel_DrepturiPubLine;
+                tabPageDrepturi.Text = "Drepturi";
+                tabControlCustom1.RemoveTabPage(tabPagePanel_DrepturiMarketLine);
+                tableTip.Rows.Add("Administrator", "ADMIN");
+                tableTip.Rows.Add("SefSala", "Sef de tura");
+                tableTip.Rows.Add("Ospatar", "Ospatar");
+                tableTip.Rows.Add("Custom", "Custom");
+
+            }
+            Column_TipUtilizator.DataSource = tableTip;
+
+            helpProvider.HelpNamespace = globalShare.GetHelpNamespace();
+            FbCommand fbCmd = new FbCommand("", globalShare.GetDataConnectionServer(true));
+            fbCmd.CommandText = "SELECT * FROM ospatari";
+            Functions.OpenConnection(fbCmd.Connection);
+            ds_Data.OSPATARI.Load(fbCmd.ExecuteReader());
+            Functions.CloseConnection(fbCmd.Connection);
+
+            CitesteDrepturiMeniu();
+            CitesteAccesGestiuni();
+            CitesteAccesGrupe();
+
+            
+
+             MenuRight dr = globalShare.currentUser.GetDrepturiMeniu("toolStripMenuItem_Ospatari");
+             amsControlEx_Operatori.EnableAddButton = dr.PoateAdauga;
+             amsControlEx_Operatori.EnableEditButton = dr.PoateModifica;
+             amsControlEx_Operatori.EnableDeleteButton = dr.PoateSterge;
+
+            if (globalShare.currentUser.Tip == TipUser.Administrator)
+            {
+                txt_ParolaVeche.Visible = false;
+                lbl_ParolaVeche.Visible = false;
+                txt_ParolaNoua.ReadOnly = false;
+                txt_RepetaParola.ReadOnly = false;
+                txt_CardAcces.ReadOnly = false;
+                txt_CardAcces.PasswordChar = '\0';
+            }
+            tabControlCustom1.SelectedTab = tabPageDrepturi;
+        }
+
+        private void Bs_Ospatari_BindingComplete(object sender, BindingCompleteEventArgs e)
+        {
+            CheckBox chk = e.Binding.Control as CheckBox;
+            if (chk == null)
+                return;
+
+            if ((bs_Ospatari.Current as DataRowView)["tip"].ToString() == "Administrator" && chk != chk_IntraDirectInModVanzare)
+            {
+                chk.Checked = true;
+            }
+            if (chk.Checked)
+                chk.ForeColor = Color.Black;
+            else
+                chk.ForeColor = Color.Crimson;
+        }
+
+        private void Form_Ospatari_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (e.CloseReason == CloseReason.MdiFormClosing)
+            {
+                return;
+            }
+            globalShare.currentUser.LoadDrepturi();
+            globalShare.currentUser.LoadDrepturiMeniu();
+            globalShare.currentUser.ApplyMenuRights();
+        }
+
+        private void ospatariBindingSource_PositionChanged(object sender, EventArgs e)
+        {
+            if (amsControlEx_Operatori.CurrentState != AMSGridViewState.View)
+                return;
+
+            txt_ParolaVeche.Text = string.Empty;
+            txt_ParolaNoua.Text = string.Empty;
+            txt_RepetaParola.Text = string.Empty;
+
+            CitesteDrepturiMeniu();
+            CitesteAccesGestiuni();
+            CitesteAccesGrupe();
+            if (tabControlCustom1.TabContainer.Controls.Contains(tabPagePanel_AccesMese))
+                CitesteAccesMese();
+
+            DataRowView DRV = bs_Ospatari.Current as DataRowView;
+            txt_CardAcces.Text = DRV["cod_bare"].ToString();
+            radioButton_Normal.Checked = true;
+            radioButton_Restaurant.Checked = Functions.ParseBoolObject(DRV["start_restaurant"]);
+            radioButton_Livrari.Checked = Functions.ParseBoolObject(DRV["start_livrari"]);
+
+        }
+
+        private void extendedDataGridView_Ospatari_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.ColumnIndex == Column_AlegeCaleImagine.Index)
+            {
+                amsControlEx_Operatori.StartEdit();
+                if (openFileDialog1.ShowDialog() == DialogResult.OK)
+                {
+                    (bs_Ospatari.Current as DataRowView)["imagine"] = System.IO.File.ReadAllBytes(openFileDialog1.FileName);
+                    bs_Ospatari.ResetCurrentItem();
+                }
+            } else if(e.ColumnIndex==Column1.Index)
+            {
+                if (MeseButtonClick != null)
+                {
+                    MeseButtonClick(this, new EventArgs());
+                }
+            }
+        }
+
+
+
+        private void extendedDataGridView_Ospatari_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            try
+            {
+                if (e.ColumnIndex == Column_Imagine.Index)
+                {
+                    object val = extendedDataGridView_Ospatari[e.ColumnIndex, e.RowIndex].Value;
+                    if (val == null)
+                    {
+                        e.Value = null;
+                    }
+                    else
+                    {
+                        System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(16, 16);
+                        Graphics g = Graphics.FromImage(bmp);
+                        g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+                        Image image = Functions.ImageFromByte(val);
+                        if (image != null)
+                        {
+                            g.DrawImage(image, 0, 0, 16, 16);
+                            e.Value = bmp;
+                        }
+                    }
+                }
+            }
+            catch
+            { }
+        }
+
+        private void extendedDataGridView_Ospatari_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (extendedDataGridView_Ospatari.CurrentCell.ColumnIndex == Column_Imagine.Index &&
+                amsControlEx_Operatori.CurrentState == AMSGridViewState.Edit && e.KeyCode == Keys.Delete)
+            {
+                DataRowView dr = extendedDataGridView_Ospatari.CurrentRow.DataBoundItem as DataRowView;
+                extendedDataGridView_Ospatari.CurrentCell.Value = null;
+                dr["imagine"] = null;
+                extendedDataGridView_Ospatari.EndEdit();
+            }
+        }
+
+        private void amsControlEx1_GridButtonClick(ButtonClickEventArgs e)
+        {
+            if (e.Type == AMSGridViewState.Adding || e.Type == AMSGridViewState.Edit)
+                btn_SchimbaParola.Visible = false;
+            
+            if (e.Operatie == AMSGridViewOperation.Cancel)
+            {
+                
+                btn_SchimbaParola.Visible = true;
+            }
+
+            if (e.Type == AMSGridViewState.Edit && e.Data["username"].ToString().ToLower() == "admin")
+            {
+                extendedDataGridView_Ospatari.Columns["usernameColumn"].ReadOnly = true;
+                Column_TipUtilizator.ReadOnly = true;
+            }
+            else
+            {
+                extendedDataGridView_Ospatari.Columns["usernameColumn"].ReadOnly = false;
+                if (globalShare.currentUser.Tip == TipUser.Administrator)
+                    Column_TipUtilizator.ReadOnly = false;
+                else
+                    Column_TipUtilizator.ReadOnly = true;
+            }
+
+            if (e.Operatie == AMSGridViewOperation.Delete)
+            {
+                if (e.Data["cod"].ToString() == "0")
+                {                    
+                        Form_MessageBox.Show( "Nu puteti sterge administratorul.", globalShare.messageBoxTitle, Form_MessageBox.MessageBoxButtons.OK, ESVGImage.Warning);
+                        e.Cancel = true;                    
+                }              
+            }
+
+            if (e.Operatie == AMSGridViewOperation.Add)
+            {
+                e.Data["cod"] = globalShare.GetNextValue("cod", "ospatari");
+                e.Data["username"] = "";
+                e.Data["nume"] = "";
+                e.Data["parola"] = "";
+                e.Data["cod_bare"] = "";
+                e.Data["cnp"] = "";
+                e.Data["buletin"] = "";
+                e.Data["politie"] = "";
+                e.Data["imagine"] = null;
+                e.Data["tip"] = TipUser.Custom;
+                e.Data["START_RESTAURANT"] = 1;
+                e.Data["END_RESTAURANT"] = 0;
+                e.Data["END_PROGRAM"] = 0;
+                e.Data["ACCES_TOTAL_MESE"] = 0;
+                e.Data["ACCES_MESE"] = 0;
+                e.Data["VINDE_ARTICOL"] = 1;
+                e.Data["ANULEAZA_ARTICOL"] = 0;
+                e.Data["ANULEAZA_COMANDA"] = 0;
+                e.Data["DISCOUNT_ADAOS"] = 1;
+                e.Data["BON_FISCAL"] = 1;
+                e.Data["BON_FISCAL2"] = 1;
+                e.Data["GENEREAZA_FACTURA"] = 1;
+                e.Data["ISTORIC_FULL"] = 1;
+                e.Data["START_LIVRARI"] = 0;
+                e.Data["MODIFICA_PRET"] = 0;
+                e.Data["CASH_IN"] = 0;
+                e.Data["CASH_OUT"] = 0;
+                e.Data["RAPORT_Z"] = 0;
+                e.Data["ANULEAZA_COMANDA_INCASATA"] = 0;
+                e.Data["TRANSFERA_PRODUSE"] = 0;
+                e.Data["TRANSFERA_COMANDA"] = 0;
+                e.Data["PRINT_COMANDA_FERMA2"] = 1;
+                e.Data["PRINT_NOTA_PLATA"] = 1;
+                e.Data["POATE_INCASA_COMANDA"] = 1;
+                e.Data["AUTO_LOGOFF_ON_EXIT_TABLE"] = 0;
+                e.Data["POATE_INCASA_PE_PROTOCOL"] = 1;
+                e.Data["ISTORIC_MASA"] = 1;
+                e.Data["PRINT_RAPORT_INCASARI"] = 1;
+                e.Data["DEPASIRE_PLAFON_BF"] = 0;
+                e.Data["CHECKIN_ALTA_ZI"] = 0;
+                e.Data["DOUBLE_CHECKIN"] = 1;
+                e.Data["POATE_VINDE_FRACTIONAT"] = 1;
+                e.Data["STORNEAZA_ARTICOL"] = 0;
+
+                ds_Data.OSPATARI_DREPTURI.Clear();
+                RefreshDrepturi();
+
+                CitesteAccesGestiuni();
+                CitesteAccesMese();
+                foreach(DS_Data.GESTIUNI_SETARIRow r in ds_Data.GESTIUNI_SETARI)
+                {
+                    r["use"] = true;
+                }
+                tabControlCustom1.SelectedTab = tabPagePanel_Parola;
+
+                txt_ParolaVeche.Visible = false;
+                lbl_ParolaVeche.Visible = false;
+            }
+
+            if (e.Operatie == AMSGridViewOperation.Cancel)
+            {
+                e.Data.CancelEdit();
+                bs_Ospatari.ResetBindings(false);
+
+                CitesteDrepturiMeniu();
+                CitesteAccesGestiuni();
+                CitesteAccesGrupe();
+                CitesteAccesMese();
+
+
+                if (globalShare.currentUser.Tip != TipUser.Administrator)
+                {
+                    txt_ParolaVeche.Visible = true;
+                    lbl_ParolaVeche.Visible = true;
+                    txt_CardAcces.PasswordChar = '*';
+                }
+
+                if (e.Type == AMSGridViewState.Edit)
+                {
+                    txt_CardAcces.Text = e.Data["cod_bare"].ToString();
+                }
+            }
+        }
+
+        private void amsControlEx1_ValidatingRow(ButtonClickEventArgs e)
+        {
+            if (e.Operatie == AMSGridViewOperation.Accept)
+            {
+                DS_Data.OSPATARIRow otherUser = ds_Data.OSPATARI.Where(ospatar => ospatar.RowState == DataRowState.Unchanged &&
+                    ospatar.USERNAME.Trim().ToLower() == e.Data["username"].ToString().Trim().ToLower() && ospatar.COD.ToString() != e.Data["cod"].ToString()).FirstOrDefault();
+                if (otherUser != null)
+                {
+                    e.Cancel = true;
+                    Form_MessageBox.Show( "Username-ul nu este unic.", globalShare.messageBoxTitle, Form_MessageBox.MessageBoxButtons.OK, ESVGImage.Warning);
+                    return;
+                }
+
+                if (e.Data["nume"].ToString() == string.Empty || e.Data["username"].ToString() == string.Empty)
+                {
+                    e.Cancel = true;
+                    Form_MessageBox.Show( "Completati numele utilizatorului.", globalShare.messageBoxTitle, Form_MessageBox.MessageBoxButtons.OK, ESVGImage.Warning);
+                    return;
+                }
+
+                if (!Functions.IsNullOrEmpty(txt_ParolaNoua.Text) && txt_ParolaNoua.Text == txt_RepetaParola.Text)
+                {
+                    if (e.Type == AMSGridViewState.Edit && globalShare.currentUser.Tip != TipUser.Administrator &&
+                        "#" + EncryptionHelper.EncryptStringAES(txt_ParolaVeche.Text.Trim().ToLower(), globalShare.passSecret) != e.Data["parola"].ToString())
+                    {
+                        Form_MessageBox.Show( "Pentru a modifica parola, trebuie sa introduceti parola veche.", globalShare.messageBoxTitle, Form_MessageBox.MessageBoxButtons.OK, ESVGImage.Warning);
+                        e.Cancel = true;
+                        return;
+                    }
+
+                    e.Data["parola"] = "#" + EncryptionHelper.EncryptStringAES(txt_RepetaParola.Text.Trim().ToLower(), globalShare.passSecret);
+                }
+
+                if (!Functions.IsNullOrEmpty(txt_CardAcces.Text) && e.Data["cod_bare"].ToString() != txt_CardAcces.Text.Trim())
+                {
+                    if (globalShare.currentUser.Tip != TipUser.Administrator &&
+                        "#" + EncryptionHelper.EncryptStringAES(txt_ParolaVeche.Text.Trim().ToLower(), globalShare.passSecret) != e.Data["parola"].ToString())
+                    {
+                        Form_MessageBox.Show("Pentru a modifica codul de bare asociat cu cardul de acces, trebuie sa introduceti parola veche.", globalShare.messageBoxTitle, Form_MessageBox.MessageBoxButtons.OK, ESVGImage.Warning);
+                        e.Cancel = true;
+                        return;
+                    }
+
+                    e.Data["cod_bare"] = txt_CardAcces.Text.Trim();
+                }
+
+                if (e.Data["parola"].ToString() == string.Empty)
+                {                    
+                    e.Cancel = true;
+                    Form_MessageBox.Show( "Trebuie sa introduceti o parola.", globalShare.messageBoxTitle, Form_MessageBox.MessageBoxButtons.OK, ESVGImage.Warning);
+                    return;
+                }
+            }
+        }
+        public event EventHandler MeseButtonClick;
+    }
+}
