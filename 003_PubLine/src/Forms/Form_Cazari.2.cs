@@ -9,7 +9,6 @@ using ControlLibrary2005.Functions;
 using PubLine.Datasets;
 using FirebirdSql.Data.FirebirdClient;
 using BaseLine.Functions;
-using PubLine.Datasets.DS_HotelTableAdapters;
 using System.Data.SqlClient;
 using BaseLine;
 using System.Data.Common;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using PubLine.Datasets.DS_DataTableAdapters;
 using ControlLibrary2005.Functions;
 using ControlLibrary2005.Buttons;
 using ControlLibrary2005.RadioButtons;

@@ -13,7 +13,6 @@ using BaseLine.Classes;
 using PubLine.Classes;
 using ControlLibrary2005.Datagrids.Classes;
 using PubLine.Datasets;
-using PubLine.Datasets.DS_DataTableAdapters;
 using System.Drawing;
 using ControlLibrary2005.RadioButtons;
 using System.Data;

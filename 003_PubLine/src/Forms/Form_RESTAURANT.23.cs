@@ -25,6 +25,7 @@ using PubLine.Classes;
 using PubLine.UserControls;
 using PubLine.Datasets;
 using BaseLine.Datasets;
+using DS_Tables = BaseLine.Datasets.DS_Tables;
 using CashRegisters.Classes.Case;
 using PubLine.Reports;
 using ControlLibrary2005.Exceptions;

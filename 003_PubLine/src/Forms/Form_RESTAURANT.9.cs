@@ -20,9 +20,6 @@ using CrystalDecisions.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
 
 using PubLine.Datasets;
-using PubLine.Datasets.DS_ReportsTableAdapters;
-using PubLine.Datasets.DS_TablesTableAdapters;
-using PubLine.Datasets.DS_DataTableAdapters;
 using CashRegisters.Functions;
 using CashRegisters.Classes.Case;
 
