@@ -1,0 +1,1129 @@
+/* PubLine / BaseLine: Firebird 3 schema of data.fdb, built as Clona/clona.fdb (which the program
+   copies to Data/data.fdb on its first start), dialect 3, charset WIN1252. tools/setup.sh runs it
+   with isql-fb. Ids come from procedure GETNEXTVALUE (MAX+1); flags are SMALLINT 0/1. */
+
+SET SQL DIALECT 3;
+SET AUTODDL ON;
+
+/* ---------------------------------------------------------------- config */
+
+/* One row, ID=1. "SELECT versiune FROM CONFIG" must return a row or the
+   program exits ("Tabela config nu contine date"). */
+CREATE TABLE CONFIG (
+    ID                          INTEGER NOT NULL,
+    VERSIUNE                    VARCHAR(20),
+    COD                         VARCHAR(20),        /* SAGA firm code   */
+    NUME                        VARCHAR(120),       /* firm name        */
+    COD_FISCAL                  VARCHAR(20),
+    REG_COM                     VARCHAR(30),
+    /* UNSURE: ConfigGlobal (source missing) exposes these snake_case
+       settings; the names are the C# field names, the types are guesses. */
+    CALE_FIRMA_SAGA             VARCHAR(255),       /* UNSURE name */
+    CALE_FIRMA_SAGA_FB          VARCHAR(255),       /* UNSURE name */
+    IS_FB                       SMALLINT DEFAULT 0, /* UNSURE name */
+    CASA_MARCAT                 VARCHAR(50),
+    CANTAR_ELECTRONIC           VARCHAR(50),
+    COD_GESTIUNE_IMPLICITA      VARCHAR(20),
+    DENUMIRE_GESTIUNE_IMPLICITA VARCHAR(100),
+    CONT_INCASARE_NUMERAR       VARCHAR(20),
+    CONT_INCASARE_CARD          VARCHAR(20),
+    CONT_INCASARE_BONURI        VARCHAR(20),
+    CONT_INCASARE_ALTEMODALITATI VARCHAR(20),
+    CONT_PROTOCOL               VARCHAR(20),
+    SERIE_FACTURI               VARCHAR(20),
+    SERIE_BONURI                VARCHAR(20),
+    PLAFON_BF                   NUMERIC(15,2) DEFAULT 0,
+    LOGOUT_TIMER                INTEGER DEFAULT 0,
+    ALLOW_NEGATIVE_STOCK        SMALLINT DEFAULT 1,
+    SHOW_NEGATIVE_STOCK         SMALLINT DEFAULT 1,
+    SHOW_GESTIUNE               SMALLINT DEFAULT 0,
+    SELL_VIEW_MODE              SMALLINT DEFAULT 0,
+    SELL_PRODUCT_AFTER_SELECT   SMALLINT DEFAULT 0,
+    PRINT_RECEIPT_AFTER_CASHIN  SMALLINT DEFAULT 0,
+    ACCEPT_PAYMENT_WITHOUT_ORDER SMALLINT DEFAULT 0,
+    LEAVE_TABLE_AFTER_VALID_ORDER SMALLINT DEFAULT 0,
+    LEAVE_TABLE_AFTER_FISCALRECEIPT SMALLINT DEFAULT 0,
+    ENABLE_SOUNDS               SMALLINT DEFAULT 1,
+    CUMULEAZA_ARTICOLE_NOTA     SMALLINT DEFAULT 0,
+    CUMULEAZA_ARTICOLE_BON      SMALLINT DEFAULT 0,
+    CUMULEAZA_ARTICOLE_VANZARE  SMALLINT DEFAULT 0,
+    MOD_CUMULARE_COMANDA_FERMA  SMALLINT DEFAULT 0, /* 0 Gestiune, 1 Imprimanta */
+    AFISEAZA_COMANDA_FERMA_SERVITA SMALLINT DEFAULT 0,
+    INCLUDE_NOPTI               SMALLINT DEFAULT 0,
+    INCLUDE_PERIOADA_CAZARE     SMALLINT DEFAULT 0,
+    INCLUDE_CAMERA              SMALLINT DEFAULT 0,
+    INCLUDE_METODA_INCASARE     SMALLINT DEFAULT 0,
+    CONSTRAINT PK_CONFIG PRIMARY KEY (ID)
+);
+
+/* Table-map look, read by ConfigRestaurant.LoadSettings (first row only). */
+CREATE TABLE CONFIG_RESTAURANT (
+    FONT                          VARCHAR(100),
+    WIDTH                         INTEGER,
+    HEIGHT                        INTEGER,
+    BASECOLOR_MASALIBERA          VARCHAR(30),
+    BUTTONCOLOR_MASALIBERA        VARCHAR(30),
+    BORDERCOLOR_MASALIBERA        VARCHAR(30),
+    BASECOLOR_MASAOCUPATA         VARCHAR(30),
+    BUTTONCOLOR_MASAOCUPATA       VARCHAR(30),
+    BORDERCOLOR_MASAOCUPATA       VARCHAR(30),
+    BASECOLOR_MASAACCESINTERZIS   VARCHAR(30),
+    BUTTONCOLOR_MASAACCESINTERZIS VARCHAR(30),
+    BORDERCOLOR_MASAACCESINTERZIS VARCHAR(30),
+    SHOW_RESERVATIONBUTTON        BOOLEAN DEFAULT TRUE   /* UNSURE: BOOLEAN or SMALLINT */
+);
+
+/* Hotel settings, one row ID=1; ConfigCazare.Load inserts it when empty
+   (without MOD_CALCUL_TAXA, hence the default: Enum.Parse fails on NULL). */
+CREATE TABLE CONFIG_CAZARE (
+    ID                      INTEGER NOT NULL,
+    PROCENT_TAXA            NUMERIC(15,2) DEFAULT 0,
+    VALOARE_TAXA            NUMERIC(15,2) DEFAULT 0,
+    MOD_APLICARE_TAXA       SMALLINT DEFAULT 0,    /* AplicareTaxa enum */
+    MOD_CALCUL_TAXA         SMALLINT DEFAULT 1,    /* CalculTaxa enum, 1 = PerCamera */
+    COD_ARTICOL_TAXA        VARCHAR(20),
+    DENUMIRE_ARTICOL_TAXA   VARCHAR(100),
+    UM_ARTICOL_TAXA         VARCHAR(10),
+    CONT_VEN_ARTICOL_TAXA   VARCHAR(20),
+    TAX_INCLUDED            SMALLINT DEFAULT 0,
+    COD_ARTICOL_TARIF       VARCHAR(20),
+    DENUMIRE_ARTICOL_TARIF  VARCHAR(100),
+    UM_ARTICOL_TARIF        VARCHAR(10),
+    CONT_VEN_ARTICOL_TARIF  VARCHAR(20),
+    TVA                     NUMERIC(5,2) DEFAULT 9,
+    SERIE_FACTURI           VARCHAR(20),
+    CONSTRAINT PK_CONFIG_CAZARE PRIMARY KEY (ID)
+);
+
+/* Local copy of SAGA's SOCIET (firm data); written with FbCommandBuilder,
+   which needs the PK column. */
+CREATE TABLE SOCIET (
+    PK          INTEGER NOT NULL,
+    CAP_SOC     NUMERIC(15,2),
+    IS_TVAI     SMALLINT,
+    INDICE_CLI  SMALLINT,
+    INDICE      VARCHAR(10),
+    TIP_EVAL    SMALLINT,
+    PLATA_TVA   SMALLINT,
+    LOCALITATE  VARCHAR(60),
+    JUDET       VARCHAR(40),
+    STRADA      VARCHAR(100),
+    COD_POST    VARCHAR(10),
+    NR          VARCHAR(20),
+    BL          VARCHAR(20),
+    SC          VARCHAR(20),
+    ET          VARCHAR(20),
+    SECT        VARCHAR(20),
+    B1          VARCHAR(100),   /* bank          */
+    C1          VARCHAR(40),    /* IBAN          */
+    F1          VARCHAR(100),   /* bank branch   */
+    CODF_S      VARCHAR(20),    /* fiscal code   */
+    CONSTRAINT PK_SOCIET PRIMARY KEY (PK)
+);
+
+/* Local copy of SAGA's C_CONF (protocol expense account). */
+CREATE TABLE C_CONF (
+    PK        INTEGER NOT NULL,
+    CHELTPROT VARCHAR(20),
+    CONSTRAINT PK_C_CONF PRIMARY KEY (PK)
+);
+
+/* Customer pole display settings (CustomerDisplay.Load, first row). */
+CREATE TABLE DISPLAY_SETARI (
+    "USE"                 SMALLINT DEFAULT 0,
+    PORT_NAME             VARCHAR(20),
+    PORT_SPEED            VARCHAR(10),
+    LINII                 INTEGER DEFAULT 2,
+    COLOANE               INTEGER DEFAULT 20,
+    TEXT                  VARCHAR(200),
+    SEND_CARRIAGE_RETURN  SMALLINT DEFAULT 1,
+    USE_ONLY_NUMBERS      SMALLINT DEFAULT 0
+);
+
+/* Electronic scales, one row per scale class (ElectronicScale.LoadData). */
+CREATE TABLE CANTARE_SETARI (
+    ID                  INTEGER NOT NULL,
+    COD_CANTAR          VARCHAR(50),      /* class name, e.g. Bizerba */
+    NUME_CANTAR         VARCHAR(100),
+    PORT_NAME           VARCHAR(20),
+    PORT_SPEED          VARCHAR(10),
+    TIMEOUT             INTEGER,
+    COMMUNICATION_TYPE  VARCHAR(50),
+    DATA_BITS           INTEGER DEFAULT 8,
+    PARITY              VARCHAR(10) DEFAULT 'None',
+    STOP_BITS           VARCHAR(20) DEFAULT 'One',
+    FLOW_CONTROL        VARCHAR(30) DEFAULT 'None',
+    CONSTRAINT PK_CANTARE_SETARI PRIMARY KEY (ID)
+);
+
+/* Report layouts (CustomReport / Form_ConfigurareRapoarte). */
+CREATE TABLE RAPOARTE_SETARI (
+    ID               INTEGER NOT NULL,
+    REPORT_TYPE      VARCHAR(50),
+    REPORT_NAME      VARCHAR(100),
+    FIELD_NAME       VARCHAR(100),
+    FIELD_INFO       VARCHAR(255),
+    TEXT             VARCHAR(2000),
+    TEXT_ALIGN       VARCHAR(50),
+    TEXT_FONT        VARCHAR(200),
+    HEIGHT           INTEGER,
+    WIDTH            INTEGER,
+    IMAGE            BLOB SUB_TYPE 0,
+    X                INTEGER,
+    Y                INTEGER,
+    "TYPE"           VARCHAR(20),
+    SUPRESS          INTEGER DEFAULT 0,
+    NUMAR_ZECIMALE   INTEGER,
+    FIELD_KIND       VARCHAR(50),
+    DATASOURCE_NAME  VARCHAR(100),
+    DATASOURCE       VARCHAR(100),
+    SECTION_NAME     VARCHAR(100),
+    SECTION_TYPE     VARCHAR(50),
+    SECTION_ORDER    INTEGER,
+    CUSTOM_FORMAT    VARCHAR(100),
+    CONSTRAINT PK_RAPOARTE_SETARI PRIMARY KEY (ID)
+);
+CREATE INDEX IX_RAPOARTE_SETARI_TYPE ON RAPOARTE_SETARI (REPORT_TYPE, REPORT_NAME);
+
+/* --------------------------------------------------------------- users */
+
+/* Waiters / cashiers / users. COD 0 = ADMIN (auto-login with empty password).
+   PAROLA holds '#'+AES text once DoPostUpdateOperations has run. */
+CREATE TABLE OSPATARI (
+    COD                        INTEGER NOT NULL,
+    USERNAME                   VARCHAR(30),
+    NUME                       VARCHAR(100),
+    PAROLA                     VARCHAR(255) DEFAULT '',
+    COD_BARE                   VARCHAR(30),
+    CNP                        VARCHAR(20),
+    BULETIN                    VARCHAR(30),
+    POLITIE                    VARCHAR(50),
+    IMAGINE                    BLOB SUB_TYPE 0,
+    TIP                        VARCHAR(20) DEFAULT 'Ospatar', /* TipUser name: Administrator, SefSala, Ospatar, Custom */
+    START_RESTAURANT           SMALLINT DEFAULT 0,
+    END_RESTAURANT             SMALLINT DEFAULT 0,
+    END_PROGRAM                SMALLINT DEFAULT 0,
+    ACCES_MESE                 SMALLINT DEFAULT 0,
+    VINDE_ARTICOL              SMALLINT DEFAULT 0,
+    ANULEAZA_ARTICOL           SMALLINT DEFAULT 0,
+    ANULEAZA_COMANDA           SMALLINT DEFAULT 0,
+    DISCOUNT_ADAOS             SMALLINT DEFAULT 0,
+    BON_FISCAL                 SMALLINT DEFAULT 0,
+    BON_FISCAL2                SMALLINT DEFAULT 0,
+    GENEREAZA_FACTURA          SMALLINT DEFAULT 0,
+    ISTORIC_FULL               SMALLINT DEFAULT 0,
+    START_LIVRARI              SMALLINT DEFAULT 0,
+    MODIFICA_PRET              SMALLINT DEFAULT 0,
+    CASH_IN                    SMALLINT DEFAULT 0,
+    CASH_OUT                   SMALLINT DEFAULT 0,
+    RAPORT_Z                   SMALLINT DEFAULT 0,
+    ANULEAZA_COMANDA_INCASATA  SMALLINT DEFAULT 0,
+    TRANSFERA_PRODUSE          SMALLINT DEFAULT 0,
+    TRANSFERA_COMANDA          SMALLINT DEFAULT 0,
+    PRINT_COMANDA_FERMA2       SMALLINT DEFAULT 0,
+    PRINT_NOTA_PLATA           SMALLINT DEFAULT 0,
+    POATE_INCASA_COMANDA       SMALLINT DEFAULT 0,
+    AUTO_LOGOFF_ON_EXIT_TABLE  SMALLINT DEFAULT 0,
+    POATE_INCASA_PE_PROTOCOL   SMALLINT DEFAULT 0,
+    ACCES_TOTAL_MESE           SMALLINT DEFAULT 0,
+    ISTORIC_MASA               SMALLINT DEFAULT 0,
+    PRINT_RAPORT_INCASARI      SMALLINT DEFAULT 0,
+    DEPASIRE_PLAFON_BF         SMALLINT DEFAULT 0,
+    ALTE_MODALITATI_PLATA      SMALLINT DEFAULT 0,
+    CHECKIN_ALTA_ZI            SMALLINT DEFAULT 0,
+    DOUBLE_CHECKIN             SMALLINT DEFAULT 0,
+    POATE_VINDE_FRACTIONAT     SMALLINT DEFAULT 0,
+    STORNEAZA_ARTICOL          SMALLINT DEFAULT 0,
+    CONSTRAINT PK_OSPATARI PRIMARY KEY (COD)
+);
+CREATE INDEX IX_OSPATARI_USERNAME ON OSPATARI (USERNAME);
+
+/* Menu rights per user; MENIU = ToolStripMenuItem.Name. */
+CREATE TABLE OSPATARI_DREPTURI (
+    COD_OSPATAR INTEGER NOT NULL,
+    MENIU       VARCHAR(100) NOT NULL,
+    ACCES       SMALLINT DEFAULT 1,
+    ADAUGA      SMALLINT DEFAULT 1,
+    MODIFICA    SMALLINT DEFAULT 1,
+    STERGE      SMALLINT DEFAULT 1
+);
+CREATE INDEX IX_OSPATARI_DREPTURI ON OSPATARI_DREPTURI (COD_OSPATAR, MENIU);
+
+/* Deny lists: a row hides that gestiune / article group from the user. */
+CREATE TABLE OSPATARI_GESTIUNI (
+    COD_OSPATAR  INTEGER NOT NULL,
+    COD_GESTIUNE VARCHAR(20) NOT NULL,
+    CONSTRAINT PK_OSPATARI_GESTIUNI PRIMARY KEY (COD_OSPATAR, COD_GESTIUNE)
+);
+CREATE TABLE OSPATARI_GRUPE (
+    COD_OSPATAR INTEGER NOT NULL,
+    COD_GRUPA   VARCHAR(50) NOT NULL,
+    CONSTRAINT PK_OSPATARI_GRUPE PRIMARY KEY (COD_OSPATAR, COD_GRUPA)
+);
+/* Allow list: tables (mese) a waiter may serve. */
+CREATE TABLE MESE_OSPATARI (
+    COD_MASA    INTEGER NOT NULL,
+    COD_OSPATAR INTEGER NOT NULL,
+    CONSTRAINT PK_MESE_OSPATARI PRIMARY KEY (COD_MASA, COD_OSPATAR)
+);
+
+/* ------------------------------------------------- areas, tables, rooms */
+
+/* TIP 0 = restaurant area, TIP 1 = hotel area; codes shared (GETNEXTVALUE). */
+CREATE TABLE LOCATII (
+    COD     INTEGER NOT NULL,
+    NUME    VARCHAR(50),
+    IMAGINE BLOB SUB_TYPE 0,
+    TIP     SMALLINT DEFAULT 0,
+    CONSTRAINT PK_LOCATII PRIMARY KEY (COD)
+);
+
+CREATE TABLE MESE (
+    COD                    INTEGER NOT NULL,
+    NR_SCAUNE              SMALLINT DEFAULT 0,
+    COD_LOCATIE            INTEGER,
+    DENUMIRE               VARCHAR(50),
+    X                      INTEGER,
+    Y                      INTEGER,
+    WIDTH                  INTEGER,
+    HEIGHT                 INTEGER,
+    FONT                   VARCHAR(100),
+    BASECOLOR_MASALIBERA   VARCHAR(30),
+    BUTTONCOLOR_MASALIBERA VARCHAR(30),
+    BORDERCOLOR_MASALIBERA VARCHAR(30),
+    SHOW_RESERVATIONBUTTON BOOLEAN DEFAULT TRUE,  /* UNSURE: BOOLEAN or SMALLINT */
+    CONSTRAINT PK_MESE PRIMARY KEY (COD)
+);
+CREATE INDEX IX_MESE_LOCATIE ON MESE (COD_LOCATIE);
+
+CREATE TABLE MESE_REZERVARI (
+    ID              INTEGER NOT NULL,
+    COD_MASA        INTEGER,
+    DATA_I          TIMESTAMP,
+    DATA_SF         TIMESTAMP,
+    DENUMIRE_CLIENT VARCHAR(120),
+    EXPLICATII      VARCHAR(500),
+    CONSTRAINT PK_MESE_REZERVARI PRIMARY KEY (ID)
+);
+CREATE INDEX IX_MESE_REZERVARI_MASA ON MESE_REZERVARI (COD_MASA, DATA_I);
+
+/* Hotel rooms. No code writes this table (the room editor is missing). */
+CREATE TABLE CAMERE (
+    COD         INTEGER NOT NULL,
+    DENUMIRE    VARCHAR(50),
+    COD_TIP     INTEGER,
+    COD_LOCATIE INTEGER,
+    CONSTRAINT PK_CAMERE PRIMARY KEY (COD)
+);
+
+CREATE TABLE CAMERE_TIPURI (
+    COD         INTEGER NOT NULL,
+    DENUMIRE    VARCHAR(50),
+    NR_PERSOANE INTEGER DEFAULT 2,
+    DESCRIERE   VARCHAR(200),
+    CONSTRAINT PK_CAMERE_TIPURI PRIMARY KEY (COD)
+);
+
+CREATE TABLE CAMERE_BLOCATE (
+    COD_CAMERA INTEGER NOT NULL,
+    DATA_I     TIMESTAMP NOT NULL,
+    DATA_SF    TIMESTAMP,
+    EXPLICATIE VARCHAR(200),
+    CONSTRAINT PK_CAMERE_BLOCATE PRIMARY KEY (COD_CAMERA, DATA_I)
+);
+
+/* ------------------------------------------------- stock / catalogue */
+
+/* Gestiuni (stock locations) as synchronised from SAGA plus local printer. */
+CREATE TABLE GESTIUNI_SETARI (
+    COD_GESTIUNE      VARCHAR(20) NOT NULL,
+    DENUMIRE_GESTIUNE VARCHAR(100),
+    IMPRIMANTA        VARCHAR(250),   /* kitchen/bar printer; 'Fara tiparire' = none */
+    BLOCAT            SMALLINT DEFAULT 0,
+    CATEGORIE         VARCHAR(20),
+    CONSTRAINT PK_GESTIUNI_SETARI PRIMARY KEY (COD_GESTIUNE)
+);
+
+/* SAGA global-value stock locations (sync only). */
+CREATE TABLE GESTIUNI_GV (
+    COD       VARCHAR(20) NOT NULL,
+    DENUMIRE  VARCHAR(100),
+    GLOB_607  VARCHAR(20),
+    GLOB_707  VARCHAR(20),
+    TVA       NUMERIC(5,2),
+    CATEGORIE VARCHAR(20),
+    CONSTRAINT PK_GESTIUNI_GV PRIMARY KEY (COD)
+);
+
+/* Article groups; COD is dotted ("01.02"); PRIORITATE is a dotted,
+   zero-padded sort key ("0001.0002"), hence VARCHAR. */
+CREATE TABLE ARTICOLE_GRUPE (
+    COD               VARCHAR(50) NOT NULL,
+    DENUMIRE          VARCHAR(100),
+    PRIORITATE        VARCHAR(50),
+    COD_GESTIUNE      VARCHAR(20),
+    DENUMIRE_GESTIUNE VARCHAR(100),
+    FONT              VARCHAR(100),
+    BASECOLOR         VARCHAR(30),
+    BUTTONCOLOR       VARCHAR(30),
+    FORECOLOR         VARCHAR(30),
+    BORDERCOLOR       VARCHAR(30),
+    IMAGINE           BLOB SUB_TYPE 0,
+    CONSTRAINT PK_ARTICOLE_GRUPE PRIMARY KEY (COD)
+);
+
+/* Articles, one row per (article, stock location) as synchronised from SAGA.
+   No PK: "UPDATE articole SET cod_gestiune=.. WHERE cod=.." may collide. */
+CREATE TABLE ARTICOLE (
+    COD               VARCHAR(20) NOT NULL,
+    DENUMIRE          VARCHAR(100),
+    UM                VARCHAR(10),
+    TIP               VARCHAR(2),
+    DEN_TIP           VARCHAR(50),
+    COD_GRUPA         VARCHAR(50),
+    TVA               INTEGER DEFAULT 0,        /* int.Parse in ArticolVandut */
+    PRET              NUMERIC(15,4) DEFAULT 0,
+    PRET_TVA          NUMERIC(15,4) DEFAULT 0,
+    COD_BARE          NUMERIC(18,0),            /* UNSURE: NUMERIC or VARCHAR */
+    COD_PLU           NUMERIC(18,0),
+    STOC              NUMERIC(15,3) DEFAULT 0,
+    STOC_MIN          NUMERIC(15,3) DEFAULT 0,
+    COD_GESTIUNE      VARCHAR(20) DEFAULT '',
+    DENUMIRE_GESTIUNE VARCHAR(100) DEFAULT '',
+    CONT_VEN          VARCHAR(20),
+    CONT_CHE          VARCHAR(20),
+    APROVIZIONABIL    SMALLINT DEFAULT 0,
+    PRODUS            SMALLINT DEFAULT 0,
+    NESTOCAT          SMALLINT DEFAULT 0,
+    BRUT              NUMERIC(15,3) DEFAULT 1,
+    CONSUMABIL        SMALLINT DEFAULT 0,
+    CATEGORIE         VARCHAR(20),
+    STOC_TMP          NUMERIC(15,3) DEFAULT 0,  /* quantity sold but not yet invoiced */
+    TEXT_SUPL         VARCHAR(500),
+    DATA_LAST         DATE,
+    COD_SGR           VARCHAR(20) DEFAULT '',   /* deposit-return packaging article */
+    PRIORITATE        INTEGER DEFAULT 0         /* sales count of the last 30 days */
+);
+CREATE INDEX IX_ARTICOLE_COD ON ARTICOLE (COD, COD_GESTIUNE);
+CREATE INDEX IX_ARTICOLE_GRUPA ON ARTICOLE (COD_GRUPA);
+
+/* Recipes (SAGA art_ante): OPERATIE is the ingredient code. */
+CREATE TABLE ARTICOLE_RETETE (
+    COD_ARTICOL       VARCHAR(20),
+    OPERATIE          VARCHAR(20),
+    DENUMIRE          VARCHAR(100),
+    DEN_TIP           VARCHAR(50),
+    UM                VARCHAR(10),
+    CANTITATE         NUMERIC(15,4),
+    COD_GESTIUNE      VARCHAR(20),
+    DENUMIRE_GESTIUNE VARCHAR(100)
+);
+CREATE INDEX IX_ARTICOLE_RETETE ON ARTICOLE_RETETE (COD_ARTICOL);
+
+/* Button image per article. */
+CREATE TABLE ARTICOLE_SETARI (
+    COD_ARTICOL VARCHAR(20) NOT NULL,
+    IMAGINE     BLOB SUB_TYPE 0,
+    CONSTRAINT PK_ARTICOLE_SETARI PRIMARY KEY (COD_ARTICOL)
+);
+
+/* Client / client-group prices (SAGA art_clg); TIP = 'Client' or 'Grupa'. */
+CREATE TABLE ART_CLG (
+    COD_ART VARCHAR(20),
+    TIP     VARCHAR(10),
+    COD     VARCHAR(20),
+    PRET    NUMERIC(15,4)
+);
+CREATE INDEX IX_ART_CLG ON ART_CLG (COD_ART, TIP, COD);
+
+/* ------------------------------------------------- partners, accounts */
+
+CREATE TABLE CLIENTI (
+    COD            VARCHAR(20) NOT NULL,
+    DENUMIRE       VARCHAR(120),
+    COD_FISCAL     VARCHAR(20),
+    REG_COM        VARCHAR(30),
+    ANALITIC       VARCHAR(20),
+    ZS             INTEGER DEFAULT 0,
+    DISCOUNT       NUMERIC(6,2) DEFAULT 0,
+    ADRESA         VARCHAR(200),
+    JUDET          VARCHAR(40),
+    BANCA          VARCHAR(60),
+    CONT_BANCA     VARCHAR(40),
+    FILIALA        VARCHAR(60),
+    DELEGAT        VARCHAR(60),
+    BI_SERIE       VARCHAR(10),
+    BI_NUMAR       VARCHAR(20),
+    BI_POL         VARCHAR(40),
+    MASINA         VARCHAR(20),
+    INF_SUPL       VARCHAR(500),
+    COD_AGENT      VARCHAR(20),
+    DENUMIRE_AGENT VARCHAR(100),
+    GRUPA          VARCHAR(20),
+    COD_GRUPA      VARCHAR(20),        /* UNSURE: read next to GRUPA (Form_RESTAURANT_Incasare) */
+    TIP_TERT       VARCHAR(10),
+    TARA           VARCHAR(10) DEFAULT 'RO',
+    TELEFON        VARCHAR(40),
+    EMAIL          VARCHAR(100),
+    IS_TVA         SMALLINT DEFAULT 0,
+    BLOCAT         SMALLINT DEFAULT 0,
+    DATA_V_TVA     DATE,
+    CB_CARD        NUMERIC(18,0),      /* loyalty card barcode */
+    LOCALITATE     VARCHAR(60),
+    CONSTRAINT PK_CLIENTI PRIMARY KEY (COD)
+);
+CREATE INDEX IX_CLIENTI_CF ON CLIENTI (COD_FISCAL);
+
+CREATE TABLE CLIENTI_BLACK_LIST (
+    COD      VARCHAR(20) NOT NULL,
+    INF_SUPL VARCHAR(500),
+    CONSTRAINT PK_CLIENTI_BLACK_LIST PRIMARY KEY (COD)
+);
+
+CREATE TABLE CLI_GR (
+    COD      VARCHAR(20) NOT NULL,
+    DENUMIRE VARCHAR(100),
+    CONSTRAINT PK_CLI_GR PRIMARY KEY (COD)
+);
+
+/* Suppliers (sync only, nothing reads them). */
+CREATE TABLE FURNIZORI (
+    COD            VARCHAR(20) NOT NULL,
+    DENUMIRE       VARCHAR(120),
+    COD_FISCAL     VARCHAR(20),
+    ANALITIC       VARCHAR(20),
+    ZS             INTEGER,
+    JUDET          VARCHAR(40),
+    ADRESA         VARCHAR(200),
+    BANCA          VARCHAR(60),
+    CONT_BANCA     VARCHAR(40),
+    FILIALA        VARCHAR(60),
+    GRUPA          VARCHAR(20),
+    TIP_TERT       VARCHAR(10),
+    TARA           VARCHAR(10),
+    TELEFON        VARCHAR(40),
+    EMAIL          VARCHAR(100),
+    IS_TVA         SMALLINT,
+    COD_AGENT      VARCHAR(20),
+    DENUMIRE_AGENT VARCHAR(100),
+    INF_SUPL       VARCHAR(500),
+    TIP_IMP        VARCHAR(10),
+    DATA_TVAI      TIMESTAMP,
+    DATA_V_TVA     TIMESTAMP
+);
+CREATE INDEX IX_FURNIZORI_COD ON FURNIZORI (COD);
+
+/* Sales agents / couriers (SAGA vanzator). */
+CREATE TABLE AGENTI (
+    COD      VARCHAR(20) NOT NULL,
+    DENUMIRE VARCHAR(100),
+    TELEFON  VARCHAR(40),
+    BI_SERIE VARCHAR(10),
+    BI_NUMAR VARCHAR(20),
+    BI_POL   VARCHAR(40),
+    MASINA   VARCHAR(20),
+    CONSTRAINT PK_AGENTI PRIMARY KEY (COD)
+);
+
+CREATE TABLE CONTURI (
+    CONT     VARCHAR(20) NOT NULL,
+    DENUMIRE VARCHAR(120),
+    CONSTRAINT PK_CONTURI PRIMARY KEY (CONT)
+);
+
+/* Activities / profit centres (SAGA bug_categorii). */
+CREATE TABLE BUG_CATEGORII (
+    COD      VARCHAR(20) NOT NULL,
+    DENUMIRE VARCHAR(100),
+    CAEN     VARCHAR(10),
+    CONSTRAINT PK_BUG_CATEGORII PRIMARY KEY (COD)
+);
+
+/* Lookup tables read from data.fdb (Form_RESTAURANT.2.cs, Form_Terti.cs);
+   freetab.fdb has its own copies (see the end of this file). */
+CREATE TABLE JUDETE (
+    COD      VARCHAR(5) NOT NULL,
+    DENUMIRE VARCHAR(50),
+    CONSTRAINT PK_JUDETE PRIMARY KEY (COD)
+);
+CREATE TABLE NATIONALITATI (
+    COD      VARCHAR(5) NOT NULL,
+    DENUMIRE VARCHAR(60),
+    CONSTRAINT PK_NATIONALITATI PRIMARY KEY (COD)
+);
+
+/* --------------------------------------------------------- restaurant */
+
+/* Orders. STARE_COMANDA: D open, I paid, A cancelled, P protocol,
+   C included services, M other payment modes, N none (StareComanda).
+   COD_MASA: table code, 0 = delivery/at counter, -1 take-away, -2 room service.
+   TIP_DOC: 'NA' auto, '' invoice, 'B' receipt, 'C' receipt with CUI,
+   'M' simplified invoice, 'T' reverse charge. */
+CREATE TABLE COMENZI (
+    ID               INTEGER NOT NULL,
+    ID_REZERVARE     INTEGER DEFAULT 0,
+    NR_COMANDA       INTEGER,
+    NR_FACTURA       VARCHAR(30) DEFAULT '',
+    DATA_COMANDA     TIMESTAMP,
+    VALOARE          NUMERIC(15,2) DEFAULT 0,
+    VALOARE_TVA      NUMERIC(15,2) DEFAULT 0,
+    TOTAL            NUMERIC(15,2) DEFAULT 0,
+    COD_OSPATAR      INTEGER,
+    COD_MASA         INTEGER,
+    B_TIPARIT        SMALLINT DEFAULT 0,
+    STARE_COMANDA    CHAR(1) DEFAULT 'D',
+    COD_CLIENT       VARCHAR(20) DEFAULT '',
+    DENUMIRE_CLIENT  VARCHAR(120) DEFAULT '',
+    CONT_CLIENT      VARCHAR(20) DEFAULT '',
+    COD_LOCATIE      INTEGER,
+    DENUMIRE_LOCATIE VARCHAR(50),
+    TVAI             SMALLINT DEFAULT 0,
+    TIP_DOC          VARCHAR(2),
+    ADRESA           VARCHAR(200),
+    COD_AGENT        VARCHAR(20),
+    DENUMIRE_AGENT   VARCHAR(100),
+    PRELUATA         SMALLINT DEFAULT 0,
+    DATA_PRELUARE    TIMESTAMP,
+    DATA_FACTURA     TIMESTAMP,
+    ID_IESIRE        INTEGER,
+    CPRINT_REQUEST   SMALLINT DEFAULT 0,   /* kitchen order print request (helper app) */
+    NPRINT_REQUEST   SMALLINT DEFAULT 0,   /* bill print request */
+    BPRINT_REQUEST   SMALLINT DEFAULT 0,   /* fiscal receipt print request */
+    CONSTRAINT PK_COMENZI PRIMARY KEY (ID)
+);
+CREATE INDEX IX_COMENZI_MASA ON COMENZI (COD_MASA, STARE_COMANDA);
+CREATE INDEX IX_COMENZI_REZERVARE ON COMENZI (ID_REZERVARE);
+CREATE INDEX IX_COMENZI_DATA ON COMENZI (DATA_COMANDA);
+CREATE INDEX IX_COMENZI_IESIRE ON COMENZI (ID_IESIRE);
+
+CREATE TABLE COMENZI_DETALII (
+    ID                INTEGER NOT NULL,
+    ID_COMANDA        INTEGER,
+    COD_GESTIUNE      VARCHAR(20),
+    DENUMIRE_GESTIUNE VARCHAR(100),
+    COD_ARTICOL       VARCHAR(20),
+    DENUMIRE_ARTICOL  VARCHAR(100),
+    DENUMIRE_TIP      VARCHAR(50),
+    UM                VARCHAR(10),
+    TVA               INTEGER DEFAULT 0,
+    CANTITATE         NUMERIC(15,3) DEFAULT 0,
+    PRET              NUMERIC(15,4) DEFAULT 0,
+    PRET_TVA          NUMERIC(15,4) DEFAULT 0,
+    VALOARE           NUMERIC(15,2) DEFAULT 0,
+    VALOARE_TVA       NUMERIC(15,2) DEFAULT 0,
+    TOTAL             NUMERIC(15,2) DEFAULT 0,
+    CONT_VEN          VARCHAR(20),
+    CONT_CHE          VARCHAR(20),
+    DATA_ADAUGARE     TIMESTAMP,
+    COMANDAT          SMALLINT DEFAULT 0,   /* sent to kitchen */
+    DATA_COMANDA      TIMESTAMP,
+    PREPARAT          SMALLINT DEFAULT 0,
+    DATA_PREPARAT     TIMESTAMP,
+    SERVIT            SMALLINT DEFAULT 0,
+    DATA_SERVIRE      TIMESTAMP,
+    ANULAT            SMALLINT DEFAULT 0,
+    DATA_ANULARE      TIMESTAMP,
+    SPECIFICATII      VARCHAR(500),
+    N_TIPARIT         SMALLINT DEFAULT 0,   /* printed on a bill */
+    ID_MENIU          INTEGER DEFAULT -1,
+    ID_GRUP_MENIU     SMALLINT DEFAULT -1,
+    NR_MENIURI        SMALLINT DEFAULT 0,
+    CATEGORIE         VARCHAR(20),
+    TIP_DESCARCARE    VARCHAR(10) DEFAULT '',
+    NR_DESCARCARE     VARCHAR(30) DEFAULT '',
+    ID_LEG            INTEGER DEFAULT -1,   /* int.Parse in ArticolVandut */
+    ID_SGR            INTEGER DEFAULT -1,   /* linked SGR packaging line */
+    CPRINT_REQUEST    SMALLINT DEFAULT 0,
+    NPRINT_REQUEST    SMALLINT DEFAULT 0,
+    CONSTRAINT PK_COMENZI_DETALII PRIMARY KEY (ID)
+);
+CREATE INDEX IX_COMENZI_DETALII_COMANDA ON COMENZI_DETALII (ID_COMANDA);
+CREATE INDEX IX_COMENZI_DETALII_ARTICOL ON COMENZI_DETALII (COD_ARTICOL, COD_GESTIUNE);
+
+/* Payments of orders. MOD_PLATA = ModalitatiPlata name (NUMERAR, CARD, BONURI,
+   CEC, PROTOCOL, SERVICII_INCLUSE, ALTE_MODALITATI...); INCASAT = amount tendered. */
+CREATE TABLE COMENZI_INCASARI (
+    ID          INTEGER NOT NULL,
+    ID_COMANDA  INTEGER,
+    DATA        TIMESTAMP,
+    COD_OSPATAR INTEGER,
+    COD_MASA    INTEGER,
+    MOD_PLATA   VARCHAR(50),
+    VALOARE     NUMERIC(15,2) DEFAULT 0,
+    EXPLICATIE  VARCHAR(200),
+    INCASAT     NUMERIC(15,2) DEFAULT 0,
+    ID_NOTA     INTEGER,
+    NDP         VARCHAR(30),
+    CONSTRAINT PK_COMENZI_INCASARI PRIMARY KEY (ID)
+);
+CREATE INDEX IX_COMENZI_INCASARI_COMANDA ON COMENZI_INCASARI (ID_COMANDA);
+CREATE INDEX IX_COMENZI_INCASARI_DATA ON COMENZI_INCASARI (DATA);
+
+CREATE TABLE MENIURI (
+    ID       INTEGER NOT NULL,
+    DENUMIRE VARCHAR(100),
+    DISCOUNT NUMERIC(15,2) DEFAULT 0,
+    PRET_TVA NUMERIC(15,2) DEFAULT 0,
+    CONSTRAINT PK_MENIURI PRIMARY KEY (ID)
+);
+CREATE TABLE MENIURI_DETALII (
+    ID                INTEGER NOT NULL,
+    ID_MENIU          INTEGER,
+    COD_ARTICOL       VARCHAR(20),
+    DENUMIRE_ARTICOL  VARCHAR(100),
+    COD_GESTIUNE      VARCHAR(20),
+    DENUMIRE_GESTIUNE VARCHAR(100),
+    CANTITATE         NUMERIC(15,3) DEFAULT 1,
+    CONSTRAINT PK_MENIURI_DETALII PRIMARY KEY (ID)
+);
+CREATE INDEX IX_MENIURI_DETALII_MENIU ON MENIURI_DETALII (ID_MENIU);
+
+/* Preparation remarks ("fara ceapa") and which article groups offer them. */
+CREATE TABLE SPECIFICATII (
+    ID       INTEGER NOT NULL,
+    DENUMIRE VARCHAR(100),
+    CONSTRAINT PK_SPECIFICATII PRIMARY KEY (ID)
+);
+CREATE TABLE GRUPE_SPECIFICATII (
+    COD_GRUPA             VARCHAR(50) NOT NULL,
+    ID_SPECIFICATIE       INTEGER NOT NULL,
+    DENUMIRE_SPECIFICATIE VARCHAR(100),
+    CONSTRAINT PK_GRUPE_SPECIFICATII PRIMARY KEY (COD_GRUPA, ID_SPECIFICATIE)
+);
+
+/* Meal vouchers ("bonuri valorice"). */
+CREATE TABLE TICHETE (
+    ID       INTEGER NOT NULL,
+    DENUMIRE VARCHAR(50),
+    VALOARE  NUMERIC(15,2) DEFAULT 0,
+    CONSTRAINT PK_TICHETE PRIMARY KEY (ID)
+);
+
+/* ---------------------------------------------------------------- hotel */
+
+/* Meal plans; NN, SC, BB, HB, FB, AI are added in code when missing. */
+CREATE TABLE PACHETE_MASA (
+    COD               VARCHAR(10) NOT NULL,
+    DESCRIERE         VARCHAR(100),
+    TOTAL             NUMERIC(15,2) DEFAULT 0,
+    COD_ARTICOL       VARCHAR(20),
+    DENUMIRE_ARTICOL  VARCHAR(100),
+    COD_GESTIUNE      VARCHAR(20),
+    DENUMIRE_GESTIUNE VARCHAR(100),
+    DENUMIRE_TIP      VARCHAR(50),
+    UM                VARCHAR(10),
+    CONT_VEN          VARCHAR(20),
+    "USE"             SMALLINT DEFAULT 1,
+    CONSTRAINT PK_PACHETE_MASA PRIMARY KEY (COD)
+);
+
+/* Room rates per room type. */
+CREATE TABLE TARIFE (
+    COD               INTEGER NOT NULL,
+    COD_TIP_CAMERA    INTEGER,
+    DENUMIRE          VARCHAR(100),
+    ZI                VARCHAR(20),          /* 'Nu conteaza' or a weekday */
+    DATA_I            DATE,
+    DATA_SF           DATE,
+    PRET_CAMERA       NUMERIC(15,2) DEFAULT 0,
+    PRET_PERSOANA     NUMERIC(15,2) DEFAULT 0,
+    PRET_EXTRA_ADULT  NUMERIC(15,2) DEFAULT 0,
+    PRET_COPIL        NUMERIC(15,2) DEFAULT 0,
+    NR_NOPTI          INTEGER DEFAULT 1,
+    COD_ARTICOL       VARCHAR(20),
+    DENUMIRE_ARTICOL  VARCHAR(100),
+    COD_GESTIUNE      VARCHAR(20),
+    DENUMIRE_GESTIUNE VARCHAR(100),
+    DENUMIRE_TIP      VARCHAR(50),
+    UM                VARCHAR(10),
+    CONT_VEN          VARCHAR(20),
+    COD_PACHET_MASA   VARCHAR(10) DEFAULT 'NN',
+    CONSTRAINT PK_TARIFE PRIMARY KEY (COD)
+);
+CREATE INDEX IX_TARIFE_TIP ON TARIFE (COD_TIP_CAMERA);
+
+/* Services included in a rate (written through FbCommandBuilder: needs PK). */
+CREATE TABLE TARIFE_SERVICII (
+    ID                INTEGER NOT NULL,
+    COD_TARIF         INTEGER,
+    COD_ARTICOL       VARCHAR(20),
+    DENUMIRE_ARTICOL  VARCHAR(100),
+    TIP               VARCHAR(2),
+    DEN_TIP           VARCHAR(50),
+    COD_GESTIUNE      VARCHAR(20),
+    DENUMIRE_GESTIUNE VARCHAR(100),
+    UM                VARCHAR(10),
+    TVA               INTEGER DEFAULT 0,
+    PRET              NUMERIC(15,4) DEFAULT 0,
+    PRET_TVA          NUMERIC(15,4) DEFAULT 0,
+    CONT_VEN          VARCHAR(20),
+    CANTITATE         NUMERIC(15,3) DEFAULT 1,
+    CONSTRAINT PK_TARIFE_SERVICII PRIMARY KEY (ID)
+);
+CREATE INDEX IX_TARIFE_SERVICII_TARIF ON TARIFE_SERVICII (COD_TARIF);
+
+/* Room reservations / stays. ID_GRUP groups several rooms on one bill. */
+CREATE TABLE CAMERE_REZERVARI (
+    ID              INTEGER NOT NULL,
+    ID_GRUP         INTEGER DEFAULT 0,
+    NR_FACTURA      VARCHAR(30) DEFAULT '',
+    COD_CAMERA      INTEGER,
+    DENUMIRE_CAMERA VARCHAR(50),
+    COD_OSPATAR     INTEGER,
+    DATA_REZERVARE  TIMESTAMP,
+    DATA_SOSIRE     TIMESTAMP,
+    DATA_PLECARE    TIMESTAMP,
+    COD_CLIENT      VARCHAR(20) DEFAULT '',
+    DENUMIRE_CLIENT VARCHAR(120) DEFAULT '',
+    CONT_CLIENT     VARCHAR(20) DEFAULT '',
+    VALOARE         NUMERIC(15,2) DEFAULT 0,
+    VALOARE_TVA     NUMERIC(15,2) DEFAULT 0,
+    TOTAL           NUMERIC(15,2) DEFAULT 0,
+    INF_SUPL        VARCHAR(1000),
+    CHECKED_IN      SMALLINT DEFAULT 0,
+    CHECKED_OUT     SMALLINT DEFAULT 0,
+    B_TIPARIT       SMALLINT DEFAULT 0,
+    TVAI            SMALLINT DEFAULT 0,
+    ANULAT          SMALLINT DEFAULT 0,
+    DATA_ANULAT     TIMESTAMP,
+    CONFIRMATA      SMALLINT DEFAULT 0,
+    DATA_FACTURA    TIMESTAMP,
+    ID_IESIRE       INTEGER,
+    CONSTRAINT PK_CAMERE_REZERVARI PRIMARY KEY (ID)
+);
+CREATE INDEX IX_CAMERE_REZERVARI_CAMERA ON CAMERE_REZERVARI (COD_CAMERA, DATA_SOSIRE);
+CREATE INDEX IX_CAMERE_REZERVARI_GRUP ON CAMERE_REZERVARI (ID_GRUP);
+
+/* Reservation lines. TIP: 'T' rate, 'H' tourist tax, 'S' included service,
+   'P' meal plan, 'A' room service (TipArticolRezervare char codes). */
+CREATE TABLE CAMERE_REZERVARI_DETALII (
+    ID                   INTEGER NOT NULL,
+    ID_REZERVARE         INTEGER,
+    ID_REZERVARI_DETALII INTEGER,           /* parent 'T' line for S/P lines */
+    DATA_REZERVARE       TIMESTAMP,
+    DATA_SOSIRE          TIMESTAMP,
+    DATA_PLECARE         TIMESTAMP,
+    NR_ADULTI            SMALLINT DEFAULT 0,
+    NR_COPII             SMALLINT DEFAULT 0,
+    TIP                  CHAR(1),
+    COD_TARIF            INTEGER,
+    DENUMIRE_TARIF       VARCHAR(100),
+    DATA_I               TIMESTAMP,
+    DATA_SF              TIMESTAMP,
+    PRET_CAMERA          NUMERIC(15,2) DEFAULT 0,
+    PRET_PERSOANA        NUMERIC(15,2) DEFAULT 0,
+    PRET_EXTRA_ADULT     NUMERIC(15,2) DEFAULT 0,
+    PRET_COPIL           NUMERIC(15,2) DEFAULT 0,
+    NR_NOPTI             INTEGER DEFAULT 1,
+    COD_PACHET_MASA      VARCHAR(10),
+    COD_ARTICOL          VARCHAR(20),
+    DENUMIRE_ARTICOL     VARCHAR(100),
+    DENUMIRE_TIP         VARCHAR(50),
+    COD_GESTIUNE         VARCHAR(20),
+    DENUMIRE_GESTIUNE    VARCHAR(100),
+    UM                   VARCHAR(10),
+    TVA                  INTEGER DEFAULT 0,          /* Field<int>("tva") */
+    PRET                 NUMERIC(15,4) DEFAULT 0,    /* Field<decimal>("pret") */
+    PRET_TVA             NUMERIC(15,4) DEFAULT 0,
+    CONT_VEN             VARCHAR(20),
+    CANTITATE            NUMERIC(15,3) DEFAULT 1,
+    VALOARE              NUMERIC(15,2) DEFAULT 0,
+    VALOARE_TVA          NUMERIC(15,2) DEFAULT 0,
+    TOTAL                NUMERIC(15,2) DEFAULT 0,
+    INF_SUPL             VARCHAR(1000),
+    TOTAL_TAXA           NUMERIC(15,2) DEFAULT 0,
+    CONSTRAINT PK_CAMERE_REZERVARI_DETALII PRIMARY KEY (ID)
+);
+CREATE INDEX IX_CRD_REZERVARE ON CAMERE_REZERVARI_DETALII (ID_REZERVARE);
+CREATE INDEX IX_CRD_PARINTE ON CAMERE_REZERVARI_DETALII (ID_REZERVARI_DETALII);
+
+/* Guests (clients) staying in a reservation. */
+CREATE TABLE CAMERE_REZERVARI_CLIENTI (
+    ID           INTEGER NOT NULL,
+    ID_REZERVARE INTEGER,
+    COD          VARCHAR(20),
+    DENUMIRE     VARCHAR(120),
+    CONSTRAINT PK_CAMERE_REZERVARI_CLIENTI PRIMARY KEY (ID)
+);
+CREATE INDEX IX_CRC_REZERVARE ON CAMERE_REZERVARI_CLIENTI (ID_REZERVARE);
+
+/* Payments of reservations (same layout as COMENZI_INCASARI). */
+CREATE TABLE REZERVARI_INCASARI (
+    ID           INTEGER NOT NULL,
+    ID_REZERVARE INTEGER,
+    DATA         TIMESTAMP,
+    COD_OSPATAR  INTEGER,
+    COD_CAMERA   INTEGER,
+    MOD_PLATA    VARCHAR(50),
+    VALOARE      NUMERIC(15,2) DEFAULT 0,
+    EXPLICATIE   VARCHAR(200),
+    INCASAT      NUMERIC(15,2) DEFAULT 0,
+    ID_NOTA      INTEGER,
+    NDP          VARCHAR(30),
+    CONSTRAINT PK_REZERVARI_INCASARI PRIMARY KEY (ID)
+);
+CREATE INDEX IX_REZERVARI_INCASARI_REZ ON REZERVARI_INCASARI (ID_REZERVARE);
+CREATE INDEX IX_REZERVARI_INCASARI_DATA ON REZERVARI_INCASARI (DATA);
+
+/* ------------------------------------------------------- procedures */
+
+SET TERM ^ ;
+
+/* globalShare.GetNextValue: FbCommand "GetNextValue", CommandType.StoredProcedure,
+   params (@cod, @tabela, @conditie) VarChar, ExecuteScalar -> int.
+   MAX+1 of column COD in table TABELA, optionally WHERE CONDITIE
+   (e.g. "cast(data_comanda as date)='15.12.2026'" or "id_comanda=5 AND id_meniu=2").
+   Runs in the caller's transaction (EXECUTE STATEMENT default), so rows the
+   caller inserted earlier in the same transaction are seen.
+   SUSPEND makes it work both as EXECUTE PROCEDURE and as SELECT. */
+CREATE OR ALTER PROCEDURE GETNEXTVALUE (
+    COD      VARCHAR(63),
+    TABELA   VARCHAR(63),
+    CONDITIE VARCHAR(2000))
+RETURNS (NEXT_VALUE INTEGER)
+AS
+DECLARE VARIABLE SQL_TEXT VARCHAR(2500);
+BEGIN
+  SQL_TEXT = 'SELECT COALESCE(MAX(' || TRIM(COD) || '), 0) + 1 FROM ' || TRIM(TABELA);
+  IF (COALESCE(TRIM(CONDITIE), '') <> '') THEN
+    SQL_TEXT = SQL_TEXT || ' WHERE ' || CONDITIE;
+  EXECUTE STATEMENT SQL_TEXT INTO :NEXT_VALUE;
+  SUSPEND;
+END^
+
+/* globalShare.ChangeAllTriggersState: "ALTER_TRIGGERS" with @newstate
+   'ACTIVE' / 'INACTIVE' (ExecuteNonQuery). */
+CREATE OR ALTER PROCEDURE ALTER_TRIGGERS (NEWSTATE VARCHAR(10))
+AS
+DECLARE VARIABLE TRG VARCHAR(63);
+BEGIN
+  FOR SELECT TRIM(RDB$TRIGGER_NAME) FROM RDB$TRIGGERS
+      WHERE COALESCE(RDB$SYSTEM_FLAG, 0) = 0 AND RDB$RELATION_NAME IS NOT NULL
+      INTO :TRG
+  DO
+    EXECUTE STATEMENT 'ALTER TRIGGER "' || TRG || '" ' || UPPER(TRIM(NEWSTATE));
+END^
+
+/* Form_AlegeMasa.AfiseazaMese / Form_RESTAURANT.17 AfiseazaMeseTransferComanda:
+   "GetMeseLocatie" (@cod_locatie int, @cod_ospatar int), ExecuteReader.
+   One row per table of the area. ID_COMANDA .. NUME_OSPATAR are comma lists
+   over the open orders (stare 'D') of the table, and must never be empty:
+   '-1' / '-1' / '0' / '-' / '-' when the table is free. Date columns must
+   not be NULL (DateTime.Parse). STARE_MASA is a StareMasa value:
+   0 free, 1 occupied, 2 waiting (items not sent), 4 sent to kitchen, 8 served. */
+CREATE OR ALTER PROCEDURE GETMESELOCATIE (
+    P_COD_LOCATIE INTEGER,
+    P_COD_OSPATAR INTEGER)
+RETURNS (
+    COD                       INTEGER,
+    DENUMIRE                  VARCHAR(50),
+    NR_SCAUNE                 SMALLINT,
+    COD_LOCATIE               INTEGER,
+    X                         INTEGER,
+    Y                         INTEGER,
+    WIDTH                     INTEGER,
+    HEIGHT                    INTEGER,
+    FONT                      VARCHAR(100),
+    BASECOLOR_MASALIBERA      VARCHAR(30),
+    BUTTONCOLOR_MASALIBERA    VARCHAR(30),
+    BORDERCOLOR_MASALIBERA    VARCHAR(30),
+    SHOW_RESERVATIONBUTTON    BOOLEAN,
+    HAS_ACCES                 SMALLINT,
+    ID_COMANDA                VARCHAR(1000),
+    NR_COMANDA                VARCHAR(1000),
+    COD_OSPATAR               VARCHAR(1000),
+    USERNAME_OSPATAR          VARCHAR(2000),
+    NUME_OSPATAR              VARCHAR(4000),
+    DATA_COMANDA              TIMESTAMP,
+    DATA_ASTEPTARE            TIMESTAMP,
+    DATA_COMANDA_FERMA        TIMESTAMP,
+    DATA_COMANDA_SERVITA      TIMESTAMP,
+    STARE_MASA                SMALLINT,
+    ORA_REZERVARE             TIMESTAMP,
+    DENUMIRE_CLIENT_REZERVARE VARCHAR(120))
+AS
+DECLARE VARIABLE NR_DESCHISE INTEGER;
+DECLARE VARIABLE NR_NETRIMISE INTEGER;
+DECLARE VARIABLE NR_NESERVITE INTEGER;
+DECLARE VARIABLE NR_SERVITE INTEGER;
+BEGIN
+  FOR SELECT m.COD, m.DENUMIRE, COALESCE(m.NR_SCAUNE, 0), m.COD_LOCATIE,
+             COALESCE(m.X, m.COD + 10), COALESCE(m.Y, m.COD + 10), m.WIDTH, m.HEIGHT,
+             COALESCE(m.FONT, ''), COALESCE(m.BASECOLOR_MASALIBERA, ''),
+             COALESCE(m.BUTTONCOLOR_MASALIBERA, ''), COALESCE(m.BORDERCOLOR_MASALIBERA, ''),
+             COALESCE(m.SHOW_RESERVATIONBUTTON, TRUE)
+        FROM MESE m
+       WHERE m.COD_LOCATIE = :P_COD_LOCATIE
+       ORDER BY m.COD
+        INTO :COD, :DENUMIRE, :NR_SCAUNE, :COD_LOCATIE, :X, :Y, :WIDTH, :HEIGHT, :FONT,
+             :BASECOLOR_MASALIBERA, :BUTTONCOLOR_MASALIBERA, :BORDERCOLOR_MASALIBERA,
+             :SHOW_RESERVATIONBUTTON
+  DO
+  BEGIN
+    HAS_ACCES = IIF(EXISTS(SELECT 1 FROM MESE_OSPATARI mo
+                           WHERE mo.COD_MASA = :COD AND mo.COD_OSPATAR = :P_COD_OSPATAR), 1, 0);
+
+    SELECT COUNT(*), LIST(c.ID, ','), LIST(c.NR_COMANDA, ','), LIST(c.COD_OSPATAR, ','),
+           LIST(COALESCE(NULLIF(TRIM(o.USERNAME), ''), '-'), ','),
+           LIST(COALESCE(NULLIF(TRIM(o.NUME), ''), '-'), ','),
+           MIN(c.DATA_COMANDA)
+      FROM COMENZI c LEFT JOIN OSPATARI o ON o.COD = c.COD_OSPATAR
+     WHERE c.COD_MASA = :COD AND c.STARE_COMANDA = 'D'
+      INTO :NR_DESCHISE, :ID_COMANDA, :NR_COMANDA, :COD_OSPATAR,
+           :USERNAME_OSPATAR, :NUME_OSPATAR, :DATA_COMANDA;
+
+    SELECT SUM(IIF(cd.COMANDAT = 0, 1, 0)),
+           SUM(IIF(cd.COMANDAT = 1 AND cd.SERVIT = 0, 1, 0)),
+           SUM(IIF(cd.SERVIT = 1, 1, 0)),
+           MIN(IIF(cd.COMANDAT = 0, cd.DATA_ADAUGARE, NULL)),
+           MIN(IIF(cd.COMANDAT = 1 AND cd.SERVIT = 0, cd.DATA_COMANDA, NULL)),
+           MAX(IIF(cd.SERVIT = 1, cd.DATA_SERVIRE, NULL))
+      FROM COMENZI_DETALII cd JOIN COMENZI c ON c.ID = cd.ID_COMANDA
+     WHERE c.COD_MASA = :COD AND c.STARE_COMANDA = 'D' AND cd.ANULAT = 0
+      INTO :NR_NETRIMISE, :NR_NESERVITE, :NR_SERVITE,
+           :DATA_ASTEPTARE, :DATA_COMANDA_FERMA, :DATA_COMANDA_SERVITA;
+
+    IF (NR_DESCHISE = 0) THEN
+    BEGIN
+      ID_COMANDA = '-1'; NR_COMANDA = '-1'; COD_OSPATAR = '0';
+      USERNAME_OSPATAR = '-'; NUME_OSPATAR = '-';
+      STARE_MASA = 0;
+    END
+    ELSE IF (COALESCE(NR_NETRIMISE, 0) > 0) THEN STARE_MASA = 2;
+    ELSE IF (COALESCE(NR_NESERVITE, 0) > 0) THEN STARE_MASA = 4;
+    ELSE IF (COALESCE(NR_SERVITE, 0) > 0) THEN STARE_MASA = 8;
+    ELSE STARE_MASA = 1;
+
+    DATA_COMANDA = COALESCE(DATA_COMANDA, CURRENT_TIMESTAMP);
+    DATA_ASTEPTARE = COALESCE(DATA_ASTEPTARE, DATA_COMANDA);
+    DATA_COMANDA_FERMA = COALESCE(DATA_COMANDA_FERMA, DATA_COMANDA);
+    DATA_COMANDA_SERVITA = COALESCE(DATA_COMANDA_SERVITA, DATA_COMANDA);
+
+    ORA_REZERVARE = NULL; DENUMIRE_CLIENT_REZERVARE = NULL;
+    SELECT FIRST 1 r.DATA_I, r.DENUMIRE_CLIENT FROM MESE_REZERVARI r
+     WHERE r.COD_MASA = :COD AND r.DATA_SF >= CURRENT_TIMESTAMP
+       AND CAST(r.DATA_I AS DATE) = CURRENT_DATE
+     ORDER BY r.DATA_I
+      INTO :ORA_REZERVARE, :DENUMIRE_CLIENT_REZERVARE;
+    ORA_REZERVARE = COALESCE(ORA_REZERVARE, TIMESTAMP '0001-01-01 00:00:00');
+    DENUMIRE_CLIENT_REZERVARE = COALESCE(DENUMIRE_CLIENT_REZERVARE, '');
+
+    SUSPEND;
+  END
+END^
+
+/* Form_MonitorizareComenzi.ActualizeazaDate: "CitesteComenzi"
+   (@cod_gestiune varchar), ExecuteReader. One row per kitchen line
+   (sent, not cancelled, not served, on an open order) of the stock location,
+   '' = all; order columns repeated on every line. */
+CREATE OR ALTER PROCEDURE CITESTECOMENZI (P_COD_GESTIUNE VARCHAR(20))
+RETURNS (
+    ID               INTEGER,
+    ID_COMANDA       INTEGER,
+    NR_COMANDA       INTEGER,
+    COD_OSPATAR      INTEGER,
+    COD_MASA         INTEGER,
+    TVAI             SMALLINT,
+    COD_ARTICOL      VARCHAR(20),
+    DENUMIRE_ARTICOL VARCHAR(100),
+    CANTITATE        NUMERIC(15,3),
+    UM               VARCHAR(10),
+    SPECIFICATII     VARCHAR(500),
+    COMANDAT         SMALLINT,
+    DATA_COMANDA     TIMESTAMP,
+    PREPARAT         SMALLINT,
+    DATA_PREPARAT    TIMESTAMP,
+    ID_MENIU         INTEGER,
+    ID_GRUP_MENIU    SMALLINT,
+    DENUMIRE_MENIU   VARCHAR(100),
+    CATEGORIE        VARCHAR(20))
+AS
+BEGIN
+  FOR SELECT cd.ID, cd.ID_COMANDA, c.NR_COMANDA, c.COD_OSPATAR, c.COD_MASA, c.TVAI,
+             cd.COD_ARTICOL, cd.DENUMIRE_ARTICOL, cd.CANTITATE, cd.UM, cd.SPECIFICATII,
+             cd.COMANDAT, COALESCE(cd.DATA_COMANDA, cd.DATA_ADAUGARE), cd.PREPARAT, cd.DATA_PREPARAT,
+             cd.ID_MENIU, cd.ID_GRUP_MENIU, COALESCE(mn.DENUMIRE, ''), cd.CATEGORIE
+        FROM COMENZI_DETALII cd
+        JOIN COMENZI c ON c.ID = cd.ID_COMANDA
+        LEFT JOIN MENIURI mn ON mn.ID = cd.ID_MENIU
+       WHERE cd.COMANDAT = 1 AND cd.ANULAT = 0 AND cd.SERVIT = 0
+         AND c.STARE_COMANDA = 'D'
+         AND (COALESCE(:P_COD_GESTIUNE, '') = '' OR cd.COD_GESTIUNE = :P_COD_GESTIUNE)
+       ORDER BY cd.DATA_COMANDA, cd.ID
+        INTO :ID, :ID_COMANDA, :NR_COMANDA, :COD_OSPATAR, :COD_MASA, :TVAI,
+             :COD_ARTICOL, :DENUMIRE_ARTICOL, :CANTITATE, :UM, :SPECIFICATII,
+             :COMANDAT, :DATA_COMANDA, :PREPARAT, :DATA_PREPARAT,
+             :ID_MENIU, :ID_GRUP_MENIU, :DENUMIRE_MENIU, :CATEGORIE
+  DO
+    SUSPEND;
+END^
+
+/* ---------------------------------------------------------- triggers */
+
+/* "comenzi_updated" is switched off/on by name (ALTER TRIGGER comenzi_updated
+   INACTIVE/ACTIVE) around invoice generation and invoice undo in
+   Form_Vanzari.4/5; its body is not in the code. UNSURE: here it only posts
+   the events the listeners wait for. */
+CREATE OR ALTER TRIGGER COMENZI_UPDATED FOR COMENZI
+ACTIVE AFTER INSERT OR UPDATE OR DELETE POSITION 0
+AS
+BEGIN
+  POST_EVENT 'comanda_changed';          /* Form_MonitorizareComenzi */
+  POST_EVENT 'comenzi_detalii_changed';  /* Form_AlegeMasa (table map) */
+  IF (NOT DELETING) THEN
+  BEGIN
+    IF (NEW.CPRINT_REQUEST = 1 AND (INSERTING OR OLD.CPRINT_REQUEST IS DISTINCT FROM 1)) THEN
+    BEGIN
+      POST_EVENT 'tipareste_comanda';     /* PubLineHelperApp Form_MAIN.cs   */
+      POST_EVENT 'comanda_printrequest';  /* PubLineHelperApp Form_MAIN.2.cs */
+    END
+    IF (NEW.NPRINT_REQUEST = 1 AND (INSERTING OR OLD.NPRINT_REQUEST IS DISTINCT FROM 1)) THEN
+    BEGIN
+      POST_EVENT 'tipareste_nota';
+      POST_EVENT 'nota_printrequest';
+    END
+    IF (NEW.BPRINT_REQUEST = 1 AND (INSERTING OR OLD.BPRINT_REQUEST IS DISTINCT FROM 1)) THEN
+      POST_EVENT 'tipareste_bon';
+  END
+END^
+
+CREATE OR ALTER TRIGGER COMENZI_DETALII_CHANGED FOR COMENZI_DETALII
+ACTIVE AFTER INSERT OR UPDATE OR DELETE POSITION 0
+AS
+BEGIN
+  POST_EVENT 'comanda_changed';
+  POST_EVENT 'comenzi_detalii_changed';
+END^
+
+SET TERM ; ^
+
+COMMIT;
+
+/* ------------------------------------------------------ seed data */
+
+/* Required: the version row (globalShare.UpdateDatabaseIfNeeded). Put the
+   program's AssemblyVersion here when building Clona\clona.fdb; a different
+   value makes the program run its migrate/compare-with-clona path. */
+INSERT INTO CONFIG (ID, VERSIUNE) VALUES (1, '1.0.4.9215');
+
+/* Required: ADMIN, COD 0, empty password -> automatic first login
+   (BaseUserAuthentication.LogOff; User.LoadDrepturi needs the COD 0 row). */
+INSERT INTO OSPATARI (COD, USERNAME, NUME, PAROLA, TIP,
+    START_RESTAURANT, END_RESTAURANT, END_PROGRAM, ACCES_MESE, VINDE_ARTICOL,
+    ANULEAZA_ARTICOL, ANULEAZA_COMANDA, DISCOUNT_ADAOS, BON_FISCAL, BON_FISCAL2,
+    GENEREAZA_FACTURA, ISTORIC_FULL, START_LIVRARI, MODIFICA_PRET, CASH_IN, CASH_OUT,
+    RAPORT_Z, ANULEAZA_COMANDA_INCASATA, TRANSFERA_PRODUSE, TRANSFERA_COMANDA,
+    PRINT_COMANDA_FERMA2, PRINT_NOTA_PLATA, POATE_INCASA_COMANDA, AUTO_LOGOFF_ON_EXIT_TABLE,
+    POATE_INCASA_PE_PROTOCOL, ACCES_TOTAL_MESE, ISTORIC_MASA, PRINT_RAPORT_INCASARI,
+    DEPASIRE_PLAFON_BF, ALTE_MODALITATI_PLATA, CHECKIN_ALTA_ZI, DOUBLE_CHECKIN,
+    POATE_VINDE_FRACTIONAT, STORNEAZA_ARTICOL)
+VALUES (0, 'ADMIN', 'Administrator', '', 'Administrator',
+    0, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 0, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 0, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1);
+
+/* Optional but avoids a first-run INSERT from ConfigCazare.Load. */
+INSERT INTO CONFIG_CAZARE (ID, PROCENT_TAXA, VALOARE_TAXA, MOD_APLICARE_TAXA, MOD_CALCUL_TAXA,
+    COD_ARTICOL_TAXA, DENUMIRE_ARTICOL_TAXA, UM_ARTICOL_TAXA, CONT_VEN_ARTICOL_TAXA, TAX_INCLUDED,
+    COD_ARTICOL_TARIF, DENUMIRE_ARTICOL_TARIF, UM_ARTICOL_TARIF, CONT_VEN_ARTICOL_TARIF, TVA, SERIE_FACTURI)
+VALUES (1, 0, 0, 0, 1, '', '', '', '446', 0, '', '', '', '', 9, '');
+
+COMMIT;

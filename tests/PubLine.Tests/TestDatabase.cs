@@ -1,0 +1,60 @@
+using System;
+using System.IO;
+using FirebirdSql.Data.FirebirdClient;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace PubLine.Tests
+{
+    /// <summary>
+    /// A fresh database per test class, copied from Clona/clona.fdb that tools/setup.sh builds from
+    /// the shipped schema, served by the Firebird server on 127.0.0.1:3060.
+    /// </summary>
+    public class TestDatabase : IDisposable
+    {
+        public static readonly string Root = Path.GetFullPath(Path.Combine(
+            Path.GetDirectoryName(typeof(TestDatabase).Assembly.Location), "..", "..", "..", ".."));
+
+        public string FilePath { get; }
+        public string ConnectionString { get; }
+
+        public TestDatabase() : this("data") { }
+
+        protected TestDatabase(string name)
+        {
+            FbConnection.ClearAllPools();
+            FilePath = Path.Combine(Root, "out", "TestData", name + ".fdb");
+            Directory.CreateDirectory(Path.GetDirectoryName(FilePath));
+            File.Copy(Path.Combine(Root, "out", "Clona", "clona.fdb"), FilePath, true);
+            ConnectionString = new FbConnectionStringBuilder
+            {
+                DataSource = "127.0.0.1", Port = 3060, Database = FilePath, UserID = "sysdba",
+                Password = "FIREBIRD_PASSWORD", Charset = "WIN1252", Pooling = false
+            }.ConnectionString;
+        }
+
+        public FbConnection Open()
+        {
+            var c = new FbConnection(ConnectionString);
+            c.Open();
+            return c;
+        }
+
+        public object Scalar(string sql)
+        {
+            using (var c = Open())
+            using (var cmd = new FbCommand(sql, c))
+                return cmd.ExecuteScalar();
+        }
+
+        public void Execute(string sql)
+        {
+            using (var c = Open())
+            using (var cmd = new FbCommand(sql, c))
+                cmd.ExecuteNonQuery();
+        }
+
+        public void Dispose() => FbConnection.ClearAllPools();
+    }
+}

@@ -1,0 +1,50 @@
+#!/usr/bin/env bash
+# Installs what the suite needs (idempotent), starts the Firebird server on 127.0.0.1:3060 with the
+# user and password the code sends, and builds the database files from the shipped SQL into out/.
+set -euo pipefail
+ROOT=$(cd "$(dirname "$0")/.." && pwd)
+PKGS="mono-complete xvfb xauth libgdiplus firebird3.0-server firebird3.0-utils"
+missing=""
+for p in $PKGS; do dpkg -s "$p" >/dev/null 2>&1 || missing="$missing $p"; done
+if [ -n "$missing" ]; then
+  apt-get update -qq
+  DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $missing >/dev/null
+fi
+
+FBPASS=FIREBIRD_PASSWORD
+FBPORT=3060
+CONF=/etc/firebird/3.0
+# The port the code connects to (globalShare.GetDataConnection).
+if ! grep -q "^RemoteServicePort = $FBPORT" $CONF/firebird.conf; then
+  echo "RemoteServicePort = $FBPORT" >> $CONF/firebird.conf
+fi
+# Path strings the program sends (built with backslashes) map to the real files.
+"$ROOT/tools/fb-aliases.sh" "$ROOT" > /tmp/publine-aliases.conf
+sed -i '/^# publine-begin/,/^# publine-end/d' $CONF/databases.conf
+{ echo "# publine-begin"; cat /tmp/publine-aliases.conf; echo "# publine-end"; } >> $CONF/databases.conf
+
+fb_up() { (exec 3<>/dev/tcp/127.0.0.1/$FBPORT) 2>/dev/null; }
+if ! fb_up; then
+  # SYSDBA gets the password the code sends (the security database is opened embedded here).
+  echo "create or alter user SYSDBA password '$FBPASS' using plugin Srp; commit;" \
+    | isql-fb -q -user SYSDBA security.db >/dev/null
+  sed -i "s/^ISC_PASSWORD=.*/ISC_PASSWORD=\"$FBPASS\"/" $CONF/SYSDBA.password
+  mkdir -p /run/firebird3.0 /var/run/firebird
+  setsid /usr/sbin/firebird >/tmp/firebird.log 2>&1 < /dev/null &
+  for i in $(seq 1 50); do fb_up && break; sleep 0.2; done
+  fb_up || { echo "Firebird did not start"; cat /tmp/firebird.log; exit 1; }
+fi
+
+# Databases: Clona/clona.fdb (copied by the program to Data/data.fdb on first start) and
+# FreeTab/freetab.fdb, rebuilt when their SQL is newer.
+build_db() { # sql fdb charset
+  local sql=$1 fdb=$2 cs=$3
+  if [ ! -f "$fdb" ] || [ "$sql" -nt "$fdb" ]; then
+    mkdir -p "$(dirname "$fdb")"; rm -f "$fdb"
+    { echo "CREATE DATABASE '127.0.0.1/$FBPORT:$fdb' USER 'SYSDBA' PASSWORD '$FBPASS' PAGE_SIZE 16384 DEFAULT CHARACTER SET $cs;"
+      cat "$sql"; } | isql-fb -q -b -ch $cs >/dev/null
+  fi
+}
+build_db "$ROOT/001_BaseLine/Database/clona.sql" "$ROOT/out/Clona/clona.fdb" WIN1252
+build_db "$ROOT/001_BaseLine/Database/freetab.sql" "$ROOT/out/FreeTab/freetab.fdb" WIN1252
+mkdir -p "$ROOT/out/Bin" "$ROOT/out/Settings/$(hostname)"
