@@ -1,0 +1,72 @@
+// Stand-in for the maker's ControlLibrary2005 (ComboBoxes): multi-column and colour combo boxes.
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using ControlLibrary2005.Datagrids;
+
+namespace ControlLibrary2005.ComboBoxes
+{
+    /// <summary>
+    /// A combo box whose list is described by a grid. Selection works as in ComboBox (DataSource,
+    /// DisplayMember, ValueMember, SelectedValue); the list shows the display member.
+    /// </summary>
+    public class MultiColumnComboboxEx : ComboBox
+    {
+        /// <summary>The grid that describes the drop-down list (columns, colours, search).</summary>
+        public ExtendedDataGridView DataGridViewCombobox { get; set; } = new ExtendedDataGridView();
+        public ExtendedDataGridView.GridSettings Settings { get; set; }
+        public int ComboBoxHeight { get; set; }
+        public Size PopupMaximumSize { get; set; }
+        public Size PopupMinimumSize { get; set; }
+        public bool SelectItemOnMouseClick { get; set; }
+        public bool ShowSettingsButton { get; set; }
+        public bool FilterOnTextChange { get; set; }
+        public bool AutoSizePopupWidth { get; set; }
+
+        /// <summary>The selected value as text ("" when nothing is selected).</summary>
+        public string Value => SelectedValue?.ToString() ?? string.Empty;
+
+        public void ClosePopup() => DroppedDown = false;
+    }
+
+    /// <summary>A combo box of colour names drawn with their colour.</summary>
+    public class ColorPickerComboBox : ComboBox
+    {
+        private Color customColor = Color.Empty;
+
+        public Point DropDownLocation { get; set; }
+        public bool PositionDropDown { get; set; }
+
+        public Color SelectedColor
+        {
+            get => SelectedItem != null ? Color.FromName(SelectedItem.ToString()) : customColor;
+            set
+            {
+                customColor = value;
+                int index = -1;
+                for (int i = 0; i < Items.Count && index < 0; i++)
+                {
+                    if (string.Equals(Items[i].ToString(), value.Name, StringComparison.OrdinalIgnoreCase))
+                        index = i;
+                }
+                SelectedIndex = index;
+            }
+        }
+
+        protected override void OnDrawItem(DrawItemEventArgs e)
+        {
+            e.DrawBackground();
+            if (e.Index >= 0)
+            {
+                string name = Items[e.Index].ToString();
+                Rectangle swatch = new Rectangle(e.Bounds.Left + 2, e.Bounds.Top + 2, 20, e.Bounds.Height - 4);
+                using (Brush brush = new SolidBrush(Color.FromName(name)))
+                    e.Graphics.FillRectangle(brush, swatch);
+                e.Graphics.DrawRectangle(Pens.Black, swatch);
+                TextRenderer.DrawText(e.Graphics, name, e.Font, new Point(swatch.Right + 4, e.Bounds.Top + 1), e.ForeColor);
+            }
+            e.DrawFocusRectangle();
+            base.OnDrawItem(e);
+        }
+    }
+}
