@@ -51,7 +51,7 @@ namespace CashRegisters.Classes.Case
                 if (Text.Trim() != string.Empty) {
                     // Free text is split into lines of 18 characters, the receipt text width for
                     // this format.
-                    string[] bucati = GetChunks(Text.Trim(), 18);
+                    var bucati = GetChunks(Text.Trim(), 18);
                     foreach (string bucata in bucati) {
                         comenzi.AppendLine(":" + bucata);
                     }
