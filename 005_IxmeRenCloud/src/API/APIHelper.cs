@@ -2,7 +2,6 @@ using ControlLibrary2015;
 using ControlLibrary2015.Forms;
 using Newtonsoft.Json;
 using IxmeRen.Cloud.API.Responses;
-using IxmeRen.UserControls;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -41,7 +40,7 @@ namespace IxmeRen.Cloud.API
                       { "operation", endPoint }
                   };
 
-                string uploadUrl = @"https://web.vendor.example/api/Instances/GetJobInfo?";
+                string uploadUrl = (System.Configuration.ConfigurationManager.AppSettings["IxmeRenCloudWebUrl"] ?? @"https://web.vendor.example/") + "api/Instances/GetJobInfo?";
 
                 bool isDebug = System.IO.File.Exists("debug_ixmeren.txt");
 
