@@ -493,13 +493,13 @@ namespace PubLine.Forms
 
             fbConnMonitorizare = new FbConnection(cs.ConnectionString);
             fbConnMonitorizare.OpenConnection();
-            fbEvent = new FbRemoteEvent(fbConnMonitorizare);
-            fbEvent.AddEvents(new string[] { "comenzi_detalii_changed" });
+            fbEvent = new FbRemoteEvent(cs.ConnectionString);
+            fbEvent.Open();
             fbEvent.RemoteEventCounts += fbEvent_RemoteEventCounts;
-            fbEvent.QueueEvents();
+            fbEvent.QueueEvents(new string[] { "comenzi_detalii_changed" });
         }
 
-        void fbEvent_RemoteEventCounts(object sender, FbRemoteEventEventArgs e)
+        void fbEvent_RemoteEventCounts(object sender, FbRemoteEventCountsEventArgs e)
         {
             // Any change signalled as comenzi_detalii_changed reloads the tables of the area kept
             // in codLocatie and denumireLocatie.

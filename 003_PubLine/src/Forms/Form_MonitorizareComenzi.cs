@@ -139,16 +139,16 @@ namespace PubLine.Forms
             fbConnStrBuilder.Pooling = false;
             fbConn = new FbConnection(fbConnStrBuilder.ConnectionString);
             CommonFunctions.OpenConnection(fbConn);
-            fbEvent = new FbRemoteEvent(fbConn);
-            fbEvent.AddEvents(new string[] { "comanda_changed" });
+            fbEvent = new FbRemoteEvent(fbConnStrBuilder.ConnectionString);
+            fbEvent.Open();
 
-            fbEvent.RemoteEventCounts += new FbRemoteEventEventHandler(fbEvent_RemoteEventCounts);
+            fbEvent.RemoteEventCounts += fbEvent_RemoteEventCounts;
             // From here on, each posting of comanda_changed runs a full refresh. The event counts
             // are not used.
-            fbEvent.QueueEvents();
+            fbEvent.QueueEvents(new string[] { "comanda_changed" });
         }
 
-        private void fbEvent_RemoteEventCounts(object sender, FbRemoteEventEventArgs e)
+        private void fbEvent_RemoteEventCounts(object sender, FbRemoteEventCountsEventArgs e)
         {
             ActualizeazaDate();
         }

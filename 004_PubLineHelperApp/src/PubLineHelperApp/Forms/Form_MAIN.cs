@@ -65,7 +65,8 @@ namespace PubLineHelperApp.Forms
                 fbEvent.RemoteEventCounts += FbEvent_RemoteEventCounts;
 
                 // ascultam mereu aceste evenimente (triggeri pe database)
-                fbEvent.QueueEvents("tipareste_comanda", "tipareste_nota", "tipareste_bon");
+                fbEvent.Open();
+                fbEvent.QueueEvents(new[] { "tipareste_comanda", "tipareste_nota", "tipareste_bon" });
             }
             catch (Exception ex)
             {
