@@ -33,15 +33,6 @@ namespace PubLine.Forms
 {
     public partial class Form_RESTAURANT : BaseForm
     {
-        public bool HasFactura
-        {
-            get
-            {
-                return (from fc in ds_data.FACTURE_CENTRALIZATOR
-                        where fc.ID_COMANDA == _masa.IdComanda
-                        select fc).Count() > 0;
-            }
-        }
 
         /// <summary>
         /// Posts the new payment rows of the current booking in one transaction. Any amount that

@@ -29,21 +29,6 @@ namespace PubLine.Forms
 {
     public partial class Form_RESTAURANT : BaseForm
     {
-         private Masa _masa;
-        private VistaRadioButton btnComandaCurenta;
-        private VistaRadioButton btnComandaTransfer;
-        private ControlLibrary2005.Datagrids.ExtendedDataGridView extendedDataGridView_ArticoleComanda;
-        private System.Windows.Forms.BindingSource comenziDetaliiBindingSource;
-        private ControlLibrary2005.Datagrids.ExtendedDataGridView extendedDataGridView_ArticoleComandaTransfer;
-        private DS_Data ds_Transfer;
-        private System.Windows.Forms.BindingSource comenziDetaliiTransfer_BindingSource;
-        private System.Windows.Forms.Panel panel_TransferaComanda;
-        private VistaButton vistaButton_RenuntTransferComanda;
-        private VistaButton vistaButton_AcceptTransferComanda;
-        private Label lbl_TransferText;
-        private DataGridViewTextBoxColumn DISCOUNT;
-        private VistaButton vistaButton_RenuntTransferRezervare;
-        private VistaButton vistaButton_AcceptTransferRezervare;       
        
 
         /// <summary>

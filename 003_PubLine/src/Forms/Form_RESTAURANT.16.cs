@@ -421,20 +421,6 @@ namespace PubLine.Forms
 
         #region BECUETI
 
-        private ControlLibrary2005.Buttons.VistaButton vistaButton_Articole;
-        private PubLine.Datasets.DS_Data ds_data;
-        private System.Windows.Forms.Panel panel_MainArticole;
-        private System.Windows.Forms.Panel panel_IncasareInCont;
-        private ExtendedDataGridView extendedDataGridView_ArticoleComandaTransfer;
-        private PubLine.Datasets.DS_Data ds_Transfer;
-        private System.Windows.Forms.BindingSource comenziDetaliiTransfer_BindingSource;
-        private ControlLibrary2005.TextBoxes.TextBoxEx txt_CantitateTransfer;
-        private System.Windows.Forms.Panel panel_TransferaComanda;
-        private ControlLibrary2005.Buttons.VistaButton vistaButton_RenuntTransferComanda;
-        private ControlLibrary2005.Buttons.VistaButton vistaButton_AcceptTransferComanda;
-        private System.Windows.Forms.Label lbl_TransferText;
-        private ControlLibrary2005.Buttons.VistaButton vistaButton_RenuntTransferRezervare;
-        private ControlLibrary2005.Buttons.VistaButton vistaButton_AcceptTransferRezervare;
         #endregion
     }
 }

@@ -26,18 +26,6 @@ namespace PubLine.Forms
 {
     public partial class Form_RESTAURANT : ControlLibrary2005.Forms.BaseForm
     {
-        private VistaButtonArticol SelectedArticol
-        {
-            get;  set;
-        }
-
-        public string NrFactura
-        {
-            get
-            {
-                return btnRezervareCurenta.Rezervare.NrFactura;
-            }
-        }
 
         private void AdaugaArticolLaRezervare(Articol articol)
         {
