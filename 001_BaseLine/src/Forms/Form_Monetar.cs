@@ -13,7 +13,6 @@ using FirebirdSql.Data.FirebirdClient;
 using BaseLine.CommonReports;
 using ControlLibrary2015.DateTimePickers;
 using ControlLibrary2015.Datagrids;
-using BaseLine.Resources;
 using ControlLibrary2015.Forms;
 using ControlLibrary2015.Buttons;
 
