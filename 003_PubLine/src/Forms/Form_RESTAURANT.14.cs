@@ -24,6 +24,8 @@ using PubLine.Classes;
 using ControlLibrary2005.Connectivity;
 using ProtocolVisualEffects;
 using ControlLibrary2005.UserControls;
+using ControlLibrary2005.Buttons;
+using ControlLibrary2005.RadioButtons;
 using System.Data.Common;
 using System.Transactions;
 using PubLine.UserControls;

@@ -24,7 +24,6 @@ using BaseLine.FrameWork;
 using BaseLine.Forms.BaseNom;
 using ControlLibrary2005.RadioButtons;
 using ControlLibrary2005.FrameWork;
-using Type = ControlLibrary2005.DateTimePicker.ComplexDateTime.Type;
 using BaseLine.Classes.Printing;
 using ControlLibrary2005.Classes;
 using Excel = Microsoft.Office.Interop.Excel;
