@@ -250,8 +250,6 @@ namespace ControlLibrary2005.Datagrids
                 view.RowFilter = filter;
             else if (DataSource is DataTable table)
                 table.DefaultView.RowFilter = filter;
-            if (Settings.SearchSettings.CaseSensitive && DataView() is DataView dataView)
-                dataView.Table.CaseSensitive = true;
         }
 
         private static string EscapeLike(string text)
