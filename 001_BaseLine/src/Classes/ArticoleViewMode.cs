@@ -71,7 +71,8 @@ namespace BaseLine.Classes
         [System.ComponentModel.Description("Inchisa conform servicii incluse")]
         C = 4,
         [System.ComponentModel.Description("Inchisa cu alte modalitati de plata")]
-        M = 5
+        M = 5,
+        Ferma = 6, InAsteptare = 7, StergereArticol = 8, Publish = 9, EmisaFactura = 10, ParţialInchisa = 11
     }
     /// <summary>
     /// Each value is the character code of a letter, e.g. 84 is 'T' for Tarif.

@@ -21,7 +21,7 @@ namespace PubLine.Forms
             // right, except for the waiting and deletion states, which restrict it further.
             switch (_masa.StareComanda)
             {
-                case StareComanda.Noua:
+                case StareComanda.N:
                     vistaButton_Articole.Enabled = globalShare.currentUser.PoateVindeArticol;
                     vistaButton_Articole.Visible = true;
                     vistaButton_ComandaNoua.Visible = false;
@@ -49,7 +49,7 @@ namespace PubLine.Forms
                     vistaButton_SpecificatiiMic.Enabled = false;
                     vistaButton_ServitMic.Enabled = false;
                     break;
-                case StareComanda.Activa:
+                case StareComanda.D:
                     vistaButton_Articole.Visible = true;
                     vistaButton_ComandaNoua.Visible = false;
                     vistaButton_Articole.Enabled = globalShare.currentUser.PoateVindeArticol;
@@ -72,7 +72,7 @@ namespace PubLine.Forms
                     vistaButton_Factura.Enabled = globalShare.currentUser.PoateGeneraFactura;
                     vistaButton_SpecificatiiMic.Enabled = true;
                     break;
-                case StareComanda.Inchisa:
+                case StareComanda.I:
                     vistaButton_ComandaNoua.Visible = globalShare.currentUser.PoateVindeArticol;
                     vistaButton_Articole.Enabled = false;
                     vistaButton_Articole.Visible = false;

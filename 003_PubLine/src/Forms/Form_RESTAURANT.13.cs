@@ -195,7 +195,7 @@ namespace PubLine.Forms
                 return;
             }
 
-            if (_masa.StareComanda == StareComanda.DESCHISA)
+            if (_masa.StareComanda == StareComanda.D)
             {
                 // Collects the items not yet sent to order, leaving out discount and markup lines,
                 // which are not real articles.
@@ -217,7 +217,7 @@ namespace PubLine.Forms
             }
             // The receipt is printed only if the payment actually moved the order to the paid
             // state.
-            if (_masa.StareComanda == StareComanda.INCASATA)
+            if (_masa.StareComanda == StareComanda.I)
             {
                 TiparesteBonFiscal(false);
             }

@@ -403,7 +403,7 @@ namespace PubLine.Forms
                 splitter_ComenziDeschise.Visible = true;
                 // The history row is added as an open order button and clicked at once. The new
                 // button is the last control in the panel.
-                AdaugaButonComanda(flowLayoutPanel_ComenziDeschise, row["id"].ToString(), DateTime.Parse(row["data_comanda"].ToString()), row["nr_comanda"].ToString(), decimal.Parse(row["total"].ToString()), StareComanda.Deschisa);
+                AdaugaButonComanda(flowLayoutPanel_ComenziDeschise, row["id"].ToString(), DateTime.Parse(row["data_comanda"].ToString()), row["nr_comanda"].ToString(), decimal.Parse(row["total"].ToString()), StareComanda.D);
                 (flowLayoutPanel_ComenziDeschise.Controls[flowLayoutPanel_ComenziDeschise.Controls.Count - 1] as VistaRadioButton).PerformClick();
             }
             else

@@ -63,7 +63,7 @@ namespace PubLine.Forms
             // positive ones.
             if (Math.Abs(cantitatePropusaTransfer) > Math.Abs(cantitateInitiala))
                 return false;
-            if (_masa.StareComanda != BaseLine.Classes.StareComanda.Deschisa)
+            if (_masa.StareComanda != BaseLine.Classes.StareComanda.D)
             {
                 Form_MessageBox.Show("Comanda curenta este inchisa!");
                 return false;

@@ -247,7 +247,7 @@ namespace PubLine.Forms
                     // the same table.
                     sqlcomm1.Parameters.Add("@cod_masa", FbDbType.Integer).Value = (this.btnMasaTransfer != null) ? this.btnMasaTransfer.Masa.Cod : this._masa.Cod;
                     sqlcomm1.Parameters.Add("@b_tiparit", FbDbType.SmallInt).Value = false;
-                    sqlcomm1.Parameters.Add("@stare_comanda", FbDbType.Char).Value = StareComanda.Deschisa.ToString();
+                    sqlcomm1.Parameters.Add("@stare_comanda", FbDbType.Char).Value = StareComanda.D.ToString();
                     sqlcomm1.Parameters.Add("@cod_client", FbDbType.VarChar).Value = "";
                     sqlcomm1.Parameters.Add("@denumire_client", FbDbType.VarChar).Value = "";
                     sqlcomm1.Parameters.Add("@cont_client", FbDbType.VarChar).Value = "";

@@ -274,7 +274,7 @@ namespace PubLine.Forms
                 return;
             }
 
-            if (_masa.StareComanda != StareComanda.Deschisa)
+            if (_masa.StareComanda != StareComanda.D)
             {
                 Form_MessageBox.Show("Comanda curenta nu este deschisa!", SystemIcons.Error);
                 return;
@@ -362,7 +362,7 @@ namespace PubLine.Forms
 
         private void toolStripMenuItem_SchimbaOspatar_Click(object sender, EventArgs e)
         {
-            if (_masa.StareComanda != StareComanda.Deschisa)
+            if (_masa.StareComanda != StareComanda.D)
             {
                 Form_MessageBox.Show("Comanda nu este deschisa!", SystemIcons.Error);
                 return;

@@ -536,7 +536,7 @@ namespace PubLine.Forms
                 }
                 _masa.NrComanda = -1;
                 _masa.DataComanda = globalShare.GetCurrentTimeStampFirebirdServer();
-                _masa.StareComanda = StareComanda.None;
+                _masa.StareComanda = StareComanda.N;
                 _masa.CodOspatar = int.Parse(globalShare.currentUser.Cod);
                 _masa.DenumireOspatar = globalShare.currentUser.Denumire;
                 _masa.UsernameOspatar = globalShare.currentUser.UserName;

@@ -100,7 +100,7 @@ namespace PubLine.Forms
             // cast in the filter.
             this._masa.NrComanda = int.Parse(globalShare.GetNextValue("nr_comanda", "comenzi", "cast(data_comanda as date)='" + dt.ToString("dd.MM.yyyy") + "'", fbTrans).ToString());
             this._masa.DataComanda = dt;
-            this._masa.StareComanda = StareComanda.Deschisa;
+            this._masa.StareComanda = StareComanda.D;
 
             ds_data.COMENZI.Clear();
             ds_data.COMENZI_DETALII.Clear();
@@ -117,7 +117,7 @@ namespace PubLine.Forms
             dr["cod_ospatar"] = globalShare.currentUser.Cod;
             dr["cod_masa"] = this._masa.Cod;
             dr["b_tiparit"] = false;
-            dr["stare_comanda"] = StareComanda.Deschisa.ToString();
+            dr["stare_comanda"] = StareComanda.D.ToString();
             dr["id_rezervare"] = this._masa.Rezervare.ID;
             dr["cod_client"] = string.Empty;
             dr["denumire_client"] = string.Empty;
@@ -243,7 +243,7 @@ namespace PubLine.Forms
 			}
 			// An order that has been fully or partly cashed needs an extra right and a
 			// confirmation. An unpaid order is checked for served items instead.
-			if (this._masa.StareComanda == StareComanda.Inchisa || this._masa.StareComanda == StareComanda.ParţialInchisa)
+			if (this._masa.StareComanda == StareComanda.I || this._masa.StareComanda == StareComanda.ParţialInchisa)
 			{
 				if (!globalShare.currentUser.PoateAnulaComandaIncasata)
 				{
@@ -331,12 +331,12 @@ namespace PubLine.Forms
 					fbCmd.Parameters["@id"].Value = drv["id"];
 					fbCmd.ExecuteNonQuery();
 				}
-                this._masa.StareComanda = StareComanda.Anulata;
+                this._masa.StareComanda = StareComanda.A;
                 DataRowView drvMaster = comenziBindingSource.Current as DataRowView;
 				drvMaster["valoare"] = VALOARE();
 				drvMaster["valoare_tva"] = TVA();
 				drvMaster["total"] = TOTALPLATA();
-				drvMaster["stare_comanda"] = StareComanda.Anulata.ToString();
+				drvMaster["stare_comanda"] = StareComanda.A.ToString();
 				drvMaster.EndEdit();
 				// The header is zeroed in the database whatever VALOARE, TVA and TOTALPLATA return
 				// for the in-memory row. 'A' is the stored state code for a cancelled order.
@@ -406,7 +406,7 @@ namespace PubLine.Forms
             this._masa.Rezervare = this.btnRezervareCurenta != null ? this.btnRezervareCurenta.Rezervare : new Rezervare() { ID = 0 };
 			this._masa.DataComanda = globalShare.GetCurrentTimeStampFirebirdServer();
 			this._masa.NrComanda = -1;
-			this._masa.StareComanda = StareComanda.Nedefinita;
+			this._masa.StareComanda = StareComanda.N;
             this._masa.CodClient = this.btnRezervareCurenta != null ? this.btnRezervareCurenta.Rezervare.Client.Cod : string.Empty;
             this._masa.DenumireClient = this.btnRezervareCurenta != null ? this.btnRezervareCurenta.Rezervare.Client.Denumire : string.Empty;
 			ds_data.COMENZI.Clear();

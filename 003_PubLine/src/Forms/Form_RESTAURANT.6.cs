@@ -56,25 +56,25 @@ namespace PubLine.Forms
             {
                 // Only a served order updates the current-order button and its shortcut with the
                 // total. The other states only append their status to the total label.
-                case StareComanda.Comandat:
+                case StareComanda.N:
                     label_TotalPlata.Text = "";
                     break;
-                case StareComanda.Servit:
+                case StareComanda.D:
                     label_TotalPlata.Text = TOTALPLATA().ToString("N2");
                     btnComandaCurenta.Text = "Comanda " + _masa.NrComanda.ToString().Trim();
                     btnComandaCurenta.Shortcut.Text = TOTALPLATA().ToString("N2").Trim()+" ";
                     break;
 
-                case StareComanda.Anulata:
+                case StareComanda.A:
                     label_TotalPlata.Text = TOTALPLATA().ToString("N2") + " (Anulat)";
                     break;
-                case StareComanda.Protocol:
+                case StareComanda.P:
                     label_TotalPlata.Text = TOTALPLATA().ToString("N2") + " (Protocol)";
                     break;
-                case StareComanda.Incasata:
+                case StareComanda.I:
                     label_TotalPlata.Text = TOTALPLATA().ToString("N2") + " (Incasat)";
                     break;
-                case StareComanda.ServitaIncasataAutofacturata:
+                case StareComanda.C:
                     label_TotalPlata.Text = TOTALPLATA().ToString("N2") + " (Serv. incluse)";
                     break;
 
@@ -114,7 +114,7 @@ namespace PubLine.Forms
 
             // Any state other than Servit counts as final, so Comandat, Anulata, Protocol,
             // Incasata and ServitaIncasataAutofacturata all lock editing.
-            bool is_comanda_definitiva = _masa.StareComanda != StareComanda.Servit;
+            bool is_comanda_definitiva = _masa.StareComanda != StareComanda.D;
             string articol = drv["denumire_articol"].ToString().Trim();
             bool comandat = drv["comandat"].ParseBoolObject();
             bool servit = drv["servit"].ParseBoolObject();

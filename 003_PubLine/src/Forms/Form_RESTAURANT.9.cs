@@ -42,17 +42,17 @@ namespace PubLine.Forms
                     // An order that is still open is not printed here but handed to quick
                     // checkout, which is expected to settle it; this method returns without
                     // printing.
-                    if (_masa.StareComanda == StareComanda.Deschisa)
+                    if (_masa.StareComanda == StareComanda.D)
                     {
                         IncasareRapidaComanda();
                         return;
                     }
-                    else if (_masa.StareComanda == StareComanda.IncasataProtocol)
+                    else if (_masa.StareComanda == StareComanda.P)
                     {
                         Form_MessageBox.Show("Comanda a fost incasata prin protocol!" + Environment.NewLine + " Nu poate fi tiparit bonul fiscal!", SystemIcons.Error);
                         return;
                     }
-                    else if (_masa.StareComanda == StareComanda.IncasataAlteModalitatiPlata)
+                    else if (_masa.StareComanda == StareComanda.M)
                     {
                         Form_MessageBox.Show("Comanda a fost incasata prin alte modalitati de plata!" + Environment.NewLine + " Nu poate fi tiparit bonul fiscal!", SystemIcons.Error);
                         return;
@@ -302,7 +302,7 @@ namespace PubLine.Forms
                     return;
                 }
             }
-            else if (_masa.StareComanda == StareComanda.Deschisa)
+            else if (_masa.StareComanda == StareComanda.D)
             {
                 Form_MessageBox.Show("Pentru a genera factura trebuie sa inchideti comanda!");
                 return;
@@ -398,7 +398,7 @@ namespace PubLine.Forms
                 Form_MessageBox.Show("Aveti mai mult de 10 comenzi deschise simultan pe aceasta masa!", "Atentie!", Form_MessageBox.MessageBoxButtons.OK, SystemIcons.Warning);
             // A single button for an order that is no longer open is dropped, so the new order
             // does not show next to a closed one.
-            if (flowLayoutPanel_ComenziDeschise.Controls.Count == 1 && _masa.StareComanda != StareComanda.Deschisa)
+            if (flowLayoutPanel_ComenziDeschise.Controls.Count == 1 && _masa.StareComanda != StareComanda.D)
                 flowLayoutPanel_ComenziDeschise.Controls.Clear();
             foreach (VistaRadioButton item in flowLayoutPanel_ComenziDeschise.Controls.OfType<VistaRadioButton>())
             {
@@ -411,7 +411,7 @@ namespace PubLine.Forms
                 }
             }
             ResetComanda();
-            AdaugaButonComanda(flowLayoutPanel_ComenziDeschise, "-1", DateTime.Now, "", 0.00M, StareComanda.Deschisa);
+            AdaugaButonComanda(flowLayoutPanel_ComenziDeschise, "-1", DateTime.Now, "", 0.00M, StareComanda.D);
             // The extra panels are shown only when the table has more than one order to choose
             // between.
             if (flowLayoutPanel_ComenziDeschise.Controls.Count > 1)

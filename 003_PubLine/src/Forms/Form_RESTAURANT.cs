@@ -526,7 +526,7 @@ namespace PubLine.Forms
                 // This runs on the other branch only: a free table that still has lines, all of
                 // them cancelled. The user is offered to cancel the whole order rather than leave
                 // an empty one open.
-                if (_masa.StareComanda == StareComanda.LIBERA && ds_data.COMENZI_DETALII.Count > 0)
+                if (_masa.StareComanda == StareComanda.N && ds_data.COMENZI_DETALII.Count > 0)
                 {
                     if (ds_data.COMENZI_DETALII.Where(articol => articol.ANULAT == 1).Count() == ds_data.COMENZI_DETALII.Count)
                     {

@@ -720,25 +720,25 @@ namespace PubLine.Forms
                     }
 
 
-                    string stareComanda = StareComanda.TIPARIT.ToString();
+                    string stareComanda = StareComanda.I.ToString();
 
                     // The state follows a fixed order of precedence: voucher invoice, then card
                     // invoice, then cheque invoice, and otherwise printed.
                     if (hasBonuri)
                     {
-                        stareComanda = StareComanda.FACTURATBT.ToString();
+                        stareComanda = StareComanda.M.ToString();
                     }
                     else if (hasCarduri)
                     {
-                        stareComanda = StareComanda.FACTURATCARD.ToString();
+                        stareComanda = StareComanda.M.ToString();
                     }
                     else if (hasCec)
                     {
-                    stareComanda = StareComanda.FACTURATCEC.ToString();
+                    stareComanda = StareComanda.M.ToString();
                     }else
                     {
 
-                    stareComanda = StareComanda.TIPARIT.ToString();
+                    stareComanda = StareComanda.I.ToString();
                     }
                     comandaCurenta["stare_comanda"] = stareComanda;
                     comandaCurenta["data_incasare"] = dataIncasare;

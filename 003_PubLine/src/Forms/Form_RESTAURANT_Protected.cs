@@ -180,7 +180,7 @@ namespace PubLine.Forms
             if (this.comenziDetaliiBindingSource.Count == 0) return;
 
             // daca masa nu are comanda deschisa iesi din procedura
-            if (_masa.StareComanda != StareComanda.Deschisa)
+            if (_masa.StareComanda != StareComanda.D)
                 return;
 
             // daca bonul este tiparit atunci nu mai permite modificarea comenzii
@@ -308,7 +308,7 @@ namespace PubLine.Forms
 
             flowLayoutPanel_Specificatii.Controls.Clear();
 
-            if (_masa.StareComanda != StareComanda.Deschisa)
+            if (_masa.StareComanda != StareComanda.D)
             {
                 flowLayoutPanel_Specificatii.Visible = false;
                 return;

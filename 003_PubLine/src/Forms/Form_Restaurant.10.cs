@@ -90,7 +90,7 @@ namespace PubLine.Forms
         {
             // An open order can only be cashed by a user with PoateIncasaComanda. If the current
             // user lacks it, another user must authenticate, and that user needs the right too.
-            if( _masa.StareComanda == StareComanda.Deschisa &&
+            if( _masa.StareComanda == StareComanda.D &&
                 !globalShare.currentUser.PoateIncasaComanda )
             {
                 Form_Autentificare form_autentificare = new Form_Autentificare( true, "Incasare comanda " + _masa.NrComanda.ToString() );

@@ -6,9 +6,9 @@ namespace PubLine.Forms
     /// </summary>
     public enum DialogResultValideazaComanda { ValideazaFaraTiparire = 0, ValideazaCuTiparire = 1, Renunt = 2 }
 
-    internal enum ArticoleViewMode { Butoane, Lista }
+    internal enum ArticoleViewMode { Butoane, Lista, Meniu }
     
-    internal enum DisplayModes { Restaurant, Cazare }
+    internal enum DisplayModes { Restaurant, Cazare, NormalMode = Restaurant }
 
     internal enum TransferType { None, Comanda, Produse, Rezervare }
 }
