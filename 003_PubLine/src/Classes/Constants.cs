@@ -4,6 +4,8 @@ using System.Drawing.Printing;
 namespace PubLine.Classes
 {
     public enum Mode : byte { NONE, RESTAURANT, LIVRARI, CAZARE }
+    /// <summary>Coduri speciale de masa: -2 este room service-ul camerelor (comenzi directe).</summary>
+    public enum CodMasa { MAGAZIE = -4, SERVICE = -3, DIRECT = -2 }
 
     /// <summary>
     /// Flag values combine. Libera is zero, so HasFlag(Libera) is always true; test for Libera by

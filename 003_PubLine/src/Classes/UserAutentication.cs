@@ -8,28 +8,28 @@ namespace PubLine.Classes
     /// Runs after sign-in: shows the user on the main form, stores them globally and opens the
     /// start mode.
     /// </summary>
-    public class UserAutentication : IUserAutentication
+    public class UserAutentication : IUserAuthentication
     {
-        public bool LogIn(User user)
+        public bool LogIn(User user, bool leaveCurrentScreen = true)
         { 
             //Incarca imaginea utilizatorului
-            PubLine.global.frmMain.toolStripMenuItem_User.Image = user.Imagine;
+            @global.frmMain.toolStripMenuItem_User.Image = user.Imagine;
             //Scrie pe buton utilizatorul
-            PubLine.global.frmMain.toolStripMenuItem_User.Text = user.Denumire;
+            @global.frmMain.toolStripMenuItem_User.Text = user.Denumire;
             //Salvez utilizatorul in clasa globala
             globalShare.currentUser = user;
             // Restaurant mode wins when both start flags are set; administration is opened only
             // when neither is set.
             if (globalShare.currentUser.StartRestaurant)
             {   
-               PubLine.global._currentMode = PubLine.Mode.RESTAURANT;
-               PubLine.global.StartModRestaurant();
+               @global._currentMode = Mode.RESTAURANT;
+               @global.StartModRestaurant();
                return true;
             }
             if (globalShare.currentUser.StartLivrari)
             {
-                PubLine.global._currentMode = PubLine.Mode.LIVRARI;
-                PubLine.global.StartModLivrari();
+                @global._currentMode = Mode.LIVRARI;
+                @global.StartModLivrari();
                 return true;
             }
             globalShare.StartAdmin();
@@ -37,7 +37,7 @@ namespace PubLine.Classes
             return true;                                 
         }
 
-        public void LogOff()
+        public void LogOff(bool leaveCurrentScreen = true)
         { }
     }
 }

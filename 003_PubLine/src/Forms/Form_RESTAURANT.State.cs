@@ -70,6 +70,24 @@ namespace PubLine.Forms
         }
 
         /// <summary>
+        /// Datele de facturare se pot accepta doar pentru un client ales si o comanda nefacturata.
+        /// </summary>
+        private void clientiFacturaBindingSource_CurrentItemChanged(object sender, EventArgs e)
+        {
+            vistaButton_ClientAccept.Enabled = (sender as BindingSource).Current != null && !HasFactura;
+        }
+
+        private void comenziDetaliiBindingSource_ListChanged(object sender, ListChangedEventArgs e)
+        {
+            extendedDataGridView_ArticoleComanda.ShowHideScrollBarHelperColumn();
+        }
+
+        private void comenziDetaliiTransfer_BindingSource_ListChanged(object sender, ListChangedEventArgs e)
+        {
+            extendedDataGridView_ArticoleComandaTransfer.ShowHideScrollBarHelperColumn();
+        }
+
+        /// <summary>
         /// Produsele comenzii de room service a camerei se transfera ca si cele de la masa.
         /// </summary>
         private void toolStripMenuItem_TransferProduseRezervarePeRoomService_Click(object sender, EventArgs e)
