@@ -8,7 +8,6 @@ using System.Data;
 using ControlLibrary2005.Functions;
 using PubLine.Datasets;
 using FirebirdSql.Data.FirebirdClient;
-using BaseLine.Functions;
 using PubLine.Datasets.DS_HotelTableAdapters;
 using System.Data.SqlClient;
 using BaseLine;

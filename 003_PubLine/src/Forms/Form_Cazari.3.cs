@@ -9,7 +9,6 @@ using PubLine.Datasets;
 using System.Linq;
 using ControlLibrary2005.Datagrids;
 using BaseLine.Forms;
-using PubLine.Forms.Catalog_Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using BaseLine.Classes;
 using System.Globalization;

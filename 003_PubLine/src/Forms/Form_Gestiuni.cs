@@ -9,9 +9,8 @@ using BaseLine.Forms;
 using ControlLibrary2005.Functions;
 using System.IO.Pipes;
 using ExcelLine;
-using PubLine.Classes.global;
+using static PubLine.Classes.global;
 using FirebirdSql.Data.FirebirdClient;
-using PubLine.Classes.module;
 
 #endregion Using Directives
 

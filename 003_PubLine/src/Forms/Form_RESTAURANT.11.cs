@@ -11,7 +11,6 @@ using PubLine.UserControls;
 using CrystalDecisions.CrystalReports.Engine;
 using BaseLine;
 using System.Drawing;
-using PubLine.UserControls.Restaurant;
 
 namespace PubLine.Forms
 {

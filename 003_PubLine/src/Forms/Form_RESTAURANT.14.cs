@@ -9,7 +9,6 @@ using BaseLine.Forms;
 using PubLine.Properties;
 using PubLine.Datasets;
 using ControlLibrary2005.Functions;
-using BaseLine.Reports;
 using CashRegisters.Classes;
 using System.Drawing.Printing;
 using ReportDataCenter.Reports.ClassicVatReports.Internal;

@@ -10,8 +10,6 @@ using PubLine.Classes;
 using ControlLibrary2005.Controls;
 using PubLine.Reports;
 using CashRegisters.Classes;
-using CashRegisters.CashRegister_Light_2014;
-using CashRegisters.Drivers;
 using CashRegisters.CashRegister_Light_2014.Classes;
 using BaseLine.Classes;
 using BaseLine.Forms;

@@ -17,15 +17,11 @@ using ControlLibrary2005.Forms;
 using System.Data.Common;
 using PubLine.Classes;
 using PubLine.Datasets;
-using PubLine.Forms.Settings;
-using PubLine.Functions;
 using PubLine.UserControls;
-using PubLine.UserControls.Restaurant;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.ReportSource;
 using CrystalDecisions.Shared;
 using ControlLibrary2005.Controls;
-using PubLine.Forms.Evidenta;
 using ControlLibrary2005.RadioButtons;
 using ControlLibrary2005.Classes;
 #endregion

@@ -13,7 +13,6 @@ using FirebirdSql.Data.FirebirdClient;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using CrystalDecisions.ReportSource;
-using BaseLine.CommonFunctions;
 using BaseLine.CommonReports;
 using ControlLibrary2005.Pickers;
 using ControlLibrary2005.Functions;

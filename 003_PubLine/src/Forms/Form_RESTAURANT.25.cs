@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using PubLine.Printing;
 using CrystalDecisions.Shared;
 using PubLine.Classes;
 using ControlLibrary2005.Forms;

@@ -4,17 +4,12 @@ using FirebirdSql.Data.FirebirdClient;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using PubLine.Helpers;
-using BaseLine.BaseReport;
 using ControlLibrary2005.Forms;
 using ControlLibrary2005.Helpers;
-using BaseLine.DataAccess;
 using ControlLibrary2005.Controls;
 using ControlLibrary2005.Messages;
 using System.Drawing.Printing;
 using ControlLibrary2005;
-using BaseLine.DataEntities;
-using BaseLine.Business;
 
 namespace PubLine.Forms
 {

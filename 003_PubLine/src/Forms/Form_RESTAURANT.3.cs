@@ -9,8 +9,6 @@ using CrystalDecisions.CrystalReports.Engine;
 using FirebirdSql.Data.FirebirdClient;
 using PubLine.Datasets;
 using PubLine.Classes;
-using PubLine.Generators;
-using PubLine.RandPrint;
 using PubLine.UserControls;
 using ControlLibrary2005.Functions;
 using BaseLine.Classes;

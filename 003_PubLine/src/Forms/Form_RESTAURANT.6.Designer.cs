@@ -1,4 +1,3 @@
-using PubLine.Toolkit;
 using PubLine.Classes;
 using ControlLibrary2005.Buttons;
 using System;
@@ -14,7 +13,6 @@ using ControlLibrary2005;
 using FirebirdSql.Data.FirebirdClient;
 using ControlLibrary2005.ControlHelper;
 using CashRegisters;
-using PubLine.Security;
 
 namespace PubLine.Forms
 {

@@ -10,7 +10,6 @@ using ControlLibrary2005.Functions;
 using ControlLibrary2005.Buttons;
 using ControlLibrary2005.RadioButtons;
 using BaseLine.Classes;
-using BaseLine.Functions;
 using BaseLine.Forms;
 
 using CrystalDecisions.CrystalReports.Engine;
@@ -23,7 +22,6 @@ using PubLine.Datasets;
 using PubLine.Datasets.DS_ReportsTableAdapters;
 using PubLine.Datasets.DS_TablesTableAdapters;
 using PubLine.Datasets.DS_DataTableAdapters;
-using CashRegisters.Functions;
 using CashRegisters.Classes.Case;
 
 namespace PubLine.Forms

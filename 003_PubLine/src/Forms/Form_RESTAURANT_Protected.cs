@@ -15,13 +15,10 @@ using ControlLibrary2005.Buttons;
 using ControlLibrary2005.CheckBoxes;
 using ControlLibrary2005.Datagrids;
 using ControlLibrary2005.Forms;
-using PubLine.Forms.Rapoarte;
 using PubLine.Classes;
 using ControlLibrary2005.TextBox;
-using BaseLine.Classes.CashRegisters;
 using ControlLibrary2005.Functions;
 using PubLine.UserControls;
-using PubLine.Forms.UC_CashRegister;
 using System.Data.Common;
 
 namespace PubLine.Forms

@@ -9,12 +9,10 @@ using System.Data;
 
 using PubLine.Forms;
 using ControlLibrary2005.Datagrids;
-using PubLine.Crystal_and_Excel_Classes;
 using ControlLibrary2005.Misc;
 
 using FirebirdSql.Data.FirebirdClient;
 
-using PubLine.Settings;
 
 using PubLine.CashRegisters.ClassesINI;
 using ControlLibrary2005.ComboBoxes;

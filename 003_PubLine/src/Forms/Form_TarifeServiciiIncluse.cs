@@ -7,7 +7,6 @@ using ControlLibrary2005.UserControls;
 using ControlLibrary2005.Functions;
 using ControlLibrary2005.Crypto;
 using PubLine.Datasets;
-using PubLine.Forms.Articole;
 using BaseLine.Classes;
 
 namespace PubLine.Forms

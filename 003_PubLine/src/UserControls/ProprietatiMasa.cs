@@ -11,7 +11,7 @@ using ControlLibrary2005.Buttons;
 using ControlLibrary2005.ComboBoxes;
 using PubLine.Forms;
 using BaseLine.Forms;
-using PubLine.Classes.ConfigRestaurant;
+using static PubLine.Classes.ConfigRestaurant;
 using System.Drawing.Imaging;
 
 namespace PubLine.UserControls
