@@ -10,7 +10,6 @@ using PubLine.Classes;
 using ControlLibrary2005.Controls;
 using PubLine.Reports;
 using CashRegisters.Classes;
-using CashRegisters.CashRegister_Light_2014.Classes;
 using BaseLine.Classes;
 using BaseLine.Forms;
 using FirebirdSql.Data.FirebirdClient;

@@ -6,7 +6,6 @@ using ControlLibrary2005.MaskedTextEvents;
 using ControlLibrary2005.MaskedTextEventsPubline;
 using ControlLibrary2005.TreeView;
 using ControlLibrary2005.TreeViewAdv.Tree;
-using PubLine.Controls.Fields;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

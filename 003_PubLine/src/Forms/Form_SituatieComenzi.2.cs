@@ -14,7 +14,6 @@ using ControlLibrary2005.Misc;
 using FirebirdSql.Data.FirebirdClient;
 
 
-using PubLine.CashRegisters.ClassesINI;
 using ControlLibrary2005.ComboBoxes;
 
 
