@@ -9,3 +9,6 @@ for f in Data/data.fdb FreeTab/freetab.fdb Clona/clona.fdb; do
   echo "$OUT/$d\\$n = $OUT/$f"
   echo "$OUT/Data\\..\\$d\\$n = $OUT/$f"
 done
+# The tests point the program at a server path under out/TestBin (WorkStation mode).
+echo "$OUT/TestBin\\..\\Data\\data.fdb = $OUT/TestData/data.fdb"
+echo "$OUT/TestBin\\..\\FreeTab\\freetab.fdb = $OUT/FreeTab/freetab.fdb"

@@ -2,6 +2,7 @@ using ControlLibrary2015;
 using ControlLibrary2015.Forms;
 using Newtonsoft.Json;
 using IxmeRen.Cloud.API.Responses;
+using IxmeRen.UserControls;
 using System;
 using System.Collections.Generic;
 using System.Linq;
