@@ -757,7 +757,7 @@ namespace PubLine.Forms
             {
                 globalShare.LoadArticole(casaMarcat, rapoarte[reportName].Articole.CopyToDataTable());
                 // If the register fails to print, the ticket falls back to the report's printer.
-                if (casaMarcat.TiparesteComanda(_masa.DenumireOspatar, _masa.Denumire, _masa.NrComanda.ToString(), "COMANDA " + reportName, ""))
+                if (casaMarcat.TiparesteComanda(_masa.DenumireOspatar, _masa.Denumire, _masa.NrComanda.ToString(), "COMANDA " + reportName, "").Success)
                     return;
             }
             printPreviewController.Raport.PrintDocument.Print();

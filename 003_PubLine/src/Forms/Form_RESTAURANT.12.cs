@@ -451,7 +451,7 @@ namespace PubLine.Forms
                         string notaPlataFooter = globalShare.RapoarteSetari[ReportType.NotaPlata].DtSetari.AsEnumerable().Where(row => row["field_name"].ToString().Trim() == "footer_text").Select(row => row["text"].ToString()).DefaultIfEmpty("").SingleOrDefault();
                         // Orders with Cod 0 are home deliveries, so the register prints that label
                         // instead of a table name.
-                        if (casaMarcat.TiparesteNota(_masa.DenumireOspatar, _masa.Cod == 0 ? "Livrare la domiciliu" : _masa.Denumire, _masa.NrComanda.ToString(), "NOTA PLATA", notaPlataFooter))
+                        if (casaMarcat.TiparesteNota(_masa.DenumireOspatar, _masa.Cod == 0 ? "Livrare la domiciliu" : _masa.Denumire, _masa.NrComanda.ToString(), "NOTA PLATA", notaPlataFooter).Success)
                             continue;
                     }
                 }
@@ -571,7 +571,7 @@ namespace PubLine.Forms
             {
                 // Without a booking, the full total is recorded as a protocol payment and the
                 // received sums are recalculated.
-                ds_Tables.incasari.AddincasariRow(-1, _masa.IdComanda, DateTime.Now, int.Parse(globalShare.currentUser.Cod), _masa.Cod, ModalitatiPlata.Protocol.ToString(), TOTALPLATA(), "", TOTALPLATA(), false);
+                ds_Tables.incasari.AddincasariRow(-1, _masa.IdComanda, DateTime.Now, int.Parse(globalShare.currentUser.Cod), _masa.Cod, ModalitatiPlata.PROTOCOL.ToString(), TOTALPLATA(), "", TOTALPLATA(), false);
                 extendedDataGridView_Incasari.Rows[0].Cells[0].ReadOnly = true;
                 extendedDataGridView_Incasari.Rows[0].Cells[1].ReadOnly = true;
                 CalculeazaSumeIncasate();

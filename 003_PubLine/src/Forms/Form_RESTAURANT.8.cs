@@ -429,21 +429,21 @@ namespace PubLine.Forms
 			decimal valoriMarfa = 0;
 			foreach(PubLine.Datasets.DS_Tables.incasariRow incasareRow in ds_Tables.incasari)
 			{
-				if(incasareRow["mod_plata"].ToString().Trim() == CashRegisters.Classes.Case.ModalitatiPlata.Numerar.ToString())
+				if(incasareRow["mod_plata"].ToString().Trim() == CashRegisters.Classes.Case.ModalitatiPlata.NUMERAR.ToString())
 				{
 					// Cash is capped at the total so that change is not counted as takings. A
 					// total of 80 paid with 100 in cash records 80.
 					bancnote = Math.Min(TOTALPLATA(), decimal.Parse(incasareRow["valoare"].ToString())) ;
 				}
-				else if(incasareRow["mod_plata"].ToString().Trim() == CashRegisters.Classes.Case.ModalitatiPlata.Card.ToString())
+				else if(incasareRow["mod_plata"].ToString().Trim() == CashRegisters.Classes.Case.ModalitatiPlata.CARD.ToString())
 				{
 					card = decimal.Parse(incasareRow["valoare"].ToString());
 				}
-				else if(incasareRow["mod_plata"].ToString().Trim() == CashRegisters.Classes.Case.ModalitatiPlata.Ceque.ToString())
+				else if(incasareRow["mod_plata"].ToString().Trim() == CashRegisters.Classes.Case.ModalitatiPlata.CEC.ToString())
 				{
 					cec = decimal.Parse(incasareRow["valoare"].ToString());
 				}
-				else if(incasareRow["mod_plata"].ToString().Trim() == CashRegisters.Classes.Case.ModalitatiPlata.ValoriMarfa.ToString())
+				else if(incasareRow["mod_plata"].ToString().Trim() == CashRegisters.Classes.Case.ModalitatiPlata.BONURI.ToString())
 				{
 					valoriMarfa = decimal.Parse(incasareRow["valoare"].ToString());
 				}

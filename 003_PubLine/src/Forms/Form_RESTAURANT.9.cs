@@ -153,12 +153,12 @@ namespace PubLine.Forms
             // Only the first cash row counts, and its "incasat" amount is used rather than
             // "valoare", so any change due back is not sent to the register; with no cash row the
             // amount is 0.
-            decimal numerar = ds_Tables.incasari.Where(plata => plata.mod_plata == CashRegisters.Classes.Case.ModalitatiPlata.Numerar.ToString()).Select(plata => plata.incasat).DefaultIfEmpty(0).FirstOrDefault();
+            decimal numerar = ds_Tables.incasari.Where(plata => plata.mod_plata == CashRegisters.Classes.Case.ModalitatiPlata.NUMERAR.ToString()).Select(plata => plata.incasat).DefaultIfEmpty(0).FirstOrDefault();
             // Like cash, only the first vouchers row is taken; a second row with the same payment
             // mode would be ignored. No row gives 0.
-            decimal bonuri = ds_Tables.incasari.Where(plata => plata.mod_plata == CashRegisters.Classes.Case.ModalitatiPlata.Bonuri.ToString()).Select(plata => plata.valoare).DefaultIfEmpty(0).FirstOrDefault();
-            decimal carduri = ds_Tables.incasari.Where(plata => plata.mod_plata == CashRegisters.Classes.Case.ModalitatiPlata.Card.ToString()).Select(plata => plata.valoare).DefaultIfEmpty(0).FirstOrDefault();
-            decimal cec = ds_Tables.incasari.Where(plata => plata.mod_plata == CashRegisters.Classes.Case.ModalitatiPlata.Cec.ToString()).Select(plata => plata.valoare).DefaultIfEmpty(0).FirstOrDefault();
+            decimal bonuri = ds_Tables.incasari.Where(plata => plata.mod_plata == CashRegisters.Classes.Case.ModalitatiPlata.BONURI.ToString()).Select(plata => plata.valoare).DefaultIfEmpty(0).FirstOrDefault();
+            decimal carduri = ds_Tables.incasari.Where(plata => plata.mod_plata == CashRegisters.Classes.Case.ModalitatiPlata.CARD.ToString()).Select(plata => plata.valoare).DefaultIfEmpty(0).FirstOrDefault();
+            decimal cec = ds_Tables.incasari.Where(plata => plata.mod_plata == CashRegisters.Classes.Case.ModalitatiPlata.CEC.ToString()).Select(plata => plata.valoare).DefaultIfEmpty(0).FirstOrDefault();
             var casaMarcat = globalShare.CasaMarcat;
             if (casaMarcat == null)
             {
@@ -220,15 +220,14 @@ namespace PubLine.Forms
             //atribuie articolele alese casei de marcat
             globalShare.LoadArticole(casaMarcat, dt);
 
-            casaMarcat.Cash = numerar;
-            casaMarcat.Bonuri = bonuri;
-            casaMarcat.Card = carduri;
-            casaMarcat.Cec = cec;
+            var sume = new Dictionary<string, decimal> { { CashRegisters.Classes.Case.ModalitatiPlata.NUMERAR, numerar }, { CashRegisters.Classes.Case.ModalitatiPlata.BONURI, bonuri }, { CashRegisters.Classes.Case.ModalitatiPlata.CARD, carduri }, { CashRegisters.Classes.Case.ModalitatiPlata.CEC, cec } };
+            casaMarcat.Incasari = casaMarcat.BindingListModalitatiPlata.Where(plata => sume.ContainsKey(plata.Denumire) && sume[plata.Denumire] != 0)
+                .Select(plata => new CashRegisters.Classes.IncasareCasaMarcat { MetodaIncasare = plata, Suma = sume[plata.Denumire] }).ToList();
             casaMarcat.Operator = globalShare.currentUser.GetNume();
-            // The customer's tax code goes on the receipt only for text-based registers that are
-            // set to take it. The previous customer is cleared first so one without a tax code
+            // The customer's tax code goes on the receipt only for text-based registers. The
+            // previous customer is cleared first so one without a tax code
             // does not inherit the last one.
-            if (casaMarcat.UseText && casaMarcat.PreiaClientPeBon)
+            if (casaMarcat.UseText)
             {
                 CitesteClienti();
                 casaMarcat.Client = null;
@@ -236,11 +235,14 @@ namespace PubLine.Forms
                 string cui = dr["cod_fiscal"].ToString().Trim();
                 if (cui != string.Empty)
                 {
-                    casaMarcat.Client = new CashRegisters.Classes.Client() { CodFiscal = cui, Denumire = dr["denumire"].ToString() };
+                    casaMarcat.Client = new CashRegisters.Classes.ClientCasaMarcat() { CodFiscal = cui, Denumire = dr["denumire"].ToString() };
                 }
             }
             //tiparire bon fiscal
-            if (casaMarcat.TiparesteBon())
+            var rezultatBon = casaMarcat.TiparesteBon();
+            if (!rezultatBon.Success)
+                Form_MessageBox.Show(rezultatBon.Message, SystemIcons.Error);
+            if (rezultatBon.Success)
             {
                 var cmd = new FbCommand("", globalShare.GetDataConnectionServer());
                 switch (_currentDisplayMode)
