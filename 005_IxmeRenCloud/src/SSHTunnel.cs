@@ -192,7 +192,7 @@ namespace IxmeRen.Cloud
             if (!Functions.IsNullOrEmpty(this.IP))
                 return this.IP;
 
-            string cloudip_url = System.Configuration.ConfigurationManager.AppSettings["IxmeRenCloudSiteUrl"] ?? "https://www.vendor.example/";
+            string cloudip_url = Environment.GetEnvironmentVariable("IXMEREN_CLOUD_SITE_URL") ?? "https://www.vendor.example/";
             string ip = "";
             string fileName = "";
             if (isNewServer)

@@ -40,7 +40,7 @@ namespace IxmeRen.Cloud.API
                       { "operation", endPoint }
                   };
 
-                string uploadUrl = (System.Configuration.ConfigurationManager.AppSettings["IxmeRenCloudWebUrl"] ?? @"https://web.vendor.example/") + "api/Instances/GetJobInfo?";
+                string uploadUrl = (Environment.GetEnvironmentVariable("IXMEREN_CLOUD_WEB_URL") ?? @"https://web.vendor.example/") + "api/Instances/GetJobInfo?";
 
                 bool isDebug = System.IO.File.Exists("debug_ixmeren.txt");
 
