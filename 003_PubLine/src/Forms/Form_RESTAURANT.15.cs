@@ -7,8 +7,6 @@ using ControlLibrary2005.Datagrids;
 using ControlLibrary2005.Functions;
 using BaseLine;
 using BaseLine.Forms;
-using BaseLine.Files;
-using BaseLine.MyLine;
 using BaseLine.Classes;
 using PubLine.Classes;
 using ControlLibrary2005.Datagrids.Classes;
@@ -21,7 +19,6 @@ using ControlLibrary2005.Controls;
 using ControlLibrary2005.Groupers;
 using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
-using BaseLine.MyControls;
 using CrystalDecisions.Windows.Forms;
 using FirebirdSql.Data.FirebirdClient;
 using ControlLibrary2005.TextBoxes;
@@ -63,7 +60,7 @@ namespace PubLine.Forms
             // positive ones.
             if (Math.Abs(cantitatePropusaTransfer) > Math.Abs(cantitateInitiala))
                 return false;
-            if (_masa.StareComanda != BaseLine.Classes.StareComanda.Deschisa)
+            if (_masa.StareComanda != BaseLine.Classes.StareComanda.D)
             {
                 Form_MessageBox.Show("Comanda curenta este inchisa!");
                 return false;

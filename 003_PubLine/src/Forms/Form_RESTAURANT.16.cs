@@ -10,9 +10,6 @@ using PubLine.Classes;
 using ControlLibrary2005.Controls;
 using PubLine.Reports;
 using CashRegisters.Classes;
-using CashRegisters.CashRegister_Light_2014;
-using CashRegisters.Drivers;
-using CashRegisters.CashRegister_Light_2014.Classes;
 using BaseLine.Classes;
 using BaseLine.Forms;
 using FirebirdSql.Data.FirebirdClient;
@@ -247,7 +244,7 @@ namespace PubLine.Forms
                     // the same table.
                     sqlcomm1.Parameters.Add("@cod_masa", FbDbType.Integer).Value = (this.btnMasaTransfer != null) ? this.btnMasaTransfer.Masa.Cod : this._masa.Cod;
                     sqlcomm1.Parameters.Add("@b_tiparit", FbDbType.SmallInt).Value = false;
-                    sqlcomm1.Parameters.Add("@stare_comanda", FbDbType.Char).Value = StareComanda.Deschisa.ToString();
+                    sqlcomm1.Parameters.Add("@stare_comanda", FbDbType.Char).Value = StareComanda.D.ToString();
                     sqlcomm1.Parameters.Add("@cod_client", FbDbType.VarChar).Value = "";
                     sqlcomm1.Parameters.Add("@denumire_client", FbDbType.VarChar).Value = "";
                     sqlcomm1.Parameters.Add("@cont_client", FbDbType.VarChar).Value = "";

@@ -20,11 +20,8 @@ using PubLine.Datasets;
 using PubLine.Forms;
 using PubLine.UserControls;
 using BaseLine;
-using BaseLine.FrameWork;
-using BaseLine.Forms.BaseNom;
 using ControlLibrary2005.RadioButtons;
 using ControlLibrary2005.FrameWork;
-using BaseLine.Classes.Printing;
 using ControlLibrary2005.Classes;
 using Excel = Microsoft.Office.Interop.Excel;
 using ControlLibrary2005.FrameWork.Crypting;
@@ -89,7 +86,7 @@ namespace PubLine.Forms
         {
             // An open order can only be cashed by a user with PoateIncasaComanda. If the current
             // user lacks it, another user must authenticate, and that user needs the right too.
-            if( _masa.StareComanda == StareComanda.Deschisa &&
+            if( _masa.StareComanda == StareComanda.D &&
                 !globalShare.currentUser.PoateIncasaComanda )
             {
                 Form_Autentificare form_autentificare = new Form_Autentificare( true, "Incasare comanda " + _masa.NrComanda.ToString() );
