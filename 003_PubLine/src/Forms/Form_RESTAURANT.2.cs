@@ -21,9 +21,7 @@ using PubLine.UserControls;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.ReportSource;
 using CrystalDecisions.Shared;
-using ControlLibrary2005.Controls;
 using ControlLibrary2005.RadioButtons;
-using ControlLibrary2005.Classes;
 #endregion
 
 namespace PubLine.Forms

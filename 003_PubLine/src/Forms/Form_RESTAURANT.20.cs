@@ -12,7 +12,6 @@ using System.Windows.Forms;
 using ControlLibrary2005.Buttons;
 using PubLine.Datasets;
 using PubLine.Datasets.DS_DataTableAdapters;
-using ControlLibrary2005.Datagrids.Interfaces;
 using System.Data.Common;
 using ControlLibrary2005.RadioButtons;
 using PubLine.Classes;
@@ -20,7 +19,6 @@ using PubLine.UserControls;
 using PubLine.Forms;
 using BaseLine.Datasets.DS_DataTableAdapters;
 using Excel = Microsoft.Office.Interop.Excel;
-using ControlLibrary2005.Controls;
 using CrystalDecisions.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 

@@ -14,7 +14,6 @@ using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using CrystalDecisions.ReportSource;
 using BaseLine.CommonReports;
-using ControlLibrary2005.Pickers;
 using ControlLibrary2005.Functions;
 using BaseLine.Classes;
 using BaseLine.UserControls;
@@ -26,7 +25,6 @@ using PubLine.Datasets;
 using BaseLine.Datasets;
 using CashRegisters.Classes.Case;
 using PubLine.Reports;
-using ControlLibrary2005.Exceptions;
 using System.Data.Common;
 
 namespace PubLine.Forms

@@ -6,8 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using ControlLibrary2005.Forms;
 using ControlLibrary2005.Helpers;
-using ControlLibrary2005.Controls;
-using ControlLibrary2005.Messages;
 using System.Drawing.Printing;
 using ControlLibrary2005;
 

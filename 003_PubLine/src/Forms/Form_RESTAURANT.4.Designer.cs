@@ -7,8 +7,6 @@ using System.ComponentModel;
 using ControlLibrary2005.Forms;
 using PubLine.Classes;
 using ControlLibrary2005.Buttons;
-using ControlLibrary2005.SpecializedControls;
-using ControlLibrary2005.Input;
 using System.IO.Ports;
 using BaseLine;
 using ControlLibrary2005.Datagrids;

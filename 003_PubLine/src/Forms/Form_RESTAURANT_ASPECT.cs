@@ -8,7 +8,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
 using ControlLibrary2005.Functions;
-using ControlLibrary2005.Memory;
 using BaseLine.Classes;
 using BaseLine.Forms;
 using FirebirdSql.Data.FirebirdClient;

@@ -16,7 +16,6 @@ using ControlLibrary2005.CheckBoxes;
 using ControlLibrary2005.Datagrids;
 using ControlLibrary2005.Forms;
 using PubLine.Classes;
-using ControlLibrary2005.TextBox;
 using ControlLibrary2005.Functions;
 using PubLine.UserControls;
 using System.Data.Common;

@@ -23,7 +23,6 @@ using CashRegisters.Classes;
 using PubLine.Properties;
 using FirebirdSql.Data.FirebirdClient;
 using ControlLibrary2005.Datagrids;
-using ControlLibrary2005.Controls;
 using ControlLibrary2005.RadioButtons;
 
 namespace PubLine.Forms
