@@ -7,19 +7,14 @@ using ControlLibrary2005.Functions;
 using ControlLibrary2005.RadioButtons;
 using ControlLibrary2005.TextBoxes;
 using BaseLine.Classes;
-using BaseLine.Classes.PLATA_ONLINE.CNP;
-using BaseLine.Classes.PLATA_ONLINE.MePS;
-using BaseLine.Classes.PLATA_ONLINE.Netopia;
 using BaseLine.Classes.Rapoarte;
 using BaseLine.Datasets;
 using BaseLine.Forms;
-using BaseLine.Saga;
 using CrystalDecisions.CrystalReports.Engine;
 using FirebirdSql.Data.FirebirdClient;
 using Microsoft.Office.Interop.Excel;
 using Microsoft.VisualBasic;
 using PubLine.Classes;
-using PubLine.CommonReports;
 using PubLine.Datasets;
 using PubLine.UserControls;
 using System;
@@ -195,7 +190,7 @@ namespace PubLine.Forms
                 return;
             }
 
-            if (_masa.StareComanda == StareComanda.DESCHISA)
+            if (_masa.StareComanda == StareComanda.D)
             {
                 // Collects the items not yet sent to order, leaving out discount and markup lines,
                 // which are not real articles.
@@ -217,7 +212,7 @@ namespace PubLine.Forms
             }
             // The receipt is printed only if the payment actually moved the order to the paid
             // state.
-            if (_masa.StareComanda == StareComanda.INCASATA)
+            if (_masa.StareComanda == StareComanda.I)
             {
                 TiparesteBonFiscal(false);
             }

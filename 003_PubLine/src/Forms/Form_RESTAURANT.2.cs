@@ -17,17 +17,11 @@ using ControlLibrary2005.Forms;
 using System.Data.Common;
 using PubLine.Classes;
 using PubLine.Datasets;
-using PubLine.Forms.Settings;
-using PubLine.Functions;
 using PubLine.UserControls;
-using PubLine.UserControls.Restaurant;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.ReportSource;
 using CrystalDecisions.Shared;
-using ControlLibrary2005.Controls;
-using PubLine.Forms.Evidenta;
 using ControlLibrary2005.RadioButtons;
-using ControlLibrary2005.Classes;
 #endregion
 
 namespace PubLine.Forms
@@ -536,7 +530,7 @@ namespace PubLine.Forms
                 }
                 _masa.NrComanda = -1;
                 _masa.DataComanda = globalShare.GetCurrentTimeStampFirebirdServer();
-                _masa.StareComanda = StareComanda.None;
+                _masa.StareComanda = StareComanda.N;
                 _masa.CodOspatar = int.Parse(globalShare.currentUser.Cod);
                 _masa.DenumireOspatar = globalShare.currentUser.Denumire;
                 _masa.UsernameOspatar = globalShare.currentUser.UserName;

@@ -2,6 +2,7 @@ using ControlLibrary2015;
 using ControlLibrary2015.Forms;
 using Newtonsoft.Json;
 using IxmeRen.Cloud.API.Responses;
+using IxmeRen.UserControls;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -40,7 +41,7 @@ namespace IxmeRen.Cloud.API
                       { "operation", endPoint }
                   };
 
-                string uploadUrl = (System.Configuration.ConfigurationManager.AppSettings["IxmeRenCloudWebUrl"] ?? @"https://web.vendor.example/") + "api/Instances/GetJobInfo?";
+                string uploadUrl = (Environment.GetEnvironmentVariable("IXMEREN_CLOUD_WEB_URL") ?? @"https://web.vendor.example/") + "api/Instances/GetJobInfo?";
 
                 bool isDebug = System.IO.File.Exists("debug_ixmeren.txt");
 
