@@ -429,6 +429,7 @@ namespace PubLine.Datasets
                 Columns.Add("DATA_COMANDA", typeof(System.DateTime));
                 Columns.Add("DATA_SERVIRE", typeof(System.DateTime));
                 Columns.Add("DATA_ANULARE", typeof(System.DateTime));
+                Columns.Add("N_TIPARIT", typeof(short));
             }
 
             public int Count => Rows.Count;
@@ -754,7 +755,9 @@ namespace PubLine.Datasets
             public System.DateTime DATA_COMANDA { get => (System.DateTime)this["DATA_COMANDA"]; set => this["DATA_COMANDA"] = value; }
             public System.DateTime DATA_SERVIRE { get => (System.DateTime)this["DATA_SERVIRE"]; set => this["DATA_SERVIRE"] = value; }
             public System.DateTime DATA_ANULARE { get => (System.DateTime)this["DATA_ANULARE"]; set => this["DATA_ANULARE"] = value; }
+            public short N_TIPARIT { get => (short)this["N_TIPARIT"]; set => this["N_TIPARIT"] = value; }
             public int id { get => (int)this["ID"]; set => this["ID"] = value; }
+            public decimal cantitate { get => (decimal)this["CANTITATE"]; set => this["CANTITATE"] = value; }
         }
 
         public partial class COMENZIRow : DataRow
