@@ -505,40 +505,6 @@ namespace BaseLine.Datasets
             public int COD { get => (int)this["COD"]; set => this["COD"] = value; }
             public string USERNAME { get => (string)this["USERNAME"]; set => this["USERNAME"] = value; }
             public string NUME { get => (string)this["NUME"]; set => this["NUME"] = value; }
-            public string COD_BARE { get => (string)this["COD_BARE"]; set => this["COD_BARE"] = value; }
-            public short CASH_IN { get => (short)this["CASH_IN"]; set => this["CASH_IN"] = value; }
-            public short CASH_OUT { get => (short)this["CASH_OUT"]; set => this["CASH_OUT"] = value; }
-            public short RAPORT_Z { get => (short)this["RAPORT_Z"]; set => this["RAPORT_Z"] = value; }
-            public short ALTE_MODALITATI_PLATA { get => (short)this["ALTE_MODALITATI_PLATA"]; set => this["ALTE_MODALITATI_PLATA"] = value; }
-            public short DEPASIRE_PLAFON_BF { get => (short)this["DEPASIRE_PLAFON_BF"]; set => this["DEPASIRE_PLAFON_BF"] = value; }
-            public short PRINT_RAPORT_INCASARI { get => (short)this["PRINT_RAPORT_INCASARI"]; set => this["PRINT_RAPORT_INCASARI"] = value; }
-            public short ISTORIC_MASA { get => (short)this["ISTORIC_MASA"]; set => this["ISTORIC_MASA"] = value; }
-            public short ACCES_TOTAL_MESE { get => (short)this["ACCES_TOTAL_MESE"]; set => this["ACCES_TOTAL_MESE"] = value; }
-            public short POATE_INCASA_PE_PROTOCOL { get => (short)this["POATE_INCASA_PE_PROTOCOL"]; set => this["POATE_INCASA_PE_PROTOCOL"] = value; }
-            public short MODIFICA_PRET { get => (short)this["MODIFICA_PRET"]; set => this["MODIFICA_PRET"] = value; }
-            public short AUTO_LOGOFF_ON_EXIT_TABLE { get => (short)this["AUTO_LOGOFF_ON_EXIT_TABLE"]; set => this["AUTO_LOGOFF_ON_EXIT_TABLE"] = value; }
-            public short ISTORIC_FULL { get => (short)this["ISTORIC_FULL"]; set => this["ISTORIC_FULL"] = value; }
-            public short POATE_INCASA_COMANDA { get => (short)this["POATE_INCASA_COMANDA"]; set => this["POATE_INCASA_COMANDA"] = value; }
-            public short DISCOUNT_ADAOS { get => (short)this["DISCOUNT_ADAOS"]; set => this["DISCOUNT_ADAOS"] = value; }
-            public short PRINT_NOTA_PLATA { get => (short)this["PRINT_NOTA_PLATA"]; set => this["PRINT_NOTA_PLATA"] = value; }
-            public short ANULEAZA_ARTICOL { get => (short)this["ANULEAZA_ARTICOL"]; set => this["ANULEAZA_ARTICOL"] = value; }
-            public short PRINT_COMANDA_FERMA2 { get => (short)this["PRINT_COMANDA_FERMA2"]; set => this["PRINT_COMANDA_FERMA2"] = value; }
-            public short ANULEAZA_COMANDA { get => (short)this["ANULEAZA_COMANDA"]; set => this["ANULEAZA_COMANDA"] = value; }
-            public short STORNEAZA_ARTICOL { get => (short)this["STORNEAZA_ARTICOL"]; set => this["STORNEAZA_ARTICOL"] = value; }
-            public short VINDE_ARTICOL { get => (short)this["VINDE_ARTICOL"]; set => this["VINDE_ARTICOL"] = value; }
-            public short BON_FISCAL { get => (short)this["BON_FISCAL"]; set => this["BON_FISCAL"] = value; }
-            public short ACCES_MESE { get => (short)this["ACCES_MESE"]; set => this["ACCES_MESE"] = value; }
-            public short GENEREAZA_FACTURA { get => (short)this["GENEREAZA_FACTURA"]; set => this["GENEREAZA_FACTURA"] = value; }
-            public short END_RESTAURANT { get => (short)this["END_RESTAURANT"]; set => this["END_RESTAURANT"] = value; }
-            public short BON_FISCAL2 { get => (short)this["BON_FISCAL2"]; set => this["BON_FISCAL2"] = value; }
-            public short ANULEAZA_COMANDA_INCASATA { get => (short)this["ANULEAZA_COMANDA_INCASATA"]; set => this["ANULEAZA_COMANDA_INCASATA"] = value; }
-            public short TRANSFERA_PRODUSE { get => (short)this["TRANSFERA_PRODUSE"]; set => this["TRANSFERA_PRODUSE"] = value; }
-            public short TRANSFERA_COMANDA { get => (short)this["TRANSFERA_COMANDA"]; set => this["TRANSFERA_COMANDA"] = value; }
-            public short END_PROGRAM { get => (short)this["END_PROGRAM"]; set => this["END_PROGRAM"] = value; }
-            public short POATE_VINDE_FRACTIONAT { get => (short)this["POATE_VINDE_FRACTIONAT"]; set => this["POATE_VINDE_FRACTIONAT"] = value; }
-            public short START_RESTAURANT { get => (short)this["START_RESTAURANT"]; set => this["START_RESTAURANT"] = value; }
-            public short DOUBLE_CHECKIN { get => (short)this["DOUBLE_CHECKIN"]; set => this["DOUBLE_CHECKIN"] = value; }
-            public short CHECKIN_ALTA_ZI { get => (short)this["CHECKIN_ALTA_ZI"]; set => this["CHECKIN_ALTA_ZI"] = value; }
         }
 
         public partial class CLI_GRRow : DataRow
@@ -554,35 +520,17 @@ namespace BaseLine.Datasets
             public string COD { get => (string)this["COD"]; set => this["COD"] = value; }
             public string DENUMIRE { get => (string)this["DENUMIRE"]; set => this["DENUMIRE"] = value; }
             public string COD_FISCAL { get => (string)this["COD_FISCAL"]; set => this["COD_FISCAL"] = value; }
-            public string REG_COM { get => (string)this["REG_COM"]; set => this["REG_COM"] = value; }
             public string ANALITIC { get => (string)this["ANALITIC"]; set => this["ANALITIC"] = value; }
-            public int ZS { get => (int)this["ZS"]; set => this["ZS"] = value; }
             public decimal DISCOUNT { get => (decimal)this["DISCOUNT"]; set => this["DISCOUNT"] = value; }
             public string ADRESA { get => (string)this["ADRESA"]; set => this["ADRESA"] = value; }
-            public string JUDET { get => (string)this["JUDET"]; set => this["JUDET"] = value; }
-            public string BANCA { get => (string)this["BANCA"]; set => this["BANCA"] = value; }
-            public string CONT_BANCA { get => (string)this["CONT_BANCA"]; set => this["CONT_BANCA"] = value; }
-            public string FILIALA { get => (string)this["FILIALA"]; set => this["FILIALA"] = value; }
-            public string DELEGAT { get => (string)this["DELEGAT"]; set => this["DELEGAT"] = value; }
-            public string BI_SERIE { get => (string)this["BI_SERIE"]; set => this["BI_SERIE"] = value; }
-            public string BI_NUMAR { get => (string)this["BI_NUMAR"]; set => this["BI_NUMAR"] = value; }
-            public string BI_POL { get => (string)this["BI_POL"]; set => this["BI_POL"] = value; }
-            public string MASINA { get => (string)this["MASINA"]; set => this["MASINA"] = value; }
             public string INF_SUPL { get => (string)this["INF_SUPL"]; set => this["INF_SUPL"] = value; }
             public string COD_AGENT { get => (string)this["COD_AGENT"]; set => this["COD_AGENT"] = value; }
             public string DENUMIRE_AGENT { get => (string)this["DENUMIRE_AGENT"]; set => this["DENUMIRE_AGENT"] = value; }
-            public string GRUPA { get => (string)this["GRUPA"]; set => this["GRUPA"] = value; }
             public string TARA { get => (string)this["TARA"]; set => this["TARA"] = value; }
             public string TELEFON { get => (string)this["TELEFON"]; set => this["TELEFON"] = value; }
             public string EMAIL { get => (string)this["EMAIL"]; set => this["EMAIL"] = value; }
-            public short IS_TVA { get => (short)this["IS_TVA"]; set => this["IS_TVA"] = value; }
             public short BLOCAT { get => (short)this["BLOCAT"]; set => this["BLOCAT"] = value; }
-            public System.DateTime DATA_V_TVA { get => (System.DateTime)this["DATA_V_TVA"]; set => this["DATA_V_TVA"] = value; }
             public decimal CB_CARD { get => (decimal)this["CB_CARD"]; set => this["CB_CARD"] = value; }
-            public string TIP_TERT { get => (string)this["TIP_TERT"]; set => this["TIP_TERT"] = value; }
-            public bool IS_BLACK_LISTED { get => (bool)this["IS_BLACK_LISTED"]; set => this["IS_BLACK_LISTED"] = value; }
-            public string INF_SUPL_BLACKLIST { get => (string)this["INF_SUPL_BLACKLIST"]; set => this["INF_SUPL_BLACKLIST"] = value; }
-            public string LOCALITATE { get => (string)this["LOCALITATE"]; set => this["LOCALITATE"] = value; }
         }
 
         public partial class COMENZI_DETALIIRow : DataRow
@@ -598,7 +546,6 @@ namespace BaseLine.Datasets
         public partial class ARTICOLERow : DataRow
         {
             internal ARTICOLERow(DataRowBuilder builder) : base(builder) { }
-            public bool USE { get => (bool)this["USE"]; set => this["USE"] = value; }
             public string COD { get => (string)this["COD"]; set => this["COD"] = value; }
             public string DENUMIRE { get => (string)this["DENUMIRE"]; set => this["DENUMIRE"] = value; }
             public string UM { get => (string)this["UM"]; set => this["UM"] = value; }
@@ -607,21 +554,14 @@ namespace BaseLine.Datasets
             public string DEN_TIP { get => (string)this["DEN_TIP"]; set => this["DEN_TIP"] = value; }
             public decimal PRET { get => (decimal)this["PRET"]; set => this["PRET"] = value; }
             public decimal PRET_TVA { get => (decimal)this["PRET_TVA"]; set => this["PRET_TVA"] = value; }
-            public decimal STOC { get => (decimal)this["STOC"]; set => this["STOC"] = value; }
-            public decimal STOC_MIN { get => (decimal)this["STOC_MIN"]; set => this["STOC_MIN"] = value; }
-            public decimal COD_BARE { get => (decimal)this["COD_BARE"]; set => this["COD_BARE"] = value; }
-            public decimal COD_PLU { get => (decimal)this["COD_PLU"]; set => this["COD_PLU"] = value; }
             public string COD_GRUPA { get => (string)this["COD_GRUPA"]; set => this["COD_GRUPA"] = value; }
             public string COD_GESTIUNE { get => (string)this["COD_GESTIUNE"]; set => this["COD_GESTIUNE"] = value; }
             public string DENUMIRE_GESTIUNE { get => (string)this["DENUMIRE_GESTIUNE"]; set => this["DENUMIRE_GESTIUNE"] = value; }
             public string CONT_VEN { get => (string)this["CONT_VEN"]; set => this["CONT_VEN"] = value; }
             public string CONT_CHE { get => (string)this["CONT_CHE"]; set => this["CONT_CHE"] = value; }
-            public short APROVIZIONABIL { get => (short)this["APROVIZIONABIL"]; set => this["APROVIZIONABIL"] = value; }
             public short PRODUS { get => (short)this["PRODUS"]; set => this["PRODUS"] = value; }
             public short NESTOCAT { get => (short)this["NESTOCAT"]; set => this["NESTOCAT"] = value; }
-            public short CONSUMABIL { get => (short)this["CONSUMABIL"]; set => this["CONSUMABIL"] = value; }
             public string CATEGORIE { get => (string)this["CATEGORIE"]; set => this["CATEGORIE"] = value; }
-            public int PRIORITATE { get => (int)this["PRIORITATE"]; set => this["PRIORITATE"] = value; }
             public byte[] IMAGINE { get => (byte[])this["IMAGINE"]; set => this["IMAGINE"] = value; }
         }
 

@@ -115,8 +115,6 @@ namespace BaseLine.Datasets
         public partial class LOCALITATIRow : DataRow
         {
             internal LOCALITATIRow(DataRowBuilder builder) : base(builder) { }
-            public string COD_JUDET { get => (string)this["COD_JUDET"]; set => this["COD_JUDET"] = value; }
-            public string DENUMIRE_JUDET { get => (string)this["DENUMIRE_JUDET"]; set => this["DENUMIRE_JUDET"] = value; }
             public string DENUMIRE { get => (string)this["DENUMIRE"]; set => this["DENUMIRE"] = value; }
         }
 

@@ -184,7 +184,6 @@ namespace BaseLine.Datasets
             public string cod_client { get => (string)this["cod_client"]; set => this["cod_client"] = value; }
             public string denumire_client { get => (string)this["denumire_client"]; set => this["denumire_client"] = value; }
             public System.DateTime data_factura { get => (System.DateTime)this["data_factura"]; set => this["data_factura"] = value; }
-            public System.DateTime data_scadenta { get => (System.DateTime)this["data_scadenta"]; set => this["data_scadenta"] = value; }
             public decimal valoare { get => (decimal)this["valoare"]; set => this["valoare"] = value; }
             public decimal valoare_tva { get => (decimal)this["valoare_tva"]; set => this["valoare_tva"] = value; }
             public decimal total { get => (decimal)this["total"]; set => this["total"] = value; }
@@ -196,7 +195,6 @@ namespace BaseLine.Datasets
             internal monetarRow(DataRowBuilder builder) : base(builder) { }
             public decimal valoare { get => (decimal)this["valoare"]; set => this["valoare"] = value; }
             public string descriere { get => (string)this["descriere"]; set => this["descriere"] = value; }
-            public int numar { get => (int)this["numar"]; set => this["numar"] = value; }
             public decimal suma { get => (decimal)this["suma"]; set => this["suma"] = value; }
             public bool isLocked { get => (bool)this["isLocked"]; set => this["isLocked"] = value; }
         }

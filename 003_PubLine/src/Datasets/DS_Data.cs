@@ -585,7 +585,6 @@ namespace PubLine.Datasets
             public int Y { get => (int)this["Y"]; set => this["Y"] = value; }
             public int WIDTH { get => (int)this["WIDTH"]; set => this["WIDTH"] = value; }
             public int HEIGHT { get => (int)this["HEIGHT"]; set => this["HEIGHT"] = value; }
-            public string FONT { get => (string)this["FONT"]; set => this["FONT"] = value; }
             public string BASECOLOR_MASALIBERA { get => (string)this["BASECOLOR_MASALIBERA"]; set => this["BASECOLOR_MASALIBERA"] = value; }
             public string BUTTONCOLOR_MASALIBERA { get => (string)this["BUTTONCOLOR_MASALIBERA"]; set => this["BUTTONCOLOR_MASALIBERA"] = value; }
             public string BORDERCOLOR_MASALIBERA { get => (string)this["BORDERCOLOR_MASALIBERA"]; set => this["BORDERCOLOR_MASALIBERA"] = value; }
@@ -614,21 +613,14 @@ namespace PubLine.Datasets
             public string DEN_TIP { get => (string)this["DEN_TIP"]; set => this["DEN_TIP"] = value; }
             public decimal PRET { get => (decimal)this["PRET"]; set => this["PRET"] = value; }
             public decimal PRET_TVA { get => (decimal)this["PRET_TVA"]; set => this["PRET_TVA"] = value; }
-            public decimal STOC { get => (decimal)this["STOC"]; set => this["STOC"] = value; }
-            public decimal STOC_TMP { get => (decimal)this["STOC_TMP"]; set => this["STOC_TMP"] = value; }
             public decimal CANTITATE { get => (decimal)this["CANTITATE"]; set => this["CANTITATE"] = value; }
-            public decimal COD_BARE { get => (decimal)this["COD_BARE"]; set => this["COD_BARE"] = value; }
             public string COD_GRUPA { get => (string)this["COD_GRUPA"]; set => this["COD_GRUPA"] = value; }
             public string COD_GESTIUNE { get => (string)this["COD_GESTIUNE"]; set => this["COD_GESTIUNE"] = value; }
             public string DENUMIRE_GESTIUNE { get => (string)this["DENUMIRE_GESTIUNE"]; set => this["DENUMIRE_GESTIUNE"] = value; }
             public string CONT_CHE { get => (string)this["CONT_CHE"]; set => this["CONT_CHE"] = value; }
             public string CONT_VEN { get => (string)this["CONT_VEN"]; set => this["CONT_VEN"] = value; }
-            public short APROVIZIONABIL { get => (short)this["APROVIZIONABIL"]; set => this["APROVIZIONABIL"] = value; }
             public short PRODUS { get => (short)this["PRODUS"]; set => this["PRODUS"] = value; }
             public short NESTOCAT { get => (short)this["NESTOCAT"]; set => this["NESTOCAT"] = value; }
-            public decimal BRUT { get => (decimal)this["BRUT"]; set => this["BRUT"] = value; }
-            public short CONSUMABIL { get => (short)this["CONSUMABIL"]; set => this["CONSUMABIL"] = value; }
-            public decimal COD_PLU { get => (decimal)this["COD_PLU"]; set => this["COD_PLU"] = value; }
         }
 
         public partial class GESTIUNI_SETARIRow : DataRow
@@ -661,24 +653,13 @@ namespace PubLine.Datasets
             public string COD { get => (string)this["COD"]; set => this["COD"] = value; }
             public string DENUMIRE { get => (string)this["DENUMIRE"]; set => this["DENUMIRE"] = value; }
             public string COD_FISCAL { get => (string)this["COD_FISCAL"]; set => this["COD_FISCAL"] = value; }
-            public string REG_COM { get => (string)this["REG_COM"]; set => this["REG_COM"] = value; }
             public string ANALITIC { get => (string)this["ANALITIC"]; set => this["ANALITIC"] = value; }
             public string COD_AGENT { get => (string)this["COD_AGENT"]; set => this["COD_AGENT"] = value; }
             public string DENUMIRE_AGENT { get => (string)this["DENUMIRE_AGENT"]; set => this["DENUMIRE_AGENT"] = value; }
-            public string BANCA { get => (string)this["BANCA"]; set => this["BANCA"] = value; }
-            public string CONT_BANCA { get => (string)this["CONT_BANCA"]; set => this["CONT_BANCA"] = value; }
-            public string JUDET { get => (string)this["JUDET"]; set => this["JUDET"] = value; }
             public string ADRESA { get => (string)this["ADRESA"]; set => this["ADRESA"] = value; }
             public string TELEFON { get => (string)this["TELEFON"]; set => this["TELEFON"] = value; }
             public decimal DISCOUNT { get => (decimal)this["DISCOUNT"]; set => this["DISCOUNT"] = value; }
-            public string DELEGAT { get => (string)this["DELEGAT"]; set => this["DELEGAT"] = value; }
-            public string BI_SERIE { get => (string)this["BI_SERIE"]; set => this["BI_SERIE"] = value; }
-            public string BI_NUMAR { get => (string)this["BI_NUMAR"]; set => this["BI_NUMAR"] = value; }
-            public string BI_POL { get => (string)this["BI_POL"]; set => this["BI_POL"] = value; }
-            public string MASINA { get => (string)this["MASINA"]; set => this["MASINA"] = value; }
             public string TARA { get => (string)this["TARA"]; set => this["TARA"] = value; }
-            public bool IS_BLACK_LISTED { get => (bool)this["IS_BLACK_LISTED"]; set => this["IS_BLACK_LISTED"] = value; }
-            public string INF_SUPL_BLACKLIST { get => (string)this["INF_SUPL_BLACKLIST"]; set => this["INF_SUPL_BLACKLIST"] = value; }
             public decimal CB_CARD { get => (decimal)this["CB_CARD"]; set => this["CB_CARD"] = value; }
         }
 
@@ -701,10 +682,6 @@ namespace PubLine.Datasets
             public string COD { get => (string)this["COD"]; set => this["COD"] = value; }
             public string DENUMIRE { get => (string)this["DENUMIRE"]; set => this["DENUMIRE"] = value; }
             public string TELEFON { get => (string)this["TELEFON"]; set => this["TELEFON"] = value; }
-            public string BI_SERIE { get => (string)this["BI_SERIE"]; set => this["BI_SERIE"] = value; }
-            public string BI_NUMAR { get => (string)this["BI_NUMAR"]; set => this["BI_NUMAR"] = value; }
-            public string BI_POL { get => (string)this["BI_POL"]; set => this["BI_POL"] = value; }
-            public string MASINA { get => (string)this["MASINA"]; set => this["MASINA"] = value; }
         }
 
         public partial class meniuri_detaliiRow : DataRow
@@ -754,7 +731,6 @@ namespace PubLine.Datasets
             public string CONT_CHE { get => (string)this["CONT_CHE"]; set => this["CONT_CHE"] = value; }
             public System.DateTime DATA_COMANDA { get => (System.DateTime)this["DATA_COMANDA"]; set => this["DATA_COMANDA"] = value; }
             public System.DateTime DATA_SERVIRE { get => (System.DateTime)this["DATA_SERVIRE"]; set => this["DATA_SERVIRE"] = value; }
-            public System.DateTime DATA_ANULARE { get => (System.DateTime)this["DATA_ANULARE"]; set => this["DATA_ANULARE"] = value; }
             public short N_TIPARIT { get => (short)this["N_TIPARIT"]; set => this["N_TIPARIT"] = value; }
             public int id { get => (int)this["ID"]; set => this["ID"] = value; }
             public decimal cantitate { get => (decimal)this["CANTITATE"]; set => this["CANTITATE"] = value; }
@@ -779,7 +755,6 @@ namespace PubLine.Datasets
             public int nr_articole { get => (int)this["nr_articole"]; set => this["nr_articole"] = value; }
             public string COD_GESTIUNE { get => (string)this["COD_GESTIUNE"]; set => this["COD_GESTIUNE"] = value; }
             public string DENUMIRE_GESTIUNE { get => (string)this["DENUMIRE_GESTIUNE"]; set => this["DENUMIRE_GESTIUNE"] = value; }
-            public int PRIORITATE { get => (int)this["PRIORITATE"]; set => this["PRIORITATE"] = value; }
         }
 
         public partial class FACTURE_CENTRALIZATORRow : DataRow

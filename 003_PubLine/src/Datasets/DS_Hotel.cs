@@ -186,26 +186,12 @@ namespace PubLine.Datasets
             public System.DateTime DATA_PLECARE { get => (System.DateTime)this["DATA_PLECARE"]; set => this["DATA_PLECARE"] = value; }
             public string COD_CLIENT { get => (string)this["COD_CLIENT"]; set => this["COD_CLIENT"] = value; }
             public string DENUMIRE_CLIENT { get => (string)this["DENUMIRE_CLIENT"]; set => this["DENUMIRE_CLIENT"] = value; }
-            public string COD_GEST_FO { get => (string)this["COD_GEST_FO"]; set => this["COD_GEST_FO"] = value; }
             public decimal VALOARE { get => (decimal)this["VALOARE"]; set => this["VALOARE"] = value; }
-            public decimal VALOARE_MINIBAR { get => (decimal)this["VALOARE_MINIBAR"]; set => this["VALOARE_MINIBAR"] = value; }
-            public decimal VALOARE_ROOM_SERVICE { get => (decimal)this["VALOARE_ROOM_SERVICE"]; set => this["VALOARE_ROOM_SERVICE"] = value; }
             public string INF_SUPL { get => (string)this["INF_SUPL"]; set => this["INF_SUPL"] = value; }
-            public decimal COMISION { get => (decimal)this["COMISION"]; set => this["COMISION"] = value; }
-            public System.DateTime DATA_ANULAT { get => (System.DateTime)this["DATA_ANULAT"]; set => this["DATA_ANULAT"] = value; }
             public short CHECKED_IN { get => (short)this["CHECKED_IN"]; set => this["CHECKED_IN"] = value; }
             public short CHECKED_OUT { get => (short)this["CHECKED_OUT"]; set => this["CHECKED_OUT"] = value; }
             public short B_TIPARIT { get => (short)this["B_TIPARIT"]; set => this["B_TIPARIT"] = value; }
             public string NR_FACTURA { get => (string)this["NR_FACTURA"]; set => this["NR_FACTURA"] = value; }
-            public int COD_SOURCE { get => (int)this["COD_SOURCE"]; set => this["COD_SOURCE"] = value; }
-            public int COD_CAMPANIE { get => (int)this["COD_CAMPANIE"]; set => this["COD_CAMPANIE"] = value; }
-            public string GROUP_COLUMN { get => (string)this["GROUP_COLUMN"]; set => this["GROUP_COLUMN"] = value; }
-            public string GROUP_NAME { get => (string)this["GROUP_NAME"]; set => this["GROUP_NAME"] = value; }
-            public decimal PRET_DUPA_REGULAMENT { get => (decimal)this["PRET_DUPA_REGULAMENT"]; set => this["PRET_DUPA_REGULAMENT"] = value; }
-            public string MEDIA { get => (string)this["MEDIA"]; set => this["MEDIA"] = value; }
-            public bool IMPRIMAT { get => (bool)this["IMPRIMAT"]; set => this["IMPRIMAT"] = value; }
-            public int COD_USER { get => (int)this["COD_USER"]; set => this["COD_USER"] = value; }
-            public System.DateTime DATA_IMPRIMAT { get => (System.DateTime)this["DATA_IMPRIMAT"]; set => this["DATA_IMPRIMAT"] = value; }
         }
 
         public partial class CAMERE_REZERVARI_DETALIIRow : DataRow
@@ -221,14 +207,8 @@ namespace PubLine.Datasets
             public int COD { get => (int)this["COD"]; set => this["COD"] = value; }
             public int COD_TIP_CAMERA { get => (int)this["COD_TIP_CAMERA"]; set => this["COD_TIP_CAMERA"] = value; }
             public string DENUMIRE { get => (string)this["DENUMIRE"]; set => this["DENUMIRE"] = value; }
-            public string ZI { get => (string)this["ZI"]; set => this["ZI"] = value; }
             public System.DateTime DATA_I { get => (System.DateTime)this["DATA_I"]; set => this["DATA_I"] = value; }
             public System.DateTime DATA_SF { get => (System.DateTime)this["DATA_SF"]; set => this["DATA_SF"] = value; }
-            public decimal PRET_CAMERA { get => (decimal)this["PRET_CAMERA"]; set => this["PRET_CAMERA"] = value; }
-            public decimal PRET_PERSOANA { get => (decimal)this["PRET_PERSOANA"]; set => this["PRET_PERSOANA"] = value; }
-            public decimal PRET_EXTRA_ADULT { get => (decimal)this["PRET_EXTRA_ADULT"]; set => this["PRET_EXTRA_ADULT"] = value; }
-            public decimal PRET_COPIL { get => (decimal)this["PRET_COPIL"]; set => this["PRET_COPIL"] = value; }
-            public int NR_NOPTI { get => (int)this["NR_NOPTI"]; set => this["NR_NOPTI"] = value; }
             public string COD_ARTICOL { get => (string)this["COD_ARTICOL"]; set => this["COD_ARTICOL"] = value; }
             public string DENUMIRE_ARTICOL { get => (string)this["DENUMIRE_ARTICOL"]; set => this["DENUMIRE_ARTICOL"] = value; }
             public string COD_GESTIUNE { get => (string)this["COD_GESTIUNE"]; set => this["COD_GESTIUNE"] = value; }

@@ -183,8 +183,6 @@ namespace PubLine.Datasets
             internal mese_incluseRow(DataRowBuilder builder) : base(builder) { }
             public System.DateTime data { get => (System.DateTime)this["data"]; set => this["data"] = value; }
             public int id { get => (int)this["id"]; set => this["id"] = value; }
-            public int pozitie { get => (int)this["pozitie"]; set => this["pozitie"] = value; }
-            public string masa { get => (string)this["masa"]; set => this["masa"] = value; }
             public string cod_camera { get => (string)this["cod_camera"]; set => this["cod_camera"] = value; }
             public string denumire_camera { get => (string)this["denumire_camera"]; set => this["denumire_camera"] = value; }
             public string cod_client { get => (string)this["cod_client"]; set => this["cod_client"] = value; }
@@ -205,13 +203,10 @@ namespace PubLine.Datasets
         {
             internal incasariRow(DataRowBuilder builder) : base(builder) { }
             public int id { get => (int)this["id"]; set => this["id"] = value; }
-            public int id_doc { get => (int)this["id_doc"]; set => this["id_doc"] = value; }
             public System.DateTime data { get => (System.DateTime)this["data"]; set => this["data"] = value; }
             public int cod_ospatar { get => (int)this["cod_ospatar"]; set => this["cod_ospatar"] = value; }
-            public int cod_unitate { get => (int)this["cod_unitate"]; set => this["cod_unitate"] = value; }
             public string mod_plata { get => (string)this["mod_plata"]; set => this["mod_plata"] = value; }
             public decimal valoare { get => (decimal)this["valoare"]; set => this["valoare"] = value; }
-            public string explicatie { get => (string)this["explicatie"]; set => this["explicatie"] = value; }
             public decimal incasat { get => (decimal)this["incasat"]; set => this["incasat"] = value; }
             public bool accepta_rest { get => (bool)this["accepta_rest"]; set => this["accepta_rest"] = value; }
         }
@@ -235,7 +230,6 @@ namespace PubLine.Datasets
         public partial class zileRow : DataRow
         {
             internal zileRow(DataRowBuilder builder) : base(builder) { }
-            public string zi { get => (string)this["zi"]; set => this["zi"] = value; }
         }
 
         public partial class tax_modesRow : DataRow
