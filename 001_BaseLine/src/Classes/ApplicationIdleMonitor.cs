@@ -1,11 +1,8 @@
 using System;
 using System.Windows.Forms;
-using ControlLibrary2015.Classes;
 using ControlLibrary2015.Forms;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
-using ControlLibrary2015.Classes_Tortetec;
-using ControlLibrary2015.X;
 using System.Diagnostics;
 using System.Threading;
 

@@ -1,7 +1,5 @@
 using ControlLibrary2015;
-using ControlLibrary2015.BindingSource;
 using ControlLibrary2015.Forms;
-using ControlLibrary2015.Statuswork;
 using FirebirdSql.Data.FirebirdClient;
 using System;
 using System.Data;
@@ -12,11 +10,8 @@ using ControlLibrary2015.UserControls;
 using ControlLibrary2015.Barcodes;
 using ControlLibrary2015.TreeViews;
 using BaseLine.Classes;
-using ControlLibrary2015.UserControlsOld.SearchBox;
 using ControlLibrary2015.UserControlsOld;
-using static ControlLibrary2015.DateTimePicker.CustomDateTimePicker;
 using ControlLibrary2015.Datagrids;
-using static ControlLibrary2015.DateTimePicker.Controls.CustomDateTimePickerControl;
 using BaseLine.Forms.base_forms;
 
 #pragma warning disable 108

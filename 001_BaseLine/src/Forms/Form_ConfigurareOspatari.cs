@@ -12,8 +12,6 @@ using FirebirdSql.Data.FirebirdClient;
 using FirebirdSql.Data.Isql;
 using ControlLibrary2015;
 using ControlLibrary2015.Datagrids;
-using ControlLibrary2015.Datagrids.EditingControls;
-using ControlLibrary2015.ExpressButton;
 using ControlLibrary2015.Forms;
 using ControlLibrary2015.TabControls.CustomUserControl;
 using ControlLibrary2015.UserControls;

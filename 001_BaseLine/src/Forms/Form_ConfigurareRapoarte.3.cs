@@ -8,7 +8,6 @@ using BaseLine.Classes;
 using System.Data.SqlClient;
 using System.IO;
 using CrystalDecisions.CrystalReports.Engine;
-using ControlLibrary2015.Classes;
 using ControlLibrary2015.CrystalReports;
 using ControlLibrary2015.Helpers;
 using System.Drawing;

@@ -2,8 +2,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using ControlLibrary2015.Buttons;
-using ControlLibrary2015.Datagridview.CustomColumns;
-using ControlLibrary2015.TabControls.CustomTabPagePanels;
 
 namespace BaseLine.Forms
 {

@@ -1,10 +1,7 @@
 using ControlLibrary2015;
 using ControlLibrary2015.Buttons;
 using ControlLibrary2015.CrystalReports;
-using ControlLibrary2015.Formulare;
-using ControlLibrary2015.ListaDate;
 using ControlLibrary2015.TabControls.CustomUserControl;
-using Microsoft.WindowsAPICodePack.PortableDevices;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing.Printing;

@@ -15,7 +15,6 @@ using ControlLibrary2005.RadioButtons;
 using ControlLibrary2005.TextBoxes;
 using ControlLibrary2005.TreeViews;
 using ControlLibrary2005.UserControls;
-using ControlLibrary2005.Blenders;
 using System;
 
 namespace BaseLine.Forms

@@ -1,3 +1,4 @@
+using CustomTabControlLib;
 namespace BaseLine.Forms
 {
     partial class Form_Ospatari

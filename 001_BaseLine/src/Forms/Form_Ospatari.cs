@@ -18,6 +18,7 @@ using ControlLibrary2005.TextBoxes;
 using ControlLibrary2005.TreeViews;
 using ControlLibrary2005.UserControls;
 using FirebirdSql.Data.FirebirdClient;
+using CustomTabControlLib;
 
 #endregion
 

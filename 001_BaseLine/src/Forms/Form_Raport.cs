@@ -8,7 +8,6 @@ using ControlLibrary2015;
 using ControlLibrary2015.Buttons;
 using ControlLibrary2015.CrystalReports;
 using ControlLibrary2015.Forms;
-using ControlLibrary2015.GridViews;
 
 namespace BaseLine.Forms
 {

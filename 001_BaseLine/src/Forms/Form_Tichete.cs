@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using ControlLibrary2005.Datagrids;
-using ControlLibrary2005.Extensions;
 using ControlLibrary2005.Functions;
 using ControlLibrary2005.UserControls;
 using BaseLine.Classes;
@@ -11,7 +10,6 @@ using BaseLine.Classes.Commands;
 using BaseLine.Datasets.DS_DataTableAdapters;
 using System.Data.Common;
 using FirebirdSql.Data.FirebirdClient;
-using ControlLibrary2005.Dialogs;
 
 namespace BaseLine.Forms {
     public partial class Form_Tichete : Form {

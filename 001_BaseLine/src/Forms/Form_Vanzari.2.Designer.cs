@@ -5,7 +5,6 @@ using ControlLibrary2015;
 using ControlLibrary2015.Buttons;
 using ControlLibrary2015.ComboBoxes;
 using ControlLibrary2015.Datagrids;
-using ControlLibrary2015.Toolstrip;
 using ControlLibrary2015.UserControlsOld;
 
 namespace BaseLine.Forms

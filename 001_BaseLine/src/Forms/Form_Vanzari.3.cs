@@ -9,7 +9,6 @@ using BaseLine.Classes.SAGA;
 using BaseLine.Datasets;
 using ControlLibrary2015.Collections;
 using ControlLibrary2015.Forms;
-using ControlLibrary2015.Messages;
 using FirebirdSql.Data.FirebirdClient;
 using ControlLibrary2015;
 

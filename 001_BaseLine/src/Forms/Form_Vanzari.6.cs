@@ -8,7 +8,6 @@ using BaseLine.Classes.Report;
 using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
 using ControlLibrary2015.Forms;
-using ControlLibrary2015.Bars;
 using FirebirdSql.Data.FirebirdClient;
 using ControlLibrary2015.Panels;
 using BaseLine.Forms.Dictionaries;

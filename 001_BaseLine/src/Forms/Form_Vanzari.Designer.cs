@@ -1,18 +1,14 @@
 using ControlLibrary2015.Datagrids;
 using ControlLibrary2015.Datagrids.Classes;
-using ControlLibrary2015.Datagrids.Customs;
 using ControlLibrary2015.Forms;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
-using ControlLibrary2015.Button;
 using ControlLibrary2015.ComboBoxes;
-using ControlLibrary2015.Controls;
 using ControlLibrary2015.DateTimePickers;
 using System.Collections.Generic;
 using BaseLine.Forms.PopUp;
-using ControlLibrary2015.TabControl;
 
 namespace BaseLine.Forms
 {

@@ -1,5 +1,4 @@
 using ControlLibrary2015;
-using ControlLibrary2015.DataBase;
 using ControlLibrary2015.RadioButtons;
 using System;
 

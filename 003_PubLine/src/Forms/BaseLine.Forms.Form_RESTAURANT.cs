@@ -11,6 +11,7 @@ using ControlLibrary2005.Datagrids;
 using CrystalDecisions.Windows.Forms;
 using PubLine.Datasets;
 using PubLine.Forms;
+using CustomTabControlLib;
 
 namespace PubLine.Forms
 {

@@ -18,7 +18,6 @@ using System.Drawing.Drawing2D;
 using ControlLibrary2005.Datagrids;
 using PubLine.Classes;
 using BaseLine.Forms;
-using Excel_COM = Microsoft.Office.Interop.Excel;
 
 using PubLine.Reports;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using PubLine.UserControls;
 using ControlLibrary2005.Functions;
-using ControlLibrary2005.ComboBoxes.ComboboxesMethods;
 using System.Data;
 using PubLine.Datasets;
 using System.Linq;

@@ -8,7 +8,6 @@ using BaseLine.Classes;
 using BaseLine.Forms;
 using ControlLibrary2005.Functions;
 using System.IO.Pipes;
-using ExcelLine;
 using PubLine.Classes.global;
 using FirebirdSql.Data.FirebirdClient;
 using PubLine.Classes.module;

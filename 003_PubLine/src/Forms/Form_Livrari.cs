@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using ControlLibrary2005.TypedDataSetGenerator;
 using ControlLibrary2005.Functions;
 using FirebirdSql.Data.FirebirdClient;
 using BaseLine.Classes;

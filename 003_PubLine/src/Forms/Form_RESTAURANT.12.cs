@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using BaseLine.Classes;
 using BaseLine.Forms;
 using PubLine.Datasets;
+using CustomTabControlLib;
 
 namespace PubLine.Forms
 {

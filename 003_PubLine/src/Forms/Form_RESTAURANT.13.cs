@@ -16,7 +16,6 @@ using BaseLine.Forms;
 using BaseLine.Saga;
 using CrystalDecisions.CrystalReports.Engine;
 using FirebirdSql.Data.FirebirdClient;
-using Microsoft.Office.Interop.Excel;
 using Microsoft.VisualBasic;
 using PubLine.Classes;
 using PubLine.CommonReports;
@@ -28,6 +27,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using CustomTabControlLib;
 
 namespace PubLine.Forms
 {

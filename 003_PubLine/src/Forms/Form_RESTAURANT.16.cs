@@ -7,7 +7,6 @@ using System.Drawing;
 using ControlLibrary2005.Functions;
 using ControlLibrary2005.RadioButtons;
 using PubLine.Classes;
-using ControlLibrary2005.Controls;
 using PubLine.Reports;
 using CashRegisters.Classes;
 using CashRegisters.CashRegister_Light_2014;

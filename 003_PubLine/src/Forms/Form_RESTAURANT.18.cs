@@ -14,7 +14,6 @@ using ControlLibrary2005.Functions;
 using ControlLibrary2005.RadioButtons;
 using ControlLibrary2005.Buttons;
 using ControlLibrary2005.Forms;
-using Excel = Microsoft.Office.Interop.Excel;
 using CrystalDecisions.CrystalReports.Engine;
 using System.Runtime.CompilerServices;
 using ControlLibrary2005.Datagrids;

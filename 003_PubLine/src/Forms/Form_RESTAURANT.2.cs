@@ -11,7 +11,6 @@ using FirebirdSql.Data.FirebirdClient;
 using BaseLine.Classes;
 using BaseLine.Forms;
 using CashRegisters.Classes;
-using Excel = Microsoft.Office.Interop.Excel;
 using ControlLibrary2005.Functions;
 using ControlLibrary2005.Forms;
 using System.Data.Common;
@@ -24,10 +23,8 @@ using PubLine.UserControls.Restaurant;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.ReportSource;
 using CrystalDecisions.Shared;
-using ControlLibrary2005.Controls;
 using PubLine.Forms.Evidenta;
 using ControlLibrary2005.RadioButtons;
-using ControlLibrary2005.Classes;
 #endregion
 
 namespace PubLine.Forms

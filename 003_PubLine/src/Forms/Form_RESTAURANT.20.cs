@@ -12,15 +12,12 @@ using System.Windows.Forms;
 using ControlLibrary2005.Buttons;
 using PubLine.Datasets;
 using PubLine.Datasets.DS_DataTableAdapters;
-using ControlLibrary2005.Datagrids.Interfaces;
 using System.Data.Common;
 using ControlLibrary2005.RadioButtons;
 using PubLine.Classes;
 using PubLine.UserControls;
 using PubLine.Forms;
 using BaseLine.Datasets.DS_DataTableAdapters;
-using Excel = Microsoft.Office.Interop.Excel;
-using ControlLibrary2005.Controls;
 using CrystalDecisions.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 

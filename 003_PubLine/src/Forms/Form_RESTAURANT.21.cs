@@ -13,8 +13,6 @@ using ControlLibrary2005.Functions;
 using System.Diagnostics;
 using CrystalDecisions.Shared;
 using PubLine.Forms;
-using Excel = Microsoft.Office.Interop.Excel;
-using Microsoft.Office.Interop.Excel;
 using PubLine.DAL_Classes;
 using CrystalDecisions.ReportSource;
 using CrystalDecisions.CrystalReports.Engine;

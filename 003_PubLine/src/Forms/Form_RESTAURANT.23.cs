@@ -15,7 +15,6 @@ using CrystalDecisions.Shared;
 using CrystalDecisions.ReportSource;
 using BaseLine.CommonFunctions;
 using BaseLine.CommonReports;
-using ControlLibrary2005.Pickers;
 using ControlLibrary2005.Functions;
 using BaseLine.Classes;
 using BaseLine.UserControls;
@@ -27,8 +26,8 @@ using PubLine.Datasets;
 using BaseLine.Datasets;
 using CashRegisters.Classes.Case;
 using PubLine.Reports;
-using ControlLibrary2005.Exceptions;
 using System.Data.Common;
+using CustomTabControlLib;
 
 namespace PubLine.Forms
 {

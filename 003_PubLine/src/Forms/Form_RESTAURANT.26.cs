@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using ControlLibrary2005.Buttons;
 using ControlLibrary2005.Datagrids;
 using ControlLibrary2005.Forms;
-using ControlLibrary2005.Forms.PrintOptions;
-using ControlLibrary2005.FormVariousDetails;
 using FirebirdSql.Data.FirebirdClient;
 
 namespace PubLine.Forms

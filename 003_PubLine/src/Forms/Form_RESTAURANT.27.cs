@@ -9,8 +9,6 @@ using BaseLine.BaseReport;
 using ControlLibrary2005.Forms;
 using ControlLibrary2005.Helpers;
 using BaseLine.DataAccess;
-using ControlLibrary2005.Controls;
-using ControlLibrary2005.Messages;
 using System.Drawing.Printing;
 using ControlLibrary2005;
 using BaseLine.DataEntities;

@@ -7,14 +7,11 @@ using System.ComponentModel;
 using ControlLibrary2005.Forms;
 using PubLine.Classes;
 using ControlLibrary2005.Buttons;
-using ControlLibrary2005.SpecializedControls;
-using ControlLibrary2005.Input;
 using System.IO.Ports;
 using BaseLine;
 using ControlLibrary2005.Datagrids;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
-using Global;
 using PubLine.Properties;
 namespace PubLine.Forms
 {

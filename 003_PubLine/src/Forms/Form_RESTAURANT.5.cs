@@ -14,6 +14,7 @@ using PubLine.Datasets;
 using System.Data;
 using BaseForm = ControlLibrary2005.Forms.BaseForm;
 using Form_MessageBox = BaseLine.Forms.Form_MessageBox;
+using CustomTabControlLib;
 
 namespace PubLine.Forms
 {

@@ -2,17 +2,12 @@ using PubLine.Toolkit;
 using PubLine.Classes;
 using ControlLibrary2005.Buttons;
 using System;
-using ControlLibrary2005.Enumerations;
-using ControlLibrary2005.ColorServices;
 using System.Windows.Forms;
 using ControlLibrary2005.Forms;
 using System.Drawing;
 using ControlLibrary2005.Panels;
-using ControlLibrary2005.Services;
-using ControlLibrary2005.Toolkit;
 using ControlLibrary2005;
 using FirebirdSql.Data.FirebirdClient;
-using ControlLibrary2005.ControlHelper;
 using CashRegisters;
 using PubLine.Security;
 

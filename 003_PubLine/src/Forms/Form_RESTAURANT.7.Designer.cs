@@ -1,11 +1,4 @@
-using ControlLibrary2005.Buttons.NumericUpDown;
 using ControlLibrary2005.Datagrids;
-using ControlLibrary2005.GCListView;
-using ControlLibrary2005.GCPanel;
-using ControlLibrary2005.MaskedTextEvents;
-using ControlLibrary2005.MaskedTextEventsPubline;
-using ControlLibrary2005.TreeView;
-using ControlLibrary2005.TreeViewAdv.Tree;
 using PubLine.Controls.Fields;
 using System;
 using System.Drawing;

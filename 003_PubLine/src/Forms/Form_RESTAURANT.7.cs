@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Linq;
 using ControlLibrary2005.Functions;
 using System.Diagnostics;
-using ControlLibrary2005.Classes;
 using BaseLine.Classes;
 using BaseLine.Forms;
 using ControlLibrary2005.Forms;

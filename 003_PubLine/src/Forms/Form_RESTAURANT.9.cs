@@ -17,7 +17,6 @@ using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using CrystalDecisions.Windows.Forms;
 
-using Excel = Microsoft.Office.Interop.Excel;
 
 using PubLine.Datasets;
 using PubLine.Datasets.DS_ReportsTableAdapters;

@@ -17,7 +17,6 @@ using ControlLibrary2005.Datagrids;
 using ControlLibrary2005.Forms;
 using PubLine.Forms.Rapoarte;
 using PubLine.Classes;
-using ControlLibrary2005.TextBox;
 using BaseLine.Classes.CashRegisters;
 using ControlLibrary2005.Functions;
 using PubLine.UserControls;

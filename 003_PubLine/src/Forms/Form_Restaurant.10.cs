@@ -5,9 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using ControlLibrary2005.Buttons;
-using ControlLibrary2005.Datagrids.ExcelExport;
 using ControlLibrary2005.Forms;
-using ControlLibrary2005.FrameWork.Comunication;
 using ControlLibrary2005.Functions;
 using ControlLibrary2005.UserControls;
 using ControlLibrary2005.TextBoxes;
@@ -23,13 +21,7 @@ using BaseLine;
 using BaseLine.FrameWork;
 using BaseLine.Forms.BaseNom;
 using ControlLibrary2005.RadioButtons;
-using ControlLibrary2005.FrameWork;
-using Type = ControlLibrary2005.DateTimePicker.ComplexDateTime.Type;
 using BaseLine.Classes.Printing;
-using ControlLibrary2005.Classes;
-using Excel = Microsoft.Office.Interop.Excel;
-using ControlLibrary2005.FrameWork.Crypting;
-using ControlLibrary2005.Printers;
 
 namespace PubLine.Forms
 {

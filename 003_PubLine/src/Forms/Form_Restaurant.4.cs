@@ -23,8 +23,8 @@ using CashRegisters.Classes;
 using PubLine.Properties;
 using FirebirdSql.Data.FirebirdClient;
 using ControlLibrary2005.Datagrids;
-using ControlLibrary2005.Controls;
 using ControlLibrary2005.RadioButtons;
+using CustomTabControlLib;
 
 namespace PubLine.Forms
 {

@@ -18,6 +18,7 @@ using PubLine.Settings;
 
 using PubLine.CashRegisters.ClassesINI;
 using ControlLibrary2005.ComboBoxes;
+using CustomTabControlLib;
 
 
 namespace PubLine.Forms

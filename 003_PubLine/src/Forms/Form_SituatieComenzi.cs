@@ -9,7 +9,6 @@ using System.Drawing.Printing;
 using ControlLibrary2005;
 using ControlLibrary2005.CrystalReports;
 using ControlLibrary2005.Datagrids;
-using ControlLibrary2005.DateTime_Controls;
 using ControlLibrary2005.Forms;
 using ControlLibrary2005.Functions;
 using ControlLibrary2005.UserControls;

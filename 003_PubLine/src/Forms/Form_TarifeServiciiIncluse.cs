@@ -5,7 +5,6 @@ using FirebirdSql.Data.FirebirdClient;
 using ControlLibrary2005.Datagrids;
 using ControlLibrary2005.UserControls;
 using ControlLibrary2005.Functions;
-using ControlLibrary2005.Crypto;
 using PubLine.Datasets;
 using PubLine.Forms.Articole;
 using BaseLine.Classes;

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
 using System.Drawing.Design;
-using ControlLibrary2015.Menus;
 using System.Windows.Forms.Design;
 
 namespace BaseLine.Classes.Drepturi

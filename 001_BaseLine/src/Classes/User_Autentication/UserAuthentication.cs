@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using ControlLibrary2015;
 using BaseLine.Classes;
 using ControlLibrary2015.ToolStripCustomItems;
-using ControlLibrary2015.Menus;
 using ControlLibrary2015.Forms;
 using BaseLine.Classes.Drepturi;
 using CrystalDecisions.CrystalReports.Engine;
