@@ -19,10 +19,10 @@ namespace CrystalDecisions.CrystalReports.Engine
     public class AutoList<T> : IEnumerable<T> where T : class
     {
         private readonly List<T> _items = new List<T>();
-        private readonly Func<string, T> _make;
+        private readonly Func<string, int, T> _make;
         private readonly Func<T, string> _name;
 
-        internal AutoList(Func<string, T> make, Func<T, string> name)
+        internal AutoList(Func<string, int, T> make, Func<T, string> name)
         {
             _make = make;
             _name = name;
@@ -35,7 +35,7 @@ namespace CrystalDecisions.CrystalReports.Engine
             get
             {
                 while (_items.Count <= index)
-                    _items.Add(_make(null));
+                    _items.Add(_make(null, _items.Count));
                 return _items[index];
             }
         }
@@ -47,7 +47,7 @@ namespace CrystalDecisions.CrystalReports.Engine
                 T item = Find(name);
                 if (item == null)
                 {
-                    item = _make(name);
+                    item = _make(name, _items.Count);
                     _items.Add(item);
                 }
                 return item;
@@ -133,7 +133,7 @@ namespace CrystalDecisions.CrystalReports.Engine
 
     public class Subreports : AutoList<ReportDocument>
     {
-        internal Subreports() : base(n => new SubreportDocument(n), r => r.Name) { }
+        internal Subreports() : base((n, i) => new SubreportDocument(n ?? "Subreport" + (i + 1)), r => r.Name) { }
     }
 
     internal class SubreportDocument : ReportDocument
@@ -164,16 +164,14 @@ namespace CrystalDecisions.CrystalReports.Engine
 
     public class Sections : AutoList<Section>
     {
-        internal Sections() : base(n => new Section(n), s => s.Name) { }
+        internal Sections() : base((n, i) => new Section(n ?? "Section" + (i + 1)), s => s.Name) { }
     }
 
     public class Section
     {
-        private static int _counter;
-
         internal Section(string name)
         {
-            Name = name ?? "Section" + (++_counter);
+            Name = name;
             SectionFormat = new SectionFormat();
             ReportObjects = new ReportObjects();
             Height = 200;
@@ -257,7 +255,7 @@ namespace CrystalDecisions.CrystalReports.Engine
 
     public class ParameterFieldDefinitions : AutoList<ParameterFieldDefinition>
     {
-        internal ParameterFieldDefinitions() : base(n => new ParameterFieldDefinition(n), p => p.Name) { }
+        internal ParameterFieldDefinitions() : base((n, i) => new ParameterFieldDefinition(n), p => p.Name) { }
     }
 
     /// <summary>A parameter of the report; without a layout a parameter exists once it is named or asked for.</summary>
@@ -271,7 +269,7 @@ namespace CrystalDecisions.CrystalReports.Engine
 
     public class FormulaFieldDefinitions : AutoList<FormulaFieldDefinition>
     {
-        internal FormulaFieldDefinitions() : base(n => new FormulaFieldDefinition(n), f => f.Name) { }
+        internal FormulaFieldDefinitions() : base((n, i) => new FormulaFieldDefinition(n), f => f.Name) { }
     }
 
     public class FormulaFieldDefinition
@@ -283,7 +281,7 @@ namespace CrystalDecisions.CrystalReports.Engine
 
     public class SortFields : AutoList<SortField>
     {
-        internal SortFields() : base(n => new SortField(), s => null) { }
+        internal SortFields() : base((n, i) => new SortField(), s => null) { }
     }
 
     public class SortField
@@ -299,17 +297,16 @@ namespace CrystalDecisions.CrystalReports.Engine
 
     public class Tables : AutoList<Table>
     {
-        internal Tables() : base(n => new Table(n), t => t.Name) { }
+        internal Tables() : base((n, i) => new Table(n ?? "Table" + (i + 1)), t => t.Name) { }
     }
 
     public class Table
     {
-        private static int _counter;
         private readonly FieldDefinitions _fields;
 
         internal Table(string name)
         {
-            Name = name ?? "Table" + (++_counter);
+            Name = name;
             _fields = new FieldDefinitions(this);
         }
 
@@ -356,7 +353,7 @@ namespace CrystalDecisions.CrystalReports.Engine
 
     public class FieldDefinitions : AutoList<FieldDefinition>
     {
-        internal FieldDefinitions(Table table) : base(n => new FieldDefinition(table, n), f => f.Name) { }
+        internal FieldDefinitions(Table table) : base((n, i) => new FieldDefinition(table, n), f => f.Name) { }
     }
 
     public class FieldDefinition

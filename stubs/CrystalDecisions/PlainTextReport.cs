@@ -1,5 +1,5 @@
 // Stand-in for Crystal Reports' rendering: writes what a report was given (title = report class
-// name, parameters, every row of every table, text and formula objects, subreports) as plain text.
+// name, parameters, every row of every table in the order of its sort fields, text and formula objects, subreports) as plain text.
 // The folder is named by the environment variable PUBLINE_REPORT_OUT; by default it is a Reports
 // folder beside the running exe.
 using System;
@@ -44,7 +44,7 @@ namespace CrystalDecisions.CrystalReports.Engine
             if (header != null)
                 text.AppendLine("[" + header + "]");
             text.Append(Render(report));
-            File.WriteAllText(path, text.ToString(), Encoding.UTF8);
+            File.WriteAllText(path, text.ToString(), new UTF8Encoding(false));
             return path;
         }
 
@@ -77,9 +77,12 @@ namespace CrystalDecisions.CrystalReports.Engine
                 if (data == null)
                     continue;
                 sb.AppendLine(string.Join(" | ", data.Columns.Cast<DataColumn>().Select(c => c.ColumnName)));
-                foreach (DataRow row in data.Rows)
-                    if (row.RowState != DataRowState.Deleted)
-                        sb.AppendLine(string.Join(" | ", row.ItemArray.Select(Format)));
+                DataView view = new DataView(data);
+                view.Sort = string.Join(", ", report.DataDefinition.SortFields
+                    .Where(s => s.Field != null && s.Field.Table == table && data.Columns.Contains(s.Field.Name))
+                    .Select(s => "[" + s.Field.Name + "]"));
+                foreach (DataRowView row in view)
+                    sb.AppendLine(string.Join(" | ", row.Row.ItemArray.Select(Format)));
             }
             foreach (ReportDocument sub in report.Subreports)
             {
