@@ -7,8 +7,6 @@ using ControlLibrary2005.Datagrids;
 using ControlLibrary2005.Functions;
 using BaseLine;
 using BaseLine.Forms;
-using BaseLine.Files;
-using BaseLine.MyLine;
 using BaseLine.Classes;
 using PubLine.Classes;
 using PubLine.Datasets;
@@ -18,7 +16,6 @@ using ControlLibrary2005.RadioButtons;
 using System.Data;
 using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
-using BaseLine.MyControls;
 using CrystalDecisions.Windows.Forms;
 using FirebirdSql.Data.FirebirdClient;
 using ControlLibrary2005.TextBoxes;
@@ -26,21 +23,6 @@ namespace PubLine.Forms
 {
     public partial class Form_RESTAURANT : BaseForm
     {
-         private Masa _masa;
-        private VistaRadioButton btnComandaCurenta;
-        private VistaRadioButton btnComandaTransfer;
-        private ControlLibrary2005.Datagrids.ExtendedDataGridView extendedDataGridView_ArticoleComanda;
-        private System.Windows.Forms.BindingSource comenziDetaliiBindingSource;
-        private ControlLibrary2005.Datagrids.ExtendedDataGridView extendedDataGridView_ArticoleComandaTransfer;
-        private DS_Data ds_Transfer;
-        private System.Windows.Forms.BindingSource comenziDetaliiTransfer_BindingSource;
-        private System.Windows.Forms.Panel panel_TransferaComanda;
-        private VistaButton vistaButton_RenuntTransferComanda;
-        private VistaButton vistaButton_AcceptTransferComanda;
-        private Label lbl_TransferText;
-        private DataGridViewTextBoxColumn DISCOUNT;
-        private VistaButton vistaButton_RenuntTransferRezervare;
-        private VistaButton vistaButton_AcceptTransferRezervare;       
        
 
         /// <summary>
@@ -75,7 +57,7 @@ namespace PubLine.Forms
             // positive ones.
             if (Math.Abs(cantitatePropusaTransfer) > Math.Abs(cantitateInitiala))
                 return false;
-            if (_masa.StareComanda != BaseLine.Classes.StareComanda.Deschisa)
+            if (_masa.StareComanda != BaseLine.Classes.StareComanda.D)
             {
                 Form_MessageBox.Show("Comanda curenta este inchisa!");
                 return false;

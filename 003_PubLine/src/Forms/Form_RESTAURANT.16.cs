@@ -9,9 +9,6 @@ using ControlLibrary2005.RadioButtons;
 using PubLine.Classes;
 using PubLine.Reports;
 using CashRegisters.Classes;
-using CashRegisters.CashRegister_Light_2014;
-using CashRegisters.Drivers;
-using CashRegisters.CashRegister_Light_2014.Classes;
 using BaseLine.Classes;
 using BaseLine.Forms;
 using FirebirdSql.Data.FirebirdClient;
@@ -246,7 +243,7 @@ namespace PubLine.Forms
                     // the same table.
                     sqlcomm1.Parameters.Add("@cod_masa", FbDbType.Integer).Value = (this.btnMasaTransfer != null) ? this.btnMasaTransfer.Masa.Cod : this._masa.Cod;
                     sqlcomm1.Parameters.Add("@b_tiparit", FbDbType.SmallInt).Value = false;
-                    sqlcomm1.Parameters.Add("@stare_comanda", FbDbType.Char).Value = StareComanda.Deschisa.ToString();
+                    sqlcomm1.Parameters.Add("@stare_comanda", FbDbType.Char).Value = StareComanda.D.ToString();
                     sqlcomm1.Parameters.Add("@cod_client", FbDbType.VarChar).Value = "";
                     sqlcomm1.Parameters.Add("@denumire_client", FbDbType.VarChar).Value = "";
                     sqlcomm1.Parameters.Add("@cont_client", FbDbType.VarChar).Value = "";
@@ -420,20 +417,6 @@ namespace PubLine.Forms
 
         #region BECUETI
 
-        private ControlLibrary2005.Buttons.VistaButton vistaButton_Articole;
-        private PubLine.Datasets.DS_Data ds_data;
-        private System.Windows.Forms.Panel panel_MainArticole;
-        private System.Windows.Forms.Panel panel_IncasareInCont;
-        private ExtendedDataGridView extendedDataGridView_ArticoleComandaTransfer;
-        private PubLine.Datasets.DS_Data ds_Transfer;
-        private System.Windows.Forms.BindingSource comenziDetaliiTransfer_BindingSource;
-        private ControlLibrary2005.TextBoxes.TextBoxEx txt_CantitateTransfer;
-        private System.Windows.Forms.Panel panel_TransferaComanda;
-        private ControlLibrary2005.Buttons.VistaButton vistaButton_RenuntTransferComanda;
-        private ControlLibrary2005.Buttons.VistaButton vistaButton_AcceptTransferComanda;
-        private System.Windows.Forms.Label lbl_TransferText;
-        private ControlLibrary2005.Buttons.VistaButton vistaButton_RenuntTransferRezervare;
-        private ControlLibrary2005.Buttons.VistaButton vistaButton_AcceptTransferRezervare;
         #endregion
     }
 }

@@ -16,14 +16,10 @@ using ControlLibrary2005.Forms;
 using System.Data.Common;
 using PubLine.Classes;
 using PubLine.Datasets;
-using PubLine.Forms.Settings;
-using PubLine.Functions;
 using PubLine.UserControls;
-using PubLine.UserControls.Restaurant;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.ReportSource;
 using CrystalDecisions.Shared;
-using PubLine.Forms.Evidenta;
 using ControlLibrary2005.RadioButtons;
 #endregion
 
@@ -533,7 +529,7 @@ namespace PubLine.Forms
                 }
                 _masa.NrComanda = -1;
                 _masa.DataComanda = globalShare.GetCurrentTimeStampFirebirdServer();
-                _masa.StareComanda = StareComanda.None;
+                _masa.StareComanda = StareComanda.N;
                 _masa.CodOspatar = int.Parse(globalShare.currentUser.Cod);
                 _masa.DenumireOspatar = globalShare.currentUser.Denumire;
                 _masa.UsernameOspatar = globalShare.currentUser.UserName;

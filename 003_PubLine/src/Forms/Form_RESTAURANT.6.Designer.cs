@@ -1,4 +1,3 @@
-using PubLine.Toolkit;
 using PubLine.Classes;
 using ControlLibrary2005.Buttons;
 using System;
@@ -9,7 +8,6 @@ using ControlLibrary2005.Panels;
 using ControlLibrary2005;
 using FirebirdSql.Data.FirebirdClient;
 using CashRegisters;
-using PubLine.Security;
 
 namespace PubLine.Forms
 {

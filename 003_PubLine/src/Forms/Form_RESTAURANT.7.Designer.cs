@@ -1,5 +1,4 @@
 using ControlLibrary2005.Datagrids;
-using PubLine.Controls.Fields;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

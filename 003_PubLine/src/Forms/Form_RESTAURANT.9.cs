@@ -10,7 +10,6 @@ using ControlLibrary2005.Functions;
 using ControlLibrary2005.Buttons;
 using ControlLibrary2005.RadioButtons;
 using BaseLine.Classes;
-using BaseLine.Functions;
 using BaseLine.Forms;
 
 using CrystalDecisions.CrystalReports.Engine;
@@ -22,7 +21,6 @@ using PubLine.Datasets;
 using PubLine.Datasets.DS_ReportsTableAdapters;
 using PubLine.Datasets.DS_TablesTableAdapters;
 using PubLine.Datasets.DS_DataTableAdapters;
-using CashRegisters.Functions;
 using CashRegisters.Classes.Case;
 
 namespace PubLine.Forms
@@ -41,17 +39,17 @@ namespace PubLine.Forms
                     // An order that is still open is not printed here but handed to quick
                     // checkout, which is expected to settle it; this method returns without
                     // printing.
-                    if (_masa.StareComanda == StareComanda.Deschisa)
+                    if (_masa.StareComanda == StareComanda.D)
                     {
                         IncasareRapidaComanda();
                         return;
                     }
-                    else if (_masa.StareComanda == StareComanda.IncasataProtocol)
+                    else if (_masa.StareComanda == StareComanda.P)
                     {
                         Form_MessageBox.Show("Comanda a fost incasata prin protocol!" + Environment.NewLine + " Nu poate fi tiparit bonul fiscal!", SystemIcons.Error);
                         return;
                     }
-                    else if (_masa.StareComanda == StareComanda.IncasataAlteModalitatiPlata)
+                    else if (_masa.StareComanda == StareComanda.M)
                     {
                         Form_MessageBox.Show("Comanda a fost incasata prin alte modalitati de plata!" + Environment.NewLine + " Nu poate fi tiparit bonul fiscal!", SystemIcons.Error);
                         return;
@@ -152,12 +150,12 @@ namespace PubLine.Forms
             // Only the first cash row counts, and its "incasat" amount is used rather than
             // "valoare", so any change due back is not sent to the register; with no cash row the
             // amount is 0.
-            decimal numerar = ds_Tables.incasari.Where(plata => plata.mod_plata == CashRegisters.Classes.Case.ModalitatiPlata.Numerar.ToString()).Select(plata => plata.incasat).DefaultIfEmpty(0).FirstOrDefault();
+            decimal numerar = ds_Tables.incasari.Where(plata => plata.mod_plata == CashRegisters.Classes.Case.ModalitatiPlata.NUMERAR.ToString()).Select(plata => plata.incasat).DefaultIfEmpty(0).FirstOrDefault();
             // Like cash, only the first vouchers row is taken; a second row with the same payment
             // mode would be ignored. No row gives 0.
-            decimal bonuri = ds_Tables.incasari.Where(plata => plata.mod_plata == CashRegisters.Classes.Case.ModalitatiPlata.Bonuri.ToString()).Select(plata => plata.valoare).DefaultIfEmpty(0).FirstOrDefault();
-            decimal carduri = ds_Tables.incasari.Where(plata => plata.mod_plata == CashRegisters.Classes.Case.ModalitatiPlata.Card.ToString()).Select(plata => plata.valoare).DefaultIfEmpty(0).FirstOrDefault();
-            decimal cec = ds_Tables.incasari.Where(plata => plata.mod_plata == CashRegisters.Classes.Case.ModalitatiPlata.Cec.ToString()).Select(plata => plata.valoare).DefaultIfEmpty(0).FirstOrDefault();
+            decimal bonuri = ds_Tables.incasari.Where(plata => plata.mod_plata == CashRegisters.Classes.Case.ModalitatiPlata.BONURI.ToString()).Select(plata => plata.valoare).DefaultIfEmpty(0).FirstOrDefault();
+            decimal carduri = ds_Tables.incasari.Where(plata => plata.mod_plata == CashRegisters.Classes.Case.ModalitatiPlata.CARD.ToString()).Select(plata => plata.valoare).DefaultIfEmpty(0).FirstOrDefault();
+            decimal cec = ds_Tables.incasari.Where(plata => plata.mod_plata == CashRegisters.Classes.Case.ModalitatiPlata.CEC.ToString()).Select(plata => plata.valoare).DefaultIfEmpty(0).FirstOrDefault();
             var casaMarcat = globalShare.CasaMarcat;
             if (casaMarcat == null)
             {
@@ -219,15 +217,14 @@ namespace PubLine.Forms
             //atribuie articolele alese casei de marcat
             globalShare.LoadArticole(casaMarcat, dt);
 
-            casaMarcat.Cash = numerar;
-            casaMarcat.Bonuri = bonuri;
-            casaMarcat.Card = carduri;
-            casaMarcat.Cec = cec;
+            var sume = new Dictionary<string, decimal> { { CashRegisters.Classes.Case.ModalitatiPlata.NUMERAR, numerar }, { CashRegisters.Classes.Case.ModalitatiPlata.BONURI, bonuri }, { CashRegisters.Classes.Case.ModalitatiPlata.CARD, carduri }, { CashRegisters.Classes.Case.ModalitatiPlata.CEC, cec } };
+            casaMarcat.Incasari = casaMarcat.BindingListModalitatiPlata.Where(plata => sume.ContainsKey(plata.Denumire) && sume[plata.Denumire] != 0)
+                .Select(plata => new CashRegisters.Classes.IncasareCasaMarcat { MetodaIncasare = plata, Suma = sume[plata.Denumire] }).ToList();
             casaMarcat.Operator = globalShare.currentUser.GetNume();
-            // The customer's tax code goes on the receipt only for text-based registers that are
-            // set to take it. The previous customer is cleared first so one without a tax code
+            // The customer's tax code goes on the receipt only for text-based registers. The
+            // previous customer is cleared first so one without a tax code
             // does not inherit the last one.
-            if (casaMarcat.UseText && casaMarcat.PreiaClientPeBon)
+            if (casaMarcat.UseText)
             {
                 CitesteClienti();
                 casaMarcat.Client = null;
@@ -235,11 +232,14 @@ namespace PubLine.Forms
                 string cui = dr["cod_fiscal"].ToString().Trim();
                 if (cui != string.Empty)
                 {
-                    casaMarcat.Client = new CashRegisters.Classes.Client() { CodFiscal = cui, Denumire = dr["denumire"].ToString() };
+                    casaMarcat.Client = new CashRegisters.Classes.ClientCasaMarcat() { CodFiscal = cui, Denumire = dr["denumire"].ToString() };
                 }
             }
             //tiparire bon fiscal
-            if (casaMarcat.TiparesteBon())
+            var rezultatBon = casaMarcat.TiparesteBon();
+            if (!rezultatBon.Success)
+                Form_MessageBox.Show(rezultatBon.Message, SystemIcons.Error);
+            if (rezultatBon.Success)
             {
                 var cmd = new FbCommand("", globalShare.GetDataConnectionServer());
                 switch (_currentDisplayMode)
@@ -301,7 +301,7 @@ namespace PubLine.Forms
                     return;
                 }
             }
-            else if (_masa.StareComanda == StareComanda.Deschisa)
+            else if (_masa.StareComanda == StareComanda.D)
             {
                 Form_MessageBox.Show("Pentru a genera factura trebuie sa inchideti comanda!");
                 return;
@@ -397,7 +397,7 @@ namespace PubLine.Forms
                 Form_MessageBox.Show("Aveti mai mult de 10 comenzi deschise simultan pe aceasta masa!", "Atentie!", Form_MessageBox.MessageBoxButtons.OK, SystemIcons.Warning);
             // A single button for an order that is no longer open is dropped, so the new order
             // does not show next to a closed one.
-            if (flowLayoutPanel_ComenziDeschise.Controls.Count == 1 && _masa.StareComanda != StareComanda.Deschisa)
+            if (flowLayoutPanel_ComenziDeschise.Controls.Count == 1 && _masa.StareComanda != StareComanda.D)
                 flowLayoutPanel_ComenziDeschise.Controls.Clear();
             foreach (VistaRadioButton item in flowLayoutPanel_ComenziDeschise.Controls.OfType<VistaRadioButton>())
             {
@@ -410,7 +410,7 @@ namespace PubLine.Forms
                 }
             }
             ResetComanda();
-            AdaugaButonComanda(flowLayoutPanel_ComenziDeschise, "-1", DateTime.Now, "", 0.00M, StareComanda.Deschisa);
+            AdaugaButonComanda(flowLayoutPanel_ComenziDeschise, "-1", DateTime.Now, "", 0.00M, StareComanda.D);
             // The extra panels are shown only when the table has more than one order to choose
             // between.
             if (flowLayoutPanel_ComenziDeschise.Controls.Count > 1)

@@ -15,12 +15,9 @@ using ControlLibrary2005.Buttons;
 using ControlLibrary2005.CheckBoxes;
 using ControlLibrary2005.Datagrids;
 using ControlLibrary2005.Forms;
-using PubLine.Forms.Rapoarte;
 using PubLine.Classes;
-using BaseLine.Classes.CashRegisters;
 using ControlLibrary2005.Functions;
 using PubLine.UserControls;
-using PubLine.Forms.UC_CashRegister;
 using System.Data.Common;
 
 namespace PubLine.Forms
@@ -179,7 +176,7 @@ namespace PubLine.Forms
             if (this.comenziDetaliiBindingSource.Count == 0) return;
 
             // daca masa nu are comanda deschisa iesi din procedura
-            if (_masa.StareComanda != StareComanda.Deschisa)
+            if (_masa.StareComanda != StareComanda.D)
                 return;
 
             // daca bonul este tiparit atunci nu mai permite modificarea comenzii
@@ -307,7 +304,7 @@ namespace PubLine.Forms
 
             flowLayoutPanel_Specificatii.Controls.Clear();
 
-            if (_masa.StareComanda != StareComanda.Deschisa)
+            if (_masa.StareComanda != StareComanda.D)
             {
                 flowLayoutPanel_Specificatii.Visible = false;
                 return;

@@ -6,7 +6,6 @@ using ControlLibrary2005.Datagrids;
 using ControlLibrary2005.UserControls;
 using ControlLibrary2005.Functions;
 using PubLine.Datasets;
-using PubLine.Forms.Articole;
 using BaseLine.Classes;
 
 namespace PubLine.Forms
