@@ -2,11 +2,15 @@
 // pages that may show a form. Built on WinForms' TabControl/TabPage; the tab colours are look only.
 using System.Drawing;
 using System.Windows.Forms;
+using ControlLibrary2005.Datagrids;
 
 namespace CustomTabControlLib
 {
     public class CustomTabControl : TabControl
     {
+        public SelectionColor TabColor { get; set; }
+        public SelectionColor TabHoverColor { get; set; }
+        public SelectionColor TabSelectedColor { get; set; }
     }
 
     public class CustomTabPage : TabPage
