@@ -1,8 +1,9 @@
 // Stand-in for Crystal Reports (CrystalDecisions.CrystalReports.Engine): a plain renderer stand-in,
 // not the report engine. A report keeps what the code gives it (data source tables, parameter
-// values, text and formula objects, section settings); printing and saving write a plain-text
-// rendering of it (see PlainTextReport). There is no .rpt layout: sections, parameter fields and
-// tables are made on first use, so the typed report classes' accessors by index answer.
+// values, section settings); printing and saving write a plain-text rendering of it (see
+// PlainTextReport). There is no .rpt layout: sections, parameter fields and tables are made on
+// first use, so the typed report classes' accessors by index answer; a section holds no objects,
+// so a look-up of a report object by name gives null.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -186,8 +187,6 @@ namespace CrystalDecisions.CrystalReports.Engine
     public class SectionFormat
     {
         public bool EnableSuppress { get; set; }
-        public bool EnableKeepTogether { get; set; }
-        public Color BackgroundColor { get; set; }
     }
 
     public class ReportObjects : IEnumerable<ReportObject>
@@ -198,21 +197,17 @@ namespace CrystalDecisions.CrystalReports.Engine
         public ReportObject this[int index] { get { return _items[index]; } }
         public ReportObject this[string name] { get { return _items.Find(o => string.Equals(o.Name, name, StringComparison.OrdinalIgnoreCase)); } }
 
-        /// <summary>The code places its own text objects in a section.</summary>
-        public void Add(ReportObject reportObject) { _items.Add(reportObject); }
+        internal void Add(ReportObject reportObject) { _items.Add(reportObject); }
 
         public IEnumerator<ReportObject> GetEnumerator() { return _items.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return _items.GetEnumerator(); }
     }
-
-    public enum ReportObjectKind { FieldObject, TextObject, LineObject, BoxObject, PictureObject, SubreportObject }
 
     public class ReportObject
     {
         public ReportObject() { ObjectFormat = new ObjectFormat(); }
 
         public string Name { get; set; }
-        public virtual ReportObjectKind Kind { get { return ReportObjectKind.FieldObject; } }
         public int Left { get; set; }
         public int Top { get; set; }
         public int Width { get; set; }
@@ -227,17 +222,13 @@ namespace CrystalDecisions.CrystalReports.Engine
 
     public class TextObject : ReportObject
     {
-        public override ReportObjectKind Kind { get { return ReportObjectKind.TextObject; } }
         public string Text { get; set; }
-        public Color Color { get; set; }
         public Font Font { get; private set; }
         public void ApplyFont(Font font) { Font = font; }
     }
 
     public class FieldObject : ReportObject
     {
-        public override ReportObjectKind Kind { get { return ReportObjectKind.FieldObject; } }
-        public Color Color { get; set; }
         public Font Font { get; private set; }
         public void ApplyFont(Font font) { Font = font; }
     }
@@ -246,11 +237,9 @@ namespace CrystalDecisions.CrystalReports.Engine
     {
         private readonly ParameterFieldDefinitions _parameterFields = new ParameterFieldDefinitions();
         private readonly SortFields _sortFields = new SortFields();
-        private readonly FormulaFieldDefinitions _formulaFields = new FormulaFieldDefinitions();
 
         public ParameterFieldDefinitions ParameterFields { get { return _parameterFields; } }
         public SortFields SortFields { get { return _sortFields; } }
-        public FormulaFieldDefinitions FormulaFields { get { return _formulaFields; } }
     }
 
     public class ParameterFieldDefinitions : AutoList<ParameterFieldDefinition>
@@ -265,18 +254,6 @@ namespace CrystalDecisions.CrystalReports.Engine
 
         public string Name { get; private set; }
         public object CurrentValue { get; set; }
-    }
-
-    public class FormulaFieldDefinitions : AutoList<FormulaFieldDefinition>
-    {
-        internal FormulaFieldDefinitions() : base((n, i) => new FormulaFieldDefinition(n), f => f.Name) { }
-    }
-
-    public class FormulaFieldDefinition
-    {
-        internal FormulaFieldDefinition(string name) { Name = name; }
-        public string Name { get; private set; }
-        public string Text { get; set; }
     }
 
     public class SortFields : AutoList<SortField>
@@ -366,25 +343,18 @@ namespace CrystalDecisions.CrystalReports.Engine
 
         public Table Table { get; private set; }
         public string Name { get; private set; }
-        public string FormulaName { get { return "{" + Table.Name + "." + Name + "}"; } }
     }
 
     public class PrintOptions
     {
         public string PrinterName { get; set; }
         public PaperSize PaperSize { get; set; }
-        public PaperOrientation PaperOrientation { get; set; }
         public bool DissociatePageSizeAndPrinterPaperSize { get; set; }
-        public PageMargins PageMargins { get; private set; }
 
+        /// <summary>Takes the printer; the page layout is not modelled.</summary>
         public void CopyFrom(PrinterSettings printer, PageSettings page)
         {
             PrinterName = printer.PrinterName;
-            if (page != null)
-            {
-                PaperOrientation = page.Landscape ? PaperOrientation.Landscape : PaperOrientation.Portrait;
-                PageMargins = new PageMargins(page.Margins.Left, page.Margins.Top, page.Margins.Right, page.Margins.Bottom);
-            }
         }
     }
 }

@@ -1,5 +1,5 @@
 // Stand-in for Crystal Reports' rendering: writes what a report was given (title = report class
-// name, parameters, every row of every table in the order of its sort fields, text and formula objects, subreports) as plain text.
+// name, parameters, every row of every table in the order of its sort fields, subreports) as plain text.
 // The folder is named by the environment variable PUBLINE_REPORT_OUT; by default it is a Reports
 // folder beside the running exe.
 using System;
@@ -62,13 +62,6 @@ namespace CrystalDecisions.CrystalReports.Engine
             foreach (IParameterField p in report.DataDefinition.ParameterFields)
                 if (p.Name != null)
                     sb.AppendLine(p.Name + ": " + Format(p.CurrentValue));
-            foreach (FormulaFieldDefinition f in report.DataDefinition.FormulaFields)
-                sb.AppendLine("@" + f.Name + ": " + f.Text);
-            foreach (Section s in report.ReportDefinition.Sections)
-                if (!s.SectionFormat.EnableSuppress)
-                    foreach (ReportObject o in s.ReportObjects)
-                        if (o is TextObject t && !o.ObjectFormat.EnableSuppress)
-                            sb.AppendLine(t.Text);
             foreach (Table table in report.Database.Tables)
             {
                 sb.AppendLine();

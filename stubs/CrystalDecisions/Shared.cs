@@ -31,8 +31,6 @@ namespace CrystalDecisions.Shared
 
     public enum PaperSize { DefaultPaperSize }
 
-    public enum PaperOrientation { DefaultPaperOrientation, Portrait, Landscape }
-
     public enum PageOrientation { Portrait, Landscape }
 
     /// <summary>The request a cached report is made for; the stand-in keeps no cache.</summary>
