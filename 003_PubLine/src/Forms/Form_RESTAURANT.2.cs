@@ -11,7 +11,6 @@ using FirebirdSql.Data.FirebirdClient;
 using BaseLine.Classes;
 using BaseLine.Forms;
 using CashRegisters.Classes;
-using Excel = Microsoft.Office.Interop.Excel;
 using ControlLibrary2005.Functions;
 using ControlLibrary2005.Forms;
 using System.Data.Common;

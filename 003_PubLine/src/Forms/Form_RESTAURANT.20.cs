@@ -16,7 +16,6 @@ using ControlLibrary2005.RadioButtons;
 using PubLine.Classes;
 using PubLine.UserControls;
 using PubLine.Forms;
-using Excel = Microsoft.Office.Interop.Excel;
 using CrystalDecisions.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 

@@ -27,6 +27,7 @@ using DS_Tables = BaseLine.Datasets.DS_Tables;
 using CashRegisters.Classes.Case;
 using PubLine.Reports;
 using System.Data.Common;
+using CustomTabControlLib;
 
 namespace PubLine.Forms
 {

@@ -16,7 +16,6 @@ using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using CrystalDecisions.Windows.Forms;
 
-using Excel = Microsoft.Office.Interop.Excel;
 
 using PubLine.Datasets;
 using CashRegisters.Classes.Case;

@@ -15,7 +15,6 @@ using CrystalDecisions.Shared;
 using CrystalDecisions.Windows.Forms;
 using System.IO;
 using System.Data;
-using Excel = Microsoft.Office.Interop.Excel;
 using ControlLibrary2005.Buttons;
 using System.Drawing.Imaging;
 using ControlLibrary2005.Forms;
