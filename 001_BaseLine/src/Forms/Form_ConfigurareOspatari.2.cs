@@ -14,9 +14,7 @@ using ControlLibrary2015.TreeViews;
 using BaseLine.Classes;
 using ControlLibrary2015.UserControlsOld.SearchBox;
 using ControlLibrary2015.UserControlsOld;
-using static ControlLibrary2015.DateTimePicker.CustomDateTimePicker;
 using ControlLibrary2015.Datagrids;
-using static ControlLibrary2015.DateTimePicker.Controls.CustomDateTimePickerControl;
 using BaseLine.Forms.base_forms;
 
 #pragma warning disable 108

@@ -2,7 +2,7 @@ namespace BaseLine.UserControls {
     using System;
     using System.ComponentModel;
     using System.Windows.Forms;
-    using ControlLibrary2015.Functions;
+    using static ControlLibrary2015.Functions;
 
     public partial class UserControl_Keyboard : UserControl {
         public UserControl_Keyboard() => InitializeComponent();

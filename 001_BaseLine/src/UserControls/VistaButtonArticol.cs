@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using BaseLine.Classes;
 using BaseLine.Forms;
 using ControlLibrary2015.Buttons;
-using ControlLibrary2015.DESIGN;
+using static ControlLibrary2015.DESIGN;
 using ControlLibrary2015.SVG;
 
 namespace BaseLine.UserControls
