@@ -164,48 +164,6 @@ namespace ControlLibrary2015.Forms
         }
     }
 
-    /// <summary>Small borderless window that hosts a wait control.</summary>
-    public class Form_Progress : Form
-    {
-        public Form_Progress()
-        {
-            FormBorderStyle = FormBorderStyle.FixedToolWindow;
-            StartPosition = FormStartPosition.CenterScreen;
-            ControlBox = false;
-            ShowInTaskbar = false;
-            ClientSize = new Size(320, 60);
-        }
-
-        public void AddControl(UserControl_SimpleWait control)
-        {
-            control.Dock = DockStyle.Fill;
-            ClientSize = new Size(Math.Max(ClientSize.Width, control.Width), control.Height);
-            Controls.Add(control);
-        }
-    }
-
-    /// <summary>A message and a Cancel button that cancels the token and closes the window.</summary>
-    public class UserControl_SimpleWait : UserControl
-    {
-        public UserControl_SimpleWait(CancellationTokenSource tokenSource, string message)
-        {
-            Size = new Size(320, 60);
-            vistaButton_Cancel = new VistaButton { Text = "Anuleaza", Dock = DockStyle.Right, Width = 90 };
-            vistaButton_Cancel.Click += (s, e) =>
-            {
-                if (!tokenSource.IsCancellationRequested && vistaButton_Cancel.Text != "Inchide")
-                    tokenSource.Cancel();
-                Form form = FindForm();
-                if (form != null)
-                    form.DialogResult = DialogResult.Cancel;
-            };
-            Controls.Add(new Label { Text = message, Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleLeft });
-            Controls.Add(vistaButton_Cancel);
-        }
-
-        public VistaButton vistaButton_Cancel { get; }
-    }
-
     /// <summary>
     /// On-screen keyboard that types into the focused control of the active form without taking the
     /// focus itself.
