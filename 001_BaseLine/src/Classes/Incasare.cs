@@ -4,17 +4,6 @@ using System.Data;
 
 namespace BaseLine.Classes
 {
-    public enum ModalitatiPlata
-    {
-        NUMERAR,
-        CARD,
-        BONURI,
-        CEC, 
-        PROTOCOL,
-        SERVICII_INCLUSE,
-        ALTE_MODALITATI
-    }
-
     public class Incasare
     {
         public List<DataRow> Incasari { get; set; }

@@ -2,7 +2,6 @@ namespace BaseLine.Forms
 {
     partial class Form_Ospatari
     {
-        private System.Windows.Forms.OpenFileDialog openFileDialog1;
 
         /// <summary>
         /// Required method for Designer support - do not modify
