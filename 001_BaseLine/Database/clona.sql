@@ -16,13 +16,15 @@ CREATE TABLE CONFIG (
     NUME                        VARCHAR(120),       /* firm name        */
     COD_FISCAL                  VARCHAR(20),
     REG_COM                     VARCHAR(30),
-    /* UNSURE: ConfigGlobal (source missing) exposes these snake_case
-       settings; the names are the C# field names, the types are guesses. */
-    CALE_FIRMA_SAGA             VARCHAR(255),       /* UNSURE name */
-    CALE_FIRMA_SAGA_FB          VARCHAR(255),       /* UNSURE name */
-    IS_FB                       SMALLINT DEFAULT 0, /* UNSURE name */
-    CASA_MARCAT                 VARCHAR(50),
-    CANTAR_ELECTRONIC           VARCHAR(50),
+    /* Read by ConfigGlobal.Load; the names are its field names. The SAGA link makes
+       FirmaSAGA(CALE_FIRMA_SAGA, IS_FB, CALE_FIRMA_SAGA_FB); IS_FB -1 means no link.
+       The cash register, scale and printers are each workstation's user settings. */
+    CALE_FIRMA_SAGA             VARCHAR(255),
+    CALE_FIRMA_SAGA_FB          VARCHAR(255),
+    IS_FB                       SMALLINT DEFAULT 0,
+    COD_CLIENT_IMPLICIT         VARCHAR(20),        /* the "implicit" client of the payment modes */
+    CONT_BACSIS                 VARCHAR(20),
+    CONT_DISCOUNT               VARCHAR(20),
     COD_GESTIUNE_IMPLICITA      VARCHAR(20),
     DENUMIRE_GESTIUNE_IMPLICITA VARCHAR(100),
     CONT_INCASARE_NUMERAR       VARCHAR(20),

@@ -10,6 +10,7 @@ using CrystalDecisions.Shared;
 using System.Drawing;
 using BaseLine.Datasets;
 using BaseLine.Forms;
+using Form_MessageBox = BaseLine.Forms.Form_MessageBox;
 using System.Windows.Forms;
 using BaseLine.Classes.Drepturi;
 

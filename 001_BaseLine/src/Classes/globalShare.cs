@@ -22,6 +22,7 @@ using System.Security.Principal;
 using FirebirdSql.Data.FirebirdClient;
 
 using BaseLine.Forms;
+using Form_MessageBox = BaseLine.Forms.Form_MessageBox;
 using BaseLine.Classes;
 using BaseLine.Classes.SAGA;
 using BaseLine.Classes.Rapoarte;

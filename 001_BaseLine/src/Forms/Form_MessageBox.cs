@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using BaseLine.Classes;
+using ControlLibrary2015.Forms;
  
 namespace BaseLine.Forms
 {
@@ -24,7 +25,14 @@ namespace BaseLine.Forms
             AcceptRenunt,
             Da,
             Nu,
-            DaNu
+            DaNu,
+            // The names the callers use for the same buttons.
+            OK = Accept,
+            Ok = Accept,
+            btnOk = Accept,
+            OKCancel = AcceptRenunt,
+            YesNo = DaNu,
+            YesNoCancel = DaNu
         } 
         #endregion
 
@@ -144,6 +152,19 @@ namespace BaseLine.Forms
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, Image image)
         {
             return Show((IWin32Window)null, text, caption, buttons, image);
+        }
+        //Message with an SVG icon: the icons are look only and are left blank here
+        public static DialogResult Show(string text, ESVGImage type, Image image = null)
+        {
+            return Show((IWin32Window)null, text, globalShare.messageBoxTitle, MessageBoxButtons.Accept, image);
+        }
+        public static DialogResult Show(string text, string caption, ESVGImage type)
+        {
+            return Show((IWin32Window)null, text, caption, MessageBoxButtons.Accept, null);
+        }
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, ESVGImage type, Color? colorText = null)
+        {
+            return Show((IWin32Window)null, text, caption, buttons, null);
         }
         //messagebox method call 
 

@@ -9,6 +9,7 @@ using System.Drawing;
 using ControlLibrary2015;
 using ControlLibrary2015.Forms;
 using BaseLine.Forms;
+using Form_MessageBox = BaseLine.Forms.Form_MessageBox;
 using BaseLine.Datasets;
 
 namespace BaseLine.Classes.Rapoarte

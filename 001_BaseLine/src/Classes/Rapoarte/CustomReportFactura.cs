@@ -13,7 +13,7 @@ namespace BaseLine.Classes.Rapoarte
     /// Custom invoice layout with company details as parameters, row numbers and an optional
     /// section for extra row text.
     /// </summary>
-    public class CustomReportFactura : ControlLibrary2015.CrystalReports.CustomReport
+    public class CustomReportFactura : CustomReport
     {
         int originalFooterLineTop;
         public CustomReportFactura()

@@ -1,4 +1,5 @@
 using BaseLine.Forms;
+using Form_MessageBox = BaseLine.Forms.Form_MessageBox;
 using ControlLibrary2015;
 using ControlLibrary2015.Forms;
 using FirebirdSql.Data.FirebirdClient;
