@@ -294,7 +294,7 @@ namespace BaseLine.Classes
                     a.Specificatii = dataRow["specificatii"].ToString().Trim();
                 }
                 // The Develop edition skips the menu columns, which its rows need not contain.
-                if ((int)globalShare.Product == (int)Enums.ProductEdition.Develop)
+                if ((int)globalShare.Product == (int)PRODUCT.Develop)
                 {
                     a.IdMeniu = -1;
                     a.IdGrupMeniu = -1;

@@ -163,7 +163,7 @@ namespace BaseLine.Classes
 
                 // Retail rows are read without menu columns, so the menu fields are only parsed in
                 // other products.
-                if (globalShare.Product == EnumProduct.Retail)
+                if (globalShare.Product == PRODUCT.Retail)
                 {
                     articolVandut.IdMeniu = -1;
                     articolVandut.IdGrupMeniu = -1;

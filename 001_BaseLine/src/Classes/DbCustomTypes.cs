@@ -62,6 +62,13 @@ namespace BaseLine.Classes
     public enum PRODUCT
     {
         MarketLine,
-        PubLine
+        PubLine,
+        // The other editions the code tests for.
+        BaseLine,
+        BarLine,
+        Basic,
+        Develop,
+        Retail,
+        VFP
     }
 }

@@ -10,6 +10,10 @@ namespace BaseLine.Classes
         NotaPlata,
         Factura,
         FacturaCustom,
-        Eticheta
+        Eticheta,
+        // Keys of globalShare.RapoarteSetari: the kitchen ticket (a CustomReportComandaFerma,
+        // stored as Comanda) and the invoice printed on validation.
+        ComandaFerma,
+        FacturaValidare
     };
 }

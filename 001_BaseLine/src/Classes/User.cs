@@ -16,7 +16,7 @@ using BaseLine.Classes.Drepturi;
 
 namespace BaseLine.Classes
 {
-    public class User
+    public partial class User
     {
         private string _cod;
         private string _userName;
@@ -68,7 +68,7 @@ namespace BaseLine.Classes
             ActionRights[EActionRights.PoateTipariRaportZ] = false;
             ActionRights[EActionRights.PoateTransferaProduse] = false;
             ActionRights[EActionRights.PoateTransferaComanda] = false;
-            if (tip == TipUser.admin)
+            if (tip == TipUser.Administrator)
             {
                 _userName = "admin";
                 _denumire = "Administrator";
@@ -174,7 +174,7 @@ namespace BaseLine.Classes
             foreach (ToolStripItem item in itemsCollection)
             {
                 MenuRight meniuRight;
-                if (this.Tip == TipUser.admin)
+                if (this.Tip == TipUser.Administrator)
                 {
                     item.Enabled = true;
                 }
@@ -219,7 +219,7 @@ namespace BaseLine.Classes
 
 
             // Admin keeps its type and the default rights. The TIP column is ignored for admin.
-            if (Tip == TipUser.admin)
+            if (Tip == TipUser.Administrator)
             {
                 _actionRights = null;
                 AutoLogOffOnExitTable = false;
@@ -274,7 +274,7 @@ namespace BaseLine.Classes
         public void LoadDrepturiMeniu()
         {
             drepturi_meniu.Clear();
-            if (this.Tip == TipUser.admin)
+            if (this.Tip == TipUser.Administrator)
             {
                 return;
             }
@@ -397,7 +397,7 @@ namespace BaseLine.Classes
         /// </summary>
         public bool RequestRight(EActionRights actionRight, string message)
         {
-            if (this.Tip == TipUser.admin || ActionRights[actionRight])
+            if (this.Tip == TipUser.Administrator || ActionRights[actionRight])
             {
                 return true;
             }

@@ -40,7 +40,7 @@ namespace BaseLine.Forms
 
 
             // Only administrators see the database path; everyone else sees "-".
-            if (globalShare.currentUser.Tip == EUserType.Administrator)
+            if (globalShare.currentUser.Tip == TipUser.Administrator)
                 lbl_Database.Text = Cmd.Database;
             else
                 lbl_Database.Text = "-";

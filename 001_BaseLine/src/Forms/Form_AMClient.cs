@@ -129,7 +129,7 @@ namespace BaseLine.Forms
                 {
                     // Only for the VFP product the county is taken from the firm's own address
                     // before the empty check.
-                    if (globalShare.Product == Product.VFP)
+                    if (globalShare.Product == PRODUCT.VFP)
                     {
                         drv["judet"] = FREETAB.GetCodJudet(globalShare.firmaSaga.Adresa.Judet);
                     }

@@ -21,7 +21,7 @@ namespace BaseLine.Forms
             this.btn_CUIPeBon.TextCustom.Text = cui;
             this.lbl_Total.Text = total.ToString("N2") + " lei";
 
-            if (globalShare.Product == Enumerators.EProduct.Basic)
+            if (globalShare.Product == PRODUCT.Basic)
             {
                 this.btn_Bacsis.Visible = false;
             }

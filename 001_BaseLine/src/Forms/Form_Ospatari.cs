@@ -249,7 +249,7 @@ namespace BaseLine.Forms
                 return;
             globalShare.currentUser.LoadDrepturi();
             globalShare.currentUser.LoadDrepturiMeniu();
-            globalShare.currentUser.ApplyUserRights();
+            globalShare.currentUser.ApplyMenuRights();
         }
 
 

@@ -368,7 +368,7 @@ namespace BaseLine.Forms
 
             string provenienta = "";
 
-            if (globalShare.Product == ProductType.MarketLine)
+            if (globalShare.Product == PRODUCT.MarketLine)
             {
                 provenienta = "Magazin";
             }

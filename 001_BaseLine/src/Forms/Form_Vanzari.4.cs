@@ -149,7 +149,7 @@ namespace BaseLine.Forms
 			if (isInvalid)
 			{
 				Form_MessageBox.Show("Alegeti " + string.Join(" si ", lstProblemes) + " din ecranul Administrare/Configurare program, pagina \"Transfer date\".", ESVGImage.Excl);
-				if (globalShare.currentUser.Tip == OperatorTip.Admin)
+				if (globalShare.currentUser.Tip == TipUser.Administrator)
 				{
 					Form_Configurare srch = new Form_Configurare();
 					srch.SingleTabToShow = srch.tabPagePanel_SetariTransferDate;

@@ -401,7 +401,7 @@ namespace BaseLine.Forms
 
             // The buttons for deleting orders and bookings are made visible here only for
             // administrators. For every other user they keep their designer visibility.
-            if (globalShare.currentUser.Tip == Auth.UserTipEnum.Administrator)
+            if (globalShare.currentUser.Tip == TipUser.Administrator)
             {
                 this.toolStripButton_StergeComenzi.Visible = true;
                 this.toolStripButton_StergeRezervari.Visible = true;
