@@ -17,7 +17,6 @@ using ControlLibrary2015.UserControlsOld;
 using static ControlLibrary2015.DateTimePicker.CustomDateTimePicker;
 using ControlLibrary2015.Datagrids;
 using static ControlLibrary2015.DateTimePicker.Controls.CustomDateTimePickerControl;
-using BaseLine.Forms.base_forms;
 
 #pragma warning disable 108
 

@@ -12,6 +12,7 @@ using ControlLibrary2015;
 using ControlLibrary2015.Datagrids;
 using ControlLibrary2015.Forms;
 using BaseLine.Classes;
+using Drepturi = BaseLine.Classes.Drepturi;
 using ControlLibrary2015.UserControlsOld;
 using ControlLibrary2015.TabControls.CustomUserControl;
 #endregion

@@ -15,7 +15,6 @@ using System.Xml.Serialization;
 using BaseLine.Datasets;
 using BaseLine.Classes;
 using System.Data.SqlClient;
-using BaseLine.Controale;
 using ControlLibrary2015.Datagrids;
 
 namespace BaseLine.Forms

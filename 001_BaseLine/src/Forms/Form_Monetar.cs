@@ -14,7 +14,6 @@ using BaseLine.CommonReports;
 using ControlLibrary2015.DateTimePickers;
 using ControlLibrary2015.Datagrids;
 using BaseLine.Datasets.DS_TablesTableAdapters;
-using BaseLine.Resources;
 using ControlLibrary2015.Forms;
 using ControlLibrary2015.Buttons;
 

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using BaseLine.Classes;
 using BaseLine.Datasets;
-using BaseLine.Printing;
 using ControlLibrary2005;
 using ControlLibrary2005.Barcodes;
 using ControlLibrary2005.Functions;

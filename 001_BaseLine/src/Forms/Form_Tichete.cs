@@ -7,7 +7,6 @@ using ControlLibrary2005.Extensions;
 using ControlLibrary2005.Functions;
 using ControlLibrary2005.UserControls;
 using BaseLine.Classes;
-using BaseLine.Classes.Commands;
 using BaseLine.Datasets.DS_DataTableAdapters;
 using System.Data.Common;
 using FirebirdSql.Data.FirebirdClient;

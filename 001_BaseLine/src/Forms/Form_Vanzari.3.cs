@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using BaseLine.Classes;
-using BaseLine.Classes.Comenzi;
 using BaseLine.Classes.SAGA;
 using BaseLine.Datasets;
 using ControlLibrary2015.Collections;

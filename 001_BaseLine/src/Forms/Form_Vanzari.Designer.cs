@@ -11,7 +11,6 @@ using ControlLibrary2015.ComboBoxes;
 using ControlLibrary2015.Controls;
 using ControlLibrary2015.DateTimePickers;
 using System.Collections.Generic;
-using BaseLine.Forms.PopUp;
 using ControlLibrary2015.TabControl;
 
 namespace BaseLine.Forms

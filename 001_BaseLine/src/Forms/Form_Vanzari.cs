@@ -22,7 +22,6 @@ using ControlLibrary2015.ComboBoxes;
 using System.Net.Sockets;
 using ControlLibrary2015.Database.Global;
 using ControlLibrary2015;
-using BaseLine.HotelWorkflow;
 using ControlLibrary2015.TabControls.CustomUserControl;
 
 

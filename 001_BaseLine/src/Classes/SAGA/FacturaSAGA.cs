@@ -30,6 +30,9 @@ namespace BaseLine.Classes.SAGA
             Restaurant,
             Magazin,
             Hotel,
+            // The names the sales screen uses for restaurant invoices (neither store nor hotel).
+            PubLine = Restaurant,
+            Alta = Restaurant,
         }
 
         #endregion

@@ -1,6 +1,3 @@
-using BaseLine.Classes.Cash_Registers_Brands.Datecs;
-using BaseLine.Classes.Models;
-using BaseLine.Classes.SAGA.WebService;
 using BaseLine.Properties;
 using ControlLibrary2015.ANAF;
 using ControlLibrary2015.Forms;
@@ -13,7 +10,6 @@ using System.Data.OleDb;
 using System.Linq;
 using System.Resources;
 using System.Web.UI.WebControls;
-using static BaseLine.BaseLine_Globals;
 
 namespace BaseLine.Classes.SAGA
 {
