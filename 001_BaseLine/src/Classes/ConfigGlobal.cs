@@ -135,23 +135,23 @@ namespace BaseLine.Classes
             sell_view_mode = row["sell_view_mode"] == DBNull.Value ? 0 : Convert.ToInt32(row["sell_view_mode"]);
             mod_cumulare_comanda_ferma = row["mod_cumulare_comanda_ferma"] == DBNull.Value ? ModCumulareComandaFerma.Gestiune : (ModCumulareComandaFerma)Convert.ToInt32(row["mod_cumulare_comanda_ferma"]);
 
-            allow_negative_stock = row["allow_negative_stock"].ParseBoolObject();
-            show_negative_stock = row["show_negative_stock"].ParseBoolObject();
-            show_gestiune = row["show_gestiune"].ParseBoolObject();
-            sell_product_after_select = row["sell_product_after_select"].ParseBoolObject();
-            print_receipt_after_cashin = row["print_receipt_after_cashin"].ParseBoolObject();
-            accept_payment_without_order = row["accept_payment_without_order"].ParseBoolObject();
-            leave_table_after_valid_order = row["leave_table_after_valid_order"].ParseBoolObject();
-            leave_table_after_fiscalreceipt = row["leave_table_after_fiscalreceipt"].ParseBoolObject();
-            enable_sounds = row["enable_sounds"].ParseBoolObject();
-            cumuleaza_articole_nota = row["cumuleaza_articole_nota"].ParseBoolObject();
-            cumuleaza_articole_bon = row["cumuleaza_articole_bon"].ParseBoolObject();
-            cumuleaza_articole_vanzare = row["cumuleaza_articole_vanzare"].ParseBoolObject();
-            afiseaza_comanda_ferma_servita = row["afiseaza_comanda_ferma_servita"].ParseBoolObject();
-            include_nopti = row["include_nopti"].ParseBoolObject();
-            include_perioada_cazare = row["include_perioada_cazare"].ParseBoolObject();
-            include_camera = row["include_camera"].ParseBoolObject();
-            include_metoda_incasare = row["include_metoda_incasare"].ParseBoolObject();
+            allow_negative_stock = Functions.ParseBoolObject(row["allow_negative_stock"]);
+            show_negative_stock = Functions.ParseBoolObject(row["show_negative_stock"]);
+            show_gestiune = Functions.ParseBoolObject(row["show_gestiune"]);
+            sell_product_after_select = Functions.ParseBoolObject(row["sell_product_after_select"]);
+            print_receipt_after_cashin = Functions.ParseBoolObject(row["print_receipt_after_cashin"]);
+            accept_payment_without_order = Functions.ParseBoolObject(row["accept_payment_without_order"]);
+            leave_table_after_valid_order = Functions.ParseBoolObject(row["leave_table_after_valid_order"]);
+            leave_table_after_fiscalreceipt = Functions.ParseBoolObject(row["leave_table_after_fiscalreceipt"]);
+            enable_sounds = Functions.ParseBoolObject(row["enable_sounds"]);
+            cumuleaza_articole_nota = Functions.ParseBoolObject(row["cumuleaza_articole_nota"]);
+            cumuleaza_articole_bon = Functions.ParseBoolObject(row["cumuleaza_articole_bon"]);
+            cumuleaza_articole_vanzare = Functions.ParseBoolObject(row["cumuleaza_articole_vanzare"]);
+            afiseaza_comanda_ferma_servita = Functions.ParseBoolObject(row["afiseaza_comanda_ferma_servita"]);
+            include_nopti = Functions.ParseBoolObject(row["include_nopti"]);
+            include_perioada_cazare = Functions.ParseBoolObject(row["include_perioada_cazare"]);
+            include_camera = Functions.ParseBoolObject(row["include_camera"]);
+            include_metoda_incasare = Functions.ParseBoolObject(row["include_metoda_incasare"]);
 
             globalShare.firmaSaga = new FirmaSAGA(row["cale_firma_saga"].ToString().Trim(),
                 row["is_fb"] == DBNull.Value ? -1 : Convert.ToInt32(row["is_fb"]),

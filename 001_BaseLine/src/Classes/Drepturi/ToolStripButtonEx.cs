@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using ControlLibrary2005.ToolStripCustomItems;
 using BaseLine.Forms;
 

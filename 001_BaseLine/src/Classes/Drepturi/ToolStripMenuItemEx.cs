@@ -3,6 +3,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Drawing.Design;
 using ControlLibrary2015.Menus;
+using BaseLine.UserControls;
 using System.Windows.Forms.Design;
 
 namespace BaseLine.Classes.Drepturi
