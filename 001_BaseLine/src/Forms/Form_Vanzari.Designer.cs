@@ -8,7 +8,6 @@ using System.Windows.Forms.VisualStyles;
 using ControlLibrary2015.ComboBoxes;
 using ControlLibrary2015.DateTimePickers;
 using System.Collections.Generic;
-using BaseLine.Forms.PopUp;
 
 namespace BaseLine.Forms
 {

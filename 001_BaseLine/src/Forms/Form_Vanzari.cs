@@ -19,7 +19,6 @@ using ControlLibrary2015.DateTimePickers;
 using ControlLibrary2015.ComboBoxes;
 using System.Net.Sockets;
 using ControlLibrary2015;
-using BaseLine.HotelWorkflow;
 using ControlLibrary2015.TabControls.CustomUserControl;
 
 
@@ -398,7 +397,7 @@ namespace BaseLine.Forms
 
             // The buttons for deleting orders and bookings are made visible here only for
             // administrators. For every other user they keep their designer visibility.
-            if (globalShare.currentUser.Tip == Auth.UserTipEnum.Administrator)
+            if (globalShare.currentUser.Tip == TipUser.Administrator)
             {
                 this.toolStripButton_StergeComenzi.Visible = true;
                 this.toolStripButton_StergeRezervari.Visible = true;
