@@ -305,19 +305,18 @@ namespace CashRegisters.Classes.Case
                     switch (b.MetodaIncasare.Denumire)
                     {
                         case "BONURI":
-                            // The tender name is the index and amount run together, for example
-                            // index "3" and 10.00 give "TENDER310.00".
-                            comenzi.AppendLine("Tender: NAME = TENDER" + b.MetodaIncasare.Indice + metins);
+                            // The tender name carries the index, for example index "3" gives "TENDER3".
+                            comenzi.AppendLine("Tender: NAME = TENDER" + b.MetodaIncasare.Indice + "; AMOUNT = " + metins);
                             break;
                         case "CARD":
-                            comenzi.AppendLine("Tender: NAME = CARD; AMOUNT = " + b.MetodaIncasare.Indice + metins);
+                            comenzi.AppendLine("Tender: NAME = CARD; AMOUNT = " + metins);
                             break;
                         case "NUMERAR":
                             // Cash is sent without a name.
                             comenzi.AppendLine("Tender: AMOUNT = " + metins);
                             break;
                         default:
-                            comenzi.AppendLine("Tender: NAME = " + b.MetodaIncasare.Denumire + "; AMOUNT = " + b.MetodaIncasare.Indice + metins);
+                            comenzi.AppendLine("Tender: NAME = " + b.MetodaIncasare.Denumire + "; AMOUNT = " + metins);
                             break;
                     }
 

@@ -26,6 +26,7 @@ namespace CashRegisters.Classes.Case
             _useModel = false;
 
             RezidentMode = true;
+            SupportsRezidentMode = true;
             PoateTipariRaportZ = true;
 
             Nume = "SAMSUNG";
