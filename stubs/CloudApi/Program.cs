@@ -12,12 +12,15 @@
 //   GET /cloud_ip.php, /cloud_ip_test.php -> the address this server listens on
 // Headers X-Saga-Custom-Operation-Token and X-Saga-Cod-Fiscal are checked; answers are snake_case
 // JSON ({"success":..,"message":..,"error_details":[..],"data":..}), downloads are sent as files.
+// Plain HTTP/1.1 over a socket, one request per connection: Mono's client sends a POST without a
+// body with no Content-Length, which Mono's HttpListener refuses.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.Sockets;
 using System.Text;
 using System.Web;
 
@@ -43,26 +46,82 @@ namespace CloudApi
             dataFolder = dataFolder ?? Path.GetFullPath("cloud-data");
             Directory.CreateDirectory(dataFolder);
             baseUrl = "http://127.0.0.1:" + port + "/";
-            var listener = new HttpListener();
-            listener.Prefixes.Add(baseUrl);
+            var listener = new TcpListener(IPAddress.Loopback, port);
             listener.Start();
             Console.WriteLine("CloudApi: listening on " + baseUrl + ", data in " + dataFolder);
             while (true)
             {
-                var context = listener.GetContext();
-                try { Handle(context); }
-                catch (Exception ex)
+                using (var client = listener.AcceptTcpClient())
+                using (var stream = client.GetStream())
                 {
-                    Console.WriteLine(ex);
-                    try { Send(context.Response, 500, Json(false, ex.Message)); } catch (Exception) { }
+                    var response = new Response(stream);
+                    try { Handle(new Request(stream), response); }
+                    catch (Exception ex)
+                    {
+                        Console.WriteLine(ex);
+                        try { Send(response, 500, Json(false, ex.Message)); } catch (Exception) { }
+                    }
                 }
             }
         }
 
-        static void Handle(HttpListenerContext context)
+        /// <summary>One HTTP request read from the socket: request line, headers, body.</summary>
+        internal class Request
         {
-            var request = context.Request;
-            var response = context.Response;
+            public string HttpMethod, ContentType;
+            public Uri Url;
+            public readonly Dictionary<string, string> Headers = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            public byte[] Body = new byte[0];
+
+            public Request(Stream stream)
+            {
+                string[] requestLine = ReadLine(stream).Split(' ');
+                HttpMethod = requestLine[0];
+                Url = new Uri(baseUrl.TrimEnd('/') + requestLine[1]);
+                for (string line = ReadLine(stream); line != ""; line = ReadLine(stream))
+                {
+                    int colon = line.IndexOf(':');
+                    if (colon > 0) Headers[line.Substring(0, colon).Trim()] = line.Substring(colon + 1).Trim();
+                }
+                Headers.TryGetValue("Content-Type", out ContentType);
+                if (Headers.TryGetValue("Content-Length", out string length))
+                {
+                    Body = new byte[int.Parse(length)];
+                    for (int read = 0; read < Body.Length;) read += stream.Read(Body, read, Body.Length - read);
+                }
+            }
+
+            static string ReadLine(Stream stream)
+            {
+                var line = new StringBuilder();
+                for (int b = stream.ReadByte(); b >= 0 && b != '\n'; b = stream.ReadByte())
+                    if (b != '\r') line.Append((char)b);
+                return line.ToString();
+            }
+        }
+
+        /// <summary>The answer: status, headers and body, written once.</summary>
+        internal class Response
+        {
+            private readonly Stream stream;
+            public int StatusCode = 200;
+            public string ContentType = "application/json";
+            public readonly List<string> Headers = new List<string>();
+
+            public Response(Stream stream) { this.stream = stream; }
+
+            public void Write(byte[] body)
+            {
+                string head = "HTTP/1.1 " + StatusCode + " " + ((HttpStatusCode)StatusCode) + "\r\nContent-Type: " + ContentType + "\r\nContent-Length: " + body.Length +
+                    "\r\nConnection: close\r\n" + string.Concat(Headers.Select(h => h + "\r\n")) + "\r\n";
+                byte[] bytes = Encoding.ASCII.GetBytes(head);
+                stream.Write(bytes, 0, bytes.Length);
+                stream.Write(body, 0, body.Length);
+            }
+        }
+
+        static void Handle(Request request, Response response)
+        {
             string path = request.Url.AbsolutePath.TrimEnd('/');
             var query = HttpUtility.ParseQueryString(request.Url.Query);
             Console.WriteLine(request.HttpMethod + " " + request.Url.PathAndQuery);
@@ -90,8 +149,10 @@ namespace CloudApi
             if (route.Length != 2) { Send(response, 404, Json(false, "")); return; }
 
             // A token is given for one operation of one instance and is used once.
-            string tokenHeader = request.Headers["X-Saga-Custom-Operation-Token"] ?? "";
-            string codFiscal = request.Headers["X-Saga-Cod-Fiscal"] ?? "";
+            request.Headers.TryGetValue("X-Saga-Custom-Operation-Token", out string tokenHeader);
+            request.Headers.TryGetValue("X-Saga-Cod-Fiscal", out string codFiscal);
+            tokenHeader = tokenHeader ?? "";
+            codFiscal = codFiscal ?? "";
             if (!tokens.TryGetValue(tokenHeader, out var granted) || granted.Item2 != route[1])
             {
                 Send(response, 401, Json(false, "", "Token de operatie invalid pentru " + route[1] + "."));
@@ -153,13 +214,9 @@ namespace CloudApi
                         string fileName = query["fileName"] ?? "";
                         string file = Path.Combine(backups, Path.GetFileName(fileName));
                         if (fileName == "" || !File.Exists(file)) { Send(response, 200, Json(false, "Salvarea " + fileName + " nu exista.")); return; }
-                        byte[] bytes = File.ReadAllBytes(file);
-                        response.StatusCode = 200;
                         response.ContentType = "application/octet-stream";
-                        response.AddHeader("Content-Disposition", "attachment; filename=\"" + Path.GetFileName(file) + "\"");
-                        response.ContentLength64 = bytes.Length;
-                        response.OutputStream.Write(bytes, 0, bytes.Length);
-                        response.Close();
+                        response.Headers.Add("Content-Disposition: attachment; filename=\"" + Path.GetFileName(file) + "\"");
+                        response.Write(File.ReadAllBytes(file));
                         return;
                     }
                 case "Bilant/ActualizeazaFormule":
@@ -183,15 +240,14 @@ namespace CloudApi
         }
 
         /// <summary>The bytes and file name of the multipart/form-data part with this field name.</summary>
-        static byte[] ReadMultipartFile(HttpListenerRequest request, string field, out string fileName)
+        static byte[] ReadMultipartFile(Request request, string field, out string fileName)
         {
             fileName = null;
             string contentType = request.ContentType ?? "";
             int b = contentType.IndexOf("boundary=", StringComparison.OrdinalIgnoreCase);
             if (b < 0) return null;
             string boundary = "--" + contentType.Substring(b + 9).Trim('"');
-            byte[] body;
-            using (var ms = new MemoryStream()) { request.InputStream.CopyTo(ms); body = ms.ToArray(); }
+            byte[] body = request.Body;
             // Latin-1 keeps one char per byte, so positions in the text are positions in the body.
             string text = Encoding.GetEncoding(28591).GetString(body);
             foreach (var part in text.Split(new[] { boundary }, StringSplitOptions.None))
@@ -215,14 +271,11 @@ namespace CloudApi
             "{\"success\":" + (success ? "true" : "false") + ",\"message\":" + Quote(message) +
             ",\"error_details\":[" + string.Join(",", details.Select(d => "{\"message\":" + Quote(d) + "}")) + "]}";
 
-        static void Send(HttpListenerResponse response, int status, string body, string contentType = "application/json")
+        static void Send(Response response, int status, string body, string contentType = "application/json")
         {
-            byte[] bytes = Encoding.UTF8.GetBytes(body);
             response.StatusCode = status;
             response.ContentType = contentType + "; charset=utf-8";
-            response.ContentLength64 = bytes.Length;
-            response.OutputStream.Write(bytes, 0, bytes.Length);
-            response.Close();
+            response.Write(Encoding.UTF8.GetBytes(body));
         }
     }
 }
