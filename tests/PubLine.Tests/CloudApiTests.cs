@@ -5,6 +5,8 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using FirebirdSql.Data.FirebirdClient;
+using IxmeRen.Cloud;
 using IxmeRen.Cloud.API;
 using Xunit;
 
@@ -37,11 +39,13 @@ namespace PubLine.Tests
                 catch (WebException) { Thread.Sleep(100); }
             }
             Environment.SetEnvironmentVariable("IXMEREN_CLOUD_WEB_URL", Url);
+            Environment.SetEnvironmentVariable("IXMEREN_CLOUD_SITE_URL", Url);
         }
 
         public void Dispose()
         {
             Environment.SetEnvironmentVariable("IXMEREN_CLOUD_WEB_URL", null);
+            Environment.SetEnvironmentVariable("IXMEREN_CLOUD_SITE_URL", null);
             process.Kill();
             process.WaitForExit();
             Directory.Delete(DataFolder, true);
@@ -142,6 +146,44 @@ namespace PubLine.Tests
             {
                 Environment.SetEnvironmentVariable("IXMEREN_CLOUD_WEB_URL", server.Url);
             }
+        }
+    
+        /// <summary>
+        /// The tunnel of the SAGA "WEB" mode: the SSH server's address comes from the address page
+        /// (the stand-in), the instance from the key file's name (out/ssh/publine.key, made by
+        /// tools/setup.sh for the loopback sshd on port 31500, user jumpuser), and the forward
+        /// reaches the Firebird server as publine-svc.publine-ns:3060.
+        /// </summary>
+        [Fact]
+        public void SshTunnelForwardsToTheFirebirdServer()
+        {
+            var tunnel = new SSHTunnel { RSAKey = Path.Combine(TestDatabase.Root, "out", "ssh", "publine.key") };
+            try
+            {
+                Assert.True(tunnel.Connect(), tunnel.LastError);
+                Assert.Equal("publine", tunnel.ID);
+
+                using (var database = new TestDatabase())
+                using (var connection = new FbConnection(new FbConnectionStringBuilder(database.ConnectionString) { DataSource = "127.0.0.1", Port = int.Parse(tunnel.Port) }.ConnectionString))
+                {
+                    connection.Open();
+                    Assert.Equal(1, new FbCommand("SELECT 1 FROM rdb$database", connection).ExecuteScalar());
+                }
+            }
+            finally
+            {
+                tunnel.Disconnect();
+            }
+            Assert.False(tunnel.IsConnected);
+        }
+
+        [Fact]
+        public void SshTunnelRefusesAMissingKey()
+        {
+            var tunnel = new SSHTunnel { RSAKey = file + ".key" };
+
+            Assert.False(tunnel.Connect());
+            Assert.Equal("Fisierul " + file + ".key nu exista!", tunnel.LastError);
         }
     }
 }
