@@ -1,5 +1,5 @@
 // Stand-in for Crystal Reports' rendering: writes what a report was given (title = report class
-// name, parameters, every row of every table, text and formula objects, subreports) as plain text.
+// name, parameters, every row of every table in the order of its sort fields, subreports) as plain text.
 // The folder is named by the environment variable PUBLINE_REPORT_OUT; by default it is a Reports
 // folder beside the running exe.
 using System;
@@ -44,7 +44,7 @@ namespace CrystalDecisions.CrystalReports.Engine
             if (header != null)
                 text.AppendLine("[" + header + "]");
             text.Append(Render(report));
-            File.WriteAllText(path, text.ToString(), Encoding.UTF8);
+            File.WriteAllText(path, text.ToString(), new UTF8Encoding(false));
             return path;
         }
 
@@ -62,13 +62,6 @@ namespace CrystalDecisions.CrystalReports.Engine
             foreach (IParameterField p in report.DataDefinition.ParameterFields)
                 if (p.Name != null)
                     sb.AppendLine(p.Name + ": " + Format(p.CurrentValue));
-            foreach (FormulaFieldDefinition f in report.DataDefinition.FormulaFields)
-                sb.AppendLine("@" + f.Name + ": " + f.Text);
-            foreach (Section s in report.ReportDefinition.Sections)
-                if (!s.SectionFormat.EnableSuppress)
-                    foreach (ReportObject o in s.ReportObjects)
-                        if (o is TextObject t && !o.ObjectFormat.EnableSuppress)
-                            sb.AppendLine(t.Text);
             foreach (Table table in report.Database.Tables)
             {
                 sb.AppendLine();
@@ -77,9 +70,12 @@ namespace CrystalDecisions.CrystalReports.Engine
                 if (data == null)
                     continue;
                 sb.AppendLine(string.Join(" | ", data.Columns.Cast<DataColumn>().Select(c => c.ColumnName)));
-                foreach (DataRow row in data.Rows)
-                    if (row.RowState != DataRowState.Deleted)
-                        sb.AppendLine(string.Join(" | ", row.ItemArray.Select(Format)));
+                DataView view = new DataView(data);
+                view.Sort = string.Join(", ", report.DataDefinition.SortFields
+                    .Where(s => s.Field != null && s.Field.Table == table && data.Columns.Contains(s.Field.Name))
+                    .Select(s => "[" + s.Field.Name + "]"));
+                foreach (DataRowView row in view)
+                    sb.AppendLine(string.Join(" | ", row.Row.ItemArray.Select(Format)));
             }
             foreach (ReportDocument sub in report.Subreports)
             {
