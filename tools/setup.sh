@@ -3,7 +3,7 @@
 # user and password the code sends, and builds the database files from the shipped SQL into out/.
 set -euo pipefail
 ROOT=$(cd "$(dirname "$0")/.." && pwd)
-PKGS="mono-complete xvfb xauth libgdiplus firebird3.0-server firebird3.0-utils"
+PKGS="mono-complete xvfb xauth libgdiplus firebird3.0-server firebird3.0-utils openssh-server openssh-client"
 missing=""
 for p in $PKGS; do dpkg -s "$p" >/dev/null 2>&1 || missing="$missing $p"; done
 if [ -n "$missing" ]; then
@@ -48,3 +48,30 @@ build_db() { # sql fdb charset
 build_db "$ROOT/001_BaseLine/Database/clona.sql" "$ROOT/out/Clona/clona.fdb" WIN1252
 build_db "$ROOT/001_BaseLine/Database/freetab.sql" "$ROOT/out/FreeTab/freetab.fdb" WIN1252
 mkdir -p "$ROOT/out/Bin" "$ROOT/out/Settings/$(hostname)"
+
+# The SSH server the SAGA "WEB" tunnel (005 SSHTunnel) connects to: Debian's sshd on loopback, user
+# jumpuser, key out/ssh/publine.key (its file name is the instance id; the tunnel's host
+# <id>-svc.<id>-ns resolves to this machine).
+SSHD="$ROOT/out/ssh"
+mkdir -p "$SSHD"
+id jumpuser >/dev/null 2>&1 || useradd -m -s /usr/sbin/nologin jumpuser
+[ -f "$SSHD/publine.key" ] || ssh-keygen -q -t rsa -m PEM -N '' -f "$SSHD/publine.key"
+[ -f "$SSHD/hostkey" ] || ssh-keygen -q -t ed25519 -N '' -f "$SSHD/hostkey"
+install -d -m 700 -o jumpuser -g jumpuser ~jumpuser/.ssh
+install -m 600 -o jumpuser -g jumpuser "$SSHD/publine.key.pub" ~jumpuser/.ssh/authorized_keys
+grep -q "publine-svc.publine-ns" /etc/hosts || echo "127.0.0.1 publine-svc.publine-ns" >> /etc/hosts
+cat > "$SSHD/sshd_config" <<CFG
+ListenAddress 127.0.0.1
+Port 31500
+HostKey $SSHD/hostkey
+PidFile $SSHD/sshd.pid
+PubkeyAuthentication yes
+PasswordAuthentication no
+KbdInteractiveAuthentication no
+AllowTcpForwarding yes
+UsePAM no
+CFG
+if ! (exec 3<>/dev/tcp/127.0.0.1/31500) 2>/dev/null; then
+  mkdir -p /run/sshd
+  /usr/sbin/sshd -f "$SSHD/sshd_config"
+fi
