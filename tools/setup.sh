@@ -55,6 +55,7 @@ mkdir -p "$ROOT/out/Bin" "$ROOT/out/Settings/$(hostname)"
 SSHD="$ROOT/out/ssh"
 mkdir -p "$SSHD"
 id jumpuser >/dev/null 2>&1 || useradd -m -s /usr/sbin/nologin jumpuser
+usermod -p "*" jumpuser  # not locked: sshd without PAM refuses locked accounts
 [ -f "$SSHD/publine.key" ] || ssh-keygen -q -t rsa -m PEM -N '' -f "$SSHD/publine.key"
 [ -f "$SSHD/hostkey" ] || ssh-keygen -q -t ed25519 -N '' -f "$SSHD/hostkey"
 install -d -m 700 -o jumpuser -g jumpuser ~jumpuser/.ssh
