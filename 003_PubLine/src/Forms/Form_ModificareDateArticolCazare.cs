@@ -14,6 +14,7 @@ using ControlLibrary2005.Functions;
 using FirebirdSql.Data.FirebirdClient;
 using PubLine.Classes;
 using PubLine.Datasets;
+using TipArticolRezervare = PubLine.Classes.TipArticolRezervare;
 
 #endregion
 
