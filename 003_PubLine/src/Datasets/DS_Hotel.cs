@@ -16,8 +16,10 @@ namespace PubLine.Datasets
             Tables.Add(new TARIFEDataTable());
             Tables.Add(new CAMERE_TIPURIDataTable());
             Tables.Add(new TARIFE_SERVICIIDataTable());
+            Tables.Add(new rezervariDataTable());
         }
 
+        public rezervariDataTable rezervari => (rezervariDataTable)Tables["rezervari"];
         public CAMERE_BLOCATEDataTable CAMERE_BLOCATE => (CAMERE_BLOCATEDataTable)Tables["CAMERE_BLOCATE"];
         public CAMERE_REZERVARIDataTable CAMERE_REZERVARI => (CAMERE_REZERVARIDataTable)Tables["CAMERE_REZERVARI"];
         public CAMERE_REZERVARI_DETALIIDataTable CAMERE_REZERVARI_DETALII => (CAMERE_REZERVARI_DETALIIDataTable)Tables["CAMERE_REZERVARI_DETALII"];
@@ -30,6 +32,10 @@ namespace PubLine.Datasets
             public CAMERE_BLOCATEDataTable()
             {
                 TableName = "CAMERE_BLOCATE";
+                Columns.Add("COD_CAMERA", typeof(int));
+                Columns.Add("DATA_I", typeof(System.DateTime));
+                Columns.Add("DATA_SF", typeof(System.DateTime));
+                Columns.Add("EXPLICATIE", typeof(string));
             }
 
             public int Count => Rows.Count;
@@ -72,6 +78,7 @@ namespace PubLine.Datasets
                 Columns.Add("IMPRIMAT", typeof(bool));
                 Columns.Add("COD_USER", typeof(int));
                 Columns.Add("DATA_IMPRIMAT", typeof(System.DateTime));
+                Columns.Add("CONFIRMATA", typeof(short));
             }
 
             public int Count => Rows.Count;
@@ -169,9 +176,38 @@ namespace PubLine.Datasets
             protected override Type GetRowType() => typeof(TARIFE_SERVICIIRow);
         }
 
+        public partial class rezervariDataTable : TypedTableBase<rezervariRow>
+        {
+            public rezervariDataTable()
+            {
+                TableName = "rezervari";
+                Columns.Add("cod_camera", typeof(string));
+                Columns.Add("tip_camera", typeof(string));
+                Columns.Add("an", typeof(int));
+                Columns.Add("luna", typeof(int));
+                Columns.Add("denumire_luna", typeof(string));
+                for (int zi = 1; zi <= 31; zi++)
+                    Columns.Add(zi.ToString(), typeof(string));
+            }
+
+            public int Count => Rows.Count;
+            public rezervariRow NewrezervariRow() => (rezervariRow)NewRow();
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new rezervariRow(builder);
+            protected override Type GetRowType() => typeof(rezervariRow);
+        }
+
+        public partial class rezervariRow : DataRow
+        {
+            internal rezervariRow(DataRowBuilder builder) : base(builder) { }
+        }
+
         public partial class CAMERE_BLOCATERow : DataRow
         {
             internal CAMERE_BLOCATERow(DataRowBuilder builder) : base(builder) { }
+            public int COD_CAMERA { get => (int)this["COD_CAMERA"]; set => this["COD_CAMERA"] = value; }
+            public System.DateTime DATA_I { get => (System.DateTime)this["DATA_I"]; set => this["DATA_I"] = value; }
+            public System.DateTime DATA_SF { get => (System.DateTime)this["DATA_SF"]; set => this["DATA_SF"] = value; }
+            public string EXPLICATIE { get => (string)this["EXPLICATIE"]; set => this["EXPLICATIE"] = value; }
         }
 
         public partial class CAMERE_REZERVARIRow : DataRow
@@ -192,6 +228,7 @@ namespace PubLine.Datasets
             public short CHECKED_OUT { get => (short)this["CHECKED_OUT"]; set => this["CHECKED_OUT"] = value; }
             public short B_TIPARIT { get => (short)this["B_TIPARIT"]; set => this["B_TIPARIT"] = value; }
             public string NR_FACTURA { get => (string)this["NR_FACTURA"]; set => this["NR_FACTURA"] = value; }
+            public short CONFIRMATA { get => (short)this["CONFIRMATA"]; set => this["CONFIRMATA"] = value; }
         }
 
         public partial class CAMERE_REZERVARI_DETALIIRow : DataRow
