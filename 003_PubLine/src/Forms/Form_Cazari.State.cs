@@ -32,9 +32,12 @@ namespace PubLine.Forms
         {
             InitializeComponent();
 
+            CitesteNomenclatoare();
+            // The grid opens on the current month.
+            _suspendLayout = true;
             DateTime inceput = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
             complexDateTime1.FillInformationExtins(inceput, inceput.AddMonths(1).AddSeconds(-1));
-            CitesteNomenclatoare();
+            _suspendLayout = false;
             RefreshDisplay();
         }
 
@@ -187,7 +190,8 @@ namespace PubLine.Forms
 
         private void complexDateTime1_ValueChanged(object sender, ControlLibrary2005.UserControls.ValueChangedEventArgs e)
         {
-            RefreshDisplay();
+            if (!_suspendLayout)
+                RefreshDisplay();
         }
 
         private void multiColumnComboboxEx_DataSosire_SelectionChangeCommitted(object sender, EventArgs e)
