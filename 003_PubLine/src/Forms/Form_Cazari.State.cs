@@ -127,7 +127,7 @@ namespace PubLine.Forms
             comboBox.DataSource = dt;
             if (selectedValue != null)
                 comboBox.SelectedValue = selectedValue;
-            if (comboBox.SelectedIndex < 0)
+            if (comboBox.SelectedIndex < 0 && comboBox.Items.Count > 0)
                 comboBox.SelectedIndex = 0;
         }
 
