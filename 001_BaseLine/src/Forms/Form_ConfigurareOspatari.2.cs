@@ -12,7 +12,6 @@ using ControlLibrary2015.TreeViews;
 using BaseLine.Classes;
 using ControlLibrary2015.UserControlsOld;
 using ControlLibrary2015.Datagrids;
-using BaseLine.Forms.base_forms;
 
 #pragma warning disable 108
 

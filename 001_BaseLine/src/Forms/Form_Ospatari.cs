@@ -250,7 +250,7 @@ namespace BaseLine.Forms
                 return;
             globalShare.currentUser.LoadDrepturi();
             globalShare.currentUser.LoadDrepturiMeniu();
-            globalShare.currentUser.ApplyUserRights();
+            globalShare.currentUser.ApplyMenuRights();
         }
 
 

@@ -2,6 +2,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
 using System.Drawing.Design;
+using BaseLine.UserControls;
 using System.Windows.Forms.Design;
 
 namespace BaseLine.Classes.Drepturi
