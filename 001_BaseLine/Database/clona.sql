@@ -1106,7 +1106,9 @@ COMMIT;
 /* Required: the version row (globalShare.UpdateDatabaseIfNeeded). Put the
    program's AssemblyVersion here when building Clona\clona.fdb; a different
    value makes the program run its migrate/compare-with-clona path. */
-INSERT INTO CONFIG (ID, VERSIUNE) VALUES (1, '1.0.4.9215');
+/* The SAGA link points at the SAGA stand-in database (stubs/SagaDatabase): a Firebird firm
+   (IS_FB 1) on this machine's server, by the alias that databases.conf maps to it. */
+INSERT INTO CONFIG (ID, VERSIUNE, IS_FB, CALE_FIRMA_SAGA_FB) VALUES (1, '1.0.4.9215', 1, '127.0.0.1/3060:saga');
 
 /* Required: ADMIN, COD 0, empty password -> automatic first login
    (BaseUserAuthentication.LogOff; User.LoadDrepturi needs the COD 0 row). */
