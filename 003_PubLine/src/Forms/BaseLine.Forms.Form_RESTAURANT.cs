@@ -11,6 +11,7 @@ using ControlLibrary2005.Datagrids;
 using CrystalDecisions.Windows.Forms;
 using PubLine.Datasets;
 using PubLine.Forms;
+using VistaButtonArticol = BaseLine.Classes.VistaButtonArticol;
 
 namespace PubLine.Forms
 {
@@ -256,7 +257,7 @@ namespace PubLine.Forms
 
         private void vistaButton_AdaugaLaComanda_Click(object sender, EventArgs e)
         {
-            if (_currentArticoleViewMode == ArticoleViewMode.Meniu)
+            if (_currentArticoleViewMode == BaseLine.Classes.ArticoleViewMode.Meniuri)
             {
                 if (SelectedArticol == null)
                     return;
@@ -283,7 +284,7 @@ namespace PubLine.Forms
 
         private void vistaButton_Cauta_Click(object sender, EventArgs e)
         {
-            if (_currentArticoleViewMode == ArticoleViewMode.Lista)
+            if (_currentArticoleViewMode == BaseLine.Classes.ArticoleViewMode.Lista)
                 return;
             if (customTabControl_GrupeGestiuni.SelectedTab == customTabPage_Meniuri)
                 CautaMeniu();
@@ -391,7 +392,7 @@ namespace PubLine.Forms
             // The cod_plu test comes after the group and location terms without brackets, so a PLU
             // match is not limited by them.
             articoleBindingSource.Filter = "(denumire like '%" + str1 + "%' or Convert(cod_bare,System.String) like '%" + str1.TrimStart(new char[] { '0' }) + "%' or cod like '%" + str1 + "%') " + str2 + " or Convert(cod_plu,System.String) like '%" + str1 + "%'";
-            if (_currentArticoleViewMode == ArticoleViewMode.Lista)
+            if (_currentArticoleViewMode == BaseLine.Classes.ArticoleViewMode.Lista)
                 articoleBindingSource.ResetBindings(true);
         }
 
@@ -424,7 +425,7 @@ namespace PubLine.Forms
                     SelectedArticol.Invalidate();
                     txt_Cantitate.Focus();
                 }
-                if (_currentArticoleViewMode == ArticoleViewMode.Lista)
+                if (_currentArticoleViewMode == BaseLine.Classes.ArticoleViewMode.Lista)
                 {
                     DataRowView current = this.articoleBindingSource.Current as DataRowView;
                     current["cantitate"] = decimal.Parse(this.txt_Cantitate.Text);

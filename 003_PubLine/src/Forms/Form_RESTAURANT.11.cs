@@ -43,7 +43,7 @@ namespace PubLine.Forms
 
             // In list mode the button grid is skipped. The group comes from the combo box instead,
             // and this assumes a value is selected there.
-            if (_currentArticoleViewMode == ArticoleViewMode.Lista)
+            if (_currentArticoleViewMode == BaseLine.Classes.ArticoleViewMode.Lista)
             {
                 flowLayoutPanel_Grupe.ResumeLayout();
                 codGrupa = multiColumnComboboxEx_Grupe.SelectedValue.ToString().Trim();
@@ -263,7 +263,7 @@ namespace PubLine.Forms
                 panel_MainArticole.BringToFront();
             }
 
-            if (_currentArticoleViewMode == ArticoleViewMode.Lista)
+            if (_currentArticoleViewMode == BaseLine.Classes.ArticoleViewMode.Lista)
             {
                 flowLayoutPanel_Gestiuni.ResumeLayout();
                 codGestiune = multiColumnComboboxEx_Gestiuni.SelectedValue.ToString().Trim();
@@ -381,7 +381,7 @@ namespace PubLine.Forms
                 return;
             }
 
-            if (_currentArticoleViewMode == ArticoleViewMode.Lista) return;
+            if (_currentArticoleViewMode == BaseLine.Classes.ArticoleViewMode.Lista) return;
 
             VistaButtonArticol vistaButtonA;
             DataRow row = null;

@@ -16,6 +16,7 @@ using BaseLine.Forms;
 using PubLine.UserControls;
 using PubLine.Forms;
 using ControlLibrary2005.Forms;
+using TipArticolRezervare = PubLine.Classes.TipArticolRezervare;
 
 namespace PubLine.Forms
 {

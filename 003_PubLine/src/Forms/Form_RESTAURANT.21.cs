@@ -19,6 +19,7 @@ using CrystalDecisions.CrystalReports.Engine;
 using ControlLibrary2005;
 using PubLine.Datasets;
 using PubLine.UserControls;
+using TipArticolRezervare = PubLine.Classes.TipArticolRezervare;
 
 namespace PubLine.Forms
 {

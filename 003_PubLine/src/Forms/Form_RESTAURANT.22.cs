@@ -17,6 +17,7 @@ using ControlLibrary2005.Functions;
 using PubLine.Classes;
 using CashRegisters.Classes;
 using PubLine.Datasets;
+using TipArticolRezervare = PubLine.Classes.TipArticolRezervare;
 
 namespace PubLine.Forms
 {

@@ -11,6 +11,7 @@ using ControlLibrary2005.Functions;
 using FirebirdSql.Data.FirebirdClient;
 using PubLine.Classes;
 using PubLine.UserControls;
+using TipArticolRezervare = PubLine.Classes.TipArticolRezervare;
 
 namespace PubLine.Forms
 {

@@ -31,7 +31,7 @@ namespace PubLine.Forms
 
         private BaseLine.Classes.VistaButtonArticol _lastArticol;
         private DisplayModes _currentDisplayMode = DisplayModes.Restaurant;
-        private ArticoleViewMode _currentArticoleViewMode = ArticoleViewMode.Butoane;
+        private BaseLine.Classes.ArticoleViewMode _currentArticoleViewMode = BaseLine.Classes.ArticoleViewMode.Butoane;
 
         private CashRegisters.Classes.Case.BaseCashRegister casaMarcat;
 

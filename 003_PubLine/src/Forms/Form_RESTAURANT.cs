@@ -132,7 +132,7 @@ namespace PubLine.Forms
 
 
 
-            _currentArticoleViewMode = (ArticoleViewMode)ConfigGlobal.sell_view_mode;
+            _currentArticoleViewMode = (BaseLine.Classes.ArticoleViewMode)ConfigGlobal.sell_view_mode;
 
             if (ConfigGlobal.print_receipt_after_cashin)
             {
@@ -211,7 +211,7 @@ namespace PubLine.Forms
                 toolStripMenuItem_RezervareNeconfirmata.ImageScaling = ToolStripItemImageScaling.None;
             }
 
-            _currentArticoleViewMode = (ArticoleViewMode)ConfigGlobal.sell_view_mode;
+            _currentArticoleViewMode = (BaseLine.Classes.ArticoleViewMode)ConfigGlobal.sell_view_mode;
 
             if (ConfigGlobal.print_receipt_after_cashin)
             {
@@ -273,7 +273,7 @@ namespace PubLine.Forms
 
             if (_currentDisplayMode == DisplayModes.Restaurant)
             {
-                if (_currentArticoleViewMode == ArticoleViewMode.Butoane)
+                if (_currentArticoleViewMode == BaseLine.Classes.ArticoleViewMode.Butoane)
                 {
                     // This runs only in Restaurant mode with the button view. dtArticole may still
                     // be null here, in which case a null view is passed.
@@ -582,7 +582,7 @@ namespace PubLine.Forms
             {
                 if (sender == vistaButton_ButtonView)
                 {
-                    _currentArticoleViewMode = ArticoleViewMode.Butoane;
+                    _currentArticoleViewMode = BaseLine.Classes.ArticoleViewMode.Butoane;
                     ShowRightPanel(panel_MainArticole);
                     if (flowLayoutPanel_Grupe.Controls.Count == 0)
                     {
@@ -595,7 +595,7 @@ namespace PubLine.Forms
                 }
                 else
                 {
-                    _currentArticoleViewMode = ArticoleViewMode.Lista;
+                    _currentArticoleViewMode = BaseLine.Classes.ArticoleViewMode.Lista;
                     ShowRightPanel(panel_MainArticole);
 
                     // The list view reads the articles only if none are loaded yet. The group code

@@ -19,6 +19,7 @@ using Excel = Microsoft.Office.Interop.Excel;
 using ControlLibrary2005.Buttons;
 using System.Drawing.Imaging;
 using ControlLibrary2005.Forms;
+using TipArticolRezervare = PubLine.Classes.TipArticolRezervare;
 
 namespace PubLine.Forms
 {

@@ -186,12 +186,12 @@ namespace PubLine.Forms
             {
                 switch( _currentArticoleViewMode )
                 {
-                    case ArticoleViewMode.Butoane:
+                    case BaseLine.Classes.ArticoleViewMode.Butoane:
                         panel_ArticoleButtonView.Visible = true;
                         panel_ArticoleListView.Visible = false;
                         break;
 
-                    case ArticoleViewMode.Lista:
+                    case BaseLine.Classes.ArticoleViewMode.Lista:
                         panel_ArticoleButtonView.Visible = false;
                         panel_ArticoleListView.Visible = true;
                         break;

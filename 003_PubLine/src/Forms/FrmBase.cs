@@ -6,7 +6,7 @@ namespace PubLine.Forms
     /// </summary>
     public enum DialogResultValideazaComanda { ValideazaFaraTiparire = 0, ValideazaCuTiparire = 1, Renunt = 2 }
 
-    internal enum ArticoleViewMode { Butoane, Lista, Meniu }
+    internal enum ArticoleViewMode { Butoane, Lista }
     
     internal enum DisplayModes { Restaurant, Cazare, NormalMode = Restaurant }
 
