@@ -26,6 +26,7 @@ using ControlLibrary2005.RadioButtons;
 using System.Data.Common;
 using System.Transactions;
 using PubLine.UserControls;
+using Client = BaseLine.Classes.Client;
 
 namespace PubLine.Forms
 {
