@@ -141,26 +141,15 @@ namespace PubLine.Forms
 
         private void Form_SituatieComenzi_Load(object sender, System.EventArgs e)
         {
-            // Each initializer clears its table and puts an "all" entry at row 0 before loading
-            // the database rows. SelectedIndex 0 therefore always selects "all" on first load.
-            Init_CB_Clienti();
-
-            Init_CB_Agenti();
-            Init_CB_Ospatari();
-
-            Init_CB_Gestiuni();
-			Init_CB_Grupe();
-            Init_CB_Locatii();
-            Init_CB_Mese();
-            Init_CB_ModalitatiPlata();
-            Init_CB_Articole();
+            // Every list gets its placeholder row before the database rows.
+            CitesteNomenclatoare();
 
             // The date control is filled before the first calculation so that
             // CalculeazaButtonClick runs on the initial period.
             complexDateTime1.FillInformationExtins(DataInceputInitiala, DataSfSarsitInitiala);
             CalculeazaButtonClick();
 
-			// The payment-method list is filled and made visible by its initializer, then hidden
+			// The payment-method list is filled by CitesteNomenclatoare, then hidden
 			// here. Its data stays loaded even though it is not shown.
 			multiColumnComboboxEx_ModalitatiPlata.Visible = false;
         }
@@ -180,7 +169,7 @@ namespace PubLine.Forms
             // A second, read-only transaction is opened and bound to cmd_select. The client query
             // itself runs on tr, but both transactions are ended in finally.
             FbTransaction tr_local = Session.StartTransaction(ControlLibrary2005.Misc.TransactionType.READ_ONLY);
-            SelectCommand.Init(cmd_select, tr_local);
+            cmd_select = new FbCommand(string.Empty, tr_local.Connection, tr_local);
 
             multiColumnComboboxEx_Clienti.Visible = false;
 
@@ -199,7 +188,7 @@ namespace PubLine.Forms
 
             try
             {
-                FbCommand cmd = new FbCommand(Client_SQL.Select(), tr);
+                FbCommand cmd = new FbCommand("SELECT cod,denumire,cod_fiscal from clienti", tr.Connection, tr);
                 cmd.Transaction = tr;
                 dr = cmd.ExecuteReader();
 
@@ -256,7 +245,7 @@ namespace PubLine.Forms
             FbTransaction tr = Session.StartTransaction(ControlLibrary2005.Misc.TransactionType.NO_LOCK);
             FbCommand cmd_select = new FbCommand();
             FbTransaction tr_local = Session.StartTransaction(ControlLibrary2005.Misc.TransactionType.READ_ONLY);
-            SelectCommand.Init(cmd_select, tr_local);
+            cmd_select = new FbCommand(string.Empty, tr_local.Connection, tr_local);
 
             multiColumnComboboxEx_Agent.Visible = false;
 
@@ -323,7 +312,7 @@ namespace PubLine.Forms
             FbTransaction tr = Session.StartTransaction(ControlLibrary2005.Misc.TransactionType.NO_LOCK);
             FbCommand cmd_select = new FbCommand();
             FbTransaction tr_local = Session.StartTransaction(ControlLibrary2005.Misc.TransactionType.READ_ONLY);
-            SelectCommand.Init(cmd_select, tr_local);
+            cmd_select = new FbCommand(string.Empty, tr_local.Connection, tr_local);
 
             multiColumnComboboxEx_Ospatar.Visible = false;
 
@@ -342,7 +331,7 @@ namespace PubLine.Forms
 
             try
             {
-                FbCommand cmd = new FbCommand(Ospatar_SQL.Select(), tr);
+                FbCommand cmd = new FbCommand("SELECT cod,nume,username from ospatari", tr.Connection, tr);
                 cmd.Transaction = tr;
 
                 dr = cmd.ExecuteReader();
@@ -394,7 +383,7 @@ namespace PubLine.Forms
             FbTransaction tr = Session.StartTransaction(ControlLibrary2005.Misc.TransactionType.NO_LOCK);
             FbCommand cmd_select = new FbCommand();
             FbTransaction tr_local = Session.StartTransaction(ControlLibrary2005.Misc.TransactionType.READ_ONLY);
-            SelectCommand.Init(cmd_select, tr_local);
+            cmd_select = new FbCommand(string.Empty, tr_local.Connection, tr_local);
 
             multiColumnComboboxEx_ModalitatiPlata.Visible = false;
 
@@ -468,7 +457,7 @@ namespace PubLine.Forms
             FbTransaction tr = Session.StartTransaction(ControlLibrary2005.Misc.TransactionType.NO_LOCK);
             FbCommand cmd_select = new FbCommand();
             FbTransaction tr_local = Session.StartTransaction(ControlLibrary2005.Misc.TransactionType.READ_ONLY);
-            SelectCommand.Init(cmd_select, tr_local);
+            cmd_select = new FbCommand(string.Empty, tr_local.Connection, tr_local);
 
             multiColumnComboboxEx_Gestiune.Visible = false;
 
@@ -485,7 +474,7 @@ namespace PubLine.Forms
 
             try
             {
-                FbCommand cmd = new FbCommand(Gestiune_SQL.Select(), tr);
+                FbCommand cmd = new FbCommand("SELECT cod_gestiune,denumire_gestiune from gestiuni_setari", tr.Connection, tr);
                 cmd.Transaction = tr;
 
                 dr = cmd.ExecuteReader();
@@ -534,7 +523,7 @@ namespace PubLine.Forms
 			FbTransaction tr = Session.StartTransaction(ControlLibrary2005.Misc.TransactionType.NO_LOCK);
 			FbCommand cmd_select = new FbCommand();
 			FbTransaction tr_local = Session.StartTransaction(ControlLibrary2005.Misc.TransactionType.READ_ONLY);
-			SelectCommand.Init(cmd_select, tr_local);
+			cmd_select = new FbCommand(string.Empty, tr_local.Connection, tr_local);
 
 			multiColumnComboboxEx_Grupa.Visible = false;
 
@@ -551,7 +540,7 @@ namespace PubLine.Forms
 
 			try
 			{
-				FbCommand cmd = new FbCommand(ArticolGrupa_SQL.Select(), tr);
+				FbCommand cmd = new FbCommand("SELECT cod,denumire from articole_grupe", tr.Connection, tr);
 				cmd.Transaction = tr;
 				dr = cmd.ExecuteReader();
 
@@ -600,7 +589,7 @@ namespace PubLine.Forms
             FbTransaction tr = Session.StartTransaction(ControlLibrary2005.Misc.TransactionType.NO_LOCK);
             FbCommand cmd_select = new FbCommand();
             FbTransaction tr_local = Session.StartTransaction(ControlLibrary2005.Misc.TransactionType.READ_ONLY);
-            SelectCommand.Init(cmd_select, tr_local);
+            cmd_select = new FbCommand(string.Empty, tr_local.Connection, tr_local);
 
             multiColumnComboboxEx_Locatie.Visible = false;
 
@@ -617,7 +606,7 @@ namespace PubLine.Forms
 
             try
             {
-                FbCommand cmd = new FbCommand(SPortMasa_SQL.Select(), tr);
+                FbCommand cmd = new FbCommand("SELECT cod,nume as denumire from locatii where tip=0", tr.Connection, tr);
                 cmd.Transaction = tr;
 
                 dr = cmd.ExecuteReader();
@@ -664,7 +653,7 @@ namespace PubLine.Forms
             FbTransaction tr = Session.StartTransaction(ControlLibrary2005.Misc.TransactionType.NO_LOCK);
             FbCommand cmd_select = new FbCommand();
             FbTransaction tr_local = Session.StartTransaction(ControlLibrary2005.Misc.TransactionType.READ_ONLY);
-            SelectCommand.Init(cmd_select, tr_local);
+            cmd_select = new FbCommand(string.Empty, tr_local.Connection, tr_local);
 
             multiColumnComboboxEx_Masa.Visible = false;
 
@@ -682,7 +671,7 @@ namespace PubLine.Forms
 
             try
             {
-                FbCommand cmd = new FbCommand(Masa_SQL.Select(), tr);
+                FbCommand cmd = new FbCommand("SELECT cod,coalesce(denumire,cod) as denumire from mese", tr.Connection, tr);
                 cmd.Transaction = tr;
 
                 dr = cmd.ExecuteReader();
@@ -733,7 +722,7 @@ namespace PubLine.Forms
             FbCommand cmd_select = new FbCommand();
 
             FbTransaction tr_local = Session.StartTransaction(ControlLibrary2005.Misc.TransactionType.READ_ONLY);
-            SelectCommand.Init(cmd_select, tr_local);
+            cmd_select = new FbCommand(string.Empty, tr_local.Connection, tr_local);
 
             multiColumnComboboxEx_DenumireArticol.Visible = false;
 
@@ -748,7 +737,7 @@ namespace PubLine.Forms
 
             try
             {
-                FbCommand cmd = new FbCommand(Articol_SQL.Select(), tr);
+                FbCommand cmd = new FbCommand("SELECT distinct cod,denumire from articole", tr.Connection, tr);
                 cmd.Transaction = tr;
 
                 dr = cmd.ExecuteReader();

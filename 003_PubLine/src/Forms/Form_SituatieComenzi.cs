@@ -118,6 +118,104 @@ namespace PubLine.Forms
         }
 
 
+        /// <summary>
+        /// Filters the reports print, one line per list that is not on its placeholder row.
+        /// </summary>
+        string filtru = string.Empty;
+
+        /// <summary>
+        /// Reloads both tabs for the chosen period and filters.
+        /// </summary>
+        void CalculeazaButtonClick()
+        {
+            CitesteSituatieComenzi();
+            IncarcaSituatieIncasari();
+        }
+
+        /// <summary>
+        /// Reads the order lines of the period, narrowed by every list that is not on its
+        /// placeholder row. Each line carries its order's payments by method; AjusteazaModalitatiPlata
+        /// then keeps them on one line per order.
+        /// </summary>
+        void CitesteSituatieComenzi()
+        {
+            FbCommand cmd = new FbCommand(string.Empty, globalShare.GetDataConnectionServer());
+            cmd.CommandText = "SELECT c.id as id_comanda,c.data_comanda,c.nr_comanda,c.nr_factura,c.cod_masa,c.cod_ospatar,c.cod_locatie,c.denumire_locatie,c.cod_client,c.denumire_client," +
+                              "d.cod_gestiune,d.denumire_gestiune,d.denumire_tip,d.cod_articol,d.denumire_articol,d.cantitate,d.um,d.tva,d.pret,d.valoare,d.valoare_tva,d.total";
+            foreach (ModalitatiPlata modalitate in new[] { ModalitatiPlata.NUMERAR, ModalitatiPlata.BONURI, ModalitatiPlata.CARD, ModalitatiPlata.CEC, ModalitatiPlata.PROTOCOL, ModalitatiPlata.SERVICII_INCLUSE })
+                cmd.CommandText += ",coalesce((SELECT sum(ci.valoare) FROM comenzi_incasari ci WHERE ci.id_comanda=c.id AND ci.mod_plata='" + modalitate + "'),0) as " + modalitate.ToString().ToLower();
+            cmd.CommandText += " FROM comenzi_detalii d JOIN comenzi c ON c.id=d.id_comanda WHERE d.anulat=0 AND c.data_comanda BETWEEN @data_i AND @data_sf";
+            cmd.Parameters.Add("@data_i", FbDbType.TimeStamp).Value = complexDateTime1.DataInceput;
+            cmd.Parameters.Add("@data_sf", FbDbType.TimeStamp).Value = complexDateTime1.DataSfarsit;
+
+            filtru = string.Empty;
+            AdaugaFiltru(cmd, multiColumnComboboxEx_Ospatar, "-1", "c.cod_ospatar=@cod_ospatar", "Ospatar");
+            AdaugaFiltru(cmd, multiColumnComboboxEx_Locatie, "-1", "c.cod_locatie=@cod_locatie", "Locatie");
+            AdaugaFiltru(cmd, multiColumnComboboxEx_Masa, "-1", "c.cod_masa=@cod_masa", "Masa");
+            AdaugaFiltru(cmd, multiColumnComboboxEx_Clienti, string.Empty, "c.cod_client=@cod_client", "Client");
+            AdaugaFiltru(cmd, multiColumnComboboxEx_Agent, string.Empty, "c.cod_agent=@cod_agent", "Agent");
+            AdaugaFiltru(cmd, multiColumnComboboxEx_Gestiune, string.Empty, "d.cod_gestiune=@cod_gestiune", "Gestiune");
+            AdaugaFiltru(cmd, multiColumnComboboxEx_Grupa, string.Empty, "d.cod_articol IN (SELECT cod FROM articole WHERE cod_grupa=@cod_grupa)", "Grupa");
+            // The fixed DISCOUNT item (code -1) stands for every discount line.
+            if (Convert.ToString(multiColumnComboboxEx_DenumireArticol.SelectedValue).Trim() == "-1")
+            {
+                cmd.CommandText += " AND d.denumire_articol STARTING WITH 'DISCOUNT'";
+                filtru += Environment.NewLine + "Articol: DISCOUNT";
+            }
+            else
+                AdaugaFiltru(cmd, multiColumnComboboxEx_DenumireArticol, string.Empty, "d.cod_articol=@cod_articol", "Articol");
+            if (multiColumnComboboxEx_ModalitatiPlata.SelectedIndex > 0)
+                AdaugaFiltru(cmd, multiColumnComboboxEx_ModalitatiPlata, string.Empty, "EXISTS (SELECT 1 FROM comenzi_incasari ci WHERE ci.id_comanda=c.id AND ci.mod_plata=@mod_plata)", "Mod. plata");
+            cmd.CommandText += " ORDER BY c.data_comanda,c.nr_comanda";
+            filtru = filtru.Trim();
+
+            ds_Tables.situatie_comenzi.Clear();
+            CommonFunctions.OpenConnection(cmd.Connection);
+            ds_Tables.situatie_comenzi.Load(cmd.ExecuteReader());
+            CommonFunctions.CloseConnection(cmd.Connection);
+            AjusteazaModalitatiPlata();
+        }
+
+        /// <summary>
+        /// Adds the list's condition and its line in filtru when its value is not the placeholder's.
+        /// The parameter is the one the condition names.
+        /// </summary>
+        void AdaugaFiltru(FbCommand cmd, ControlLibrary2005.ComboBoxes.MultiColumnComboboxEx lista, string gol, string conditie, string eticheta)
+        {
+            string valoare = Convert.ToString(lista.SelectedValue).Trim();
+            if (lista.SelectedValue == null || valoare == gol)
+                return;
+            cmd.CommandText += " AND " + conditie;
+            cmd.Parameters.AddWithValue(conditie.Substring(conditie.IndexOf('@')).TrimEnd(')'), valoare);
+            filtru += Environment.NewLine + eticheta + ": " + lista.Text.Trim();
+        }
+
+        /// <summary>
+        /// Reads every payment of the period, restaurant orders and hotel bookings, with the date
+        /// of the document it pays; the waiter list narrows both.
+        /// </summary>
+        void IncarcaSituatieIncasari()
+        {
+            string codOspatar = Convert.ToString(multiColumnComboboxEx_Ospatar.SelectedValue).Trim();
+            string ospatar = codOspatar == "-1" || codOspatar == string.Empty ? string.Empty : " AND i.cod_ospatar=@cod_ospatar";
+            FbCommand cmd = new FbCommand(string.Empty, globalShare.GetDataConnectionServer());
+            cmd.CommandText = "SELECT 'restaurant' as locatie,c.nr_comanda as nr_document,coalesce(m.denumire,'') as denumire_unitate,c.data_comanda as data_document,coalesce(o.nume,'') as nume_ospatar," +
+                              "i.data as data_incasare,i.mod_plata,i.valoare,c.denumire_client FROM comenzi_incasari i JOIN comenzi c ON c.id=i.id_comanda LEFT JOIN mese m ON m.cod=c.cod_masa " +
+                              "LEFT JOIN ospatari o ON o.cod=i.cod_ospatar WHERE i.data BETWEEN @data_i AND @data_sf" + ospatar +
+                              " UNION ALL SELECT 'hotel     ',i.id_rezervare,coalesce(ca.denumire,''),cr.data_sosire,coalesce(o.nume,''),i.data,i.mod_plata,i.valoare,cr.denumire_client " +
+                              "FROM rezervari_incasari i LEFT JOIN camere_rezervari cr ON cr.id=i.id_rezervare LEFT JOIN camere ca ON ca.cod=i.cod_camera " +
+                              "LEFT JOIN ospatari o ON o.cod=i.cod_ospatar WHERE i.data BETWEEN @data_i AND @data_sf" + ospatar + " ORDER BY 6";
+            cmd.Parameters.Add("@data_i", FbDbType.TimeStamp).Value = complexDateTime1.DataInceput;
+            cmd.Parameters.Add("@data_sf", FbDbType.TimeStamp).Value = complexDateTime1.DataSfarsit;
+            if (ospatar != string.Empty)
+                cmd.Parameters.AddWithValue("@cod_ospatar", codOspatar);
+
+            ds_Tables.situatie_incasari_detaliata.Clear();
+            CommonFunctions.OpenConnection(cmd.Connection);
+            ds_Tables.situatie_incasari_detaliata.Load(cmd.ExecuteReader());
+            CommonFunctions.CloseConnection(cmd.Connection);
+        }
+
         #region Rapoarte TabPage 1
         private void toolStripMenuItem_SituatieComenziCumulataPeArticole_Click(object sender, EventArgs e)
         {
