@@ -428,6 +428,7 @@ namespace PubLine.Forms
 			this.txt_Cantitate.TextChanged += new EventHandler(this.txt_Cantitate_TextChanged);
 			this.txt_Cantitate.Enter += new EventHandler(this.txt_Cantitate_Enter);
 			this.txt_Cantitate.KeyDown += new KeyEventHandler(this.txt_Cantitate_KeyDown);
+			this.txt_Cantitate.KeyPress += new KeyPressEventHandler(this.txt_Cantitate_KeyPress);
 			this.txt_Cantitate.Leave += new EventHandler(this.txt_Cantitate_Leave);
 			this.vistaButton_AdaugaLaComanda.Anchor = (AnchorStyles.Bottom | AnchorStyles.Left);
 			this.vistaButton_AdaugaLaComanda.BackColor = Color.Transparent;

@@ -268,6 +268,10 @@ namespace PubLine.Forms
             this.extendedDataGridView_Articole.Size = new System.Drawing.Size(461, 287);
             this.extendedDataGridView_Articole.SortExtender = null;
             this.extendedDataGridView_Articole.TabIndex = 11;
+            this.extendedDataGridView_Articole.RequestCustomColor += new ControlLibrary2005.Datagrids.CustomColorEventHandler(this.extendedDataGridView_Articole_RequestCustomColor);
+            this.extendedDataGridView_Articole.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.extendedDataGridView_Articole_DataError);
+            this.extendedDataGridView_Articole.RowValidating += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.extendedDataGridView_Articole_RowValidating);
+            this.extendedDataGridView_Articole.RowValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.extendedDataGridView_Articole_RowValidated);
             // 
             // dataGridViewTextBoxColumn39
             // 
