@@ -1,8 +1,9 @@
 // Stand-in for Crystal Reports (CrystalDecisions.CrystalReports.Engine): a plain renderer stand-in,
 // not the report engine. A report keeps what the code gives it (data source tables, parameter
-// values, text and formula objects, section settings); printing and saving write a plain-text
-// rendering of it (see PlainTextReport). There is no .rpt layout: sections, parameter fields and
-// tables are made on first use, so the typed report classes' accessors by index answer.
+// values, section settings); printing and saving write a plain-text rendering of it (see
+// PlainTextReport). There is no .rpt layout: sections, parameter fields and tables are made on
+// first use, so the typed report classes' accessors by index answer; a section holds no objects,
+// so a look-up of a report object by name gives null.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -19,10 +20,10 @@ namespace CrystalDecisions.CrystalReports.Engine
     public class AutoList<T> : IEnumerable<T> where T : class
     {
         private readonly List<T> _items = new List<T>();
-        private readonly Func<string, T> _make;
+        private readonly Func<string, int, T> _make;
         private readonly Func<T, string> _name;
 
-        internal AutoList(Func<string, T> make, Func<T, string> name)
+        internal AutoList(Func<string, int, T> make, Func<T, string> name)
         {
             _make = make;
             _name = name;
@@ -35,7 +36,7 @@ namespace CrystalDecisions.CrystalReports.Engine
             get
             {
                 while (_items.Count <= index)
-                    _items.Add(_make(null));
+                    _items.Add(_make(null, _items.Count));
                 return _items[index];
             }
         }
@@ -47,7 +48,7 @@ namespace CrystalDecisions.CrystalReports.Engine
                 T item = Find(name);
                 if (item == null)
                 {
-                    item = _make(name);
+                    item = _make(name, _items.Count);
                     _items.Add(item);
                 }
                 return item;
@@ -133,7 +134,7 @@ namespace CrystalDecisions.CrystalReports.Engine
 
     public class Subreports : AutoList<ReportDocument>
     {
-        internal Subreports() : base(n => new SubreportDocument(n), r => r.Name) { }
+        internal Subreports() : base((n, i) => new SubreportDocument(n ?? "Subreport" + (i + 1)), r => r.Name) { }
     }
 
     internal class SubreportDocument : ReportDocument
@@ -164,16 +165,14 @@ namespace CrystalDecisions.CrystalReports.Engine
 
     public class Sections : AutoList<Section>
     {
-        internal Sections() : base(n => new Section(n), s => s.Name) { }
+        internal Sections() : base((n, i) => new Section(n ?? "Section" + (i + 1)), s => s.Name) { }
     }
 
     public class Section
     {
-        private static int _counter;
-
         internal Section(string name)
         {
-            Name = name ?? "Section" + (++_counter);
+            Name = name;
             SectionFormat = new SectionFormat();
             ReportObjects = new ReportObjects();
             Height = 200;
@@ -188,8 +187,6 @@ namespace CrystalDecisions.CrystalReports.Engine
     public class SectionFormat
     {
         public bool EnableSuppress { get; set; }
-        public bool EnableKeepTogether { get; set; }
-        public Color BackgroundColor { get; set; }
     }
 
     public class ReportObjects : IEnumerable<ReportObject>
@@ -200,21 +197,17 @@ namespace CrystalDecisions.CrystalReports.Engine
         public ReportObject this[int index] { get { return _items[index]; } }
         public ReportObject this[string name] { get { return _items.Find(o => string.Equals(o.Name, name, StringComparison.OrdinalIgnoreCase)); } }
 
-        /// <summary>The code places its own text objects in a section.</summary>
-        public void Add(ReportObject reportObject) { _items.Add(reportObject); }
+        internal void Add(ReportObject reportObject) { _items.Add(reportObject); }
 
         public IEnumerator<ReportObject> GetEnumerator() { return _items.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return _items.GetEnumerator(); }
     }
-
-    public enum ReportObjectKind { FieldObject, TextObject, LineObject, BoxObject, PictureObject, SubreportObject }
 
     public class ReportObject
     {
         public ReportObject() { ObjectFormat = new ObjectFormat(); }
 
         public string Name { get; set; }
-        public virtual ReportObjectKind Kind { get { return ReportObjectKind.FieldObject; } }
         public int Left { get; set; }
         public int Top { get; set; }
         public int Width { get; set; }
@@ -229,17 +222,13 @@ namespace CrystalDecisions.CrystalReports.Engine
 
     public class TextObject : ReportObject
     {
-        public override ReportObjectKind Kind { get { return ReportObjectKind.TextObject; } }
         public string Text { get; set; }
-        public Color Color { get; set; }
         public Font Font { get; private set; }
         public void ApplyFont(Font font) { Font = font; }
     }
 
     public class FieldObject : ReportObject
     {
-        public override ReportObjectKind Kind { get { return ReportObjectKind.FieldObject; } }
-        public Color Color { get; set; }
         public Font Font { get; private set; }
         public void ApplyFont(Font font) { Font = font; }
     }
@@ -248,16 +237,14 @@ namespace CrystalDecisions.CrystalReports.Engine
     {
         private readonly ParameterFieldDefinitions _parameterFields = new ParameterFieldDefinitions();
         private readonly SortFields _sortFields = new SortFields();
-        private readonly FormulaFieldDefinitions _formulaFields = new FormulaFieldDefinitions();
 
         public ParameterFieldDefinitions ParameterFields { get { return _parameterFields; } }
         public SortFields SortFields { get { return _sortFields; } }
-        public FormulaFieldDefinitions FormulaFields { get { return _formulaFields; } }
     }
 
     public class ParameterFieldDefinitions : AutoList<ParameterFieldDefinition>
     {
-        internal ParameterFieldDefinitions() : base(n => new ParameterFieldDefinition(n), p => p.Name) { }
+        internal ParameterFieldDefinitions() : base((n, i) => new ParameterFieldDefinition(n), p => p.Name) { }
     }
 
     /// <summary>A parameter of the report; without a layout a parameter exists once it is named or asked for.</summary>
@@ -269,21 +256,9 @@ namespace CrystalDecisions.CrystalReports.Engine
         public object CurrentValue { get; set; }
     }
 
-    public class FormulaFieldDefinitions : AutoList<FormulaFieldDefinition>
-    {
-        internal FormulaFieldDefinitions() : base(n => new FormulaFieldDefinition(n), f => f.Name) { }
-    }
-
-    public class FormulaFieldDefinition
-    {
-        internal FormulaFieldDefinition(string name) { Name = name; }
-        public string Name { get; private set; }
-        public string Text { get; set; }
-    }
-
     public class SortFields : AutoList<SortField>
     {
-        internal SortFields() : base(n => new SortField(), s => null) { }
+        internal SortFields() : base((n, i) => new SortField(), s => null) { }
     }
 
     public class SortField
@@ -299,17 +274,16 @@ namespace CrystalDecisions.CrystalReports.Engine
 
     public class Tables : AutoList<Table>
     {
-        internal Tables() : base(n => new Table(n), t => t.Name) { }
+        internal Tables() : base((n, i) => new Table(n ?? "Table" + (i + 1)), t => t.Name) { }
     }
 
     public class Table
     {
-        private static int _counter;
         private readonly FieldDefinitions _fields;
 
         internal Table(string name)
         {
-            Name = name ?? "Table" + (++_counter);
+            Name = name;
             _fields = new FieldDefinitions(this);
         }
 
@@ -356,7 +330,7 @@ namespace CrystalDecisions.CrystalReports.Engine
 
     public class FieldDefinitions : AutoList<FieldDefinition>
     {
-        internal FieldDefinitions(Table table) : base(n => new FieldDefinition(table, n), f => f.Name) { }
+        internal FieldDefinitions(Table table) : base((n, i) => new FieldDefinition(table, n), f => f.Name) { }
     }
 
     public class FieldDefinition
@@ -369,25 +343,18 @@ namespace CrystalDecisions.CrystalReports.Engine
 
         public Table Table { get; private set; }
         public string Name { get; private set; }
-        public string FormulaName { get { return "{" + Table.Name + "." + Name + "}"; } }
     }
 
     public class PrintOptions
     {
         public string PrinterName { get; set; }
         public PaperSize PaperSize { get; set; }
-        public PaperOrientation PaperOrientation { get; set; }
         public bool DissociatePageSizeAndPrinterPaperSize { get; set; }
-        public PageMargins PageMargins { get; private set; }
 
+        /// <summary>Takes the printer; the page layout is not modelled.</summary>
         public void CopyFrom(PrinterSettings printer, PageSettings page)
         {
             PrinterName = printer.PrinterName;
-            if (page != null)
-            {
-                PaperOrientation = page.Landscape ? PaperOrientation.Landscape : PaperOrientation.Portrait;
-                PageMargins = new PageMargins(page.Margins.Left, page.Margins.Top, page.Margins.Right, page.Margins.Bottom);
-            }
         }
     }
 }

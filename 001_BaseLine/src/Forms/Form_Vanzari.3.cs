@@ -4,12 +4,10 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using BaseLine.Classes;
-using BaseLine.Classes.Comenzi;
 using BaseLine.Classes.SAGA;
 using BaseLine.Datasets;
 using ControlLibrary2015.Collections;
 using ControlLibrary2015.Forms;
-using ControlLibrary2015.Messages;
 using FirebirdSql.Data.FirebirdClient;
 using ControlLibrary2015;
 

@@ -12,7 +12,6 @@ using BaseLine.Datasets;
 using BaseLine.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using FirebirdSql.Data.FirebirdClient;
-using Microsoft.Office.Interop.Excel;
 using Microsoft.VisualBasic;
 using PubLine.Classes;
 using PubLine.Datasets;
@@ -23,6 +22,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using CustomTabControlLib;
 
 namespace PubLine.Forms
 {

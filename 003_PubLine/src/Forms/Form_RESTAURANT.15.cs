@@ -10,7 +10,6 @@ using BaseLine.Forms;
 using BaseLine.Classes;
 using PubLine.Classes;
 using PubLine.Datasets;
-using PubLine.Datasets.DS_DataTableAdapters;
 using System.Drawing;
 using ControlLibrary2005.RadioButtons;
 using System.Data;

@@ -11,14 +11,11 @@ using System.Linq;
 using System.Windows.Forms;
 using ControlLibrary2005.Buttons;
 using PubLine.Datasets;
-using PubLine.Datasets.DS_DataTableAdapters;
 using System.Data.Common;
 using ControlLibrary2005.RadioButtons;
 using PubLine.Classes;
 using PubLine.UserControls;
 using PubLine.Forms;
-using BaseLine.Datasets.DS_DataTableAdapters;
-using Excel = Microsoft.Office.Interop.Excel;
 using CrystalDecisions.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 

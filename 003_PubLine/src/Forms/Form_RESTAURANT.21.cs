@@ -12,8 +12,6 @@ using ControlLibrary2005.Functions;
 using System.Diagnostics;
 using CrystalDecisions.Shared;
 using PubLine.Forms;
-using Excel = Microsoft.Office.Interop.Excel;
-using Microsoft.Office.Interop.Excel;
 using CrystalDecisions.ReportSource;
 using CrystalDecisions.CrystalReports.Engine;
 using ControlLibrary2005;

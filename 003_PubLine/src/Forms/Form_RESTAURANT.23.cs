@@ -23,9 +23,11 @@ using PubLine.Classes;
 using PubLine.UserControls;
 using PubLine.Datasets;
 using BaseLine.Datasets;
+using DS_Tables = BaseLine.Datasets.DS_Tables;
 using CashRegisters.Classes.Case;
 using PubLine.Reports;
 using System.Data.Common;
+using CustomTabControlLib;
 
 namespace PubLine.Forms
 {

@@ -12,7 +12,6 @@ using BaseLine;
 using ControlLibrary2005.Datagrids;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
-using Global;
 using PubLine.Properties;
 namespace PubLine.Forms
 {

@@ -16,12 +16,8 @@ using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using CrystalDecisions.Windows.Forms;
 
-using Excel = Microsoft.Office.Interop.Excel;
 
 using PubLine.Datasets;
-using PubLine.Datasets.DS_ReportsTableAdapters;
-using PubLine.Datasets.DS_TablesTableAdapters;
-using PubLine.Datasets.DS_DataTableAdapters;
 using CashRegisters.Classes.Case;
 
 namespace PubLine.Forms

@@ -19,7 +19,6 @@ using PubLine.Forms;
 using PubLine.UserControls;
 using BaseLine;
 using ControlLibrary2005.RadioButtons;
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace PubLine.Forms
 {

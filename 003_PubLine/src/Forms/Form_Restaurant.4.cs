@@ -24,6 +24,7 @@ using PubLine.Properties;
 using FirebirdSql.Data.FirebirdClient;
 using ControlLibrary2005.Datagrids;
 using ControlLibrary2005.RadioButtons;
+using CustomTabControlLib;
 
 namespace PubLine.Forms
 {

@@ -15,6 +15,7 @@ using FirebirdSql.Data.FirebirdClient;
 
 
 using ControlLibrary2005.ComboBoxes;
+using CustomTabControlLib;
 
 
 namespace PubLine.Forms
