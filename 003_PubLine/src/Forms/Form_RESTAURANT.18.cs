@@ -51,7 +51,7 @@ namespace PubLine.Forms
 
 			// The grid is moved to the table's current stay only when the table has a stay id and
 			// is not free. Otherwise it stays on the first row.
-			if (_masa.Rezervare.ID != 0 && _masa.StareComanda != StareMasa.Libera)
+			if (_masa.Rezervare.ID != 0 && _masa.StareMasa != StareMasa.Libera)
 			{
 				int position = camereRezervariBindingSource.Find("id", _masa.Rezervare.ID);
 				if (position > -1)

@@ -22,7 +22,7 @@ namespace PubLine.Forms
         /// <summary>
         /// Latimea butoanelor de selectie a paginii si latimea minima a unui articol
         /// </summary>
-        private const int widthPageSelector = 36;
+        private int widthPageSelector = 36;
         private const int minimumWidthProdus = 142;
 
         private VistaButtonRezervare btnRezervareCurenta;
