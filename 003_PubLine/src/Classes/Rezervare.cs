@@ -33,7 +33,7 @@ namespace PubLine.Classes
         public string InformatiiSuplimentare { get; set; } = string.Empty;
         public string NrFactura { get; set; } = string.Empty;
         public decimal Valoare { get; set; }
-        public decimal ValoareTva { get; set; }
+        public decimal Valoare_Tva { get; set; }
         public decimal Total { get; set; }
         public bool BonTiparit { get; set; }
         public bool Anulata { get; set; }
@@ -118,7 +118,7 @@ namespace PubLine.Classes
             get
             {
                 if (IDGrup == 0)
-                    return new TotalRezervare { Valoare = Valoare, ValoareTva = ValoareTva, Total = Total };
+                    return new TotalRezervare { Valoare = Valoare, ValoareTva = Valoare_Tva, Total = Total };
                 DataTable dt = Table("SELECT coalesce(sum(valoare),0) as valoare, coalesce(sum(valoare_tva),0) as valoare_tva, coalesce(sum(total),0) as total FROM camere_rezervari WHERE id_grup=@id AND anulat=0", IDGrup);
                 return new TotalRezervare
                 {
@@ -207,7 +207,7 @@ namespace PubLine.Classes
             rezervare.InformatiiSuplimentare = Str(row, "inf_supl");
             rezervare.NrFactura = Str(row, "nr_factura").Trim();
             rezervare.Valoare = Dec(row, "valoare");
-            rezervare.ValoareTva = Dec(row, "valoare_tva");
+            rezervare.Valoare_Tva = Dec(row, "valoare_tva");
             rezervare.Total = Dec(row, "total");
             rezervare.BonTiparit = Int(row, "b_tiparit", 0) != 0;
             rezervare.Anulata = Int(row, "anulat", 0) != 0;
