@@ -22,7 +22,7 @@ namespace PubLine.Forms
         /// <summary>
         /// Latimea butoanelor de selectie a paginii si latimea minima a unui articol
         /// </summary>
-        private const int widthPageSelector = 36;
+        private int widthPageSelector = 36;
         private const int minimumWidthProdus = 142;
 
         private VistaButtonRezervare btnRezervareCurenta;
@@ -31,7 +31,7 @@ namespace PubLine.Forms
 
         private BaseLine.Classes.VistaButtonArticol _lastArticol;
         private DisplayModes _currentDisplayMode = DisplayModes.Restaurant;
-        private ArticoleViewMode _currentArticoleViewMode = ArticoleViewMode.Butoane;
+        private BaseLine.Classes.ArticoleViewMode _currentArticoleViewMode = BaseLine.Classes.ArticoleViewMode.Butoane;
 
         private CashRegisters.Classes.Case.BaseCashRegister casaMarcat;
 
