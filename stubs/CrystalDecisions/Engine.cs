@@ -102,6 +102,12 @@ namespace CrystalDecisions.CrystalReports.Engine
             FirstTable("Table").SetDataSource(enumerable);
         }
 
+        /// <summary>A typed table is a table (it is also a list of its rows).</summary>
+        public void SetDataSource<TRow>(TypedTableBase<TRow> dataTable) where TRow : DataRow
+        {
+            SetDataSource((DataTable)dataTable);
+        }
+
         private Table FirstTable(string name)
         {
             return Database.Tables.Count > 0 ? Database.Tables[0] : Database.Tables[string.IsNullOrEmpty(name) ? "Table" : name];
@@ -301,6 +307,11 @@ namespace CrystalDecisions.CrystalReports.Engine
         public void SetDataSource(DataSet dataSet)
         {
             Data = dataSet.Tables.Count > 0 ? dataSet.Tables[0] : null;
+        }
+
+        public void SetDataSource<TRow>(TypedTableBase<TRow> dataTable) where TRow : DataRow
+        {
+            Data = dataTable;
         }
 
         /// <summary>A list of objects becomes a table of their public properties.</summary>
