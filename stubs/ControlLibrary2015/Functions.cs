@@ -390,11 +390,15 @@ namespace ControlLibrary2015
         }
     }
 
-    /// <summary>Visual FoxPro string functions with fixed-width results (fiscal printers, customer display).</summary>
+    /// <summary>
+    /// Visual FoxPro string functions with fixed-width results (fiscal printers, customer display).
+    /// Plain static methods, so that files importing the class with "using static" can call LEFT(...);
+    /// the extension forms ("text".LEFT(n)) are in <see cref="VFPExtensions"/>.
+    /// </summary>
     public static class VFP
     {
         /// <summary>The first n characters; all of a shorter text; "" for null or n &lt;= 0.</summary>
-        public static string LEFT(this string text, int length)
+        public static string LEFT(string text, int length)
         {
             if (text == null || length <= 0)
                 return string.Empty;
@@ -402,7 +406,7 @@ namespace ControlLibrary2015
         }
 
         /// <summary>Exactly n characters: padded on the right, or the leftmost n of a longer text.</summary>
-        public static string PADR(this string text, int length, char padChar = ' ')
+        public static string PADR(string text, int length, char padChar = ' ')
         {
             text = text ?? string.Empty;
             if (length <= 0)
@@ -411,13 +415,23 @@ namespace ControlLibrary2015
         }
 
         /// <summary>Exactly n characters: padded on the left, or the leftmost n of a longer text.</summary>
-        public static string PADL(this string text, int length, char padChar = ' ')
+        public static string PADL(string text, int length, char padChar = ' ')
         {
             text = text ?? string.Empty;
             if (length <= 0)
                 return string.Empty;
             return text.Length >= length ? text.Substring(0, length) : text.PadLeft(length, padChar);
         }
+    }
+
+    /// <summary>The VFP string functions as extension methods.</summary>
+    public static class VFPExtensions
+    {
+        public static string LEFT(this string text, int length) => VFP.LEFT(text, length);
+
+        public static string PADR(this string text, int length, char padChar = ' ') => VFP.PADR(text, length, padChar);
+
+        public static string PADL(this string text, int length, char padChar = ' ') => VFP.PADL(text, length, padChar);
     }
 
     /// <summary>Outcome of an operation: Success and a message.</summary>

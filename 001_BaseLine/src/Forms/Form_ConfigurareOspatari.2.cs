@@ -14,6 +14,7 @@ using ControlLibrary2015.TreeViews;
 using BaseLine.Classes;
 using ControlLibrary2015.UserControlsOld.SearchBox;
 using ControlLibrary2015.UserControlsOld;
+using SaveDataEventArgs = ControlLibrary2015.UserControlsOld.SaveDataEventArgs;
 using ControlLibrary2015.Datagrids;
 using BaseLine.Forms.base_forms;
 
