@@ -41,6 +41,13 @@ namespace ControlLibrary2015.Forms
     {
         public enum MessageBoxButtons { OK, YesNo }
 
+        public enum MessageBoxButtonSize { Small, Normal, Large }
+
+        public static MessageBoxButtonSize DefaultMessageBoxButtonSize { get; set; } = MessageBoxButtonSize.Normal;
+
+        /// <summary>Caption of the messages shown without one (the program's name unless set).</summary>
+        public static string DefaultMessageBoxTitle { get; set; }
+
         /// <summary>When set, Show asks it instead of showing a window (tests, unattended runs).</summary>
         public static Func<string, string, MessageBoxButtons, ESVGImage, DialogResult> AutoAnswer { get; set; }
 
@@ -76,7 +83,8 @@ namespace ControlLibrary2015.Forms
 
         private VistaButton AddButton(string text, DialogResult result, int left)
         {
-            var button = new VistaButton { Text = text, DialogResult = result, Bounds = new Rectangle(left, 126, 94, 34) };
+            int height = DefaultMessageBoxButtonSize == MessageBoxButtonSize.Small ? 28 : DefaultMessageBoxButtonSize == MessageBoxButtonSize.Large ? 44 : 34;
+            var button = new VistaButton { Text = text, DialogResult = result, Bounds = new Rectangle(left, ClientSize.Height - height - 10, 94, height) };
             Controls.Add(button);
             return button;
         }
@@ -128,7 +136,7 @@ namespace ControlLibrary2015.Forms
         public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons = MessageBoxButtons.OK)
             => Show(owner, text, caption, buttons, buttons == MessageBoxButtons.YesNo ? ESVGImage.Question : ESVGImage.Info);
 
-        private static string Caption() => Application.ProductName;
+        private static string Caption() => DefaultMessageBoxTitle ?? Application.ProductName;
     }
 
     /// <summary>Plain message with a system icon (used by the cash register drivers).</summary>
