@@ -1,10 +1,7 @@
 using ControlLibrary2015;
 using ControlLibrary2015.Buttons;
 using ControlLibrary2015.CrystalReports;
-using ControlLibrary2015.Formulare;
-using ControlLibrary2015.ListaDate;
 using ControlLibrary2015.TabControls.CustomUserControl;
-using Microsoft.WindowsAPICodePack.PortableDevices;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing.Printing;
@@ -15,7 +12,6 @@ using System.Xml.Serialization;
 using BaseLine.Datasets;
 using BaseLine.Classes;
 using System.Data.SqlClient;
-using BaseLine.Controale;
 using ControlLibrary2015.Datagrids;
 
 namespace BaseLine.Forms

@@ -1,8 +1,8 @@
+using CustomTabControlLib;
 namespace BaseLine.Forms
 {
     partial class Form_Ospatari
     {
-        private System.Windows.Forms.OpenFileDialog openFileDialog1;
 
         /// <summary>
         /// Required method for Designer support - do not modify

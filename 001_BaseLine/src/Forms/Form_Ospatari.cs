@@ -18,6 +18,7 @@ using ControlLibrary2005.TextBoxes;
 using ControlLibrary2005.TreeViews;
 using ControlLibrary2005.UserControls;
 using FirebirdSql.Data.FirebirdClient;
+using CustomTabControlLib;
 
 #endregion
 
@@ -249,7 +250,7 @@ namespace BaseLine.Forms
                 return;
             globalShare.currentUser.LoadDrepturi();
             globalShare.currentUser.LoadDrepturiMeniu();
-            globalShare.currentUser.ApplyUserRights();
+            globalShare.currentUser.ApplyMenuRights();
         }
 
 

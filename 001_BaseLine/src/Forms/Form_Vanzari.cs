@@ -1,7 +1,6 @@
 using ControlLibrary2015.Collections;
 using ControlLibrary2015.Datagrids;
 using ControlLibrary2015.Datagrids.Classes;
-using ControlLibrary2015.SqlBuilderControls;
 using ControlLibrary2015.UserControls;
 using System;
 using System.Collections.Generic;
@@ -12,7 +11,6 @@ using System.Linq;
 using System.Windows.Forms;
 using ControlLibrary2015.UserControlsOld;
 using BaseLine.Datasets;
-using ControlLibrary2015.Attributes;
 using BaseLine.Classes;
 using BaseLine.Classes.SAGA;
 using CrystalDecisions.CrystalReports.Engine;
@@ -20,9 +18,7 @@ using CashRegisters;
 using ControlLibrary2015.DateTimePickers;
 using ControlLibrary2015.ComboBoxes;
 using System.Net.Sockets;
-using ControlLibrary2015.Database.Global;
 using ControlLibrary2015;
-using BaseLine.HotelWorkflow;
 using ControlLibrary2015.TabControls.CustomUserControl;
 
 
@@ -401,7 +397,7 @@ namespace BaseLine.Forms
 
             // The buttons for deleting orders and bookings are made visible here only for
             // administrators. For every other user they keep their designer visibility.
-            if (globalShare.currentUser.Tip == Auth.UserTipEnum.Administrator)
+            if (globalShare.currentUser.Tip == TipUser.Administrator)
             {
                 this.toolStripButton_StergeComenzi.Visible = true;
                 this.toolStripButton_StergeRezervari.Visible = true;

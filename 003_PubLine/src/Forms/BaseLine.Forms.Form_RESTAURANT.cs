@@ -11,6 +11,7 @@ using ControlLibrary2005.Datagrids;
 using CrystalDecisions.Windows.Forms;
 using PubLine.Datasets;
 using PubLine.Forms;
+using CustomTabControlLib;
 
 namespace PubLine.Forms
 {
@@ -757,7 +758,7 @@ namespace PubLine.Forms
             {
                 globalShare.LoadArticole(casaMarcat, rapoarte[reportName].Articole.CopyToDataTable());
                 // If the register fails to print, the ticket falls back to the report's printer.
-                if (casaMarcat.TiparesteComanda(_masa.DenumireOspatar, _masa.Denumire, _masa.NrComanda.ToString(), "COMANDA " + reportName, ""))
+                if (casaMarcat.TiparesteComanda(_masa.DenumireOspatar, _masa.Denumire, _masa.NrComanda.ToString(), "COMANDA " + reportName, "").Success)
                     return;
             }
             printPreviewController.Raport.PrintDocument.Print();

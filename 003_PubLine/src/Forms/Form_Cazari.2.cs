@@ -8,8 +8,6 @@ using System.Data;
 using ControlLibrary2005.Functions;
 using PubLine.Datasets;
 using FirebirdSql.Data.FirebirdClient;
-using BaseLine.Functions;
-using PubLine.Datasets.DS_HotelTableAdapters;
 using System.Data.SqlClient;
 using BaseLine;
 using System.Data.Common;
@@ -18,7 +16,6 @@ using System.Drawing.Drawing2D;
 using ControlLibrary2005.Datagrids;
 using PubLine.Classes;
 using BaseLine.Forms;
-using Excel_COM = Microsoft.Office.Interop.Excel;
 
 using PubLine.Reports;
 

@@ -7,19 +7,13 @@ using ControlLibrary2005.Functions;
 using ControlLibrary2005.RadioButtons;
 using ControlLibrary2005.TextBoxes;
 using BaseLine.Classes;
-using BaseLine.Classes.PLATA_ONLINE.CNP;
-using BaseLine.Classes.PLATA_ONLINE.MePS;
-using BaseLine.Classes.PLATA_ONLINE.Netopia;
 using BaseLine.Classes.Rapoarte;
 using BaseLine.Datasets;
 using BaseLine.Forms;
-using BaseLine.Saga;
 using CrystalDecisions.CrystalReports.Engine;
 using FirebirdSql.Data.FirebirdClient;
-using Microsoft.Office.Interop.Excel;
 using Microsoft.VisualBasic;
 using PubLine.Classes;
-using PubLine.CommonReports;
 using PubLine.Datasets;
 using PubLine.UserControls;
 using System;
@@ -28,20 +22,12 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using CustomTabControlLib;
 
 namespace PubLine.Forms
 {
     public partial class Form_RESTAURANT : BaseForm
     {
-        public bool HasFactura
-        {
-            get
-            {
-                return (from fc in ds_data.FACTURE_CENTRALIZATOR
-                        where fc.ID_COMANDA == _masa.IdComanda
-                        select fc).Count() > 0;
-            }
-        }
 
         /// <summary>
         /// Posts the new payment rows of the current booking in one transaction. Any amount that
@@ -204,7 +190,7 @@ namespace PubLine.Forms
                 return;
             }
 
-            if (_masa.StareComanda == StareComanda.DESCHISA)
+            if (_masa.StareComanda == StareComanda.D)
             {
                 // Collects the items not yet sent to order, leaving out discount and markup lines,
                 // which are not real articles.
@@ -226,7 +212,7 @@ namespace PubLine.Forms
             }
             // The receipt is printed only if the payment actually moved the order to the paid
             // state.
-            if (_masa.StareComanda == StareComanda.INCASATA)
+            if (_masa.StareComanda == StareComanda.I)
             {
                 TiparesteBonFiscal(false);
             }

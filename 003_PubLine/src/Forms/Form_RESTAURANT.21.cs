@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using BaseLine.Classes;
-using BaseLine.Controls;
 using BaseLine.Forms;
 using System.Linq;
 using PubLine.Classes;
@@ -13,9 +12,6 @@ using ControlLibrary2005.Functions;
 using System.Diagnostics;
 using CrystalDecisions.Shared;
 using PubLine.Forms;
-using Excel = Microsoft.Office.Interop.Excel;
-using Microsoft.Office.Interop.Excel;
-using PubLine.DAL_Classes;
 using CrystalDecisions.ReportSource;
 using CrystalDecisions.CrystalReports.Engine;
 using ControlLibrary2005;
@@ -26,18 +22,6 @@ namespace PubLine.Forms
 {
     public partial class Form_RESTAURANT : ControlLibrary2005.Forms.BaseForm
     {
-        private VistaButtonArticol SelectedArticol
-        {
-            get;  set;
-        }
-
-        public string NrFactura
-        {
-            get
-            {
-                return btnRezervareCurenta.Rezervare.NrFactura;
-            }
-        }
 
         private void AdaugaArticolLaRezervare(Articol articol)
         {

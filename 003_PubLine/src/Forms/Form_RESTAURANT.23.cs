@@ -13,9 +13,7 @@ using FirebirdSql.Data.FirebirdClient;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using CrystalDecisions.ReportSource;
-using BaseLine.CommonFunctions;
 using BaseLine.CommonReports;
-using ControlLibrary2005.Pickers;
 using ControlLibrary2005.Functions;
 using BaseLine.Classes;
 using BaseLine.UserControls;
@@ -25,10 +23,11 @@ using PubLine.Classes;
 using PubLine.UserControls;
 using PubLine.Datasets;
 using BaseLine.Datasets;
+using DS_Tables = BaseLine.Datasets.DS_Tables;
 using CashRegisters.Classes.Case;
 using PubLine.Reports;
-using ControlLibrary2005.Exceptions;
 using System.Data.Common;
+using CustomTabControlLib;
 
 namespace PubLine.Forms
 {

@@ -5,9 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using ControlLibrary2005.Buttons;
-using ControlLibrary2005.Datagrids.ExcelExport;
 using ControlLibrary2005.Forms;
-using ControlLibrary2005.FrameWork.Comunication;
 using ControlLibrary2005.Functions;
 using ControlLibrary2005.UserControls;
 using ControlLibrary2005.TextBoxes;
@@ -20,16 +18,7 @@ using PubLine.Datasets;
 using PubLine.Forms;
 using PubLine.UserControls;
 using BaseLine;
-using BaseLine.FrameWork;
-using BaseLine.Forms.BaseNom;
 using ControlLibrary2005.RadioButtons;
-using ControlLibrary2005.FrameWork;
-using Type = ControlLibrary2005.DateTimePicker.ComplexDateTime.Type;
-using BaseLine.Classes.Printing;
-using ControlLibrary2005.Classes;
-using Excel = Microsoft.Office.Interop.Excel;
-using ControlLibrary2005.FrameWork.Crypting;
-using ControlLibrary2005.Printers;
 
 namespace PubLine.Forms
 {
@@ -90,7 +79,7 @@ namespace PubLine.Forms
         {
             // An open order can only be cashed by a user with PoateIncasaComanda. If the current
             // user lacks it, another user must authenticate, and that user needs the right too.
-            if( _masa.StareComanda == StareComanda.Deschisa &&
+            if( _masa.StareComanda == StareComanda.D &&
                 !globalShare.currentUser.PoateIncasaComanda )
             {
                 Form_Autentificare form_autentificare = new Form_Autentificare( true, "Incasare comanda " + _masa.NrComanda.ToString() );

@@ -9,15 +9,13 @@ using System.Data;
 
 using PubLine.Forms;
 using ControlLibrary2005.Datagrids;
-using PubLine.Crystal_and_Excel_Classes;
 using ControlLibrary2005.Misc;
 
 using FirebirdSql.Data.FirebirdClient;
 
-using PubLine.Settings;
 
-using PubLine.CashRegisters.ClassesINI;
 using ControlLibrary2005.ComboBoxes;
+using CustomTabControlLib;
 
 
 namespace PubLine.Forms
@@ -794,305 +792,17 @@ namespace PubLine.Forms
         #endregion
         #endregion
 
-        /// <summary>
-        /// This handler is wired to both the article combo and the client combo. In both cases it
-        /// reads only the article combo's selected index.
-        /// </summary>
-        private void comboBox_DenumireArticol_SelectionChangeCommitted(object sender, EventArgs e)
-        {
-            // The article list is filtered only while "Toate articolele" (row 0) is selected. A
-            // specific article leaves the current filter alone.
-            if (multiColumnComboboxEx_DenumireArticol.SelectedIndex == 0)
-            {
-                // The group value is put into the filter text as it is. Exactly one matching group
-                // row is required; zero or several matches clear the article filter. The "*" row
-                // added by Init_CB_Grupe has no real parent, so it normally falls into the cleared
-                // case.
-                DataRow[] rows = ds_Data.ARTICOLE_GRUPE.Select("COD = '" + multiColumnComboboxEx_Grupa.Value + "' ");
-                if (rows.Length == 1)
-                {
-                    // ID_PARINTE equal to -1 marks a top-level group. Any other group filters
-                    // articles by a COD_GR prefix instead of a range.
-                    if (Convert.ToInt32(rows[0]["ID_PARINTE"]) == -1)
-                    {
-                        // "0" acts as a "no children found" marker. If either bound stays "0", the
-                        // article filter is cleared rather than built.
-                        string c1 = "0", c2 = "0";
-                        // When a top-level group is selected, its child groups are fetched sorted
-                        // by COD. The first and last codes form an inclusive numeric range. For
-                        // example, children "101", "103" and "105" produce a filter of COD_GR from
-                        // 101 to 105.
-                        DataRow[] r = ds_Data.ARTICOLE_GRUPE.Select("[ID_PARINTE] = " + Convert.ToInt32(rows[0]["ID_GRUPA"]) + " ", "COD ASC");
-
-                        if (r.Length > 0)
-                        {
-                            c1 = r[0]["COD"].ToString();
-                            c2 = r[r.Length - 1]["COD"].ToString();
-                        }
-                        if (c1 != "0" && c2 != "0")
-                            multiColumnComboboxEx_DenumireArticol.DataGridViewCombobox.AccesFilter = "(Cast(COD_GR as decimal(10,0)) >= " + c1 + " and Cast(COD_GR as decimal(10,0)) <= " + c2 + ") ";
-                        else
-                            multiColumnComboboxEx_DenumireArticol.DataGridViewCombobox.AccesFilter = "";
-                    }
-                    else
-                        multiColumnComboboxEx_DenumireArticol.DataGridViewCombobox.AccesFilter = "COD_GR like '" + multiColumnComboboxEx_Grupa.Value + "%' ";
-                }
-                else
-                    multiColumnComboboxEx_DenumireArticol.DataGridViewCombobox.AccesFilter = "";
-            }
-        }
 
 
 
-        private void toolStripMenuItem_SituatieComenziCumulataPeArticole_Click(object sender, EventArgs e)
-        {
-            int tim1, tim2;
-
-            // The pickers' Text is parsed back with DateTime.Parse, so the result depends on the
-            // current culture reading the "dd.MM.yyyy  HH:mm" format used by both pickers.
-            if (DateTime.Parse(complexDateTime1.DateTimePicker_DataInceput.Text) <= DateTime.Parse(complexDateTime1.DateTimePicker_DataSfarsit.Text))
-            {
-                tim1 = Compute.ConvertDateToIntTimestamp(DateTime.Parse(complexDateTime1.DateTimePicker_DataInceput.Text));
-                // 23 hours 59 minutes are added to the end picker's value so the span covers the
-                // end day. The picker format includes HH:mm, so this is added on top of whatever
-                // time is shown.
-                tim2 = Compute.ConvertDateToIntTimestamp(DateTime.Parse(complexDateTime1.DateTimePicker_DataSfarsit.Text) + new TimeSpan(23, 59, 0));
-
-                // The limit is in whole hours. The difference is treated as seconds and divided by
-                // 3600, and integer division drops the remainder. Because 23:59 is added to the
-                // end date first, 30 days apart at the same time gives 720 + 23 = 743 hours, which
-                // is accepted. 31 days apart gives 744 + 23 = 767 hours, which is refused.
-                if (((tim2 - tim1) / 3600) <= 745)
-                {
-                    // The report receives the two fields captured when the form was constructed,
-                    // not the values now shown in the pickers. The pickers only drive the order
-                    // check and the span limit above.
-                    using (Form_SituatieComenziCumulataPeArticole form_situatieComenziCumulataPeArticole = new Form_SituatieComenziCumulataPeArticole(DataInceputInitiala, DataSfSarsitInitiala))
-                    {
-                        form_situatieComenziCumulataPeArticole.ShowDialog();
-                    }
-                }
-                else
-                    MessageBox.Show("Perioada de timp pentru realizarea raportului este prea mare", "Stop");
-            }
-            else
-            {
-                MessageBox.Show("Data inceput nu trebuie sa fie mai mica decat data sfarsit");
-            }
-
-        }
-
-        /// <summary>
-        /// This is the same span check as the extended article report, but it opens the smaller
-        /// article report.
-        /// </summary>
-        private void toolStripMenuItem_SituatieComenziCumulataPeArticoleMic_Click(object sender, EventArgs e)
-        {
-            int tim1, tim2;
-
-            if (DateTime.Parse(complexDateTime1.DateTimePicker_DataInceput.Text) <= DateTime.Parse(complexDateTime1.DateTimePicker_DataSfarsit.Text))
-            {
-                tim1 = Compute.ConvertDateToIntTimestamp(DateTime.Parse(complexDateTime1.DateTimePicker_DataInceput.Text));
-                tim2 = Compute.ConvertDateToIntTimestamp(DateTime.Parse(complexDateTime1.DateTimePicker_DataSfarsit.Text) + new TimeSpan(23, 59, 0));
-                if (((tim2 - tim1) / 3600) <= 745)
-                {
-                    using (Form_SituatieComenziCumulataPeArticoleMic form_situatieComenziCumulataPeArticole = new Form_SituatieComenziCumulataPeArticoleMic(DataInceputInitiala, DataSfSarsitInitiala))
-                    {
-                        form_situatieComenziCumulataPeArticole.ShowDialog();
-                    }
-                }
-                else
-                    MessageBox.Show("Perioada de timp pentru realizarea raportului este prea mare", "Stop");
-            }
-            else
-            {
-                MessageBox.Show("Data inceput nu trebuie sa fie mai mica decat data sfarsit");
-            }
-
-        }
-
-        /// <summary>
-        /// The two fixed strings are passed as the time-of-day bounds for the per-warehouse report.
-        /// They cover a whole day, 00:00:00 to 23:59:59.
-        /// </summary>
-        private void toolStripMenuItem_SituatieComenziDetaliataPeGestiuni_Click(object sender, EventArgs e)
-        {
-            int tim1, tim2;
-
-            if (DateTime.Parse(complexDateTime1.DateTimePicker_DataInceput.Text) <= DateTime.Parse(complexDateTime1.DateTimePicker_DataSfarsit.Text))
-            {
-                tim1 = Compute.ConvertDateToIntTimestamp(DateTime.Parse(complexDateTime1.DateTimePicker_DataInceput.Text));
-                tim2 = Compute.ConvertDateToIntTimestamp(DateTime.Parse(complexDateTime1.DateTimePicker_DataSfarsit.Text) + new TimeSpan(23, 59, 0));
-
-                if (((tim2 - tim1) / 3600) <= 745)
-                {
-                    using (Form_SituatieComenziDetaliataPeGestiuni form_situatieComenziDetaliataPeGestiuni = new Form_SituatieComenziDetaliataPeGestiuni(DataInceputInitiala, DataSfSarsitInitiala, "1900-01-01 00:00:00", "1900-01-01 23:59:59"))
-                    {
-                        form_situatieComenziDetaliataPeGestiuni.ShowDialog();
-                    }
-                }
-                else
-                    MessageBox.Show("Perioada de timp pentru realizarea raportului este prea mare", "Stop");
-            }
-            else
-            {
-                MessageBox.Show("Data inceput nu trebuie sa fie mai mica decat data sfarsit");
-            }
-        }
-
-        /// <summary>
-        /// The detailed receipts report is loaded by IncarcaSituatieIncasari with no period check
-        /// here.
-        /// </summary>
-        private void toolStripMenuItem_SituatieIncasari_Click(object sender, EventArgs e)
-        {
-            IncarcaSituatieIncasari();
-        }
-
-        /// <summary>
-        /// This menu item is hidden in the designer, so this handler runs only if the item is made
-        /// visible.
-        /// </summary>
-        private void toolStripMenuItem_SituatieComenziCumulataPeSpatiiServire_Click(object sender, EventArgs e)
-        {
-            int tim1, tim2;
-
-            if (DateTime.Parse(complexDateTime1.DateTimePicker_DataInceput.Text) <= DateTime.Parse(complexDateTime1.DateTimePicker_DataSfarsit.Text))
-            {
-                tim1 = Compute.ConvertDateToIntTimestamp(DateTime.Parse(complexDateTime1.DateTimePicker_DataInceput.Text));
-                tim2 = Compute.ConvertDateToIntTimestamp(DateTime.Parse(complexDateTime1.DateTimePicker_DataSfarsit.Text) + new TimeSpan(23, 59, 0));
-
-                if (((tim2 - tim1) / 3600) <= 745)
-                {
-                    // The selected warehouse value is parsed as an integer, so this report expects
-                    // the value of a real warehouse row.
-                    using (Form_SituatieComenziPeSpatiiServireCumulata form_situatieComenziPeSpatiiServire = new Form_SituatieComenziPeSpatiiServireCumulata(DataInceputInitiala, DataSfSarsitInitiala, multiColumnComboboxEx_Gestiune.Text, Int32.Parse(multiColumnComboboxEx_Gestiune.Value)))
-                    {
-                        form_situatieComenziPeSpatiiServire.ShowDialog();
-                    }
-                }
-                else
-                    MessageBox.Show("Perioada de timp pentru realizarea raportului este prea mare", "Stop");
-            }
-            else
-            {
-                MessageBox.Show("Data inceput nu trebuie sa fie mai mica decat data sfarsit");
-            }
-        }
-
-        /// <summary>
-        /// This handler serves the "cumulata pe gestiuni, articole" menu item. It passes both the
-        /// warehouse name and the warehouse code to the report.
-        /// </summary>
-        private void toolStripMenuItem1_Click_1(object sender, EventArgs e)
-        {
-            int tim1, tim2;
-
-            if (DateTime.Parse(complexDateTime1.DateTimePicker_DataInceput.Text) <= DateTime.Parse(complexDateTime1.DateTimePicker_DataSfarsit.Text))
-            {
-                tim1 = Compute.ConvertDateToIntTimestamp(DateTime.Parse(complexDateTime1.DateTimePicker_DataInceput.Text));
-                tim2 = Compute.ConvertDateToIntTimestamp(DateTime.Parse(complexDateTime1.DateTimePicker_DataSfarsit.Text) + new TimeSpan(23, 59, 0));
 
 
-                if (((tim2 - tim1) / 3600) <= 745)
-                {
-                    // Convert.ToInt32 is used here on the warehouse value, where the previous
-                    // handler uses Int32.Parse.
-                    using (Form_SituatieComenziPeSpatiiServireCumulataInclusiveArticol form_situatieComenziPeSpatiiServire = new Form_SituatieComenziPeSpatiiServireCumulataInclusiveArticol(DataInceputInitiala, DataSfSarsitInitiala, multiColumnComboboxEx_Gestiune.Text, Convert.ToInt32(multiColumnComboboxEx_Gestiune.Value)))
-                    {
-                        // The wait cursor is set just before the modal dialog opens. Nothing shown
-                        // here resets it after the dialog closes.
-                        this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
-                        form_situatieComenziPeSpatiiServire.ShowDialog();
-                    }
-                }
-                else
-                    MessageBox.Show("Perioada de timp pentru realizarea raportului este prea mare", "Stop");
-            }
-            else
-            {
-                MessageBox.Show("Data inceput nu trebuie sa fie mai mica decat data sfarsit");
-            }
-        }
-
-        private void toolStripMenuItem_SituatieClientiRestransa_Click(object sender, EventArgs e)
-        {
-            int tim1, tim2;
-
-            if (DateTime.Parse(complexDateTime1.DateTimePicker_DataInceput.Text) <= DateTime.Parse(complexDateTime1.DateTimePicker_DataSfarsit.Text))
-            {
-                tim1 = Compute.ConvertDateToIntTimestamp(DateTime.Parse(complexDateTime1.DateTimePicker_DataInceput.Text));
-                // Unlike the article and warehouse reports, no 23:59 is added to the end date
-                // here. With the 745-hour limit, this allows a span of up to 31 days plus about
-                // one hour.
-                tim2 = Compute.ConvertDateToIntTimestamp(DateTime.Parse(complexDateTime1.DateTimePicker_DataSfarsit.Text));
-                if (((tim2 - tim1) / 3600) <= 745)
-                {
-                    // The restricted and extended client menu items share this handler and are
-                    // told apart only by sender. Any other sender opens the restricted report.
-                    if (sender == toolStripMenuItem_SituatieClientiDetaliata)
-                    {
-                        // The selected client code is passed as text, so the "*" row ("Toti
-                        // clientii") reaches the report as "*".
-                        using (Form_SituatieComenziPeClienti_extins form_situatieComenziPeClienti = new Form_SituatieComenziPeClienti_extins(DataInceputInitiala, DataSfSarsitInitiala, multiColumnComboboxEx_Clienti.Value.ToString(), new string[] { }))
-                        {
-                            form_situatieComenziPeClienti.ShowDialog();
-                        }
-                    }
-                    else
-                    {
-
-                        using (Form_SituatieComenziPeClienti form_situatieComenziPeClienti = new Form_SituatieComenziPeClienti(DataInceputInitiala, DataSfSarsitInitiala, multiColumnComboboxEx_Clienti.Value.ToString(), new string[] { }))
-                        {
-                            form_situatieComenziPeClienti.ShowDialog();
-                        }
-                    }
-                }
-                else
-                    MessageBox.Show("Perioada de timp pentru realizarea raportului este prea mare", "Stop");
-            }
-            else
-            {
-                MessageBox.Show("Data inceput nu trebuie sa fie mai mica decat data sfarsit");
-            }
 
 
-        }
 
-        /// <summary>
-        /// This handler serves the payments-by-payment-method summary. Its menu text marks it as
-        /// covering hotel and restaurant.
-        /// </summary>
-        private void toolStripMenuItem_SituatieIncasariPeOspatariModalitatiPlata_Click(object sender, EventArgs e)
-        {
 
-            int xData1, xData2;
-            if (DateTime.Parse(complexDateTime1.DateTimePicker_DataInceput.Text) <= DateTime.Parse(complexDateTime1.DateTimePicker_DataSfarsit.Text))
-            {
-                xData1 = Compute.ConvertDateToIntTimestamp(DateTime.Parse(complexDateTime1.DateTimePicker_DataInceput.Text));
-                // As in the client reports, the span is checked without adding 23:59 to the end
-                // date.
-                xData2 = Compute.ConvertDateToIntTimestamp(DateTime.Parse(complexDateTime1.DateTimePicker_DataSfarsit.Text));
-                if (((xData2 - xData1) / 3600) <= 745)
-                {
-                    using (Form_SituatieComenziPeOspatariModalitatiDePlataCumulata form_situatieComenziPeSpatiiServire = new Form_SituatieComenziPeOspatariModalitatiDePlataCumulata(DataInceputInitiala, DataSfSarsitInitiala))
-                    {
-                        form_situatieComenziPeSpatiiServire.ShowDialog();
-                    }
-                }
-                else
-                    MessageBox.Show("Perioada de timp pentru realizarea raportului este prea mare", "Stop");
-            }
-            else
-            {
-                MessageBox.Show("Data inceput nu trebuie sa fie mai mica decat data sfarsit");
-            }
 
-        }
 
-        private void vistaButton_ExportExcell_Click(object sender, EventArgs e)
-		{
-		}
 
 
         /// <summary>
@@ -1121,19 +831,7 @@ namespace PubLine.Forms
             CalculeazaButtonClick();
         }
 
-        /// <summary>
-        /// The waiter, agent, group, warehouse, location and table combos all share this handler,
-        /// so any filter change recalculates the view.
-        /// </summary>
-        private void comboBox_Ospatar_SelectionChangeCommitted(object sender, EventArgs e)
-        {
-            CalculeazaButtonClick();
-        }
 
-        private void multiColumnComboboxEx_ModalitatiPlata_SelectionChangeCommitted(object sender, EventArgs e)
-        {
-            CalculeazaButtonClick();
-        }
 
         /// <summary>
         /// Header cells (row -1) keep their default colour. The first data row is green, and every
@@ -1154,9 +852,6 @@ namespace PubLine.Forms
             }
         }
 
-        private void toolStripMenuItem2_Click(object sender, EventArgs e)
-        {
-        }
 
         #region Windows Form Designer generated code
 

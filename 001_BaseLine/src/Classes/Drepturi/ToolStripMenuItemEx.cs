@@ -2,7 +2,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
 using System.Drawing.Design;
-using ControlLibrary2015.Menus;
+using BaseLine.UserControls;
 using System.Windows.Forms.Design;
 
 namespace BaseLine.Classes.Drepturi
