@@ -11,6 +11,7 @@ using ControlLibrary2015.Barcodes;
 using ControlLibrary2015.TreeViews;
 using BaseLine.Classes;
 using ControlLibrary2015.UserControlsOld;
+using SaveDataEventArgs = ControlLibrary2015.UserControlsOld.SaveDataEventArgs;
 using ControlLibrary2015.Datagrids;
 
 #pragma warning disable 108
