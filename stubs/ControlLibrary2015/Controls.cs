@@ -652,6 +652,7 @@ namespace ControlLibrary2015.ProgressBars
         public Color FillColor { get; set; } = Color.SteelBlue;
         public bool ShowPercent { get; set; }
         public new BorderStyle BorderStyle { get; set; }
+        public new float Value { get => base.Value; set => base.Value = (int)value; }
     }
 }
 
