@@ -651,7 +651,14 @@ namespace ControlLibrary2015.ProgressBars
         public int BlockSpaceWidth { get; set; } = 2;
         public Color FillColor { get; set; } = Color.SteelBlue;
         public bool ShowPercent { get; set; }
-        public new BorderStyle BorderStyle { get; set; }
+        public BorderStyle BorderStyle { get; set; }
+
+        /// <summary>The position as a number (designers set it as a float); kept within Minimum..Maximum.</summary>
+        public new float Value
+        {
+            get => base.Value;
+            set => base.Value = (int)System.Math.Max(Minimum, System.Math.Min(Maximum, System.Math.Round(value)));
+        }
     }
 }
 

@@ -383,3 +383,99 @@ namespace ControlLibrary2015.CrystalReports
         public static int PixelsToMilimeters(int pixels) => (int)Math.Round(pixels * 0.254);
     }
 }
+
+namespace ControlLibrary2015.CrystalReports
+{
+    using System;
+    using System.Drawing;
+    using CrystalDecisions.CrystalReports.Engine;
+    using CrystalDecisions.Windows.Forms;
+
+    public static partial class CRFunctions
+    {
+        // Layout fields are in screen pixels (96 per inch); Crystal positions are in twips (1440 per inch).
+        private const int TwipsPerPixel = 15;
+
+        /// <summary>Applies a saved field (position, size, suppression, font, text) to a Crystal report object.</summary>
+        public static void ConfigureReportObject(ReportObject reportObject, ReportField field)
+        {
+            if (reportObject == null || field == null)
+                return;
+            reportObject.Left = field.Left * TwipsPerPixel;
+            reportObject.Top = field.Top * TwipsPerPixel;
+            if (field.Width > 0)
+                reportObject.Width = field.Width * TwipsPerPixel;
+            if (field.Height > 0)
+                reportObject.Height = field.Height * TwipsPerPixel;
+            reportObject.ObjectFormat.EnableSuppress = field.Supress;
+            Font font = field.Font;
+            if (reportObject is TextObject text)
+            {
+                if (!string.IsNullOrEmpty(field.Text))
+                    text.Text = field.Text;
+                text.ApplyFont(font);
+            }
+            else if (reportObject is FieldObject fieldObject)
+            {
+                fieldObject.ApplyFont(font);
+            }
+        }
+
+        /// <summary>Applies a saved section (height, suppression) to the report section of the same name.</summary>
+        public static void ConfigureReportSection(ReportClass report, ReportField field)
+        {
+            if (report == null || field == null || string.IsNullOrEmpty(field.FieldName))
+                return;
+            Section section = report.ReportDefinition.Sections[field.FieldName];
+            if (field.Height > 0)
+                section.Height = field.Height * TwipsPerPixel;
+            section.SectionFormat.EnableSuppress = field.Supress;
+        }
+    }
+
+    /// <summary>
+    /// The Crystal viewer with a chosen printer: GetReportDocument gives the report set to print there,
+    /// and printing goes to CustomPrintHandler when a form handles it itself.
+    /// </summary>
+    public class CrystalReportViewerEx : CrystalReportViewer
+    {
+        public string PrinterName { get; set; } = "";
+
+        /// <summary>When on, the report takes PrinterName as soon as it is shown.</summary>
+        public bool SetPrinterAtLoad { get; set; } = true;
+
+        public event EventHandler CustomPrintHandler;
+
+        public new object ReportSource
+        {
+            get => base.ReportSource;
+            set
+            {
+                if (SetPrinterAtLoad && !string.IsNullOrEmpty(PrinterName) && value is ReportDocument report)
+                    report.PrintOptions.PrinterName = PrinterName;
+                base.ReportSource = value;
+            }
+        }
+
+        /// <summary>The report shown, set to print on PrinterName (when one is chosen).</summary>
+        public ReportDocument GetReportDocument()
+        {
+            var report = base.ReportSource as ReportDocument;
+            if (report != null && !string.IsNullOrEmpty(PrinterName))
+                report.PrintOptions.PrinterName = PrinterName;
+            return report;
+        }
+
+        /// <summary>The viewer's print command: the form's handler when there is one, else the report is printed.</summary>
+        public new void PrintReport()
+        {
+            if (CustomPrintHandler != null)
+                CustomPrintHandler(this, EventArgs.Empty);
+            else
+            {
+                GetReportDocument();
+                base.PrintReport();
+            }
+        }
+    }
+}

@@ -145,6 +145,11 @@ namespace ControlLibrary2015.Firebird
                 new FbConfiguration { ConnectionString = ServiceConnectionString(databasePath) }.DatabaseOnline();
                 return new TaskResult(true);
             }
+            catch (FbException ex) when (ex.Message.IndexOf("shutdown mode is invalid", StringComparison.OrdinalIgnoreCase) >= 0)
+            {
+                // The database is on line already.
+                return new TaskResult(true);
+            }
             catch (Exception ex)
             {
                 return new TaskResult(ex.GetFullErrorMessage());

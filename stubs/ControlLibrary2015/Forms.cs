@@ -152,26 +152,6 @@ namespace ControlLibrary2015.Forms
         }
     }
 
-    /// <summary>Name, version and copyright of the running program.</summary>
-    public class Form_About : Form
-    {
-        public Form_About()
-        {
-            Assembly a = Assembly.GetEntryAssembly() ?? Assembly.GetExecutingAssembly();
-            string product = a.GetCustomAttribute<AssemblyProductAttribute>()?.Product ?? a.GetName().Name;
-            string copyright = a.GetCustomAttribute<AssemblyCopyrightAttribute>()?.Copyright ?? "";
-            Text = "Despre " + product;
-            FormBorderStyle = FormBorderStyle.FixedDialog;
-            StartPosition = FormStartPosition.CenterParent;
-            MinimizeBox = MaximizeBox = false;
-            ClientSize = new Size(360, 150);
-            Controls.Add(new Label { Text = product + Environment.NewLine + "Versiunea " + a.GetName().Version + Environment.NewLine + copyright, Bounds = new Rectangle(16, 16, 328, 80) });
-            var ok = new VistaButton { Text = "OK", DialogResult = DialogResult.OK, Bounds = new Rectangle(250, 106, 94, 32) };
-            Controls.Add(ok);
-            AcceptButton = CancelButton = ok;
-        }
-    }
-
     /// <summary>
     /// On-screen keyboard that types into the focused control of the active form without taking the
     /// focus itself.
