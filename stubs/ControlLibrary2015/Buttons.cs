@@ -27,23 +27,17 @@ namespace ControlLibrary2015.Buttons
         public bool PreventFocus { get; set; }
     }
 
-    /// <summary>The caption of a button: text, font, colour and alignment, passed on to the control.</summary>
+    /// <summary>
+    /// A second, smaller caption drawn on the button besides its Text (a key hint such as "Esc", a
+    /// count): its text, font, colour and place.
+    /// </summary>
     [TypeConverter(typeof(ExpandableObjectConverter))]
     public class TextCustomSettings
     {
-        private readonly Control _owner;
-
-        public TextCustomSettings(Control owner) { _owner = owner; }
-
-        public string Text { get => _owner.Text; set => _owner.Text = value; }
-        public Font Font { get => _owner.Font; set => _owner.Font = value; }
-        public Color ForeColor { get => _owner.ForeColor; set => _owner.ForeColor = value; }
-
-        public ContentAlignment TextAlign
-        {
-            get => (_owner as ButtonBase)?.TextAlign ?? ContentAlignment.MiddleCenter;
-            set { if (_owner is ButtonBase b) b.TextAlign = value; }
-        }
+        public string Text { get; set; }
+        public Font Font { get; set; }
+        public Color ForeColor { get; set; } = Color.Empty;
+        public ContentAlignment TextAlign { get; set; } = ContentAlignment.BottomRight;
     }
 
     [TypeConverter(typeof(ExpandableObjectConverter))]
@@ -64,14 +58,14 @@ namespace ControlLibrary2015.Buttons
         {
             SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer
                 | ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true);
-            TextCustom = new TextCustomSettings(this);
+            
         }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public ButtonLookAndFeel LookAndFeel { get; } = new ButtonLookAndFeel();
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public TextCustomSettings TextCustom { get; }
+        public TextCustomSettings TextCustom { get; } = new TextCustomSettings();
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public TextGlowSettings TextGlow { get; } = new TextGlowSettings();
@@ -138,6 +132,15 @@ namespace ControlLibrary2015.Buttons
                 | (a.StartsWith("Top") ? TextFormatFlags.Top : a.StartsWith("Bottom") ? TextFormatFlags.Bottom : TextFormatFlags.VerticalCenter);
             Color fore = !Enabled ? SystemColors.GrayText : IsPressed ? LookAndFeel.ForeColorWhenChecked : ForeColor;
             TextRenderer.DrawText(g, Text, Font, content, fore, flags);
+            if (!string.IsNullOrEmpty(TextCustom.Text))
+            {
+                string c = TextCustom.TextAlign.ToString();
+                TextFormatFlags customFlags = TextFormatFlags.WordBreak
+                    | (c.EndsWith("Left") ? TextFormatFlags.Left : c.EndsWith("Right") ? TextFormatFlags.Right : TextFormatFlags.HorizontalCenter)
+                    | (c.StartsWith("Top") ? TextFormatFlags.Top : c.StartsWith("Bottom") ? TextFormatFlags.Bottom : TextFormatFlags.VerticalCenter);
+                Color customFore = !Enabled ? SystemColors.GrayText : TextCustom.ForeColor.IsEmpty ? fore : TextCustom.ForeColor;
+                TextRenderer.DrawText(g, TextCustom.Text, TextCustom.Font ?? Font, Rectangle.Inflate(r, -3, -2), customFore, customFlags);
+            }
         }
     }
 
