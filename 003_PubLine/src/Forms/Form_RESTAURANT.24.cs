@@ -12,6 +12,7 @@ using FirebirdSql.Data.FirebirdClient;
 using PubLine.Classes;
 using PubLine.UserControls;
 using CustomTabControlLib;
+using TipArticolRezervare = PubLine.Classes.TipArticolRezervare;
 
 namespace PubLine.Forms
 {

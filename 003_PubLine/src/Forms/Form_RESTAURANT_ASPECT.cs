@@ -18,6 +18,7 @@ using System.Data;
 using ControlLibrary2005.Buttons;
 using System.Drawing.Imaging;
 using ControlLibrary2005.Forms;
+using TipArticolRezervare = PubLine.Classes.TipArticolRezervare;
 
 namespace PubLine.Forms
 {
