@@ -1,5 +1,6 @@
 using BaseLine.Classes;
 using BaseLine.Forms;
+using BaseLine.Settings;
 using System;
 using System.Globalization;
 using System.Threading;
@@ -18,7 +19,7 @@ namespace PubLine
         public static void Main()
         {
             globalShare.ProductName = "PubLine";
-            globalShare.Product = PRODUCT.GestiuneMagazin;
+            globalShare.Product = PRODUCT.PubLine;
             ControlLibrary2005.UserControls.AMSControlEx.UseSounds = false;
             // Romanian culture with "." as decimal separator and space grouping, so 1234.5 shows
             // as "1 234.5" and dates as "dd.MM.yyyy".
@@ -63,7 +64,7 @@ namespace PubLine
             PubLine.Classes.global.frmMain = new PubLine.Forms.Form_MAIN();
 
             // The data folder is saved to the settings only in local database mode.
-            if (globalShare.DataBaseAccesMode == DataBaseAccesModes.Local)
+            if (globalShare.DataBaseAccesMode == DataBaseAccesModes.Localhost)
             {
                 BaseLine.Properties.Settings.Default.DataBasePath = globalShare.GetDataDirectory();
                 BaseLine.Properties.Settings.Default.Save();

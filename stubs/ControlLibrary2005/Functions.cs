@@ -101,6 +101,10 @@ namespace ControlLibrary2005.Functions
             return LEFT(value ?? string.Empty, length).PadLeft(length, padChar);
         }
 
+        /// <summary>True for null, DBNull and text that is empty or only white space.</summary>
+        public static bool IsNullOrEmptyString(this object value)
+            => value == null || value is DBNull || string.IsNullOrWhiteSpace(value.ToString());
+
         /// <summary>
         /// A database or grid flag as bool: null, DBNull and "" are false; a bool is itself; a
         /// number is true when not zero; "true", "t", "y", "yes", "da" are true (any case).

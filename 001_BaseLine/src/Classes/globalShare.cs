@@ -44,7 +44,7 @@ using ControlLibrary2015.Forms;
 
 namespace BaseLine.Classes
 {
-    public static class globalShare
+    public static partial class globalShare
     {
         public static readonly Image NO_IMAGE_PLACEHOLDER;
 
@@ -850,7 +850,7 @@ namespace BaseLine.Classes
         /// <summary>
         /// Returneaza data si ora de pe server
         /// </summary>
-        public static DateTime GetCurrentTimeStampFirebirdServer(FbTransaction fbTrans)
+        public static DateTime GetCurrentTimeStampFirebirdServer(FbTransaction fbTrans = null)
         {
             #region select CURRENT_TIMESTAMP
             FbCommand cmd = globalShare.GetDataConnectionServer(true, fbTrans).CreateCommand();

@@ -56,7 +56,7 @@ namespace PubLine.Classes
             try
             {
                 // If the font cannot be read, the default font stays.
-                UserSettings.Font = FontConverter.FromString(row["font"].ToString());
+                UserSettings.Font = ControlLibrary2015.Functions.FontConverter.FromString(row["font"].ToString());
             }
             catch
             { }

@@ -126,7 +126,7 @@ namespace PubLine.Classes
 
         private void amsControlEx1_SaveData(SaveDataEventArgs e)
         {
-            FbCommand cmd = new FbCommand("", globalShare.GetDataConnectionWorkStation());
+            FbCommand cmd = new FbCommand("", globalShare.GetDataConnectionServer());
             switch (e.Type)
             {
                 case AMSGridViewState.Modify:

@@ -113,9 +113,9 @@ namespace PubLine.Classes
                 case TipArticolRezervare.Tarif :
                     // Gross amount for the whole stay, before the tax split.
                     decimal valTotalTarif = NrNoptiCazare * PretPeNoapteCamera;
-                    // With CumulTarif the split is worked out on one night's price; otherwise it
+                    // With PrimaNoapte the split is worked out on one night's price; otherwise it
                     // is worked out on the stay total.
-                    if (BaseLine.Classes.ConfigCazare.ModAplicareTaxa == BaseLine.Classes.ConfigCazare.AplicareTaxa.CumulTarif)
+                    if (BaseLine.Classes.ConfigCazare.ModAplicareTaxa == BaseLine.Classes.ConfigCazare.AplicareTaxa.PrimaNoapte)
                     {
                         decimal valTmp;
                         decimal tvaTmp;

@@ -271,7 +271,7 @@ namespace PubLine.Classes
             FirebirdSql.Data.FirebirdClient.FbCommand command = new FirebirdSql.Data.FirebirdClient.FbCommand("", globalShare.GetDataConnectionServer());
 
             command.CommandText = "SELECT * FROM rapoarte_setari where REPORT_NAME=@reportName";
-            command.Parameters.AddWithValue("@reportName", ReportType.Nota.ToString());
+            command.Parameters.AddWithValue("@reportName", ReportType.NotaPlata.ToString());
 
             ControlLibrary2005.Functions.CommonFunctions.OpenConnection(command.Connection);
 

@@ -672,7 +672,7 @@ namespace PubLine.Forms
         private void vistaRadioButton_ComandaPartiala_Click(object sender, EventArgs e)
         {
             ClearReportCache();
-            globalShare.RapoarteSetari[ReportType.frmBucatarie].LoadSettings();
+            globalShare.RapoarteSetari[ReportType.ComandaFerma].LoadSettings();
             vistaRadioButton_ComandaPartiala.Checked = true;
             AfiseazaComandaFerma(true);
         }

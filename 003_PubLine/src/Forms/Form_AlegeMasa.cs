@@ -1,5 +1,6 @@
 using BaseLine.Classes;
 using BaseLine.Forms;
+using BaseLine.Settings;
 using ControlLibrary2005.Functions;
 using FirebirdSql.Data.FirebirdClient;
 using PopupControl;
@@ -207,7 +208,7 @@ namespace PubLine.Forms
                 // A size that is missing or does not parse falls back to the restaurant default
                 // size, and the same applies to the font and colour overrides below.
                 try { vbm.Size = new Size(int.Parse(rowMasa["width"].ToString()), int.Parse(rowMasa["height"].ToString())); } catch { vbm.Size = PubLine.Classes.ConfigRestaurant.DefaultSettings.Size; }
-                try { if (rowMasa["font"].ToString() != string.Empty) vbm.Font = (Font)FontConverter.FromString(rowMasa["font"].ToString()); } catch { vbm.Font = PubLine.Classes.ConfigRestaurant.UserSettings.Font; }
+                try { if (rowMasa["font"].ToString() != string.Empty) vbm.Font = (Font)ControlLibrary2015.Functions.FontConverter.FromString(rowMasa["font"].ToString()); } catch { vbm.Font = PubLine.Classes.ConfigRestaurant.UserSettings.Font; }
                 vbm.BaseColor = PubLine.Classes.ConfigRestaurant.UserSettings.Color_MasaLibera.BaseColor;
                 vbm.ButtonColor = PubLine.Classes.ConfigRestaurant.UserSettings.Color_MasaLibera.ButtonColor;
                 vbm.BorderColor = PubLine.Classes.ConfigRestaurant.UserSettings.Color_MasaLibera.BorderColor;

@@ -72,7 +72,7 @@ namespace PubLine.Forms
         /// </summary>
         private void amsControlEx1_SaveData(ControlLibrary2005.UserControls.SaveDataEventArgs e)
         {
-            FbCommand cmd = new FbCommand("", globalShare.GetDataConnectionWorkStation());
+            FbCommand cmd = new FbCommand("", globalShare.GetDataConnectionServer());
             cmd.CommandText = "UPDATE gestiuni_setari SET imprimanta=@imprimanta WHERE cod_gestiune=@cod_gestiune";
             cmd.Parameters.Add("@cod_gestiune", FbDbType.VarChar).Value = e.Data["cod_gestiune"];
             cmd.Parameters.Add("@imprimanta", FbDbType.VarChar).Value = e.Data["imprimanta"];

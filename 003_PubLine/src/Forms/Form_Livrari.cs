@@ -144,7 +144,7 @@ FROM comenzi c LEFT JOIN clienti cl on cl.cod=c.cod_client WHERE cod_masa=0 and 
                     // In delivery mode, admins and users allowed to end the restaurant go to
                     // administration. Otherwise exit is allowed only with EndProgram; without it
                     // the button does nothing.
-                    if (globalShare.currentUser.EndRestaurant || (globalShare.currentUser.Tip == TipUser.ADMINISTRATOR))
+                    if (globalShare.currentUser.EndRestaurant || (globalShare.currentUser.Tip == TipUser.Administrator))
                     {
                         globalShare.StartAdmin();
                         break;

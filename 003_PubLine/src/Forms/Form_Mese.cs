@@ -69,7 +69,7 @@ namespace PubLine.Forms
                 e.Data["y"] = Math.Max(ds_Data.MESE.Where(masa => masa.COD_LOCATIE.ToString() == e.Data["cod_locatie"].ToString().Trim()).Select(masa => masa.Y).DefaultIfEmpty(0).Max(), 0) + 60;
             }
             string cod = e.Data["cod"].ToString();
-            FbCommand cmd = new FbCommand("", globalShare.GetDataConnectionWorkStation());
+            FbCommand cmd = new FbCommand("", globalShare.GetDataConnectionServer());
             if (e.Operatie == AMSGridViewOperation.Delete)
             {
                 cmd.CommandText = "DELETE from mese where cod=@cod";

@@ -167,7 +167,7 @@ namespace PubLine.Forms
                 {
                     // Fonts are stored as FontConverter strings. A missing or unparsable value
                     // falls back to the default font.
-                    vb.Font = (Font)FontConverter.FromString(masa["font"].ToString());
+                    vb.Font = (Font)ControlLibrary2015.Functions.FontConverter.FromString(masa["font"].ToString());
                 }
                 catch 
                 {
@@ -302,7 +302,7 @@ namespace PubLine.Forms
                     cmd.Parameters["@y"].Value = Math.Max(vb.Location.Y, 0);
                     cmd.Parameters["@width"].Value = Math.Max(vb.Width, 20);
                     cmd.Parameters["@height"].Value = Math.Max(vb.Height, 20);
-                    cmd.Parameters["@font"].Value = FontConverter.ToString(vb.Font);
+                    cmd.Parameters["@font"].Value = ControlLibrary2015.Functions.FontConverter.ToString(vb.Font);
                     cmd.Parameters["@basecolor_masalibera"].Value = vb.BaseColor.Name;
                     cmd.Parameters["@buttoncolor_masalibera"].Value = vb.ButtonColor.Name;
                     cmd.Parameters["@bordercolor_masalibera"].Value = vb.BorderColor.Name;
@@ -397,7 +397,7 @@ namespace PubLine.Forms
             panel_Mese.Controls.Remove(lbl_Info);
             // The row is also added to MESE so the next added table counts its bottom edge when
             // computing yNou.
-            DS_Data.MESERow masaNoua = ds_data.MESE.AddMESERow(codNou, (short)0, codLocatie, "Masa " + codNou.ToString(), 0, yNou, ConfigRestaurant.UserSettings.Size.Width, ConfigRestaurant.UserSettings.Size.Height, FontConverter.ToString(ConfigRestaurant.UserSettings.Font), ConfigRestaurant.UserSettings.Color_MasaLibera.BaseColor.Name, ConfigRestaurant.UserSettings.Color_MasaLibera.ButtonColor.Name, ConfigRestaurant.UserSettings.Color_MasaLibera.BorderColor.Name, true);
+            DS_Data.MESERow masaNoua = ds_data.MESE.AddMESERow(codNou, (short)0, codLocatie, "Masa " + codNou.ToString(), 0, yNou, ConfigRestaurant.UserSettings.Size.Width, ConfigRestaurant.UserSettings.Size.Height, ControlLibrary2015.Functions.FontConverter.ToString(ConfigRestaurant.UserSettings.Font), ConfigRestaurant.UserSettings.Color_MasaLibera.BaseColor.Name, ConfigRestaurant.UserSettings.Color_MasaLibera.ButtonColor.Name, ConfigRestaurant.UserSettings.Color_MasaLibera.BorderColor.Name, true);
             VistaButtonMasa vb = new VistaButtonMasa();
             vb.Row = masaNoua;
            

@@ -46,7 +46,7 @@ namespace PubLine.Forms
             dS_Data.COMENZI_DETALII.Columns.Add("denumire_meniu");
 
             // The waiter list fills the lookup for the Ospatar column, which maps COD to NUME.
-            FbCommand cmd = new FbCommand("SELECT * FROM ospatari", globalShare.GetDataConnectionWorkStation());
+            FbCommand cmd = new FbCommand("SELECT * FROM ospatari", globalShare.GetDataConnectionServer());
             CommonFunctions.OpenConnection(cmd.Connection);
             dS_Data.OSPATARI.Load(cmd.ExecuteReader());
             CommonFunctions.CloseConnection(cmd.Connection);

@@ -112,7 +112,7 @@ namespace PubLine.Forms
                 // group font, so one bad row does not stop the whole page from being drawn.
                 try
                 {
-                    radioBtn.Font = FontConverter.FromString(row["font"].ToString());
+                    radioBtn.Font = ControlLibrary2015.Functions.FontConverter.FromString(row["font"].ToString());
                 }
                 catch
                 {

@@ -318,7 +318,7 @@ namespace PubLine.Forms
                 case DisplayModes.Restaurant:
                     if (HasFactura)
                     {
-                        globalShare.RapoarteSetari[ReportType.FACTURA].LoadSettings();
+                        globalShare.RapoarteSetari[ReportType.Factura].LoadSettings();
                         PrepareRaportFactura(false);
                         AfiseazaFacturaComanda(false);
                     }
@@ -330,8 +330,8 @@ namespace PubLine.Forms
                 case DisplayModes.Cazare:
                     if (HasFactura)
                     {
-                        globalShare.RapoarteSetari[ReportType.FACTURA_PERSONALIZATA].LoadSettings();
-                        AfiseazaFacturaCazare(ReportType.FACTURA, false);
+                        globalShare.RapoarteSetari[ReportType.Factura].LoadSettings();
+                        AfiseazaFacturaCazare(ReportType.Factura, false);
                     }
                     else
                     {
@@ -480,13 +480,13 @@ namespace PubLine.Forms
         private void AfiseazaFacturaCustom(bool isProforma)
         {
             CustomReport customReport = new CustomReportFactura();
-            customReport.DtSetari = globalShare.RapoarteSetari[ReportType.FACTURA_PERSONALIZATA].DtSetari;
+            customReport.DtSetari = globalShare.RapoarteSetari[ReportType.Factura].DtSetari;
             customReport.DataSources["facturi"] = dtFacturi;
             BaseLine.Datasets.DS_Data.CLIENTIDataTable cLIENTIDataTable = new BaseLine.Datasets.DS_Data.CLIENTIDataTable();
             // Only the currently selected customer is copied into the report, in its own table.
             cLIENTIDataTable.ImportRow((clientiBindingSource.Current as DataRowView).Row);
             customReport.DataSources["clienti"] = cLIENTIDataTable;
-            customReport.DtDetails = dtFacturiDetalii.Select("", "id asc").CopyToDataTable<DataRow>();
+            customReport.Details = dtFacturiDetalii.Select("", "id asc").ToList();
             customReport.Parameters["denumire_firma"] = globalShare.firmaSaga.Denumire;
             customReport.Parameters["cod_fiscal"] = globalShare.firmaSaga.CodFiscal;
             customReport.Parameters["reg_com"] = globalShare.firmaSaga.RegistruComert;
@@ -542,7 +542,7 @@ namespace PubLine.Forms
         /// </summary>
         private void vistaButton_RefreshReport_Click(object sender, EventArgs e)
         {
-            globalShare.RapoarteSetari[ReportType.FACTURA].LoadSettings();
+            globalShare.RapoarteSetari[ReportType.Factura].LoadSettings();
 
             switch (_currentDisplayMode)
             {
@@ -552,7 +552,7 @@ namespace PubLine.Forms
                     break;
                 case DisplayModes.Cazare:
                     //facem preview la factura nefinalizata
-                    AfiseazaFacturaCazare(ReportType.FACTURA, !HasFactura);
+                    AfiseazaFacturaCazare(ReportType.Factura, !HasFactura);
                     break;
             }
         }
@@ -563,7 +563,7 @@ namespace PubLine.Forms
         /// </summary>
         private void vistaRadioButton_FormatPersonalizat_Click(object sender, EventArgs e)
         {
-            globalShare.RapoarteSetari[ReportType.FACTURA_PERSONALIZATA].LoadSettings();
+            globalShare.RapoarteSetari[ReportType.Factura].LoadSettings();
 
             switch (_currentDisplayMode)
             {
@@ -573,7 +573,7 @@ namespace PubLine.Forms
                     break;
                 case DisplayModes.Cazare:
                     //facem preview la factura nefinalizata
-                    AfiseazaFacturaCazare(ReportType.FACTURA_PERSONALIZATA, !HasFactura);
+                    AfiseazaFacturaCazare(ReportType.FacturaCustom, !HasFactura);
                     break;
             }
         }

@@ -4,6 +4,7 @@ using System.Data;
 using ControlLibrary2005;
 using ControlLibrary2005.Datagrids;
 using System.Drawing;
+using System.Windows.Forms;
 using ControlLibrary2005.Functions;
 using ControlLibrary2005.RadioButtons;
 using PubLine.Classes;

@@ -343,7 +343,7 @@ namespace PubLine.Forms
 			cmd.ExecuteNonQuery();
 			CommonFunctions.CloseConnection(cmd.Connection);
 
-			ds_Tables.incasari.AddincasariRow(-1, _masa.IdComanda, DateTime.Now, int.Parse(globalShare.currentUser.Cod), this._masa.Cod, ModalitatiPlata.ALTELE.ToString(), TOTALPLATA(), "", TOTALPLATA(), false);
+			ds_Tables.incasari.AddincasariRow(-1, _masa.IdComanda, DateTime.Now, int.Parse(globalShare.currentUser.Cod), this._masa.Cod, ModalitatiPlata.ALTE_MODALITATI.ToString(), TOTALPLATA(), "", TOTALPLATA(), false);
 			this.extendedDataGridView_Incasari.Rows[0].Cells[0].ReadOnly = true;
 			this.extendedDataGridView_Incasari.Rows[0].Cells[1].ReadOnly = true;
 			CalculeazaSumeIncasate();

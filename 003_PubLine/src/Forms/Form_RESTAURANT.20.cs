@@ -160,8 +160,8 @@ namespace PubLine.Forms
             // sent to the client/invoice step.
             if (HasFactura)
             {
-                globalShare.RapoarteSetari[ReportType.FacturaClientCazare].LoadSettings();
-                AfiseazaFacturaCazare(ReportType.FacturaClientCazare, false);
+                globalShare.RapoarteSetari[ReportType.Factura].LoadSettings();
+                AfiseazaFacturaCazare(ReportType.Factura, false);
             }
             else
             {
@@ -184,8 +184,8 @@ namespace PubLine.Forms
                 Form_MessageBox.Show("Factura a fost deja generata!", SystemIcons.Information);
                 return;
             }
-            globalShare.RapoarteSetari[ReportType.FacturaClientCazare].LoadSettings();
-            AfiseazaFacturaCazare(ReportType.FacturaClientCazare,true);
+            globalShare.RapoarteSetari[ReportType.Factura].LoadSettings();
+            AfiseazaFacturaCazare(ReportType.Factura,true);
         }
         #endregion
 

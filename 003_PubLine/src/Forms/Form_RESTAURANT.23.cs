@@ -179,10 +179,10 @@ namespace PubLine.Forms
 
             switch (reportType)
             {
-                case ReportType.ALaSold:
+                case ReportType.Factura:
                     rpt.PrintOptions.PrinterName = globalShare.DefaultPrinterName;
                     break;
-                case ReportType.Custom:
+                case ReportType.FacturaCustom:
                     rpt.PrintOptions.PrinterName = ConfigGlobal.ImprimantaImplicitaFacturaCustom;
                     break;
             }
@@ -231,7 +231,7 @@ namespace PubLine.Forms
                 default:
                     rapoarte.Add(fact, new SetariRaport() { Imprimanta = globalShare.DefaultPrinterName, Articole = null });
                     break;
-                case ReportType.Custom:
+                case ReportType.FacturaCustom:
                     rapoarte.Add(fact, new SetariRaport() { Imprimanta = ConfigGlobal.ImprimantaImplicitaFacturaCustom, Articole = null });
                     break;
             }

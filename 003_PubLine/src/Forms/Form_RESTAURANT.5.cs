@@ -96,8 +96,8 @@ namespace PubLine.Forms
 
                 CustomReportComandaFerma raport = new CustomReportComandaFerma();
 
-                raport.DtSetari = globalShare.RapoarteSetari[ReportType.Comanda].DtSetari;
-                raport.DtDetails = gestiune.CopyToDataTable();
+                raport.DtSetari = globalShare.RapoarteSetari[ReportType.ComandaFerma].DtSetari;
+                raport.Details = gestiune.ToList<DataRow>();
                 // Split(',')[1] takes the location name from the group key, and [0] below takes
                 // the code. Each part ends at the next comma.
                 raport.Parameters["gestiune"] = gestiune.Key.Split(',')[1];
@@ -319,8 +319,8 @@ namespace PubLine.Forms
 
             //constructie raport
             CustomReportNota raport = new CustomReportNota();
-            raport.DtSetari = globalShare.RapoarteSetari[ReportType.Nota].DtSetari;
-            raport.DtDetails = articole;
+            raport.DtSetari = globalShare.RapoarteSetari[ReportType.NotaPlata].DtSetari;
+            raport.Details = articole.Select().ToList();
             raport.Parameters["ospatar"] = _masa.DenumireOspatar;
             raport.Parameters["masa"] = masa;
             raport.Parameters["comanda"] = _masa.NrComanda.ToString();

@@ -199,9 +199,9 @@ namespace PubLine.Forms
 
                 articolRezervareNou.DataRezervare = btnRezervareCurenta.Rezervare.DataRezervare;
                 articolRezervareNou.DataSosire = btnRezervareCurenta.Rezervare.DataSosire;
-                // In DAY_NIGHT_SURPRISE mode the tax line covers only the first night (arrival
+                // In PrimaNoapte mode the tax line covers only the first night (arrival
                 // plus one day), whatever the stay length; otherwise it spans the whole stay.
-                articolRezervareNou.DataPlecare = ConfigCazare.ModAplicareTaxa == ConfigCazare.AplicareTaxa.DAY_NIGHT_SURPRISE ? btnRezervareCurenta.Rezervare.DataSosire.AddDays(1) : btnRezervareCurenta.Rezervare.DataPlecare;
+                articolRezervareNou.DataPlecare = ConfigCazare.ModAplicareTaxa == ConfigCazare.AplicareTaxa.PrimaNoapte ? btnRezervareCurenta.Rezervare.DataSosire.AddDays(1) : btnRezervareCurenta.Rezervare.DataPlecare;
                 articolRezervareNou.Tip = TipArticolRezervare.TaxaHoteliera;
                 articolRezervareNou.Tarif.Cod = -1;
                 articolRezervareNou.Tarif.Denumire = "TAXA HOTELIERA";
@@ -328,11 +328,11 @@ namespace PubLine.Forms
                 // as takings. Example: 120 paid in cash against 100 due records 100. Card and
                 // other methods are taken at full value; the check above keeps their sum from
                 // exceeding the amount due.
-                if (incasare["mod_plata"].ToString().Trim() == ModalitatiPlata.Cash.ToString())
+                if (incasare["mod_plata"].ToString().Trim() == ModalitatiPlata.NUMERAR.ToString())
                     valoareIncasariNumerar = Math.Min(TOTALPLATA(), decimal.Parse(incasare["valoare"].ToString()));
-                else if (incasare["mod_plata"].ToString().Trim() == ModalitatiPlata.Card.ToString())
+                else if (incasare["mod_plata"].ToString().Trim() == ModalitatiPlata.CARD.ToString())
                     valoareIncasariCard = decimal.Parse(incasare["valoare"].ToString());
-                else if (incasare["mod_plata"].ToString().Trim() == ModalitatiPlata.Other.ToString())
+                else if (incasare["mod_plata"].ToString().Trim() == ModalitatiPlata.BONURI.ToString())
                     valoareIncasariTichete = decimal.Parse(incasare["valoare"].ToString());
             }
             // Only the last row of each payment method counts in the three amounts passed here.

@@ -568,15 +568,15 @@ namespace PubLine.Forms
                         // payments are never inserted again.
                         if (int.Parse(dr["id"].ToString()) <= 0 && decimal.Parse(dr["valoare"].ToString()) > 0)
                         {
-                            if (dr["mod_plata"].ToString().Trim() == ModalitatiPlata.FACTURATBT.ToString())
+                            if (dr["mod_plata"].ToString().Trim() == ModalitatiPlata.BONURI.ToString())
                             {
                                 hasBonuri = true;
                             }
-                            if (dr["mod_plata"].ToString().Trim() == ModalitatiPlata.FACTURATCARD.ToString())
+                            if (dr["mod_plata"].ToString().Trim() == ModalitatiPlata.CARD.ToString())
                             {
                                 hasCarduri = true;
                             }
-                            if (dr["mod_plata"].ToString().Trim() == ModalitatiPlata.FACTURATCEC.ToString())
+                            if (dr["mod_plata"].ToString().Trim() == ModalitatiPlata.CEC.ToString())
                             {
                                 hasCec = true;
                             }

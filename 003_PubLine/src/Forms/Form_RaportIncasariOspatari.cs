@@ -37,7 +37,7 @@ namespace PubLine.Forms
             // all waiters in the report queries.
             dtOspatari.Rows.Add("-1", "Toti ospatarii"); //pentru toti ospatarii, in cazul raportului de incasari
 
-            FbCommand fbCmd = new FbCommand("", globalShare.GetDataConnectionWorkStation());
+            FbCommand fbCmd = new FbCommand("", globalShare.GetDataConnectionServer());
             fbCmd.CommandText = "select cod,nume from ospatari";
             CommonFunctions.OpenConnection(fbCmd.Connection);
             // Load appends the waiters after the "-1" row. Both columns were created untyped, so

@@ -482,12 +482,11 @@ namespace PubLine.Forms
             }
 
             Form_ModificaArticol form = new Form_ModificaArticol( articol );
-            // Once the row is marked n_tiparit, only Admin and SuperAdmin users may still change
+            // Once the row is marked n_tiparit, only administrators may still change
             // its quantity.
             if( drvArticol[ "n_tiparit" ].ParseBoolObject() )
             {
-                if( ( globalShare.currentUser.Tip != TipUser.SuperAdmin ) &&
-                    ( globalShare.currentUser.Tip != TipUser.Admin ) )
+                if( globalShare.currentUser.Tip != TipUser.Administrator )
                 {
                     form.txt_Cantitate.Enabled = false;
                 }

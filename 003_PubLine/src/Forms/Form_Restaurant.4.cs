@@ -259,7 +259,7 @@ namespace PubLine.Forms
             // In this mode items are grouped by target printer, so several stock locations that
             // share a printer print on one ticket. Their codes and names are joined with commas,
             // for example "Bar,Kitchen".
-            if (ConfigGlobal.mod_cumulare_comanda_ferma == ModCumulareComandaFerma.PerGestiuneSiPerImprimanta)
+            if (ConfigGlobal.mod_cumulare_comanda_ferma == ModCumulareComandaFerma.Imprimanta)
             {
                 articoleAfisareGestiune = 
                 ( from articolComanda in articoleComanda
@@ -311,7 +311,7 @@ namespace PubLine.Forms
                 CustomReportComandaFerma report = new CustomReportComandaFerma();
                 report.DtSetari = globalShare.RapoarteSetari[ReportType.ComandaFerma].DtSetari;
 
-                report.DtDetails = gestiuneRaport.Rows.CopyToDataTable();
+                report.Details = gestiuneRaport.Rows;
 
                 string masa;
 

@@ -38,7 +38,7 @@ namespace PubLine.UserControls
             // name can find a matching item.
             comboBox_Font.DataSource = FontFamily.Families;
 
-            foreach (string str in globalShare.colors)
+            foreach (string str in globalShare.colors.ConvertAll(c => c.Name))
             {
                 colorPickerComboBox_BaseColor.Items.Add(str);
                 colorPickerComboBox_ButtonColor.Items.Add(str);

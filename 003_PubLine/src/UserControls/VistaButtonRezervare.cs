@@ -200,7 +200,7 @@ namespace PubLine.UserControls
                 // Indexes the palette with the digit sum of the group id. Example: IDGrup 1234
                 // gives 1+2+3+4 = 10, so DistinctColors[10]. The palette has to be larger than the
                 // largest possible digit sum.
-                this.vistaButton_GrupColor.ButtonColor = globalShare.DistinctColors[DistinctColorId];
+                this.vistaButton_GrupColor.ButtonColor = globalShare.DistinctColors[DistinctColorId].BackColor;
 
             }
             // When the tile is selected, its colours override every status colour, and the method
