@@ -9,7 +9,7 @@ namespace PubLine.Forms
 {
     /// <summary>
     /// Counts the meal vouchers handed in: one line per voucher type (TICHETE) with the number
-    /// of vouchers; Valoare is their total value.
+    /// of vouchers; Valoare is their total value, Explicatie lists them ("2 x Ticket 10").
     /// </summary>
     public partial class Form_AlegeTichete : Form
     {
@@ -22,6 +22,8 @@ namespace PubLine.Forms
         }
 
         public decimal Valoare { get; private set; }
+
+        public string Explicatie { get; private set; } = string.Empty;
 
         private void Form_AlegeTichete_Load(object sender, EventArgs e)
         {
@@ -46,6 +48,9 @@ namespace PubLine.Forms
             Valoare = dtTichete.AsEnumerable()
                 .Select(row => Convert.ToDecimal(row["valoare"] is DBNull ? 0 : row["valoare"]) * Convert.ToInt32(row["numar"] is DBNull ? 0 : row["numar"]))
                 .DefaultIfEmpty(0).Sum();
+            Explicatie = string.Join(", ", dtTichete.AsEnumerable()
+                .Where(row => !(row["numar"] is DBNull) && Convert.ToInt32(row["numar"]) > 0)
+                .Select(row => row["numar"] + " x " + row["denumire"].ToString().Trim()));
             lbl_Valoare.Text = "Valoare tichete: " + Valoare.ToString("N2") + " RON";
         }
 

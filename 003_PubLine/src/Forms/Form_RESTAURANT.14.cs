@@ -646,7 +646,7 @@ namespace PubLine.Forms
             }
             else
             {
-                TransferaArticol(drvArticolComanda.Row, ds_data, ds_Transfer, dCantitateTransf);
+                TransferaArticol(drvArticolComanda.Row, ds_data, ds_Transfer, dCantitateTransf, int.Parse(drvArticolComanda["nr_meniuri"].ToString()));
             }
 
             // blocheaza panoul cu usile deschise cat timp exista articole pentru transfer
@@ -690,7 +690,7 @@ namespace PubLine.Forms
             }
             else
             {
-                TransferaArticol(drvArticolComandaTransfer.Row, ds_Transfer, ds_data, dCantitateTransf);
+                TransferaArticol(drvArticolComandaTransfer.Row, ds_Transfer, ds_data, dCantitateTransf, int.Parse(drvArticolComandaTransfer["nr_meniuri"].ToString()));
             }
 
             RefreshDiscountClient();
