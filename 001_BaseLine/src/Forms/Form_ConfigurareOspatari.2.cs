@@ -19,7 +19,7 @@ namespace BaseLine.Forms
 {
   public partial class Form_ConfigurareOspatari : Form_BaseEx
   {
-    private void amsControlEx1_SaveData(SaveDataEventArgs e)
+    private void amsControlEx1_SaveData(ControlLibrary2015.UserControlsOld.SaveDataEventArgs e)
     {
       if (e.Type == AMSGridViewState.New)
       {
