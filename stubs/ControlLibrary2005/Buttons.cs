@@ -6,7 +6,7 @@ using ControlLibrary2005.Datagrids;
 namespace ControlLibrary2005.Buttons
 {
     /// <summary>The small caption (a key hint) shown in a corner of a Vista control.</summary>
-    public class VistaShortcut
+    public class Shortcut
     {
         public string Text { get; set; } = string.Empty;
         public Font Font { get; set; } = Control.DefaultFont;
@@ -26,7 +26,7 @@ namespace ControlLibrary2005.Buttons
     {
         private bool preventFocus;
 
-        public VistaShortcut Shortcut { get; } = new VistaShortcut();
+        public Shortcut Shortcut { get; } = new Shortcut();
         public VistaTextGlow TextGlow { get; } = new VistaTextGlow();
         public Color BaseColor { get; set; } = Color.Black;
         public Color ButtonColor { get; set; } = Color.Black;
@@ -70,7 +70,7 @@ namespace ControlLibrary2005.RadioButtons
 
     public class VistaRadioButton : RadioButton
     {
-        public VistaShortcut Shortcut { get; } = new VistaShortcut();
+        public Shortcut Shortcut { get; } = new Shortcut();
         public VistaTextGlow TextGlow { get; } = new VistaTextGlow();
         public DialogResult DialogResult { get; set; }
         public Color BaseColor { get; set; } = Color.Black;
@@ -90,7 +90,7 @@ namespace ControlLibrary2005.CheckBoxes
 
     public class VistaCheckBox : CheckBox
     {
-        public VistaShortcut Shortcut { get; } = new VistaShortcut();
+        public Shortcut Shortcut { get; } = new Shortcut();
         public VistaTextGlow TextGlow { get; } = new VistaTextGlow();
         public DialogResult DialogResult { get; set; }
         public Color BaseColor { get; set; } = Color.Black;

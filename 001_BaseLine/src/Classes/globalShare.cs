@@ -22,10 +22,11 @@ using System.Security.Principal;
 using FirebirdSql.Data.FirebirdClient;
 
 using BaseLine.Forms;
-using Form_MessageBox = BaseLine.Forms.Form_MessageBox;
+using Form_MessageBox = ControlLibrary2015.Forms.Form_MessageBox;
 using BaseLine.Classes;
 using BaseLine.Classes.SAGA;
 using BaseLine.Classes.Rapoarte;
+using BaseLine.Classes.DataTables;
 
 using ControlLibrary2015;
 using ControlLibrary2015.Firebird;
@@ -323,7 +324,7 @@ namespace BaseLine.Classes
             }
         }
 
-        public static FbConnection GetDataConnectionServer(bool useCompression = true, FbTransaction fbTransaction = null)
+        public static FbConnection GetDataConnectionServer(bool useCompression = true, FbTransaction fbTransaction = null, bool connect = false)
         {
             if (fbTransaction != null)
             {
@@ -334,12 +335,17 @@ namespace BaseLine.Classes
             {
                 useCompression = false;
             }
-            return FbServer.GetFirebirdConnection(DatabasePath,
+            FbConnection connection = FbServer.GetFirebirdConnection(DatabasePath,
                                                     true,
                                                     15,
                                                     null,
                                                     null,
                                                     useCompression);
+            if (connect)
+            {
+                Functions.OpenConnection(connection);
+            }
+            return connection;
         }
 
         private static void InitFBServer()
@@ -850,7 +856,7 @@ namespace BaseLine.Classes
         /// <summary>
         /// Returneaza data si ora de pe server
         /// </summary>
-        public static DateTime GetCurrentTimeStampFirebirdServer(FbTransaction fbTrans)
+        public static DateTime GetCurrentTimeStampFirebirdServer(FbTransaction fbTrans = null)
         {
             #region select CURRENT_TIMESTAMP
             FbCommand cmd = globalShare.GetDataConnectionServer(true, fbTrans).CreateCommand();
@@ -1323,7 +1329,7 @@ WHERE
         /// Sincronizeaza anumite tabele din firma SAGA cu baza de date din Baseline
         /// </summary>
         /// <returns>OK daca sincronizarea s-a realizat sau a esuat</returns>
-        public static DialogResult SincronizeazaDateSaga(bool forceSync,bool deleteAllBeforeSync)
+        public static DialogResult SincronizeazaDateSaga(bool forceSync,bool deleteAllBeforeSync = false)
         {
             DialogResult result = DialogResult.OK;
             #region Sincronizare Articole, Clienti, Furnizori, Gestiuni, Gestiuni - preturi, Vanzatori din SAGA

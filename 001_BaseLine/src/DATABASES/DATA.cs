@@ -78,7 +78,7 @@ namespace BaseLine.DATABASES
             DS_Data.GESTIUNI_SETARIDataTable dtGestiuni = new DS_Data.GESTIUNI_SETARIDataTable();
             dtGestiuni.Rows.Add("", "Toate gestiunile", "");
 
-            FbCommand cmdGestiuni = new FbCommand("", globalShare.GetDataConnectionServer(login: true));
+            FbCommand cmdGestiuni = new FbCommand("", globalShare.GetDataConnectionServer(connect: true));
             cmdGestiuni.CommandText =
                     @"SELECT gs.cod_gestiune
                                         , gs.denumire_gestiune

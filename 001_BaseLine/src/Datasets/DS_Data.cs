@@ -541,6 +541,26 @@ namespace BaseLine.Datasets
             public short ANULAT { get => (short)this["ANULAT"]; set => this["ANULAT"] = value; }
             public string COD_GESTIUNE { get => (string)this["COD_GESTIUNE"]; set => this["COD_GESTIUNE"] = value; }
             public string DENUMIRE_GESTIUNE { get => (string)this["DENUMIRE_GESTIUNE"]; set => this["DENUMIRE_GESTIUNE"] = value; }
+            public string COD_ARTICOL { get => (string)this["COD_ARTICOL"]; set => this["COD_ARTICOL"] = value; }
+            public string DENUMIRE_ARTICOL { get => (string)this["DENUMIRE_ARTICOL"]; set => this["DENUMIRE_ARTICOL"] = value; }
+            public string DENUMIRE_TIP { get => (string)this["DENUMIRE_TIP"]; set => this["DENUMIRE_TIP"] = value; }
+            public string UM { get => (string)this["UM"]; set => this["UM"] = value; }
+            public int TVA { get => (int)this["TVA"]; set => this["TVA"] = value; }
+            public decimal CANTITATE { get => (decimal)this["CANTITATE"]; set => this["CANTITATE"] = value; }
+            public decimal PRET { get => (decimal)this["PRET"]; set => this["PRET"] = value; }
+            public decimal VALOARE { get => (decimal)this["VALOARE"]; set => this["VALOARE"] = value; }
+            public decimal VALOARE_TVA { get => (decimal)this["VALOARE_TVA"]; set => this["VALOARE_TVA"] = value; }
+            public decimal TOTAL { get => (decimal)this["TOTAL"]; set => this["TOTAL"] = value; }
+            public string CONT_VEN { get => (string)this["CONT_VEN"]; set => this["CONT_VEN"] = value; }
+            public string CONT_CHE { get => (string)this["CONT_CHE"]; set => this["CONT_CHE"] = value; }
+            public string CATEGORIE { get => (string)this["CATEGORIE"]; set => this["CATEGORIE"] = value; }
+            public int id_sgr { get => (int)this["ID_SGR"]; set => this["ID_SGR"] = value; }
+            // The flags that the sales query adds from ARTICOLE.
+            public object consumabil => this["consumabil"];
+            public object nestocat => this["nestocat"];
+            /// <summary>The order line this one goes with: its SGR packaging line.</summary>
+            public int ComplementId => id_sgr;
+            public COMENZIRow COMENZIRow => (COMENZIRow)GetParentRow("COMENZI_COMENZI_DETALII");
         }
 
         public partial class ARTICOLERow : DataRow

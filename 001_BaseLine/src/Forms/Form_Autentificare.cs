@@ -5,6 +5,7 @@ using System.IO;
 using System.Windows.Forms;
 using BaseLine.Classes;
 using ControlLibrary2015;
+using ControlLibrary2015.Forms;
 using FirebirdSql.Data.FirebirdClient;
 
 namespace BaseLine.Forms

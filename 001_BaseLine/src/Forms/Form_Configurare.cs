@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using BaseLine.Classes;
 using CashRegisters.Classes.Case;
 using ControlLibrary2015;
+using ControlLibrary2015.Forms;
 using FirebirdSql.Data.FirebirdClient;
 
 namespace BaseLine.Forms
@@ -26,6 +27,12 @@ namespace BaseLine.Forms
         {
             InitializeComponent();
         }
+
+        /// <summary>The page of the transfer settings: the accounts and series of the CONFIG table.</summary>
+        public TabPage tabPagePanel_SetariTransferDate => tabPage_Config;
+
+        /// <summary>When set, the form opens with this page alone.</summary>
+        public TabPage SingleTabToShow { get; set; }
 
         private void Form_Configurare_Load(object sender, EventArgs e)
         {
@@ -54,6 +61,14 @@ namespace BaseLine.Forms
             {
                 tabControl1.SelectedTab = tabPage_BazaDeDate;
                 lbl_EroareConexiune.Text = ex.Message;
+            }
+
+            if (SingleTabToShow != null)
+            {
+                foreach (TabPage page in tabControl1.TabPages.Cast<TabPage>().Where(p => p != SingleTabToShow).ToList())
+                {
+                    tabControl1.TabPages.Remove(page);
+                }
             }
         }
 

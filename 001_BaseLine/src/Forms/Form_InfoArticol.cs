@@ -88,7 +88,7 @@ namespace BaseLine.Forms
 		private Label label15;
 		private Label lbl_SGR;
 
-		public Form_InfoArticol(ArticolVandut articol, Client client)
+		public Form_InfoArticol(ArticolVandut articol, Client client = null)
 		{
 			this.InitializeComponent();
 			this._articol = articol;

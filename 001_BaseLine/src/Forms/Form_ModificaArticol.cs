@@ -4,6 +4,7 @@ using System.Globalization;
 using System.Windows.Forms;
 using BaseLine.Classes;
 using ControlLibrary2015;
+using ControlLibrary2015.Forms;
 using FirebirdSql.Data.FirebirdClient;
 
 namespace BaseLine.Forms

@@ -196,14 +196,14 @@ namespace BaseLine.Forms
             {
                 // The difference shown is the counted amount minus the day's total, so a positive
                 // value means a surplus.
-                if (Form_MessageBox.Show("Exista o diferenta de " + (suma - TotalZi).ToString("N2") + " intre suma inregistrata si soldul faptic. Doriti sa continuati?", "Diferenta sold", ControlLibrary2015.Forms.Form_MessageBox.MessageBoxButtons.YesNo, ESVGImage.Exclamation) == System.Windows.Forms.DialogResult.No)
+                if (ControlLibrary2015.Forms.Form_MessageBox.Show("Exista o diferenta de " + (suma - TotalZi).ToString("N2") + " intre suma inregistrata si soldul faptic. Doriti sa continuati?", "Diferenta sold", ControlLibrary2015.Forms.Form_MessageBox.MessageBoxButtons.YesNo, ESVGImage.Exclamation) == System.Windows.Forms.DialogResult.No)
                 {
                     return;
                 }
             }
 
             Raport_Monetar raport_Monetar = new Raport_Monetar();
-            raport_Monetar.SetDataSource(ds_Tables.monetar);
+            raport_Monetar.SetDataSource((DataTable)ds_Tables.monetar);
             raport_Monetar.SetParameterValue("denumireFirma", globalShare.firmaSaga.Denumire);
             raport_Monetar.SetParameterValue("codFiscal", globalShare.firmaSaga.CodFiscal);
             raport_Monetar.SetParameterValue("data", dateTimePickerCustom_Data.SelectedDate);

@@ -73,7 +73,7 @@ namespace BaseLine.Forms
 			// receipts still open.
 			if (countBonuri > 0)
 			{
-				if (Form_MessageBox.Show("Aveti " + countBonuri.ToString() + (countBonuri == 1 ? " bon deschis" : " bonuri deschise") + "! Sunteti sigur ca doriti sa tipariti raportul Z?", "Raport Z", ControlLibrary2015.Forms.Form_MessageBox.MessageBoxButtons.YesNo, ESVGImage.Warning) == System.Windows.Forms.DialogResult.No)
+				if (ControlLibrary2015.Forms.Form_MessageBox.Show("Aveti " + countBonuri.ToString() + (countBonuri == 1 ? " bon deschis" : " bonuri deschise") + "! Sunteti sigur ca doriti sa tipariti raportul Z?", "Raport Z", ControlLibrary2015.Forms.Form_MessageBox.MessageBoxButtons.YesNo, ESVGImage.Warning) == System.Windows.Forms.DialogResult.No)
 				{
 					return;
 				}

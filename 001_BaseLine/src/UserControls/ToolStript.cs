@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using ControlLibrary2005.Buttons;
+using Shortcut = ControlLibrary2005.Buttons.Shortcut;
 using System.Drawing.Design;
 using System.Windows.Forms.Design;
 

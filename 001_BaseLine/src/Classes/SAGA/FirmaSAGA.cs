@@ -1085,7 +1085,7 @@ namespace BaseLine.Classes.SAGA
             }
         }
 
-        public string GetNextCodSaga(string indice_filiala, string camp, string tabela, int lungime, bool closeConnection)
+        public string GetNextCodSaga(string indice_filiala, string camp, string tabela, int lungime = 5, bool closeConnection = true)
         {
             DbCommand command = GetDataBaseConnection().CreateCommand();
             if (IsFb >= 1)
