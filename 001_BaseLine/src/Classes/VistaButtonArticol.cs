@@ -141,7 +141,7 @@ namespace BaseLine.Classes
 
         private void vistaButton_Info_Click(object sender, EventArgs e)
         {
-            Forms.Form_InfoArticol f = new BaseLine.Forms.Form_InfoArticol(Articol);
+            Forms.Form_InfoArticol f = new BaseLine.Forms.Form_InfoArticol(ArticolVandut.FromDataRow(Articol.Row, false));
             f.ShowDialog(this.FindForm());
             f.Dispose();
         }

@@ -160,7 +160,7 @@ namespace BaseLine.Classes
 
         private void vistaButton_Info_Click(object sender, EventArgs e)
         {
-            Form_InfoArticol f = new Form_InfoArticol(this.Articol);
+            Form_InfoArticol f = new Form_InfoArticol(ArticolVandut.FromDataRow(this.Articol.Row, false));
             f.ShowDialog(this.FindForm());
             f.Dispose();
         }

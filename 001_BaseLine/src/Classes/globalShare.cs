@@ -116,6 +116,10 @@ namespace BaseLine.Classes
 
         #region Titlul ferestrelor de dialog
         public static string messageBoxTitle = "";
+        /// <summary>The stock icons of the article buttons, loaded once for all of them.</summary>
+        public static readonly Bitmap icon_info = Properties.Resources.icon_info;
+        public static readonly Bitmap icon_negative = Properties.Resources.icon_negative;
+        public static readonly int icon_info_Width = icon_info.Width;
         #endregion
 
         public static ControlLibrary2015.Forms.Form_VirtualKeyboard frmVirtualKeyboard = null;

@@ -29,7 +29,7 @@ namespace BaseLine.Forms
         /// </summary>
         internal Form_SincronizareDate(bool deleteAllBeforeSync, bool sincronizeazaArticole, bool sincronizeazaArticoleGrupe, bool sincronizeazaProductie,
                                        bool sincronizeazaClienti, bool sincronizeazaFurnizori, bool sincronizeazaGestiuni, bool sincronizeazaArticoleRetete,
-                                       bool sincronizeazaAgenti, bool sincronizeazaPlanConturi, bool sincronizeazaBugCategorii)
+                                       bool sincronizeazaAgenti, bool sincronizeazaPlanConturi, bool sincronizeazaBugCategorii = false)
         {
             InitializeComponent();
             _deleteAllBeforeSync = deleteAllBeforeSync;

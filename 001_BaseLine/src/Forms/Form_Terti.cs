@@ -45,7 +45,7 @@ namespace BaseLine.Forms
         }
 
 		private void amsControlEx_Clienti_SaveData(ControlLibrary2005.UserControls.SaveDataEventArgs e)
-		{ if (!BaseLine.Classes.Client.UpdateClient(e.Data.Row, e.Type))
+		{ if (!BaseLine.Classes.Client.UpdateClient(e.Data.Row, (ControlLibrary2015.UserControlsOld.AMSGridViewState)e.Type))
 			{ return;
 			}
 
