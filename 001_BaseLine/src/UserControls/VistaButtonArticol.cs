@@ -98,13 +98,13 @@ namespace BaseLine.UserControls
 
 	public class ButtonColors
 	{
+		public Color BaseColor;
 		public Color ButtonColor;
-		public Color ForeColor;
 		public Color BorderColor;
-		public ButtonColors( Color buttonColor, Color foreColor, Color borderColor )
+		public ButtonColors( Color baseColor, Color buttonColor, Color borderColor )
 		{
+			BaseColor = baseColor;
 			ButtonColor = buttonColor;
-			ForeColor = foreColor;
 			BorderColor = borderColor;
 		}
 	}
