@@ -55,6 +55,16 @@ namespace PubLine.Tests
                 cmd.ExecuteNonQuery();
         }
 
+        /// <summary>
+        /// Points the program (globalShare, WorkStation mode) at this database: the server path
+        /// out/TestBin, which databases.conf maps to out/TestData/data.fdb.
+        /// </summary>
+        public void UseForProgram()
+        {
+            BaseLine.Properties.Settings.Default.DataBaseServer = "127.0.0.1";
+            BaseLine.Properties.Settings.Default.DataBaseServerPath = Path.Combine(Root, "out", "TestBin");
+        }
+
         public void Dispose() => FbConnection.ClearAllPools();
     }
 }
