@@ -22,10 +22,11 @@ using System.Security.Principal;
 using FirebirdSql.Data.FirebirdClient;
 
 using BaseLine.Forms;
-using Form_MessageBox = BaseLine.Forms.Form_MessageBox;
+using Form_MessageBox = ControlLibrary2015.Forms.Form_MessageBox;
 using BaseLine.Classes;
 using BaseLine.Classes.SAGA;
 using BaseLine.Classes.Rapoarte;
+using BaseLine.Classes.DataTables;
 
 using ControlLibrary2015;
 using ControlLibrary2015.Firebird;
@@ -115,6 +116,10 @@ namespace BaseLine.Classes
 
         #region Titlul ferestrelor de dialog
         public static string messageBoxTitle = "";
+        /// <summary>The stock icons of the article buttons, loaded once for all of them.</summary>
+        public static readonly Bitmap icon_info = Properties.Resources.icon_info;
+        public static readonly Bitmap icon_negative = Properties.Resources.icon_negative;
+        public static readonly int icon_info_Width = icon_info.Width;
         #endregion
 
         public static ControlLibrary2015.Forms.Form_VirtualKeyboard frmVirtualKeyboard = null;
@@ -323,7 +328,7 @@ namespace BaseLine.Classes
             }
         }
 
-        public static FbConnection GetDataConnectionServer(bool useCompression = true, FbTransaction fbTransaction = null)
+        public static FbConnection GetDataConnectionServer(bool useCompression = true, FbTransaction fbTransaction = null, bool connect = false)
         {
             if (fbTransaction != null)
             {
@@ -334,12 +339,17 @@ namespace BaseLine.Classes
             {
                 useCompression = false;
             }
-            return FbServer.GetFirebirdConnection(DatabasePath,
+            FbConnection connection = FbServer.GetFirebirdConnection(DatabasePath,
                                                     true,
                                                     15,
                                                     null,
                                                     null,
                                                     useCompression);
+            if (connect)
+            {
+                Functions.OpenConnection(connection);
+            }
+            return connection;
         }
 
         private static void InitFBServer()
@@ -850,7 +860,7 @@ namespace BaseLine.Classes
         /// <summary>
         /// Returneaza data si ora de pe server
         /// </summary>
-        public static DateTime GetCurrentTimeStampFirebirdServer(FbTransaction fbTrans)
+        public static DateTime GetCurrentTimeStampFirebirdServer(FbTransaction fbTrans = null)
         {
             #region select CURRENT_TIMESTAMP
             FbCommand cmd = globalShare.GetDataConnectionServer(true, fbTrans).CreateCommand();
@@ -1323,7 +1333,7 @@ WHERE
         /// Sincronizeaza anumite tabele din firma SAGA cu baza de date din Baseline
         /// </summary>
         /// <returns>OK daca sincronizarea s-a realizat sau a esuat</returns>
-        public static DialogResult SincronizeazaDateSaga(bool forceSync,bool deleteAllBeforeSync)
+        public static DialogResult SincronizeazaDateSaga(bool forceSync,bool deleteAllBeforeSync = false)
         {
             DialogResult result = DialogResult.OK;
             #region Sincronizare Articole, Clienti, Furnizori, Gestiuni, Gestiuni - preturi, Vanzatori din SAGA
