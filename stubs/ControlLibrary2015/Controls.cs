@@ -331,6 +331,8 @@ namespace ControlLibrary2015.DateTimePickers
         public DateTime? NewValue { get; set; }
     }
 
+    public delegate void ValueChangedEventHandler(ValueChangedEventArgs e);
+
     /// <summary>Date picker that can be empty: SelectedDate is null then, and nothing is shown.</summary>
     public class DateTimePickerCustom : DateTimePicker, ISupportInitialize
     {
@@ -417,6 +419,18 @@ namespace ControlLibrary2015.DateTimePickers
             Controls.Add(Combobox_An);
             Controls.Add(DateTimePicker_DataSfarsit);
             Controls.Add(DateTimePicker_DataInceput);
+            DateTime? oldStart = DataInceput, oldEnd = DataSfarsit;
+            DateTimePicker_DataInceput.ValueChanged += (s, e) => { RaiseValueChanged(oldStart, DataInceput); oldStart = DataInceput; };
+            DateTimePicker_DataSfarsit.ValueChanged += (s, e) => { RaiseValueChanged(oldEnd, DataSfarsit); oldEnd = DataSfarsit; };
+        }
+
+        /// <summary>Raised when the start or the end of the period changes (not while a year or month sets both).</summary>
+        public event ValueChangedEventHandler ValueChanged;
+
+        private void RaiseValueChanged(DateTime? oldValue, DateTime? newValue)
+        {
+            if (!_settingPeriod)
+                ValueChanged?.Invoke(new ValueChangedEventArgs { OldValue = oldValue, NewValue = newValue });
         }
 
         public DateTimePickerCustom DateTimePicker_DataInceput { get; }
@@ -454,6 +468,7 @@ namespace ControlLibrary2015.DateTimePickers
             {
                 _settingPeriod = false;
             }
+            ValueChanged?.Invoke(new ValueChangedEventArgs { NewValue = DataInceput });
         }
     }
 }
