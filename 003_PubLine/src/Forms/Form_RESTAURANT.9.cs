@@ -10,6 +10,7 @@ using ControlLibrary2005.Functions;
 using ControlLibrary2005.Buttons;
 using ControlLibrary2005.RadioButtons;
 using BaseLine.Classes;
+using BaseLine.Classes.SAGA;
 using BaseLine.Forms;
 
 using CrystalDecisions.CrystalReports.Engine;
@@ -336,7 +337,7 @@ namespace PubLine.Forms
                         .Select(g => new Incasare()
                         {
                             Incasari = g.Select(a => (DataRow)a).ToList(),
-                            ModalitatePlata = (BaseLine.Classes.ModalitatiPlata)Enum.Parse(typeof(BaseLine.Classes.ModalitatiPlata), g.Key.ModalitatePlata),
+                            ModalitatePlata = Enum.Parse(typeof(BaseLine.Classes.ModalitatiPlata), g.Key.ModalitatePlata).ToString(),
                             Valoare = g.Sum(x => x.valoare),
                             Data = g.Key.Date
                         })

@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using ControlLibrary2005.Functions;
 using BaseLine.Classes;
+using BaseLine.Classes.SAGA;
 using BaseLine.Forms;
 using FirebirdSql.Data.FirebirdClient;
 using CrystalDecisions.Shared;
@@ -438,10 +439,10 @@ namespace PubLine.Forms
 
             DataTable articoleFactura = new DataTable();
             articoleFactura.Merge(btnRezervareCurenta.Rezervare.GetArticoleRezervareFactura());
-            FacturaSAGAArticol facturaArticol;
+            ArticolFacturaSAGA facturaArticol;
             foreach (DataRow articolRezervare in articoleFactura.AsEnumerable())
             {
-                facturaArticol = new FacturaSAGAArticol();
+                facturaArticol = new ArticolFacturaSAGA();
                 facturaArticol.Factura = factura;
                 facturaArticol.CodGestiune = articolRezervare["cod_gestiune"].ToString();
                 facturaArticol.DenumireGestiune = articolRezervare["denumire_gestiune"].ToString();
@@ -479,7 +480,7 @@ namespace PubLine.Forms
                                         select new Incasare()
                                         {
                                             Incasari = (from a in g select (DataRow)a).ToList(),
-                                            ModalitatePlata = (ModalitatiPlata)Enum.Parse(typeof(ModalitatiPlata), g.Key.mod_plata),
+                                            ModalitatePlata = Enum.Parse(typeof(ModalitatiPlata), g.Key.mod_plata).ToString(),
                                             Valoare = g.Sum(x => x.valoare),
                                             Data = g.Key.Date
                                         }
