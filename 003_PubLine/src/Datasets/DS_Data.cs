@@ -430,6 +430,10 @@ namespace PubLine.Datasets
                 Columns.Add("DATA_SERVIRE", typeof(System.DateTime));
                 Columns.Add("DATA_ANULARE", typeof(System.DateTime));
                 Columns.Add("N_TIPARIT", typeof(short));
+                Columns.Add("DATA_ADAUGARE", typeof(System.DateTime));
+                Columns.Add("PREPARAT", typeof(short));
+                Columns.Add("DATA_PREPARAT", typeof(System.DateTime));
+                Columns.Add("CATEGORIE", typeof(string));
             }
 
             public int Count => Rows.Count;
