@@ -22,6 +22,7 @@ namespace PubLine.Tests
         /// <summary>The texts of the message boxes the screen showed; each is answered at once.</summary>
         private readonly System.Collections.Generic.List<string> mesaje = new System.Collections.Generic.List<string>();
         private readonly Timer raspuns = new Timer { Interval = 100 };
+        private DialogResult raspunsCasuta = DialogResult.Cancel;
 
         public OrderScreenTests(TestDatabase db)
         {
@@ -32,7 +33,7 @@ namespace PubLine.Tests
                 foreach (Form box in Application.OpenForms.OfType<BaseLine.Forms.Form_MessageBox>().ToList())
                 {
                     mesaje.Add(string.Join(" ", box.Controls.Find("label_Message", true).Select(c => c.Text)));
-                    box.DialogResult = DialogResult.Cancel;
+                    box.DialogResult = raspunsCasuta;
                 }
             };
             raspuns.Start();
@@ -91,6 +92,64 @@ namespace PubLine.Tests
             Assert.Equal(2m, (decimal)mutat["cantitate"]);
             Assert.Equal(23.80m, (decimal)mutat["total"]);
             Assert.Equal(3.80m, (decimal)mutat["valoare_tva"]);
+        }
+
+        private void MutaInTransfer(int idLinie, string cantitate)
+        {
+            var detalii = Field<BindingSource>("comenziDetaliiBindingSource");
+            detalii.Position = detalii.Find("id", idLinie);
+            Field<TextBox>("txt_CantitateTransfer").Text = cantitate;
+            Call("vistaButton_AddToTransfer_Click", null, EventArgs.Empty);
+        }
+
+        [Fact]
+        public void AcceptingATransferOfEveryLineOpensTheNewOrderAndCancelsTheEmptiedOne()
+        {
+            SetField("btnComandaTransfer", new VistaRadioButton { Tag = "-1" });
+            MutaInTransfer(1, "5");
+            MutaInTransfer(2, "2");
+            raspunsCasuta = DialogResult.Yes;
+
+            Call("vistaButton_AcceptTransfer_Click", null, EventArgs.Empty);
+
+            Assert.Single(mesaje, m => m.Contains("a devenit 0"));
+            Assert.Equal("A", db.Scalar("select stare_comanda from comenzi where id = 1").ToString().Trim());
+            Assert.Equal(0m, Convert.ToDecimal(db.Scalar("select total from comenzi where id = 1")));
+            object idNou = db.Scalar("select id from comenzi where id <> 1");
+            Assert.Equal("D", db.Scalar("select stare_comanda from comenzi where id = " + idNou).ToString().Trim());
+            Assert.Equal(107.10m, Convert.ToDecimal(db.Scalar("select total from comenzi where id = " + idNou)));
+            Assert.Equal(107.10m, Convert.ToDecimal(db.Scalar("select sum(total) from comenzi_detalii where id_comanda = " + idNou)));
+        }
+
+        private void Discount(string valoare, bool procentual)
+        {
+            Field<TextBox>("txt_Valoare_RA").Text = valoare;
+            Field<VistaRadioButton>(procentual ? "vistaRadioButton_RA_Procentual" : "vistaRadioButton_RA_Valoric").Checked = true;
+            Field<VistaRadioButton>("vistaRadioButton_RA_Articol").Checked = false;
+            Call("vistaButton_Accept_RA_Click", null, EventArgs.Empty);
+        }
+
+        [Fact]
+        public void APercentDiscountOnTheOrderAddsANegativeLineAndLowersTheTotal()
+        {
+            Discount("10", true);
+
+            Assert.Empty(mesaje);
+            DataRow discount = Line("ds_data", "DISCOUNT");
+            Assert.Equal(-1m, (decimal)discount["cantitate"]);
+            Assert.Equal(-10.71m, (decimal)discount["total"]);
+            Assert.Equal(96.39m, (decimal)Call("TOTALPLATA"));
+            Assert.Equal(-10.71m, Convert.ToDecimal(db.Scalar("select total from comenzi_detalii where id_comanda = 1 and denumire_articol = 'DISCOUNT'")));
+        }
+
+        [Fact]
+        public void ADiscountThatReachesTheOrderTotalIsRefused()
+        {
+            Discount("107.10", false);
+
+            Assert.Single(mesaje, m => m.Contains("mai mare decat totalul vanzarii"));
+            Assert.Equal(107.10m, (decimal)Call("TOTALPLATA"));
+            Assert.Equal(0, Convert.ToInt32(db.Scalar("select count(*) from comenzi_detalii where denumire_articol = 'DISCOUNT'")));
         }
 
         public void Dispose() { raspuns.Dispose(); form.Dispose(); }

@@ -72,7 +72,7 @@ namespace BaseLine.Classes
         C = 4,
         [System.ComponentModel.Description("Inchisa cu alte modalitati de plata")]
         M = 5,
-        Ferma = 6, InAsteptare = 7, StergereArticol = 8, Publish = 9, EmisaFactura = 10, ParţialInchisa = 11
+        Ferma = 6, InAsteptare = 7, StergereArticol = 8, EmisaFactura = 10, ParţialInchisa = 11
     }
     /// <summary>
     /// Each value is the character code of a letter, e.g. 84 is 'T' for Tarif.

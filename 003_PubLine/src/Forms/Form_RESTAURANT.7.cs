@@ -38,7 +38,7 @@ namespace PubLine.Forms
 
             // Once a fiscal receipt is printed or an invoice is issued, no item may be added to
             // the published order.
-            if (_masa.Cod == 0 && _masa.IdComanda != -1 && _masa.StareComanda == StareComanda.Publish)
+            if (_masa.Cod == 0 && _masa.IdComanda != -1 && _masa.StareComanda == StareComanda.D)
             {
                 DataRowView row = (comenziBindingSource.Current as DataRowView);
                 if (row["b_tiparit"].ParseBoolObject())
@@ -203,7 +203,7 @@ namespace PubLine.Forms
                 // order totals. A failure in any of them rolls all of them back.
                 cmdInsert.Transaction = cmdInsert.Connection.BeginTransaction();
                 // deschiderea comenzii
-                if (_masa.IdComanda == -1 || _masa.StareComanda != StareComanda.Publish)
+                if (_masa.IdComanda == -1 || _masa.StareComanda != StareComanda.D)
                 {
                     DeschideComandaNoua(cmdInsert.Transaction);
                     deschisaNoua = true;
