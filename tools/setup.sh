@@ -67,7 +67,9 @@ usermod -p "*" jumpuser  # not locked: sshd without PAM refuses locked accounts
 [ -f "$SSHD/publine.key" ] || ssh-keygen -q -t rsa -m PEM -N '' -f "$SSHD/publine.key"
 [ -f "$SSHD/hostkey" ] || ssh-keygen -q -t ed25519 -N '' -f "$SSHD/hostkey"
 install -d -m 700 -o jumpuser -g jumpuser ~jumpuser/.ssh
-install -m 600 -o jumpuser -g jumpuser "$SSHD/publine.key.pub" ~jumpuser/.ssh/authorized_keys
+AUTH=~jumpuser/.ssh/authorized_keys
+grep -qxF "$(cat "$SSHD/publine.key.pub")" "$AUTH" 2>/dev/null || cat "$SSHD/publine.key.pub" >> "$AUTH"
+chown jumpuser:jumpuser "$AUTH"; chmod 600 "$AUTH"
 grep -q "publine-svc.publine-ns" /etc/hosts || echo "127.0.0.1 publine-svc.publine-ns" >> /etc/hosts
 cat > "$SSHD/sshd_config" <<CFG
 ListenAddress 127.0.0.1

@@ -10,7 +10,7 @@ RUNNER="$PKGS/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 RESULTS="$ROOT/out/test-results.xml"
 set +e
 MONO_IOMAP=all xvfb-run -a mono "$RUNNER" "$ROOT/tests/PubLine.Tests/bin/Debug/PubLine.Tests.dll" \
-  -noappdomain -xml "$RESULTS" "$@"
+  -appdomains required -noshadow -xml "$RESULTS" "$@"
 rc=$?
 set -e
 python3 - "$RESULTS" <<'PY'
