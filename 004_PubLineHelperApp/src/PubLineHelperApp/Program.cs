@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Globalization;
 using BaseLine.Classes;
 using System.Threading;
-using BaseLine.Classes.Localization;
 using System.IO;
 using ControlLibrary2015.Forms;
 
@@ -54,7 +53,7 @@ namespace PubLineHelperApp {
 
 
 
-			if (globalShare.DataBaseAccesMode == DataBaseAccesModes.FILEBASE) {
+			if (globalShare.DataBaseAccesMode == DataBaseAccesModes.Localhost) {
 				BaseLine.Properties.Settings.Default.DataBasePath = globalShare.GetDataDirectory();
 				BaseLine.Properties.Settings.Default.Save();
 			}
