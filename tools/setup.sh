@@ -19,9 +19,10 @@ if ! grep -q "^RemoteServicePort = $FBPORT" $CONF/firebird.conf; then
   echo "RemoteServicePort = $FBPORT" >> $CONF/firebird.conf
 fi
 # Path strings the program sends (built with backslashes) map to the real files.
-"$ROOT/tools/fb-aliases.sh" "$ROOT" > /tmp/publine-aliases.conf
-sed -i '/^# publine-begin/,/^# publine-end/d' $CONF/databases.conf
-{ echo "# publine-begin"; cat /tmp/publine-aliases.conf; echo "# publine-end"; } >> $CONF/databases.conf
+# One block per checkout (several may share this server), and the shared one of the last setup.
+sed -i "\\|^# publine-begin $ROOT\$|,\\|^# publine-end $ROOT\$|d; /^# publine-shared-begin/,/^# publine-shared-end/d" $CONF/databases.conf
+{ echo "# publine-begin $ROOT"; "$ROOT/tools/fb-aliases.sh" "$ROOT"; echo "# publine-end $ROOT"
+  echo "# publine-shared-begin"; "$ROOT/tools/fb-aliases.sh" "$ROOT" shared; echo "# publine-shared-end"; } >> $CONF/databases.conf
 
 fb_up() { (exec 3<>/dev/tcp/127.0.0.1/$FBPORT) 2>/dev/null; }
 if ! fb_up; then
