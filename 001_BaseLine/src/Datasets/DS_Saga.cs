@@ -172,27 +172,27 @@ namespace BaseLine.Datasets
         public partial class clientiRow : DataRow
         {
             internal clientiRow(DataRowBuilder builder) : base(builder) { }
-            public string cod { get => (string)this["cod"]; set => this["cod"] = value; }
-            public string denumire { get => (string)this["denumire"]; set => this["denumire"] = value; }
-            public string cod_fiscal { get => (string)this["cod_fiscal"]; set => this["cod_fiscal"] = value; }
-            public string reg_com { get => (string)this["reg_com"]; set => this["reg_com"] = value; }
-            public string analitic { get => (string)this["analitic"]; set => this["analitic"] = value; }
-            public string banca { get => (string)this["banca"]; set => this["banca"] = value; }
-            public string cont_banca { get => (string)this["cont_banca"]; set => this["cont_banca"] = value; }
-            public string judet { get => (string)this["judet"]; set => this["judet"] = value; }
-            public string adresa { get => (string)this["adresa"]; set => this["adresa"] = value; }
-            public string tara { get => (string)this["tara"]; set => this["tara"] = value; }
-            public string tel { get => (string)this["tel"]; set => this["tel"] = value; }
-            public string email { get => (string)this["email"]; set => this["email"] = value; }
+            public string cod { get => this["cod"] as string; set => this["cod"] = value; }
+            public string denumire { get => this["denumire"] as string; set => this["denumire"] = value; }
+            public string cod_fiscal { get => this["cod_fiscal"] as string; set => this["cod_fiscal"] = value; }
+            public string reg_com { get => this["reg_com"] as string; set => this["reg_com"] = value; }
+            public string analitic { get => this["analitic"] as string; set => this["analitic"] = value; }
+            public string banca { get => this["banca"] as string; set => this["banca"] = value; }
+            public string cont_banca { get => this["cont_banca"] as string; set => this["cont_banca"] = value; }
+            public string judet { get => this["judet"] as string; set => this["judet"] = value; }
+            public string adresa { get => this["adresa"] as string; set => this["adresa"] = value; }
+            public string tara { get => this["tara"] as string; set => this["tara"] = value; }
+            public string tel { get => this["tel"] as string; set => this["tel"] = value; }
+            public string email { get => this["email"] as string; set => this["email"] = value; }
             public decimal discount { get => (decimal)this["discount"]; set => this["discount"] = value; }
-            public string delegat { get => (string)this["delegat"]; set => this["delegat"] = value; }
-            public string bi_serie { get => (string)this["bi_serie"]; set => this["bi_serie"] = value; }
-            public string bi_numar { get => (string)this["bi_numar"]; set => this["bi_numar"] = value; }
-            public string bi_pol { get => (string)this["bi_pol"]; set => this["bi_pol"] = value; }
-            public string masina { get => (string)this["masina"]; set => this["masina"] = value; }
+            public string delegat { get => this["delegat"] as string; set => this["delegat"] = value; }
+            public string bi_serie { get => this["bi_serie"] as string; set => this["bi_serie"] = value; }
+            public string bi_numar { get => this["bi_numar"] as string; set => this["bi_numar"] = value; }
+            public string bi_pol { get => this["bi_pol"] as string; set => this["bi_pol"] = value; }
+            public string masina { get => this["masina"] as string; set => this["masina"] = value; }
             public decimal cb_card { get => (decimal)this["cb_card"]; set => this["cb_card"] = value; }
-            public string grupa { get => (string)this["grupa"]; set => this["grupa"] = value; }
-            public string localitate { get => (string)this["localitate"]; set => this["localitate"] = value; }
+            public string grupa { get => this["grupa"] as string; set => this["grupa"] = value; }
+            public string localitate { get => this["localitate"] as string; set => this["localitate"] = value; }
         }
 
         public partial class furnizoriRow : DataRow
