@@ -636,7 +636,6 @@ namespace PubLine.Forms
                     fbCommandInsert.CommandText = "UPDATE comenzi_detalii SET comandat=1, data_comanda=@data_comanda,servit=1,data_servire=@data_servire WHERE id=@id";
                     fbCommandInsert.Parameters.Add("@data_comanda", FbDbType.TimeStamp).Value = dataIncasare;
                     fbCommandInsert.Parameters.Add("@data_servire", FbDbType.TimeStamp).Value = dataIncasare; ;
-                    fbCommandInsert.Parameters.Add("@id", FbDbType.Integer);
 
                     // Items not yet ordered are marked as ordered and served at the payment time,
                     // so the kitchen state matches a paid order.
