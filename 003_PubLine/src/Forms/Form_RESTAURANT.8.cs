@@ -448,7 +448,7 @@ namespace PubLine.Forms
 					valoriMarfa = decimal.Parse(incasareRow["valoare"].ToString());
 				}
 			}
-			Incaseaza(bancnote, card, cec, valoriMarfa);
+			Incaseaza(bancnote, valoriMarfa, card, cec);
 			ShowRightPanel(panel_MainArticole);
 			panel_MainArticole.BringToFront();
 			SetButtonStates();
