@@ -725,15 +725,15 @@ namespace PubLine.Forms
                     // invoice, then cheque invoice, and otherwise printed.
                     if (hasBonuri)
                     {
-                        stareComanda = StareComanda.M.ToString();
+                        stareComanda = StareComanda.I.ToString();
                     }
                     else if (hasCarduri)
                     {
-                        stareComanda = StareComanda.M.ToString();
+                        stareComanda = StareComanda.I.ToString();
                     }
                     else if (hasCec)
                     {
-                    stareComanda = StareComanda.M.ToString();
+                    stareComanda = StareComanda.I.ToString();
                     }else
                     {
 
