@@ -81,6 +81,8 @@ namespace ControlLibrary2015.Datagrids
 
         public DataGridViewEx()
         {
+            // Rows are added through the edit tool bar: no new row of the user's (its grids' designers never set it).
+            AllowUserToAddRows = false;
             _searchTimer.Tick += (s, e) => { _searchTimer.Stop(); _searchText = ""; };
         }
 

@@ -6,7 +6,9 @@ using System.Reflection;
 using System.Windows.Forms;
 using BaseLine.Classes;
 using BaseLine.Forms;
+using BaseLine.Classes.Drepturi;
 using ControlLibrary2005.UserControls;
+using MessageBox2015 = ControlLibrary2015.Forms.Form_MessageBox;
 using Xunit;
 
 namespace PubLine.Tests
@@ -20,17 +22,51 @@ namespace PubLine.Tests
     {
         private readonly TestDatabase db;
         private readonly List<Form> forms = new List<Form>();
+        /// <summary>The messages the screens showed (answered Yes / OK).</summary>
+        private readonly List<string> messages = new List<string>();
+        /// <summary>What the screens' event handlers threw.</summary>
+        private readonly List<Exception> errors = new List<Exception>();
+        private void OnThreadException(object sender, System.Threading.ThreadExceptionEventArgs e) => errors.Add(e.Exception);
+        /// <summary>Answers the project's own message box (Da / Accept) while a screen waits on it.</summary>
+        private readonly Timer answer = new Timer { Interval = 50 };
+
+        private void Answer(object sender, EventArgs e)
+        {
+            foreach (var box in Application.OpenForms.OfType<BaseLine.Forms.Form_MessageBox>().Where(f => f.Visible).ToList())
+            {
+                messages.Add(string.Join(" ", Controls(box).OfType<Label>().Select(l => l.Text)));
+                box.DialogResult = DialogResult.Yes;
+            }
+        }
+
+        private static IEnumerable<Control> Controls(Control parent) =>
+            parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Controls(c)));
 
         public AdministrationTests(TestDatabase db)
         {
             this.db = db;
             db.UseForProgram();
+            Application.ThreadException += OnThreadException;
+            answer.Tick += Answer;
+            answer.Start();
+            MessageBox2015.AutoAnswer = (text, caption, buttons, image) => { messages.Add(text); return buttons == MessageBox2015.MessageBoxButtons.OK ? DialogResult.OK : DialogResult.Yes; };
+            // The main window that globalShare.MainForm finds first, with the menu items whose
+            // names the screens read their rights under.
+            var menu = new MenuStrip();
+            foreach (string item in new[] { "User", "Ospatari", "Mese", "Tichete", "ConfigurareRapoarte" })
+                menu.Items.Add(new ToolStripMenuItemEx { Name = "toolStripMenuItem_" + item, Text = item });
+            var main = new Form { IsMdiContainer = true, MainMenuStrip = menu };
+            main.Controls.Add(menu);
+            Show(main);
             globalShare.currentUser = new User(TipUser.Administrator) { Cod = "0", UserName = "ADMIN" };
         }
 
         public void Dispose()
         {
-            foreach (Form form in forms) form.Dispose();
+            MessageBox2015.AutoAnswer = null;
+            answer.Dispose();
+            foreach (Form form in Enumerable.Reverse(forms)) form.Dispose();
+            Application.ThreadException -= OnThreadException;
         }
 
         private T Show<T>(T form) where T : Form
@@ -38,6 +74,7 @@ namespace PubLine.Tests
             forms.Add(form);
             form.Show();
             Application.DoEvents();
+            Assert.Empty(errors);
             return form;
         }
 
@@ -64,6 +101,23 @@ namespace PubLine.Tests
             var row = (DataRowView)((BindingSource)grid.DataSource).Current;
             foreach (var (column, value) in cells) row[column] = value;
             return row;
+        }
+
+        [Fact]
+        public void J74_WaiterIsAddedWithAnEncryptedPasswordAndMenuRights()
+        {
+            var form = Show(new Form_ConfigurareOspatari());
+            var bar = Get<ControlLibrary2015.UserControlsOld.AMSControlEx_Old>(form, "amsControlEx_Operatori");
+            Click(bar, "Adauga");
+            Type(Get<DataGridView>(form, "extendedDataGridView_Ospatari"), ("USERNAME", "ana"), ("NUME", "Ana Pop"));
+            Get<TextBox>(form, "txt_ParolaNoua").Text = "1234";
+            Get<TextBox>(form, "txt_RepetaParola").Text = "1234";
+            Click(bar, "Salveaza");
+            Assert.Empty(messages);
+            string secret = (string)typeof(globalShare).GetField("passSecret", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            Assert.Equal("Ana Pop|#" + ControlLibrary2015.EncryptionHelper.EncryptStringAES("1234", secret),
+                db.Scalar("select nume || '|' || parola from ospatari where username = 'ana'"));
+            Assert.Equal(5, db.Scalar("select count(*) from ospatari_drepturi d join ospatari o on o.cod = d.cod_ospatar where o.username = 'ana'"));
         }
 
         [Fact]

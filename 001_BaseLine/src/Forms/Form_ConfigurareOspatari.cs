@@ -139,7 +139,7 @@ namespace BaseLine.Forms
 
         private void ospatariBindingSource_PositionChanged(object sender, EventArgs e)
         {
-            if (amsControlEx_Operatori.CurrentState != AMSGridViewState.View)
+            if (amsControlEx_Operatori.CurrentState != AMSGridViewState.View || bs_Ospatari.Position < 0)
                 return;
 
             txt_ParolaVeche.Text = string.Empty;
