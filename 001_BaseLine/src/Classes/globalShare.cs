@@ -45,7 +45,7 @@ using ControlLibrary2015.Forms;
 
 namespace BaseLine.Classes
 {
-    public static class globalShare
+    public static partial class globalShare
     {
         public static readonly Image NO_IMAGE_PLACEHOLDER;
 
