@@ -52,9 +52,12 @@ namespace PubLine.Tests
             MessageBox2015.AutoAnswer = (text, caption, buttons, image) => { messages.Add(text); return buttons == MessageBox2015.MessageBoxButtons.OK ? DialogResult.OK : DialogResult.Yes; };
             // The main window that globalShare.MainForm finds first, with the menu items whose
             // names the screens read their rights under.
+            var configurare = new ToolStripMenuItemEx { Name = "toolStripMenuItem_Configurare", Text = "Configurare" };
+            configurare.Rights.ShowAMS = false;
+            foreach (string item in new[] { "Ospatari", "Mese", "Tichete", "ConfigurareRapoarte" })
+                configurare.DropDownItems.Add(new ToolStripMenuItemEx { Name = "toolStripMenuItem_" + item, Text = item });
             var menu = new MenuStrip();
-            foreach (string item in new[] { "User", "Ospatari", "Mese", "Tichete", "ConfigurareRapoarte" })
-                menu.Items.Add(new ToolStripMenuItemEx { Name = "toolStripMenuItem_" + item, Text = item });
+            menu.Items.Add(configurare);
             var main = new Form { IsMdiContainer = true, MainMenuStrip = menu };
             main.Controls.Add(menu);
             Show(main);
@@ -95,10 +98,14 @@ namespace PubLine.Tests
         private static void Click(ToolStrip bar, string text) =>
             bar.Items.Cast<ToolStripItem>().First(i => i.Text == text).PerformClick();
 
-        /// <summary>Types the values into the grid's current row (the bound row that the cells edit).</summary>
+        /// <summary>
+        /// Types the values into the grid row being added (the bound row the new grid row edits),
+        /// else into the current row.
+        /// </summary>
         private static DataRowView Type(DataGridView grid, params (string column, object value)[] cells)
         {
-            var row = (DataRowView)((BindingSource)grid.DataSource).Current;
+            var rows = ((BindingSource)grid.DataSource).List.Cast<DataRowView>();
+            var row = rows.FirstOrDefault(r => r.IsNew) ?? (DataRowView)((BindingSource)grid.DataSource).Current;
             foreach (var (column, value) in cells) row[column] = value;
             return row;
         }
@@ -117,7 +124,7 @@ namespace PubLine.Tests
             string secret = (string)typeof(globalShare).GetField("passSecret", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
             Assert.Equal("Ana Pop|#" + ControlLibrary2015.EncryptionHelper.EncryptStringAES("1234", secret),
                 db.Scalar("select nume || '|' || parola from ospatari where username = 'ana'"));
-            Assert.Equal(5, db.Scalar("select count(*) from ospatari_drepturi d join ospatari o on o.cod = d.cod_ospatar where o.username = 'ana'"));
+            Assert.Equal("toolStripMenuItem_Configurare 1 0,toolStripMenuItem_Ospatari 1 1,toolStripMenuItem_Mese 1 1,toolStripMenuItem_Tichete 1 1,toolStripMenuItem_ConfigurareRapoarte 1 1", db.Scalar("select list(trim(d.meniu) || ' ' || d.acces || ' ' || d.adauga) from ospatari_drepturi d join ospatari o on o.cod = d.cod_ospatar where o.username = 'ana'"));
         }
 
         [Fact]

@@ -85,6 +85,8 @@ namespace PubLine.Forms
             this.toolStripMenuItem_Vanzari});
             this.toolStripMenuItem_Operatii.Name = "toolStripMenuItem_Operatii";
             this.toolStripMenuItem_Operatii.Text = "Operatii";
+            // Top-level items hold no add/modify/delete rights: the rights tree gives those nodes only to sub-items.
+            this.toolStripMenuItem_Operatii.Rights.ShowAMS = false;
             // 
             // toolStripMenuItem_ModRestaurant
             // 
@@ -146,6 +148,7 @@ namespace PubLine.Forms
             this.toolStripMenuItem_SituatieVanzari});
             this.toolStripMenuItem_Rapoarte.Name = "toolStripMenuItem_Rapoarte";
             this.toolStripMenuItem_Rapoarte.Text = "Rapoarte";
+            this.toolStripMenuItem_Rapoarte.Rights.ShowAMS = false;
             // 
             // toolStripMenuItem_SituatieVanzari
             // 
@@ -171,6 +174,7 @@ namespace PubLine.Forms
             this.toolStripMenuItem_ConfigurareRapoarte});
             this.toolStripMenuItem_Configurare.Name = "toolStripMenuItem_Configurare";
             this.toolStripMenuItem_Configurare.Text = "Configurare";
+            this.toolStripMenuItem_Configurare.Rights.ShowAMS = false;
             // 
             // toolStripMenuItem_Ospatari
             // 
@@ -258,6 +262,7 @@ namespace PubLine.Forms
             this.toolStripMenuItem_Despre});
             this.toolStripMenuItem_Ajutor.Name = "toolStripMenuItem_Ajutor";
             this.toolStripMenuItem_Ajutor.Text = "Ajutor";
+            this.toolStripMenuItem_Ajutor.Rights.ShowAMS = false;
             // 
             // toolStripMenuItem_ManualDeUtilizare
             // 
@@ -281,6 +286,7 @@ namespace PubLine.Forms
             // 
             this.toolStripMenuItem_Iesire.Name = "toolStripMenuItem_Iesire";
             this.toolStripMenuItem_Iesire.Text = "Iesire";
+            this.toolStripMenuItem_Iesire.Rights.ShowAMS = false;
             this.toolStripMenuItem_Iesire.Click += new System.EventHandler(this.toolStripMenuItem_Iesire_Click);
             // 
             // toolStripMenuItem_User
