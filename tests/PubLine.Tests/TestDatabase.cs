@@ -48,11 +48,15 @@ namespace PubLine.Tests
                 return cmd.ExecuteScalar();
         }
 
-        public void Execute(string sql)
+        /// <summary>Runs the statement with its values as parameters @p0, @p1, ...</summary>
+        public void Execute(string sql, params object[] values)
         {
             using (var c = Open())
             using (var cmd = new FbCommand(sql, c))
+            {
+                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
                 cmd.ExecuteNonQuery();
+            }
         }
 
         /// <summary>
