@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using ControlLibrary2005.Functions;
 using BaseLine.Classes;
+using BaseLine.Classes.SAGA;
 using BaseLine.Forms;
 using FirebirdSql.Data.FirebirdClient;
 using CrystalDecisions.Shared;
@@ -199,9 +200,9 @@ namespace PubLine.Forms
 
                 articolRezervareNou.DataRezervare = btnRezervareCurenta.Rezervare.DataRezervare;
                 articolRezervareNou.DataSosire = btnRezervareCurenta.Rezervare.DataSosire;
-                // In DAY_NIGHT_SURPRISE mode the tax line covers only the first night (arrival
+                // In PrimaNoapte mode the tax line covers only the first night (arrival
                 // plus one day), whatever the stay length; otherwise it spans the whole stay.
-                articolRezervareNou.DataPlecare = ConfigCazare.ModAplicareTaxa == ConfigCazare.AplicareTaxa.DAY_NIGHT_SURPRISE ? btnRezervareCurenta.Rezervare.DataSosire.AddDays(1) : btnRezervareCurenta.Rezervare.DataPlecare;
+                articolRezervareNou.DataPlecare = ConfigCazare.ModAplicareTaxa == ConfigCazare.AplicareTaxa.PrimaNoapte ? btnRezervareCurenta.Rezervare.DataSosire.AddDays(1) : btnRezervareCurenta.Rezervare.DataPlecare;
                 articolRezervareNou.Tip = TipArticolRezervare.TaxaHoteliera;
                 articolRezervareNou.Tarif.Cod = -1;
                 articolRezervareNou.Tarif.Denumire = "TAXA HOTELIERA";
@@ -328,11 +329,11 @@ namespace PubLine.Forms
                 // as takings. Example: 120 paid in cash against 100 due records 100. Card and
                 // other methods are taken at full value; the check above keeps their sum from
                 // exceeding the amount due.
-                if (incasare["mod_plata"].ToString().Trim() == ModalitatiPlata.Cash.ToString())
+                if (incasare["mod_plata"].ToString().Trim() == ModalitatiPlata.NUMERAR.ToString())
                     valoareIncasariNumerar = Math.Min(TOTALPLATA(), decimal.Parse(incasare["valoare"].ToString()));
-                else if (incasare["mod_plata"].ToString().Trim() == ModalitatiPlata.Card.ToString())
+                else if (incasare["mod_plata"].ToString().Trim() == ModalitatiPlata.CARD.ToString())
                     valoareIncasariCard = decimal.Parse(incasare["valoare"].ToString());
-                else if (incasare["mod_plata"].ToString().Trim() == ModalitatiPlata.Other.ToString())
+                else if (incasare["mod_plata"].ToString().Trim() == ModalitatiPlata.BONURI.ToString())
                     valoareIncasariTichete = decimal.Parse(incasare["valoare"].ToString());
             }
             // Only the last row of each payment method counts in the three amounts passed here.
@@ -438,10 +439,10 @@ namespace PubLine.Forms
 
             DataTable articoleFactura = new DataTable();
             articoleFactura.Merge(btnRezervareCurenta.Rezervare.GetArticoleRezervareFactura());
-            FacturaSAGAArticol facturaArticol;
+            ArticolFacturaSAGA facturaArticol;
             foreach (DataRow articolRezervare in articoleFactura.AsEnumerable())
             {
-                facturaArticol = new FacturaSAGAArticol();
+                facturaArticol = new ArticolFacturaSAGA();
                 facturaArticol.Factura = factura;
                 facturaArticol.CodGestiune = articolRezervare["cod_gestiune"].ToString();
                 facturaArticol.DenumireGestiune = articolRezervare["denumire_gestiune"].ToString();
@@ -479,7 +480,7 @@ namespace PubLine.Forms
                                         select new Incasare()
                                         {
                                             Incasari = (from a in g select (DataRow)a).ToList(),
-                                            ModalitatePlata = (ModalitatiPlata)Enum.Parse(typeof(ModalitatiPlata), g.Key.mod_plata),
+                                            ModalitatePlata = Enum.Parse(typeof(ModalitatiPlata), g.Key.mod_plata).ToString(),
                                             Valoare = g.Sum(x => x.valoare),
                                             Data = g.Key.Date
                                         }
