@@ -86,8 +86,7 @@ namespace PubLine.Tests
             using (var sync = (Form)constructor.Invoke(new object[] { false, true, true, true, true, true, true, true, true, true, true }))
             {
                 var result = sync.ShowDialog(window.Form);
-                System.IO.File.WriteAllText("/tmp/t001msg.txt", string.Join("\n", window.Messages));
-                Assert.Empty(window.Messages);
+                Assert.True(window.Messages.Count == 0, string.Join("\n", window.Messages));
                 Assert.Equal(DialogResult.OK, result);
             }
 
@@ -95,9 +94,9 @@ namespace PubLine.Tests
             Assert.Equal("00001,00002,00003,00004,00005", string.Join(",", db.Table("select cod from articole order by cod").AsEnumerable().Select(r => r[0])));
             Assert.Equal(76m, db.Scalar("select stoc from articole where cod = '00001' and cod_gestiune = '0001'"));
             Assert.Equal("701", db.Scalar("select cont_ven from articole where cod = '00002'"));
-            Assert.Equal(2, db.Scalar("select count(*) from articole_grupe"));
+            Assert.Equal(2L, db.Scalar("select count(*) from articole_grupe"));
             Assert.Equal("EXEMPLU DISTRIBUTIE SRL|4111.00002", db.Scalar("select denumire || '|' || analitic from clienti where cod = '00002'"));
-            Assert.Equal(2, db.Scalar("select count(*) from clienti"));
+            Assert.Equal(2L, db.Scalar("select count(*) from clienti"));
         }
 
         [Fact]
@@ -177,7 +176,7 @@ namespace PubLine.Tests
 
             // A second generation of the same order writes nothing.
             Assert.True(factura.GenereazaFactura(firma));
-            Assert.Equal(1, db.SagaScalar("select count(*) from iesiri where cod = '00002'"));
+            Assert.Equal(1L, db.SagaScalar("select count(*) from iesiri where cod = '00002'"));
         }
 
         /// <summary>
@@ -219,31 +218,41 @@ namespace PubLine.Tests
     /// The SAGA "WEB" mode (IS_FB 3, "key:tax code:user:password"): FirmaSAGA opens the SSH tunnel
     /// with the key (out/ssh/publine.key, for the loopback sshd that setup starts; the address
     /// page is the cloud stand-in's) and reaches the firm database /firebird/data/&lt;tax code&gt;
-    /// on the Firebird server through the forwarded port (databases.conf maps that path to the
-    /// test copy of the SAGA stand-in).
+    /// on the Firebird server through the forwarded port (databases.conf maps that path to a copy
+    /// of the SAGA stand-in under out/TestData/SagaWeb).
     /// </summary>
-    public class SagaWebTests : IClassFixture<SagaDatabase>, IClassFixture<CloudApiServer>
+    public class SagaWebTests : IClassFixture<CloudApiServer>
     {
-        private readonly SagaDatabase db;
-        public SagaWebTests(SagaDatabase db, CloudApiServer cloud) { this.db = db; }
 
         [Fact]
         public void WebFirmIsReachedThroughTheTunnel()
         {
+            string web = Path.Combine(TestDatabase.Root, "out", "TestData", "SagaWeb");
+            Directory.CreateDirectory(web);
+            File.Copy(Path.Combine(TestDatabase.Root, "out", "Saga", "CONT_BAZA.FDB"), Path.Combine(web, "CONT_BAZA.FDB"), true);
             string key = Path.Combine(TestDatabase.Root, "out", "ssh", "publine.key");
             var firma = new FirmaSAGA("", 3, key + ":RO12345678:sysdba:mastersaga");
-            using (new ProgramWindow())
-            using (var connection = firma.GetDataBaseConnection())
+            try
             {
-                Assert.False(firma.ConnectionError);
-                var builder = new FbConnectionStringBuilder(connection.ConnectionString);
-                Assert.Equal("127.0.0.1", builder.DataSource);
-                Assert.NotEqual(3060, builder.Port);
-                Assert.Equal("/firebird/data/12345678/CONT_BAZA.FDB", builder.Database);
-                connection.Open();
-                var cmd = connection.CreateCommand();
-                cmd.CommandText = "select count(*) from articole";
-                Assert.Equal(6, cmd.ExecuteScalar());
+                using (new ProgramWindow())
+                using (var connection = firma.GetDataBaseConnection())
+                {
+                    Assert.False(firma.ConnectionError);
+                    var builder = new FbConnectionStringBuilder(connection.ConnectionString);
+                    Assert.Equal("127.0.0.1", builder.DataSource);
+                    Assert.NotEqual(3060, builder.Port);
+                    Assert.Equal("/firebird/data/12345678/CONT_BAZA.FDB", builder.Database);
+                    connection.Open();
+                    var cmd = connection.CreateCommand();
+                    cmd.CommandText = "select count(*) from articole";
+                    Assert.Equal(6L, cmd.ExecuteScalar());
+                }
+            }
+            finally
+            {
+                // The program keeps the tunnel open until it ends.
+                FbConnection.ClearAllPools();
+                ((IxmeRen.Cloud.SSHTunnel)typeof(FirmaSAGA).GetField("_sshTunnel", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(firma))?.Disconnect();
             }
         }
     }
