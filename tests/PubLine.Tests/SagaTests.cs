@@ -28,6 +28,7 @@ namespace PubLine.Tests
         public SagaDatabase()
         {
             Directory.CreateDirectory(SagaFolder);
+            File.Delete(Path.Combine(SagaFolder, "CONT_BAZA.FDB"));
             File.Copy(Path.Combine(Root, "out", "Saga", "CONT_BAZA.FDB"), Path.Combine(SagaFolder, "CONT_BAZA.FDB"), true);
             UseForProgram();
             var ro = new CultureInfo("ro-RO");
@@ -229,6 +230,7 @@ namespace PubLine.Tests
         {
             string web = Path.Combine(TestDatabase.Root, "out", "TestData", "SagaWeb");
             Directory.CreateDirectory(web);
+            File.Delete(Path.Combine(web, "CONT_BAZA.FDB"));
             File.Copy(Path.Combine(TestDatabase.Root, "out", "Saga", "CONT_BAZA.FDB"), Path.Combine(web, "CONT_BAZA.FDB"), true);
             string key = Path.Combine(TestDatabase.Root, "out", "ssh", "publine.key");
             var firma = new FirmaSAGA("", 3, key + ":RO12345678:sysdba:mastersaga");

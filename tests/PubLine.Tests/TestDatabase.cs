@@ -26,6 +26,9 @@ namespace PubLine.Tests
             FbConnection.ClearAllPools();
             FilePath = Path.Combine(Root, "out", "TestData", name + ".fdb");
             Directory.CreateDirectory(Path.GetDirectoryName(FilePath));
+            // A new file rather than one written over, which the server may still hold open for a
+            // connection the code left open.
+            File.Delete(FilePath);
             File.Copy(Path.Combine(Root, "out", "Clona", "clona.fdb"), FilePath, true);
             ConnectionString = new FbConnectionStringBuilder
             {
