@@ -10,6 +10,8 @@ OUT="$ROOT/out"
 saga_alias() { printf '%s = %s\n{\n\tSecurityDatabase = %s\n}\n' "$1" "$2" "$2"; }
 if [ "$2" = shared ]; then
   saga_alias "saga/CONT_BAZA.FDB" "$OUT/Saga/CONT_BAZA.FDB"
+  # The path the SAGA "WEB" mode asks for through the SSH tunnel (the tests' copy).
+  saga_alias "/firebird/data/12345678/CONT_BAZA.FDB" "$OUT/TestData/SagaWeb/CONT_BAZA.FDB"
   exit 0
 fi
 for f in Data/data.fdb FreeTab/freetab.fdb Clona/clona.fdb; do

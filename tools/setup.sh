@@ -20,7 +20,7 @@ if ! grep -q "^RemoteServicePort = $FBPORT" $CONF/firebird.conf; then
 fi
 # Path strings the program sends (built with backslashes) map to the real files.
 # One block per checkout (several may share this server), and the shared one of the last setup.
-sed -i "\\|^# publine-begin $ROOT\$|,\\|^# publine-end $ROOT\$|d; /^# publine-shared-begin/,/^# publine-shared-end/d" $CONF/databases.conf
+sed -i "\\|^# publine-begin $ROOT\$|,\\|^# publine-end $ROOT\$|d; /^# publine-begin\$/,/^# publine-end\$/d; /^# publine-shared-begin/,/^# publine-shared-end/d" $CONF/databases.conf
 { echo "# publine-begin $ROOT"; "$ROOT/tools/fb-aliases.sh" "$ROOT"; echo "# publine-end $ROOT"
   echo "# publine-shared-begin"; "$ROOT/tools/fb-aliases.sh" "$ROOT" shared; echo "# publine-shared-end"; } >> $CONF/databases.conf
 
