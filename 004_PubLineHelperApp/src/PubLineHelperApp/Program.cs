@@ -41,7 +41,7 @@ namespace PubLineHelperApp {
 
 				if (!System.IO.File.Exists(startupFolderPath)) {
 					IWshRuntimeLibrary.WshShellClass shell = new IWshRuntimeLibrary.WshShellClass();
-					IWshRuntimeLibrary.IWshShortcut shortcut = (IWshRuntimeLibrary.IWshShortcut)shell.CreateShortcut(path + "/PublineHelperApp.lnk");
+					IWshRuntimeLibrary.IWshShortcut shortcut = (IWshRuntimeLibrary.IWshShortcut)shell.CreateShortcut(startupFolderPath);
 					shortcut.TargetPath = Application.ExecutablePath;
 					shortcut.Description = "Lanseaza PubLineHelperApp";
 					shortcut.IconLocation = Application.StartupPath + "\\PubLineHelperApp.exe";

@@ -1,0 +1,172 @@
+using System;
+using System.Data;
+using System.Diagnostics;
+using System.Drawing.Printing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using BaseLine.Classes;
+using BaseLine.Forms;
+using CashRegisters.Classes.Case;
+using ControlLibrary2015;
+using Xunit;
+
+namespace PubLine.Tests
+{
+    /// <summary>
+    /// The helper app (004): an order sent to the kitchen, a bill and a fiscal receipt asked for are
+    /// written as PubLine writes them; the database's trigger posts the event, the helper's Form_MAIN
+    /// receives it, prints and logs. Printing goes to the system's default printer (CUPS with
+    /// cups-pdf, whose files land in ~/PDF), the receipt to the register's watched folder.
+    /// </summary>
+    public class HelperAppTests : IClassFixture<TestDatabase>, IDisposable
+    {
+        private static readonly string PrintOut = Path.Combine(Environment.GetEnvironmentVariable("HOME") ?? "/root", "PDF");
+        private readonly TestDatabase db;
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "publine-helper-" + Guid.NewGuid().ToString("N"));
+        private readonly string setariCase = Path.Combine(Application.StartupPath, "..", "Settings", Environment.MachineName, "setari_case.xml");
+        private readonly DateTime start = DateTime.Now.AddSeconds(-1);
+        private readonly string printer = new PrinterSettings().PrinterName;
+
+        public HelperAppTests(TestDatabase db)
+        {
+            this.db = db;
+            db.UseForProgram();
+            Directory.CreateDirectory(Path.Combine(dir, "Bonuri"));
+            // PubLine's own settings, which the helper reads: the printers and the register.
+            PortableSettingsProvider.SettingsFolder = dir;
+            File.WriteAllText(Path.Combine(dir, "PubLine.settings"), "<Settings><ImprimantaImplicita_ComandaFerma>" + printer + "</ImprimantaImplicita_ComandaFerma>" +
+                "<ImprimantaImplicita_NotaPlata>" + printer + "</ImprimantaImplicita_NotaPlata><" + Environment.MachineName + "><CasaMarcat>DatecsPrinter</CasaMarcat></" + Environment.MachineName + "></Settings>");
+            Directory.CreateDirectory(Path.GetDirectoryName(setariCase));
+            File.WriteAllText(setariCase, File.ReadAllText(Path.Combine(TestDatabase.Root, "tools", "setari_case.xml")).Replace("@FOLDER@", Path.Combine(dir, "Bonuri")));
+            BaseCashRegister.LoadSettings();
+            File.Delete(PubLineHelperApp.Classes.global.LogPathForToday);
+
+            foreach (string table in new[] { "COMENZI_INCASARI", "COMENZI_DETALII", "COMENZI", "MESE", "GESTIUNI_SETARI" })
+                db.Execute("DELETE FROM " + table);
+            db.Execute("DELETE FROM OSPATARI WHERE COD = 1");
+            db.Execute("INSERT INTO MESE (COD, DENUMIRE) VALUES (1, 'Masa 1')");
+            db.Execute("INSERT INTO OSPATARI (COD, USERNAME, NUME, TIP) VALUES (1, 'ION', 'Ion Popescu', 'Ospatar')");
+            db.Execute("INSERT INTO GESTIUNI_SETARI (COD_GESTIUNE, DENUMIRE_GESTIUNE, IMPRIMANTA) VALUES ('01', 'BUCATARIE', '')");
+            db.Execute("INSERT INTO COMENZI (ID, NR_COMANDA, DATA_COMANDA, COD_OSPATAR, COD_MASA) VALUES (1, 12, CURRENT_TIMESTAMP, 1, 1)");
+            db.Execute("INSERT INTO COMENZI_DETALII (ID, ID_COMANDA, COD_GESTIUNE, DENUMIRE_GESTIUNE, COD_ARTICOL, DENUMIRE_ARTICOL, UM, TVA, CANTITATE, PRET, PRET_TVA, VALOARE, VALOARE_TVA, TOTAL, DATA_ADAUGARE)" +
+                " VALUES (1, 1, '01', 'BUCATARIE', 'A1', 'Cafea', 'buc', 9, 2, 6.88, 7.50, 13.76, 1.24, 15.00, CURRENT_TIMESTAMP)");
+            db.Execute("INSERT INTO COMENZI_DETALII (ID, ID_COMANDA, COD_GESTIUNE, DENUMIRE_GESTIUNE, COD_ARTICOL, DENUMIRE_ARTICOL, UM, TVA, CANTITATE, PRET, PRET_TVA, VALOARE, VALOARE_TVA, TOTAL, DATA_ADAUGARE)" +
+                " VALUES (2, 1, '01', 'BUCATARIE', 'A2', 'Pizza', 'buc', 19, 1, 25.21, 30.00, 25.21, 4.79, 30.00, CURRENT_TIMESTAMP)");
+
+            // The report layouts, as PubLine's "Configurare rapoarte" saves them.
+            ConfigGlobal.Load();
+            globalShare.Product = PRODUCT.PubLine;
+            if (Convert.ToInt32(db.Scalar("SELECT COUNT(*) FROM RAPOARTE_SETARI")) == 0)
+                using (var form = new Form_ConfigurareRapoarte())
+                {
+                    form.Show();
+                    typeof(Form_ConfigurareRapoarte).GetMethod("SalveazaSetari", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { ReportType.None });
+                }
+            globalShare.RapoarteSetari = null;
+        }
+
+        public void Dispose()
+        {
+            PortableSettingsProvider.SettingsFolder = null;
+            File.Delete(setariCase);
+            BaseCashRegister.LoadSettings();
+            Directory.Delete(dir, true);
+        }
+
+        /// <summary>Starts the helper, runs the SQL PubLine runs, and waits for the helper's log entry.</summary>
+        private DataRow Run(params string[] sql)
+        {
+            var helper = new PubLineHelperApp.Forms.Form_MAIN();
+            try
+            {
+                using (var c = db.Open())
+                using (var t = c.BeginTransaction())
+                {
+                    foreach (string s in sql)
+                        new FirebirdSql.Data.FirebirdClient.FbCommand(s, c, t).ExecuteNonQuery();
+                    t.Commit();
+                }
+                var watch = Stopwatch.StartNew();
+                while (!File.Exists(PubLineHelperApp.Classes.global.LogPathForToday) && watch.Elapsed.TotalSeconds < 30)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(50);
+                }
+                var log = new DataTable("Events");
+                log.Columns.Add("type"); log.Columns.Add("status"); log.Columns.Add("date", typeof(DateTime)); log.Columns.Add("description");
+                log.ReadXml(PubLineHelperApp.Classes.global.LogPathForToday);
+                return log.Rows.Cast<DataRow>().Single();
+            }
+            finally
+            {
+                // The helper closing at exit: its listener stops.
+                typeof(PubLineHelperApp.Forms.Form_MAIN).GetMethod("Form_MAIN_FormClosing", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(helper, new object[] { helper, new FormClosingEventArgs(CloseReason.ApplicationExitCall, false) });
+                helper.Dispose();
+            }
+        }
+
+        /// <summary>The text of the page the default printer received since the test began.</summary>
+        private string Printed(string expected)
+        {
+            var watch = Stopwatch.StartNew();
+            string text = "";
+            while (!text.Contains(expected) && watch.Elapsed.TotalSeconds < 60)
+            {
+                Thread.Sleep(500);
+                foreach (var pdf in new DirectoryInfo(PrintOut).GetFiles("*.pdf").Where(f => f.LastWriteTime >= start))
+                {
+                    var p = Process.Start(new ProcessStartInfo("pdftotext", "\"" + pdf.FullName + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
+                    text = p.StandardOutput.ReadToEnd();
+                    p.WaitForExit();
+                    if (text.Contains(expected)) break;
+                }
+            }
+            return text;
+        }
+
+        [Fact]
+        public void KitchenOrderIsPrintedAndLogged()
+        {
+            var entry = Run("UPDATE COMENZI_DETALII SET CPRINT_REQUEST = 1 WHERE ID_COMANDA = 1", "UPDATE COMENZI SET CPRINT_REQUEST = 1 WHERE ID = 1");
+
+            Assert.Equal("succes", entry["status"]);
+            Assert.StartsWith("Tiparire comanda ferma 12 / ", entry["description"].ToString());
+            Assert.EndsWith(", imprimanta " + printer, entry["description"].ToString());
+            string page = Printed("Pizza");
+            Assert.Contains("Cafea", page);
+            Assert.Contains("BUCATARIE", page);
+            Assert.Equal(0, Convert.ToInt32(db.Scalar("SELECT CPRINT_REQUEST FROM COMENZI WHERE ID = 1")));
+        }
+
+        [Fact]
+        public void BillIsPrintedAndLogged()
+        {
+            var entry = Run("UPDATE COMENZI_DETALII SET NPRINT_REQUEST = 1 WHERE ID_COMANDA = 1", "UPDATE COMENZI SET NPRINT_REQUEST = 1 WHERE ID = 1");
+
+            Assert.Equal("succes", entry["status"]);
+            Assert.StartsWith("Tiparire nota de plata pentru comanda 12 / ", entry["description"].ToString());
+            string page = Printed("45.00");
+            Assert.Contains("Pizza", page);
+            Assert.Equal(0, Convert.ToInt32(db.Scalar("SELECT NPRINT_REQUEST FROM COMENZI WHERE ID = 1")));
+        }
+
+        [Fact]
+        public void FiscalReceiptGoesToTheRegisterAndIsLogged()
+        {
+            var entry = Run("INSERT INTO COMENZI_INCASARI (ID, ID_COMANDA, COD_OSPATAR, COD_MASA, MOD_PLATA, VALOARE) VALUES (1, 1, 1, 1, 'CARD', 20)",
+                "INSERT INTO COMENZI_INCASARI (ID, ID_COMANDA, COD_OSPATAR, COD_MASA, MOD_PLATA, VALOARE) VALUES (2, 1, 1, 1, 'NUMERAR', 25)",
+                "UPDATE COMENZI SET STARE_COMANDA = 'I', BPRINT_REQUEST = 1 WHERE ID = 1");
+
+            Assert.Equal("succes", entry["status"]);
+            Assert.StartsWith("Tiparire bon fiscal 12 / ", entry["description"].ToString());
+            string receipt = File.ReadAllText(Directory.GetFiles(Path.Combine(dir, "Bonuri"), "bon_*.txt").Single());
+            Assert.Equal(new[] { "S^Cafea^750^2000^buc^2^1", "S^Pizza^3000^1000^buc^1^1", "P^3^2000", "P^0^2500" },
+                receipt.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries).Where(l => l.StartsWith("S^") || l.StartsWith("P^")));
+            Assert.Equal(1, Convert.ToInt32(db.Scalar("SELECT B_TIPARIT FROM COMENZI WHERE ID = 1")));
+        }
+    }
+}
