@@ -8,7 +8,6 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using BaseLine.Classes;
-using BaseLine.Forms;
 using CashRegisters.Classes.Case;
 using ControlLibrary2015;
 using Xunit;
@@ -56,15 +55,10 @@ namespace PubLine.Tests
             db.Execute("INSERT INTO COMENZI_DETALII (ID, ID_COMANDA, COD_GESTIUNE, DENUMIRE_GESTIUNE, COD_ARTICOL, DENUMIRE_ARTICOL, UM, TVA, CANTITATE, PRET, PRET_TVA, VALOARE, VALOARE_TVA, TOTAL, DATA_ADAUGARE)" +
                 " VALUES (2, 1, '01', 'BUCATARIE', 'A2', 'Pizza', 'buc', 19, 1, 25.21, 30.00, 25.21, 4.79, 30.00, CURRENT_TIMESTAMP)");
 
-            // The report layouts, as PubLine's "Configurare rapoarte" saves them.
-            ConfigGlobal.Load();
-            globalShare.Product = PRODUCT.PubLine;
+            // The kitchen-order and bill layouts that PubLine keeps in RAPOARTE_SETARI.
             if (Convert.ToInt32(db.Scalar("SELECT COUNT(*) FROM RAPOARTE_SETARI")) == 0)
-                using (var form = new Form_ConfigurareRapoarte())
-                {
-                    form.Show();
-                    typeof(Form_ConfigurareRapoarte).GetMethod("SalveazaSetari", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { ReportType.None });
-                }
+                foreach (string insert in File.ReadAllLines(Path.Combine(TestDatabase.Root, "tests", "Data", "helper-layout.sql")).Where(l => l.StartsWith("INSERT")))
+                    db.Execute(insert.TrimEnd(';'));
             globalShare.RapoarteSetari = null;
         }
 
