@@ -304,6 +304,8 @@ namespace BaseLine.Classes.Rapoarte
         private void InitReportPrintSettings()
         {
             this.printableArea = this._printEventArgs.PageSettings.PrintableArea;
+            // Mono reports an empty printable area; the page bounds stand in for it there.
+            if (this.printableArea.IsEmpty) this.printableArea = this._printEventArgs.PageBounds;
             this._printEventArgs.PageSettings.PrinterSettings.DefaultPageSettings.Margins = new Margins(0, 0, 0, 0);
             this._printEventArgs.PageSettings.Margins = _printEventArgs.PageSettings.PrinterSettings.DefaultPageSettings.Margins;
         }
