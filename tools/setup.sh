@@ -3,7 +3,7 @@
 # user and password the code sends, and builds the database files from the shipped SQL into out/.
 set -euo pipefail
 ROOT=$(cd "$(dirname "$0")/.." && pwd)
-PKGS="mono-complete xvfb xauth libgdiplus firebird3.0-server firebird3.0-utils openssh-server openssh-client"
+PKGS="mono-complete xvfb xauth libgdiplus firebird3.0-server firebird3.0-utils openssh-server openssh-client cups printer-driver-cups-pdf poppler-utils"
 missing=""
 for p in $PKGS; do dpkg -s "$p" >/dev/null 2>&1 || missing="$missing $p"; done
 if [ -n "$missing" ]; then
@@ -86,4 +86,16 @@ CFG
 if ! (exec 3<>/dev/tcp/127.0.0.1/31500) 2>/dev/null; then
   mkdir -p /run/sshd
   /usr/sbin/sshd -f "$SSHD/sshd_config"
+fi
+
+# Printing: Mono prints through CUPS; a default queue "PDF" (cups-pdf) writes each job as a PDF
+# file under ~/PDF.
+if ! lpstat -r >/dev/null 2>&1; then
+  mkdir -p /run/cups
+  /usr/sbin/cupsd
+  for i in $(seq 1 50); do lpstat -r >/dev/null 2>&1 && break; sleep 0.2; done
+fi
+if ! lpstat -p PDF >/dev/null 2>&1; then
+  lpadmin -p PDF -v cups-pdf:/ -E -m lsb/usr/cups-pdf/CUPS-PDF_opt.ppd
+  lpadmin -d PDF
 fi
