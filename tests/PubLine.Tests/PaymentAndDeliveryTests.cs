@@ -107,7 +107,7 @@ namespace PubLine.Tests
         [Fact]
         public void TheFiscalCodeLinkFillsANewClientFromTheCompanyRegister()
         {
-            string fisier = Path.Combine(TestDatabase.Root, "tests", "anaf.xml");
+            string fisier = Path.Combine(TestDatabase.Root, "stubs", "ControlLibrary2015", "anaf.xml");
             ControlLibrary2015.ANAF.MFinante.DataFile = fisier;
             var form = Masa1();
             Click(form, "vistaButton_Client_Click");
