@@ -103,7 +103,7 @@ namespace BaseLine.Forms
                 cmd.CommandText = "SELECT * FROM ospatari WHERE parola=@parola_criptata"
                     + " OR (parola NOT LIKE '#%' AND lower(trim(parola))=@parola)"
                     + " OR (cod_bare<>'' AND cod_bare=@cod_bare)";
-                cmd.Parameters.Add("@parola_criptata", FbDbType.VarChar).Value = "#" + EncryptionHelper.EncryptStringAES(parola, globalShare.passSecret);
+                cmd.Parameters.Add("@parola_criptata", FbDbType.VarChar).Value = parola == string.Empty ? string.Empty : "#" + EncryptionHelper.EncryptStringAES(parola, globalShare.passSecret);
                 cmd.Parameters.Add("@parola", FbDbType.VarChar).Value = parola;
                 cmd.Parameters.Add("@cod_bare", FbDbType.VarChar).Value = text.Trim();
                 Functions.OpenConnection(cmd.Connection);

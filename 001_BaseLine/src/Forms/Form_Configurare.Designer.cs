@@ -25,6 +25,7 @@ namespace BaseLine.Forms
             this.tabPage_BazaDeDate = new System.Windows.Forms.TabPage();
             this.tableLayoutPanel_Config = new System.Windows.Forms.TableLayoutPanel();
             this.flowLayoutPanel_Optiuni = new System.Windows.Forms.FlowLayoutPanel();
+            this.checkBox_ModulHotel = new System.Windows.Forms.CheckBox();
             this.lbl_CasaMarcat = new System.Windows.Forms.Label();
             this.cbo_CasaMarcat = new System.Windows.Forms.ComboBox();
             this.lbl_Driver = new System.Windows.Forms.Label();
@@ -163,6 +164,13 @@ namespace BaseLine.Forms
             this.flowLayoutPanel_Optiuni.Dock = System.Windows.Forms.DockStyle.Fill;
             this.flowLayoutPanel_Optiuni.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
             this.flowLayoutPanel_Optiuni.Name = "flowLayoutPanel_Optiuni";
+            this.flowLayoutPanel_Optiuni.Controls.Add(this.checkBox_ModulHotel);
+            // 
+            // checkBox_ModulHotel
+            // 
+            this.checkBox_ModulHotel.AutoSize = true;
+            this.checkBox_ModulHotel.Name = "checkBox_ModulHotel";
+            this.checkBox_ModulHotel.Text = "Modul hotel (cazare)";
             // 
             // lbl_CasaMarcat
             // 
@@ -434,6 +442,7 @@ namespace BaseLine.Forms
         private System.Windows.Forms.TabPage tabPage_BazaDeDate;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel_Config;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel_Optiuni;
+        private System.Windows.Forms.CheckBox checkBox_ModulHotel;
         private System.Windows.Forms.Label lbl_CasaMarcat;
         private System.Windows.Forms.ComboBox cbo_CasaMarcat;
         private System.Windows.Forms.Label lbl_Driver;

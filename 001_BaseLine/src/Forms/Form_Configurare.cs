@@ -46,6 +46,7 @@ namespace BaseLine.Forms
 
             txt_IPCantar.Text = setari.IP_ElectronicScale;
             txt_CaleDriverCantar.Text = setari.CaleDriverElectronicScale;
+            checkBox_ModulHotel.Checked = setari.EnableHotelModule;
 
             _caseMarcat = BaseCashRegister.CashRegisters;
             cbo_CasaMarcat.DisplayMember = "Nume";
@@ -184,6 +185,7 @@ namespace BaseLine.Forms
             setari.ImprimantaImplicita_FacturaCustom = cbo_ImprimantaFacturaCustom.Text;
             setari.IP_ElectronicScale = txt_IPCantar.Text.Trim();
             setari.CaleDriverElectronicScale = txt_CaleDriverCantar.Text.Trim();
+            setari.EnableHotelModule = checkBox_ModulHotel.Checked;
             setari.Save();
 
             BaseCashRegister casa = cbo_CasaMarcat.SelectedItem as BaseCashRegister;

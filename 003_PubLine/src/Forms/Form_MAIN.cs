@@ -37,12 +37,19 @@ namespace PubLine.Forms
                 Size = BaseLine.Properties.Settings.Default.LastSize;
             }
 
-            // Accommodation entries are shown only with the hotel module enabled.
+            AfiseazaModulHotel();
+
+            globalShare.ConfigureMButtons();
+        }
+
+        /// <summary>
+        /// Accommodation entries are shown only with the hotel module enabled (Configurare program).
+        /// </summary>
+        private void AfiseazaModulHotel()
+        {
             toolStripMenuItem_Cazare.Visible = BaseLine.Properties.Settings.Default.EnableHotelModule;
             toolStripMenuItem_SpatiiCazare.Visible = BaseLine.Properties.Settings.Default.EnableHotelModule;
             toolStripMenuItem_Tarife.Visible = BaseLine.Properties.Settings.Default.EnableHotelModule;
-
-            globalShare.ConfigureMButtons();
         }
 
         private async void Form_MAIN_Shown(object sender, EventArgs e)
@@ -185,7 +192,14 @@ namespace PubLine.Forms
 
         private void toolStripMenuItem_Ospatari_Click(object sender, EventArgs e)
         {
-            DeschideFereastra(new Form_ConfigurareOspatari());
+            Form_ConfigurareOspatari frm = new Form_ConfigurareOspatari();
+            // The "Mese" button of a waiter's row: the tables he serves.
+            frm.MeseButtonClick += (s, a) =>
+            {
+                DataGridView grid = (DataGridView)frm.Controls.Find("extendedDataGridView_Ospatari", true)[0];
+                DeschideDialog(new Form_OspatariMese(((System.Data.DataRowView)grid.CurrentRow.DataBoundItem)["cod"].ToString()));
+            };
+            DeschideFereastra(frm);
         }
 
         private void toolStripMenuItem_Mese_Click(object sender, EventArgs e)
@@ -260,6 +274,7 @@ namespace PubLine.Forms
         private void toolStripMenuItem_ConfigurareProgram_Click(object sender, EventArgs e)
         {
             DeschideDialog(new Form_Configurare());
+            AfiseazaModulHotel();
         }
 
         private void toolStripMenuItem_ConfigurareRapoarte_Click(object sender, EventArgs e)
