@@ -1,0 +1,142 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BaseLine.Classes;
+using BaseLine.Forms;
+using BaseLine.Classes.Drepturi;
+using ControlLibrary2005.UserControls;
+using MessageBox2015 = ControlLibrary2015.Forms.Form_MessageBox;
+using Xunit;
+
+namespace PubLine.Tests
+{
+    /// <summary>
+    /// The administration screens (jobs 74 to 84), driven as the user does under Xvfb: the form is
+    /// shown, its grid rows and controls are filled, its tool bar buttons and handlers are run, and
+    /// the rows it saves are read back from the program's database. The ADMIN user is signed in.
+    /// </summary>
+    public class AdministrationTests : IClassFixture<TestDatabase>, IDisposable
+    {
+        private readonly TestDatabase db;
+        private readonly List<Form> forms = new List<Form>();
+        /// <summary>The messages the screens showed (answered Yes / OK).</summary>
+        private readonly List<string> messages = new List<string>();
+        /// <summary>What the screens' event handlers threw.</summary>
+        private readonly List<Exception> errors = new List<Exception>();
+        private void OnThreadException(object sender, System.Threading.ThreadExceptionEventArgs e) => errors.Add(e.Exception);
+        /// <summary>Answers the project's own message box (Da / Accept) while a screen waits on it.</summary>
+        private readonly Timer answer = new Timer { Interval = 50 };
+
+        private void Answer(object sender, EventArgs e)
+        {
+            foreach (var box in Application.OpenForms.OfType<BaseLine.Forms.Form_MessageBox>().Where(f => f.Visible).ToList())
+            {
+                messages.Add(string.Join(" ", Controls(box).OfType<Label>().Select(l => l.Text)));
+                box.DialogResult = DialogResult.Yes;
+            }
+        }
+
+        private static IEnumerable<Control> Controls(Control parent) =>
+            parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Controls(c)));
+
+        public AdministrationTests(TestDatabase db)
+        {
+            this.db = db;
+            db.UseForProgram();
+            Application.ThreadException += OnThreadException;
+            answer.Tick += Answer;
+            answer.Start();
+            MessageBox2015.AutoAnswer = (text, caption, buttons, image) => { messages.Add(text); return buttons == MessageBox2015.MessageBoxButtons.OK ? DialogResult.OK : DialogResult.Yes; };
+            // The main window that globalShare.MainForm finds first, with the menu items whose
+            // names the screens read their rights under.
+            var configurare = new ToolStripMenuItemEx { Name = "toolStripMenuItem_Configurare", Text = "Configurare" };
+            configurare.Rights.ShowAMS = false;
+            foreach (string item in new[] { "Ospatari", "Mese", "Tichete", "ConfigurareRapoarte" })
+                configurare.DropDownItems.Add(new ToolStripMenuItemEx { Name = "toolStripMenuItem_" + item, Text = item });
+            var menu = new MenuStrip();
+            menu.Items.Add(configurare);
+            var main = new Form { IsMdiContainer = true, MainMenuStrip = menu };
+            main.Controls.Add(menu);
+            Show(main);
+            globalShare.currentUser = new User(TipUser.Administrator) { Cod = "0", UserName = "ADMIN" };
+        }
+
+        public void Dispose()
+        {
+            MessageBox2015.AutoAnswer = null;
+            answer.Dispose();
+            foreach (Form form in Enumerable.Reverse(forms)) form.Dispose();
+            Application.ThreadException -= OnThreadException;
+        }
+
+        private T Show<T>(T form) where T : Form
+        {
+            forms.Add(form);
+            form.Show();
+            Application.DoEvents();
+            Assert.Empty(errors);
+            return form;
+        }
+
+        internal static T Get<T>(object owner, string name)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo field = t.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+                if (field != null) return (T)field.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        internal static object Run(object owner, string name, params object[] args) =>
+            owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(owner, args);
+
+        /// <summary>Clicks the tool bar button with this caption (Adaug, Modific, Sterg, Salvez).</summary>
+        private static void Click(ToolStrip bar, string text) =>
+            bar.Items.Cast<ToolStripItem>().First(i => i.Text == text).PerformClick();
+
+        /// <summary>
+        /// Types the values into the grid row being added (the bound row the new grid row edits),
+        /// else into the current row.
+        /// </summary>
+        private static DataRowView Type(DataGridView grid, params (string column, object value)[] cells)
+        {
+            var rows = ((BindingSource)grid.DataSource).List.Cast<DataRowView>();
+            var row = rows.FirstOrDefault(r => r.IsNew) ?? (DataRowView)((BindingSource)grid.DataSource).Current;
+            foreach (var (column, value) in cells) row[column] = value;
+            return row;
+        }
+
+        [Fact]
+        public void J74_WaiterIsAddedWithAnEncryptedPasswordAndMenuRights()
+        {
+            var form = Show(new Form_ConfigurareOspatari());
+            var bar = Get<ControlLibrary2015.UserControlsOld.AMSControlEx_Old>(form, "amsControlEx_Operatori");
+            Click(bar, "Adauga");
+            Type(Get<DataGridView>(form, "extendedDataGridView_Ospatari"), ("USERNAME", "ana"), ("NUME", "Ana Pop"));
+            Get<TextBox>(form, "txt_ParolaNoua").Text = "1234";
+            Get<TextBox>(form, "txt_RepetaParola").Text = "1234";
+            Click(bar, "Salveaza");
+            Assert.Empty(messages);
+            string secret = (string)typeof(globalShare).GetField("passSecret", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            Assert.Equal("Ana Pop|#" + ControlLibrary2015.EncryptionHelper.EncryptStringAES("1234", secret),
+                db.Scalar("select nume || '|' || parola from ospatari where username = 'ana'"));
+            Assert.Equal("toolStripMenuItem_Configurare 1 0,toolStripMenuItem_Ospatari 1 1,toolStripMenuItem_Mese 1 1,toolStripMenuItem_Tichete 1 1,toolStripMenuItem_ConfigurareRapoarte 1 1", db.Scalar("select list(trim(d.meniu) || ' ' || d.acces || ' ' || d.adauga) from ospatari_drepturi d join ospatari o on o.cod = d.cod_ospatar where o.username = 'ana'"));
+        }
+
+        [Fact]
+        public void J83_MealVoucherTypeIsAddedFromTheTichetesScreen()
+        {
+            var form = Show(new Form_Tichete());
+            var bar = Get<AMSControlEx>(form, "amsControlEx1");
+            var grid = Get<DataGridView>(form, "extendedDataGridView1");
+            Click(bar, "Adaug");
+            Type(grid, ("DENUMIRE", "Ticket Restaurant"), ("VALOARE", 15.5m));
+            Click(bar, "Salvez");
+            Assert.Equal("Ticket Restaurant|15.50", db.Scalar("select denumire || '|' || valoare from tichete where id = 1"));
+        }
+    }
+}
