@@ -1,4 +1,4 @@
-﻿// Stand-in for the maker's ControlLibrary2005 (Datagrids.ExtendedDataGridView): search, footer totals, custom colours, export.
+// Stand-in for the maker's ControlLibrary2005 (Datagrids.ExtendedDataGridView): search, footer totals, custom colours, export.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -95,15 +95,13 @@ namespace ControlLibrary2005.Datagrids
         }
 
         #region custom colours
-        private static readonly System.Drawing.Bitmap blankImage = new System.Drawing.Bitmap(1, 1);
-
         protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
         {
             base.OnCellFormatting(e);
-            // An empty picture shows a blank one, as on Windows (Mono converts null or DBNull to an image and throws).
-            if ((e.Value == null || e.Value is DBNull) && e.ColumnIndex >= 0 && Columns[e.ColumnIndex] is DataGridViewImageColumn)
+            // An empty picture (null, DBNull) shows the cell's null value; Mono would hand it to ImageConverter and throw.
+            if ((e.Value == null || e.Value == DBNull.Value) && e.ColumnIndex >= 0 && Columns[e.ColumnIndex] is DataGridViewImageColumn)
             {
-                e.Value = blankImage;
+                e.Value = e.CellStyle.NullValue as Image;
                 e.FormattingApplied = true;
             }
             if (RequestCustomColor == null || e.RowIndex < 0 || e.RowIndex >= Rows.Count)
