@@ -279,6 +279,17 @@ namespace ControlLibrary2015.Datagrids
             ShowHideScrollBarHelperColumn();
         }
 
+        protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+        {
+            base.OnCellFormatting(e);
+            // An empty picture (null, DBNull) shows the cell's null value; Mono would hand it to ImageConverter and throw.
+            if ((e.Value == null || e.Value == DBNull.Value) && e.ColumnIndex >= 0 && Columns[e.ColumnIndex] is DataGridViewImageColumn)
+            {
+                e.Value = e.CellStyle.NullValue as Image;
+                e.FormattingApplied = true;
+            }
+        }
+
         protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
         {
             base.OnCellValueChanged(e);
