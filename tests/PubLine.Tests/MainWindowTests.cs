@@ -1,0 +1,124 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using BaseLine.Classes;
+using BaseLine.Classes.User_Autentication;
+using PubLine.Classes;
+using PubLine.Forms;
+using Xunit;
+
+namespace PubLine.Tests
+{
+    /// <summary>
+    /// The main window as Program.cs starts it: it signs ADMIN (empty password) in by itself, and
+    /// its menu switches into the restaurant, deliveries and hotel modes and back.
+    /// </summary>
+    public class MainWindowTests : IClassFixture<TestDatabase>, IDisposable
+    {
+        private readonly List<Exception> errors = new List<Exception>();
+        private readonly List<string> messages = new List<string>();
+        private readonly Timer answer = new Timer { Interval = 50 };
+        private readonly bool hotelModule = BaseLine.Properties.Settings.Default.EnableHotelModule;
+        private readonly System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+        private Form_MAIN main;
+
+        private void OnThreadException(object sender, System.Threading.ThreadExceptionEventArgs e) => errors.Add(e.Exception);
+
+        public MainWindowTests(TestDatabase db)
+        {
+            db.UseForProgram();
+            db.Execute("insert into locatii (cod, nume, tip) values (1, 'Salon', 0)");
+            db.Execute("insert into mese (cod, denumire, nr_scaune, cod_locatie) values (1, 'Masa 1', 4, 1)");
+            Application.ThreadException += OnThreadException;
+            answer.Tick += (s, e) =>
+            {
+                foreach (var box in Application.OpenForms.OfType<BaseLine.Forms.Form_MessageBox>().Where(f => f.Visible).ToList())
+                {
+                    messages.Add(string.Join(" ", box.Controls.OfType<Label>().Select(l => l.Text)));
+                    box.DialogResult = DialogResult.OK;
+                }
+            };
+            answer.Start();
+        }
+
+        public void Dispose()
+        {
+            answer.Dispose();
+            main?.Dispose();
+            BaseLine.Properties.Settings.Default.EnableHotelModule = hotelModule;
+            System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            Application.ThreadException -= OnThreadException;
+        }
+
+        private void Wait(Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(30);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            Assert.Empty(errors);
+            Assert.True(done(), string.Join(Environment.NewLine, messages));
+        }
+
+        private T Child<T>() where T : Form => main.MdiChildren.OfType<T>().SingleOrDefault(f => f.Visible);
+
+        private ToolStripItem Item(string name) => Items(main.mainMenuStrip.Items).Single(i => i.Name == name);
+
+        private static IEnumerable<ToolStripItem> Items(ToolStripItemCollection items) =>
+            items.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripMenuItem m ? Items(m.DropDownItems) : Enumerable.Empty<ToolStripItem>()));
+
+        private void Click(string name) => Item(name).PerformClick();
+
+        [Fact]
+        public void StartsSignedInAsAdminAndSwitchesModes()
+        {
+            BaseLine.Properties.Settings.Default.EnableHotelModule = true;
+            // The culture Program.Main gives the program's thread.
+            var ci = new System.Globalization.CultureInfo("ro-RO");
+            ci.NumberFormat.NumberDecimalSeparator = ".";
+            ci.DateTimeFormat.DateSeparator = ".";
+            ci.DateTimeFormat.ShortDatePattern = "dd.MM.yyyy";
+            System.Threading.Thread.CurrentThread.CurrentCulture = ConfigGlobal._currentCI = ci;
+            globalShare.firstStart = true;
+            globalShare.currentUser = null;
+            UserAuthentication.AuthenticationStatus = AuthenticationStatus.LoggedOff;
+            // As Program.Main does.
+            globalShare.customUserAutentication = new UserAutentication();
+            global.frmMain = main = new Form_MAIN();
+            main.Show();
+            // What Form_MAIN's Shown does after the database update (that update writes its marker
+            // files beside the test runner's exe, which is not the program's folder).
+            globalShare.LogOff();
+            Wait(() => UserAuthentication.AuthenticationStatus == AuthenticationStatus.LoggedIn);
+
+            Assert.Same(main, globalShare.MainForm);
+            Assert.Equal("0", globalShare.currentUser.Cod);
+            Assert.Equal(globalShare.currentUser.Denumire, main.toolStripMenuItem_User.Text);
+            Assert.True(main.mainMenuStrip.Visible);
+            Assert.True(Item("toolStripMenuItem_Cazare").Available);
+
+            Click("toolStripMenuItem_ModRestaurant");
+            Wait(() => Child<Form_AlegeMasa>() != null);
+            Assert.Equal(Mode.RESTAURANT, global._currentMode);
+            Assert.False(main.mainMenuStrip.Visible);
+
+            globalShare.StartAdmin();
+            Click("toolStripMenuItem_LivrariLaDomiciliu");
+            Wait(() => Child<Form_Livrari>() != null);
+            Assert.Equal(Mode.LIVRARI, global._currentMode);
+            Assert.Null(Child<Form_AlegeMasa>());
+
+            globalShare.StartAdmin();
+            Click("toolStripMenuItem_Cazare");
+            Wait(() => Child<Form_Cazari>() != null);
+            Assert.Equal(Mode.CAZARE, global._currentMode);
+
+            globalShare.StartAdmin();
+            Assert.Empty(main.MdiChildren);
+            Assert.True(main.mainMenuStrip.Visible);
+        }
+    }
+}
