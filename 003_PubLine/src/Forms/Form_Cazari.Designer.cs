@@ -88,9 +88,6 @@ namespace PubLine.Forms
             this.chk_CheckedOut_Plecari = new System.Windows.Forms.CheckBox();
             this.extendedDataGridView_Rezervari = new ControlLibrary2005.Datagrids.ExtendedDataGridView();
             ((System.ComponentModel.ISupportInitialize)(this.ds_Hotel)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.camereRezervari_LISTA_BindingSource)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.camereRezervari_SOSIRI_BindingSource)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.camereRezervari_PLECARI_BindingSource)).BeginInit();
             this.panel_Filtre.SuspendLayout();
             this.contextMenuStrip_Rapoarte.SuspendLayout();
             this.panel_Info.SuspendLayout();
@@ -114,19 +111,19 @@ namespace PubLine.Forms
             // 
             this.camereRezervari_LISTA_BindingSource.DataMember = "CAMERE_REZERVARI";
             this.camereRezervari_LISTA_BindingSource.DataSource = this.ds_Hotel;
-            this.camereRezervari_LISTA_BindingSource.Sort = "data_sosire";
+            this.camereRezervari_LISTA_BindingSource.Sort = "DATA_SOSIRE";
             // 
             // camereRezervari_SOSIRI_BindingSource
             // 
             this.camereRezervari_SOSIRI_BindingSource.DataMember = "CAMERE_REZERVARI";
             this.camereRezervari_SOSIRI_BindingSource.DataSource = this.ds_Hotel;
-            this.camereRezervari_SOSIRI_BindingSource.Sort = "data_sosire";
+            this.camereRezervari_SOSIRI_BindingSource.Sort = "DATA_SOSIRE";
             // 
             // camereRezervari_PLECARI_BindingSource
             // 
             this.camereRezervari_PLECARI_BindingSource.DataMember = "CAMERE_REZERVARI";
             this.camereRezervari_PLECARI_BindingSource.DataSource = this.ds_Hotel;
-            this.camereRezervari_PLECARI_BindingSource.Sort = "data_plecare";
+            this.camereRezervari_PLECARI_BindingSource.Sort = "DATA_PLECARE";
             // 
             // panel_Filtre
             // 
@@ -839,9 +836,6 @@ namespace PubLine.Forms
             this.Text = "Cazare";
             this.Shown += new System.EventHandler(this.Form_Cazari_Shown);
             ((System.ComponentModel.ISupportInitialize)(this.ds_Hotel)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.camereRezervari_LISTA_BindingSource)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.camereRezervari_SOSIRI_BindingSource)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.camereRezervari_PLECARI_BindingSource)).EndInit();
             this.panel_Filtre.ResumeLayout(false);
             this.panel_Filtre.PerformLayout();
             this.contextMenuStrip_Rapoarte.ResumeLayout(false);
