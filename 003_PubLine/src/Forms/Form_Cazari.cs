@@ -441,8 +441,10 @@ namespace PubLine.Forms
            
 
             Rectangle rec = new Rectangle(0, 0, 0, 0);
-            DataGridViewColumn firstVisibleColumn = extendedDataGridView_Rezervari.Columns.GetFirstColumn(DataGridViewElementStates.Displayed, DataGridViewElementStates.Frozen);
-            DataGridViewColumn lastVisibleColumn = extendedDataGridView_Rezervari.Columns.GetLastColumn(DataGridViewElementStates.Displayed, DataGridViewElementStates.Frozen);
+            // Mono's GetFirstColumn/GetLastColumn do not see the Displayed state: the displayed, unfrozen columns in display order.
+            List<DataGridViewColumn> displayedColumns = extendedDataGridView_Rezervari.Columns.Cast<DataGridViewColumn>().Where(c => c.Displayed && !c.Frozen).OrderBy(c => c.DisplayIndex).ToList();
+            DataGridViewColumn firstVisibleColumn = displayedColumns.FirstOrDefault();
+            DataGridViewColumn lastVisibleColumn = displayedColumns.LastOrDefault();
 
             if (lastVisibleColumn == null || firstVisibleColumn == null)
                 return ;
