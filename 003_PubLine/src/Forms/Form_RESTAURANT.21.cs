@@ -325,7 +325,6 @@ namespace PubLine.Forms
                 cmdInsertLine.Parameters.Add("@valoare", FbDbType.Numeric).Value = rowDetaliuRezervare["valoare"];
                 cmdInsertLine.Parameters.Add("@valoare_tva", FbDbType.Numeric).Value = rowDetaliuRezervare["valoare_tva"];
                 cmdInsertLine.Parameters.Add("@total", FbDbType.Numeric).Value = rowDetaliuRezervare["total"];
-                cmdInsertLine.Parameters.Add("@cont_ven", FbDbType.VarChar).Value = rowDetaliuRezervare["cont_ven"];
                 cmdInsertLine.Parameters.Add("@inf_supl", FbDbType.VarChar).Value = rowDetaliuRezervare["inf_supl"];
                 cmdInsertLine.ExecuteNonQuery();
 

@@ -256,7 +256,6 @@ namespace PubLine.Forms
                 myCommand.Parameters.Add("@valoare", FbDbType.Double).Value = dr["valoare"];
                 myCommand.Parameters.Add("@valoare_tva", FbDbType.Double).Value = dr["valoare_tva"];
                 myCommand.Parameters.Add("@total", FbDbType.Double).Value = dr["total"];
-                myCommand.Parameters.Add("@cont_ven", FbDbType.VarChar).Value = dr["cont_ven"];
                 myCommand.Parameters.Add("@inf_supl", FbDbType.VarChar).Value = dr["inf_supl"];
                 myCommand.Parameters.Add("@total_taxa", FbDbType.Double).Value = dr["total_taxa"];
 
