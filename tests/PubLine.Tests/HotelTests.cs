@@ -1,0 +1,263 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BaseLine.Classes;
+using PubLine.Classes;
+using PubLine.Forms;
+using PubLine.UserControls;
+using Xunit;
+
+namespace PubLine.Tests
+{
+    /// <summary>
+    /// The hotel jobs: the occupancy grid (Form_Cazari) and a reservation opened from its tile in
+    /// Form_RESTAURANT, the way the program joins them, on rooms and a reservation put in with SQL.
+    /// </summary>
+    public class HotelTests : IClassFixture<TestDatabase>, IDisposable
+    {
+        private readonly TestDatabase db;
+        private readonly List<string> mesaje = new List<string>();
+        private readonly Timer raspuns = new Timer { Interval = 100 };
+        private DialogResult raspunsCasuta = DialogResult.Yes;
+        /// <summary>What the timer does with a modal form other than a message box.</summary>
+        private Action<Form> dialog = f => { };
+        private readonly List<Form> forme = new List<Form>();
+
+        public HotelTests(TestDatabase db)
+        {
+            this.db = db;
+            db.UseForProgram();
+            // The culture Program.Main gives the UI thread: the grid's day columns are dd.MM.yyyy.
+            var ro = new System.Globalization.CultureInfo("ro-RO");
+            ro.NumberFormat.NumberDecimalSeparator = ro.NumberFormat.CurrencyDecimalSeparator = ".";
+            ro.DateTimeFormat.DateSeparator = ".";
+            ro.DateTimeFormat.ShortDatePattern = "dd.MM.yyyy";
+            ConfigGlobal._currentCI = ro;
+            System.Threading.Thread.CurrentThread.CurrentCulture = ro;
+            raspuns.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.OfType<BaseLine.Forms.Form_MessageBox>().ToList())
+                {
+                    mesaje.Add(string.Join(" ", box.Controls.Find("label_Message", true).Select(c => c.Text)));
+                    box.DialogResult = raspunsCasuta;
+                }
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !(f is BaseLine.Forms.Form_MessageBox)).ToList())
+                    dialog(f);
+            };
+            raspuns.Start();
+            globalShare.currentUser = new User(TipUser.Administrator) { Cod = "0" };
+            foreach (string table in new[] { "rezervari_incasari", "camere_rezervari_clienti", "camere_rezervari_detalii", "camere_rezervari", "camere_blocate", "tarife", "camere", "camere_tipuri", "locatii", "clienti" })
+                db.Execute("delete from " + table);
+            db.Execute("insert into locatii (cod, nume, tip) values (1, 'Etaj 1', 1)");
+            db.Execute("insert into camere_tipuri (cod, denumire, nr_persoane) values (1, 'Dubla', 2)");
+            db.Execute("insert into camere_tipuri (cod, denumire, nr_persoane) values (2, 'Single', 1)");
+            db.Execute("insert into camere (cod, denumire, cod_tip, cod_locatie) values (101, 'Camera 101', 1, 1)");
+            db.Execute("insert into camere (cod, denumire, cod_tip, cod_locatie) values (102, 'Camera 102', 1, 1)");
+            db.Execute("insert into camere (cod, denumire, cod_tip, cod_locatie) values (201, 'Camera 201', 2, 1)");
+            db.Execute("insert into clienti (cod, denumire, cod_fiscal, analitic) values ('C1', 'Ion Popescu', '1234', '4111.C1')");
+            db.Execute("insert into tarife (cod, cod_tip_camera, denumire, zi, data_i, data_sf, pret_camera, pret_persoana, nr_nopti, cod_articol, denumire_articol, um, cod_pachet_masa, denumire_tip) " +
+                       "values (1, 1, 'Standard dubla', 'Nu conteaza', '2000-01-01', '2100-12-31', 200, 0, 1, '', '', 'NOPTI', 'NN', 'Dubla')");
+            // Reservation 1 in room 101: today noon to the day after tomorrow, no client yet.
+            db.Execute("insert into camere_rezervari (id, id_grup, cod_camera, denumire_camera, cod_ospatar, data_rezervare, data_sosire, data_plecare, cod_client, denumire_client, cont_client, " +
+                       "checked_in, checked_out, b_tiparit, anulat, confirmata) values (1, 0, 101, 'Camera 101', 0, current_timestamp, cast(current_date as timestamp) + 0.5, " +
+                       "cast(current_date as timestamp) + 2.5, '', '', '', 0, 0, 0, 0, 0)");
+        }
+
+        public void Dispose()
+        {
+            raspuns.Dispose();
+            foreach (Form f in forme)
+                f.Dispose();
+        }
+
+        private static object Call(object target, string name, params object[] args)
+        {
+            MethodInfo method = target.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                .First(m => m.Name == name && m.GetParameters().Length == args.Length);
+            try { return method.Invoke(target, args); }
+            catch (TargetInvocationException ex) { throw ex.InnerException; }
+        }
+
+        private static T Field<T>(object target, string name)
+        {
+            for (Type t = target.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null)
+                    return (T)f.GetValue(target);
+            }
+            throw new MissingFieldException(name);
+        }
+
+        private Form_Cazari Grid()
+        {
+            var grid = new Form_Cazari();
+            forme.Add(grid);
+            return grid;
+        }
+
+        /// <summary>Opens the reservation of the tile in Form_RESTAURANT, as a tap on the tile does.</summary>
+        private Form_RESTAURANT Open(int id)
+        {
+            Form_Cazari grid = Grid();
+            VistaButtonRezervare tile = Field<Dictionary<int, VistaButtonRezervare>>(grid, "listaRezervari")[id];
+            var form = new Form_RESTAURANT(tile.Rezervare);
+            forme.Add(form);
+            Call(form, "vistaButton_Rezervare_Click", Current(form), EventArgs.Empty);
+            return form;
+        }
+
+        private static VistaButtonRezervare Current(Form_RESTAURANT form) => Field<VistaButtonRezervare>(form, "btnRezervareCurenta");
+
+        private object Value(string sql) => db.Scalar(sql);
+
+        /// <summary>Adds a stay line through the rate tile and the stay dialog's Accept.</summary>
+        private void AddStay(Form_RESTAURANT form, string adulti)
+        {
+            dialog = f =>
+            {
+                if (f is Form_ModificareDateArticolCazare)
+                {
+                    Field<TextBox>(f, "txt_NrAdulti").Text = adulti;
+                    Call(f, "vistaButton_Accept_Click", null, EventArgs.Empty);
+                }
+            };
+            VistaButtonTarif tile = Field<FlowLayoutPanel>(form, "flowLayoutPanel_TarifeCazare").Controls.OfType<VistaButtonTarif>().First(t => t.Tarif.Denumire == "Standard dubla");
+            Call(form, "vistaButtonTarif_Click", tile, EventArgs.Empty);
+            dialog = f => { };
+        }
+
+        [Fact]
+        public void TheGridHasARowPerRoomAndTheReservationOnItsNights()
+        {
+            Form_Cazari grid = Grid();
+
+            DataTable dt = Field<DataTable>(grid, "dtRezervari");
+            Assert.Equal(new[] { "101", "102", "201" }, dt.Rows.Cast<DataRow>().Select(r => r["cod_camera"].ToString()));
+            DataRow camera = dt.Rows[0];
+            Assert.Equal("1", camera[DateTime.Today.ToString("dd.MM.yyyy")].ToString());
+            Assert.Equal("1", camera[DateTime.Today.AddDays(1).ToString("dd.MM.yyyy")].ToString());
+            Assert.True(Field<Dictionary<int, VistaButtonRezervare>>(grid, "listaRezervari").ContainsKey(1));
+            Assert.Equal("3", Field<Label>(grid, "lbl_TotalCamere").Text.Trim());
+            Assert.Equal("1", Field<Label>(grid, "lbl_TotalSosiriAzi").Text.Trim());
+        }
+
+        [Fact]
+        public void TheRoomTypeFilterKeepsOnlyThatTypesRooms()
+        {
+            Form_Cazari grid = Grid();
+            var tip = Field<ControlLibrary2005.ComboBoxes.MultiColumnComboboxEx>(grid, "multiColumnComboboxEx_TipCamera");
+            tip.SelectedValue = 2;
+            Call(grid, "multiColumnComboboxEx_Etaj_SelectionChangeCommitted", tip, EventArgs.Empty);
+
+            Assert.Equal(new[] { "201" }, Field<DataTable>(grid, "dtRezervari").Rows.Cast<DataRow>().Select(r => r["cod_camera"].ToString()));
+        }
+
+        [Fact]
+        public void AcceptingTheStayDialogSavesTheStayLineAndTheReservationTotal()
+        {
+            Form_RESTAURANT form = Open(1);
+
+            AddStay(form, "2");
+
+            Assert.DoesNotContain(mesaje, m => m.Length > 0);
+            Assert.Equal("T", Value("select tip from camere_rezervari_detalii where id_rezervare = 1").ToString().Trim());
+            Assert.Equal(2, Convert.ToInt32(Value("select nr_adulti from camere_rezervari_detalii where id_rezervare = 1")));
+            // Two nights at 200 a room.
+            Assert.Equal(400m, Convert.ToDecimal(Value("select total from camere_rezervari_detalii where id_rezervare = 1")));
+            Assert.Equal(400m, Convert.ToDecimal(Value("select total from camere_rezervari where id = 1")));
+        }
+
+        [Fact]
+        public void DeletingTheStayLineAfterConfirmationRemovesIt()
+        {
+            Form_RESTAURANT form = Open(1);
+            AddStay(form, "2");
+
+            Call(form, "vistaButton_StergeCazareMic_Click", null, EventArgs.Empty);
+
+            Assert.Contains(mesaje, m => m.Contains("stergeti acest articol"));
+            Assert.Equal(0, Convert.ToInt32(Value("select count(*) from camere_rezervari_detalii where id_rezervare = 1")));
+        }
+
+        [Fact]
+        public void CheckInNeedsTheClientThenMarksTheReservation()
+        {
+            Form_RESTAURANT form = Open(1);
+            AddStay(form, "2");
+
+            Call(form, "vistaButton_CheckIn_Click", null, EventArgs.Empty);
+            Assert.Contains(mesaje, m => m.Contains("inainte sa alegeti clientul"));
+            Assert.Equal(0, Convert.ToInt32(Value("select checked_in from camere_rezervari where id = 1")));
+
+            db.Execute("update camere_rezervari set cod_client = 'C1', denumire_client = 'Ion Popescu', cont_client = '4111.C1' where id = 1");
+            form = Open(1);
+            Call(form, "vistaButton_CheckIn_Click", null, EventArgs.Empty);
+            Assert.Equal(1, Convert.ToInt32(Value("select checked_in from camere_rezervari where id = 1")));
+        }
+
+        [Fact]
+        public void CheckOutIsRefusedWhileTheStayIsUnpaid()
+        {
+            Form_RESTAURANT form = Open(1);
+            AddStay(form, "2");
+            db.Execute("update camere_rezervari set cod_client = 'C1', denumire_client = 'Ion Popescu', checked_in = 1 where id = 1");
+            form = Open(1);
+
+            Call(form, "vistaButton_CheckOut_Click", null, EventArgs.Empty);
+
+            Assert.Contains(mesaje, m => m.Contains("Clientul mai are de plata") && m.Contains("400"));
+            Assert.Equal(0, Convert.ToInt32(Value("select checked_out from camere_rezervari where id = 1")));
+        }
+
+        [Fact]
+        public void ConfirmingTheReservationStoresIt()
+        {
+            Form_RESTAURANT form = Open(1);
+            AddStay(form, "2");
+
+            Call(form, "toolStripMenuItem_RezervareNeconfirmata_Click", Field<ToolStripMenuItem>(form, "toolStripMenuItem_RezervareConfirmata"), EventArgs.Empty);
+
+            Assert.Equal(1, Convert.ToInt32(Value("select confirmata from camere_rezervari where id = 1")));
+        }
+
+        [Fact]
+        public void TheReservationNoteIsSaved()
+        {
+            Form_RESTAURANT form = Open(1);
+            AddStay(form, "2");
+            Field<RichTextBox>(form, "richTextBox_InformatiiSuplimentareCazare").Text = "pat suplimentar";
+
+            Call(form, "vistaButton_AcceptSpecificatii_Click", null, EventArgs.Empty);
+
+            Assert.Equal("pat suplimentar", Value("select inf_supl from camere_rezervari where id = 1").ToString());
+        }
+
+        [Fact]
+        public void CancellingAReservationAfterConfirmationMarksItCancelled()
+        {
+            Form_RESTAURANT form = Open(1);
+            AddStay(form, "2");
+
+            Call(form, "toolStripMenuItem_AnuleazaRezervare_Click", null, EventArgs.Empty);
+
+            Assert.Contains(mesaje, m => m.Contains("ireversibila"));
+            Assert.Equal(1, Convert.ToInt32(Value("select anulat from camere_rezervari where id = 1")));
+        }
+
+        [Fact]
+        public void ACheckedInReservationCannotBeCancelled()
+        {
+            db.Execute("update camere_rezervari set checked_in = 1 where id = 1");
+            Form_RESTAURANT form = Open(1);
+
+            Call(form, "toolStripMenuItem_AnuleazaRezervare_Click", null, EventArgs.Empty);
+
+            Assert.Contains(mesaje, m => m.Contains("Nu puteti anula o rezervare activa"));
+            Assert.Equal(0, Convert.ToInt32(Value("select anulat from camere_rezervari where id = 1")));
+        }
+    }
+}
