@@ -43,16 +43,16 @@ namespace BaseLine.Datasets
                 Columns.Add("valoare", typeof(decimal));
                 Columns.Add("valoare_tva", typeof(decimal));
                 Columns.Add("total", typeof(decimal));
-                Columns.Add("inf_supl", typeof(string));
+                Columns.Add("text_supl", typeof(string));
                 Columns.Add("cont_ven", typeof(string));
             }
 
             public int Count => Rows.Count;
             public facturi_detaliiRow this[int index] => (facturi_detaliiRow)Rows[index];
-            public facturi_detaliiRow Addfacturi_detaliiRow(int id, int id_comanda, string cod_articol, string denumire_articol, string denumire_tip, string cod_gestiune, string denumire_gestiune, int tva, string um, decimal cantitate, decimal pret, decimal pret_tva, decimal valoare, decimal valoare_tva, decimal total, string inf_supl, string cont_ven)
+            public facturi_detaliiRow Addfacturi_detaliiRow(int id, int id_comanda, string cod_articol, string denumire_articol, string denumire_tip, string cod_gestiune, string denumire_gestiune, int tva, string um, decimal cantitate, decimal pret, decimal pret_tva, decimal valoare, decimal valoare_tva, decimal total, string text_supl, string cont_ven)
             {
                 facturi_detaliiRow row = (facturi_detaliiRow)NewRow();
-                row.ItemArray = new object[] { id, id_comanda, cod_articol, denumire_articol, denumire_tip, cod_gestiune, denumire_gestiune, tva, um, cantitate, pret, pret_tva, valoare, valoare_tva, total, inf_supl, cont_ven };
+                row.ItemArray = new object[] { id, id_comanda, cod_articol, denumire_articol, denumire_tip, cod_gestiune, denumire_gestiune, tva, um, cantitate, pret, pret_tva, valoare, valoare_tva, total, text_supl, cont_ven };
                 Rows.Add(row);
                 return row;
             }
@@ -165,7 +165,7 @@ namespace BaseLine.Datasets
             public decimal valoare { get => (decimal)this["valoare"]; set => this["valoare"] = value; }
             public decimal valoare_tva { get => (decimal)this["valoare_tva"]; set => this["valoare_tva"] = value; }
             public decimal total { get => (decimal)this["total"]; set => this["total"] = value; }
-            public string inf_supl { get => (string)this["inf_supl"]; set => this["inf_supl"] = value; }
+            public string text_supl { get => (string)this["text_supl"]; set => this["text_supl"] = value; }
             public string cont_ven { get => (string)this["cont_ven"]; set => this["cont_ven"] = value; }
         }
 
