@@ -38,7 +38,7 @@ namespace BaseLine.Datasets
                 Columns.Add("tva", typeof(int));
                 Columns.Add("um", typeof(string));
                 Columns.Add("cantitate", typeof(decimal));
-                Columns.Add("pret", typeof(decimal));
+                Columns.Add("pret_unitar", typeof(decimal));
                 Columns.Add("pret_tva", typeof(decimal));
                 Columns.Add("valoare", typeof(decimal));
                 Columns.Add("valoare_tva", typeof(decimal));
@@ -160,7 +160,7 @@ namespace BaseLine.Datasets
             public int tva { get => (int)this["tva"]; set => this["tva"] = value; }
             public string um { get => (string)this["um"]; set => this["um"] = value; }
             public decimal cantitate { get => (decimal)this["cantitate"]; set => this["cantitate"] = value; }
-            public decimal pret { get => (decimal)this["pret"]; set => this["pret"] = value; }
+            public decimal pret_unitar { get => (decimal)this["pret_unitar"]; set => this["pret_unitar"] = value; }
             public decimal pret_tva { get => (decimal)this["pret_tva"]; set => this["pret_tva"] = value; }
             public decimal valoare { get => (decimal)this["valoare"]; set => this["valoare"] = value; }
             public decimal valoare_tva { get => (decimal)this["valoare_tva"]; set => this["valoare_tva"] = value; }
