@@ -175,6 +175,10 @@ namespace ControlLibrary2005.UserControls
                 return;
             SetState(AMSGridViewState.Add, AMSGridViewOperation.Add);
             editedRow = binding.AddNew() as DataRowView;
+            // The new row is the grid's current row when the handlers run (Mono's grid follows the
+            // binding position only later).
+            if (dataGrid.CurrentRow == null && binding.Position >= 0 && binding.Position < dataGrid.Rows.Count)
+                dataGrid.CurrentCell = dataGrid.Rows[binding.Position].Cells[dataGrid.Columns.GetFirstColumn(DataGridViewElementStates.Visible)?.Index ?? 0];
             ButtonClickEventArgs e = new ButtonClickEventArgs(AMSGridViewOperation.Add, AMSGridViewState.Add, editedRow);
             GridButtonClick?.Invoke(e);
             if (e.Cancel)
