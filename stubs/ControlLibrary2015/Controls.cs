@@ -173,10 +173,13 @@ namespace ControlLibrary2015.TextBoxes
     /// Rich text box with a placeholder, text alignment, character casing, Enter as Tab, select-all on
     /// entering, and the on-screen keyboard on entering when the program asks for it.
     /// </summary>
-    public class RichTextBoxEx : RichTextBox
+    public class RichTextBoxEx : RichTextBox, ISupportInitialize
     {
         private ContentAlignment _textAlign = ContentAlignment.TopLeft;
         private static Form_VirtualKeyboard _keyboard;
+
+        public void BeginInit() { }
+        public void EndInit() { }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public KeyboardSettings KeyboardSettings { get; } = new KeyboardSettings();

@@ -81,6 +81,8 @@ namespace ControlLibrary2015.Datagrids
 
         public DataGridViewEx()
         {
+            // No designer of this grid sets AllowUserToAddRows: rows are added by the forms' code.
+            AllowUserToAddRows = false;
             _searchTimer.Tick += (s, e) => { _searchTimer.Stop(); _searchText = ""; };
         }
 

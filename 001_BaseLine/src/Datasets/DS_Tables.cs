@@ -110,7 +110,7 @@ namespace BaseLine.Datasets
             public monetarDataTable()
             {
                 TableName = "monetar";
-                Columns.Add("valoare", typeof(decimal));
+                Columns.Add("moneda", typeof(decimal));
                 Columns.Add("descriere", typeof(string));
                 Columns.Add("numar", typeof(int));
                 Columns.Add("suma", typeof(decimal));
@@ -193,7 +193,7 @@ namespace BaseLine.Datasets
         public partial class monetarRow : DataRow
         {
             internal monetarRow(DataRowBuilder builder) : base(builder) { }
-            public decimal valoare { get => (decimal)this["valoare"]; set => this["valoare"] = value; }
+            public decimal moneda { get => (decimal)this["moneda"]; set => this["moneda"] = value; }
             public string descriere { get => (string)this["descriere"]; set => this["descriere"] = value; }
             public decimal suma { get => (decimal)this["suma"]; set => this["suma"] = value; }
             public bool isLocked { get => (bool)this["isLocked"]; set => this["isLocked"] = value; }

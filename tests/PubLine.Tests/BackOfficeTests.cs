@@ -1,0 +1,107 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using BaseLine.Classes;
+using BaseLine.Classes.SAGA;
+using BaseLine.Forms;
+using CashRegisters.Classes.Case;
+using Form_MessageBox = ControlLibrary2015.Forms.Form_MessageBox;
+using FirebirdSql.Data.FirebirdClient;
+using Xunit;
+
+namespace PubLine.Tests
+{
+    /// <summary>
+    /// The back-office screens (jobs 85 to 91) driven as the user does under Xvfb: the form is
+    /// shown with the program pointed at a fresh database, its controls are set, the handlers its
+    /// buttons run are invoked, and the rows, files, register journal or printed report are read
+    /// back. The ADMIN user is signed in; the SAGA firm is a fresh copy of the SAGA stand-in.
+    /// </summary>
+    public class BackOfficeTests : IClassFixture<TestDatabase>, IDisposable
+    {
+        private readonly TestDatabase db;
+        private readonly List<Form> forms = new List<Form>();
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "publine-admin-" + Guid.NewGuid().ToString("N"));
+        private readonly List<string> messages = new List<string>();
+
+        public BackOfficeTests(TestDatabase db)
+        {
+            this.db = db;
+            db.UseForProgram();
+            Directory.CreateDirectory(dir);
+            Environment.SetEnvironmentVariable("PUBLINE_REPORT_OUT", Path.Combine(dir, "Reports"));
+            Form_MessageBox.AutoAnswer = (text, caption, buttons, image) => { messages.Add(text); return DialogResult.Yes; };
+            globalShare.currentUser = new User(TipUser.Administrator) { Cod = "0", UserName = "ADMIN" };
+
+            FbConnection.ClearAllPools();
+            string saga = Path.Combine(TestDatabase.Root, "out", "TestData", "Saga");
+            Directory.CreateDirectory(saga);
+            File.Copy(Path.Combine(TestDatabase.Root, "out", "Saga", "CONT_BAZA.FDB"), Path.Combine(saga, "CONT_BAZA.FDB"), true);
+            ConfigGlobal.Load();
+            globalShare.firmaSaga = new FirmaSAGA("", 1, "127.0.0.1/3060:" + saga);
+        }
+
+        public void Dispose()
+        {
+            foreach (Form form in forms.Concat(Application.OpenForms.Cast<Form>()).Distinct().ToList()) form.Dispose();
+            Form_MessageBox.AutoAnswer = null;
+            Environment.SetEnvironmentVariable("PUBLINE_REPORT_OUT", null);
+            globalShare.CasaMarcat = null;
+            Directory.Delete(dir, true);
+        }
+
+        private T Show<T>(T form) where T : Form
+        {
+            forms.Add(form);
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        private static T Get<T>(object owner, string name)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo field = t.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+                if (field != null) return (T)field.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        /// <summary>Runs a handler of the form as its button does.</summary>
+        private static void Click(object owner, string handler) =>
+            owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, new object[] { owner, EventArgs.Empty });
+
+        /// <summary>Prints the report form the screen opened (its "Tipareste" button) and returns the report text.</summary>
+        private string PrintOpenReport()
+        {
+            Form_Raport raport = Application.OpenForms.OfType<Form_Raport>().Last();
+            forms.Add(raport);
+            Click(raport, "btn_Print_Click");
+            return File.ReadAllText(Directory.GetFiles(Path.Combine(dir, "Reports")).Single());
+        }
+
+        [Fact]
+        public void J88_CashCountSheetSplitsTheDaysTakingsAndPrints()
+        {
+            db.Execute("insert into comenzi_incasari (id, id_comanda, data, mod_plata, valoare) values (1, 1, current_date + time '00:00:01', 'NUMERAR', 237.50)");
+            db.Execute("insert into rezervari_incasari (id, id_rezervare, data, mod_plata, valoare) values (1, 1, current_date + time '00:00:01', 'NUMERAR', 100)");
+
+            var form = Show(new Form_Monetar());
+            Get<Control>(form, "txt_NrDocument").Text = "M7";
+            Click(form, "btn_Tipareste_Click");
+
+            Assert.Equal(337.50m, form.TotalZi);
+            Assert.Equal(337.50m, Get<BaseLine.Datasets.DS_Tables>(form, "ds_Tables").monetar.Sum(r => r.suma));
+            string report = PrintOpenReport();
+            Assert.Contains("Raport_Monetar", report);
+            Assert.Contains("nr_document: M7", report);
+            Assert.Empty(messages);
+        }
+    }
+}
