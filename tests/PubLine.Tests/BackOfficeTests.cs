@@ -103,5 +103,36 @@ namespace PubLine.Tests
             Assert.Contains("nr_document: M7", report);
             Assert.Empty(messages);
         }
+
+        [Fact]
+        public void J89_RegisterPrintsXAndZReportsAndMovesCashThroughTheVendorProgram()
+        {
+            string folder = Path.Combine(dir, "Bonuri"), journal = Path.Combine(dir, "journal.txt");
+            BaseCashRegister.LoadSettings();
+            var register = BaseCashRegister.CashRegisters.Single(r => r.ClassName == "DatecsPrinter");
+            register.RezidentMode = true;
+            register.Cale = folder;
+            globalShare.CasaMarcat = register;
+            var vendor = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(TestDatabase.Root, "out", "Stubs", "FiscalRegister.exe") + "\" --folder \"" + folder + "\" --journal \"" + journal + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
+            try
+            {
+                var form = Show(new Form_OperatiiCasaMarcat());
+                Click(form, "vistaButton_ExecutaRaportX_Click");
+                Click(form, "vistaButton_TiparesteRaportZ_Click");
+                Get<Control>(form, "txt_CashIn").Text = "12.50";
+                Click(form, "vistaButton_ExecutaSumaIn_Click");
+                Get<Control>(form, "txt_CashOut").Text = "7.5";
+                Click(form, "vistaButton_ExecutaSumaOut_Click");
+
+                for (int i = 0; i < 100 && (!File.Exists(journal) || File.ReadAllLines(journal).Length < 4); i++) Thread.Sleep(100);
+                Assert.Equal(new[] { "X REPORT", "Z REPORT", "CASH IN 12.50", "CASH OUT 7.50" }, File.ReadAllLines(journal).Select(l => l.Substring(l.IndexOf("] ") + 2)));
+                Assert.False(Get<Control>(form, "vistaButton_ExecutaRaportZ").Enabled);
+                Assert.Empty(messages);
+            }
+            finally
+            {
+                vendor.Kill();
+            }
+        }
     }
 }
