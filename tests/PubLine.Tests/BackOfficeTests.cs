@@ -28,6 +28,7 @@ namespace PubLine.Tests
         private readonly List<Form> forms = new List<Form>();
         private readonly string dir = Path.Combine(Path.GetTempPath(), "publine-admin-" + Guid.NewGuid().ToString("N"));
         private readonly List<string> messages = new List<string>();
+        private readonly System.Windows.Forms.Timer boxCloser = new System.Windows.Forms.Timer { Interval = 200 };
 
         public BackOfficeTests(TestDatabase db)
         {
@@ -36,6 +37,16 @@ namespace PubLine.Tests
             Directory.CreateDirectory(dir);
             Environment.SetEnvironmentVariable("PUBLINE_REPORT_OUT", Path.Combine(dir, "Reports"));
             Form_MessageBox.AutoAnswer = (text, caption, buttons, image) => { messages.Add(text); return DialogResult.Yes; };
+            // The project's own message box (errors of the register screens) is read and closed.
+            boxCloser.Tick += (s, e) =>
+            {
+                foreach (var box in Application.OpenForms.OfType<BaseLine.Forms.Form_MessageBox>().ToList())
+                {
+                    messages.Add(Get<Label>(box, "label_Message").Text);
+                    box.Close();
+                }
+            };
+            boxCloser.Start();
             globalShare.currentUser = new User(TipUser.Administrator) { Cod = "0", UserName = "ADMIN" };
 
             FbConnection.ClearAllPools();
@@ -48,6 +59,7 @@ namespace PubLine.Tests
 
         public void Dispose()
         {
+            boxCloser.Dispose();
             foreach (Form form in forms.Concat(Application.OpenForms.Cast<Form>()).Distinct().ToList()) form.Dispose();
             Form_MessageBox.AutoAnswer = null;
             Environment.SetEnvironmentVariable("PUBLINE_REPORT_OUT", null);
@@ -89,8 +101,8 @@ namespace PubLine.Tests
         [Fact]
         public void J88_CashCountSheetSplitsTheDaysTakingsAndPrints()
         {
-            db.Execute("insert into comenzi_incasari (id, id_comanda, data, mod_plata, valoare) values (1, 1, current_date + time '00:00:01', 'NUMERAR', 237.50)");
-            db.Execute("insert into rezervari_incasari (id, id_rezervare, data, mod_plata, valoare) values (1, 1, current_date + time '00:00:01', 'NUMERAR', 100)");
+            db.Execute("insert into comenzi_incasari (id, id_comanda, data, mod_plata, valoare) values (881, 881, current_date + time '00:00:01', 'NUMERAR', 237.50)");
+            db.Execute("insert into rezervari_incasari (id, id_rezervare, data, mod_plata, valoare) values (881, 881, current_date + time '00:00:01', 'NUMERAR', 100)");
 
             var form = Show(new Form_Monetar());
             Get<Control>(form, "txt_NrDocument").Text = "M7";
@@ -108,6 +120,7 @@ namespace PubLine.Tests
         public void J89_RegisterPrintsXAndZReportsAndMovesCashThroughTheVendorProgram()
         {
             string folder = Path.Combine(dir, "Bonuri"), journal = Path.Combine(dir, "journal.txt");
+            Directory.CreateDirectory(folder);
             BaseCashRegister.LoadSettings();
             var register = BaseCashRegister.CashRegisters.Single(r => r.ClassName == "DatecsPrinter");
             register.RezidentMode = true;
@@ -132,6 +145,41 @@ namespace PubLine.Tests
             finally
             {
                 vendor.Kill();
+            }
+        }
+
+        [Fact]
+        public void J85_ConfigurationSavesTheConfigRowTheRegisterAndTheScale()
+        {
+            string settingsFile = Path.Combine(Application.StartupPath, "..", "Settings", Environment.MachineName, "setari_case.xml");
+            BaseCashRegister.LoadSettings();
+            try
+            {
+                var form = Show(new Form_Configurare());
+                var campuri = Get<Dictionary<string, Control>>(form, "_campuriConfig");
+                campuri["SERIE_FACTURI"].Text = "PLF";
+                ((CheckBox)campuri["ENABLE_SOUNDS"]).Checked = false;
+                var casa = Get<ComboBox>(form, "cbo_CasaMarcat");
+                casa.SelectedItem = BaseCashRegister.CashRegisters.Single(r => r.ClassName == "DatecsPrinter");
+                Get<Control>(form, "txt_Cale").Text = Path.Combine(dir, "Bonuri");
+                Get<Control>(form, "txt_NumarCasa").Text = "3";
+                Get<ComboBox>(form, "cbo_Cantar").SelectedValue = "CAS";
+                Click(form, "vistaButton_Accept_Click");
+
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                Assert.Equal("PLF|0", db.Scalar("select serie_facturi || '|' || enable_sounds from config where id = 1"));
+                Assert.Equal("PLF", ConfigGlobal.serieFacturi);
+                BaseCashRegister.LoadSettings();
+                Assert.Equal("DatecsPrinter", globalShare.CasaMarcat.ClassName);
+                Assert.Equal(Path.Combine(dir, "Bonuri"), globalShare.CasaMarcat.Cale);
+                Assert.Equal("3", globalShare.CasaMarcat.NumarCasa);
+                Assert.Equal("CAS", globalShare.CantarElectronic.CodCantar);
+            }
+            finally
+            {
+                File.Delete(settingsFile);
+                BaseCashRegister.LoadSettings();
+                BaseLine.Properties.Settings.Default.CasaMarcat = BaseLine.Properties.Settings.Default.CantarElectronic = "";
             }
         }
     }

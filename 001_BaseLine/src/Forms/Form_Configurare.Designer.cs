@@ -52,6 +52,8 @@ namespace BaseLine.Forms
             this.txt_IPCantar = new System.Windows.Forms.TextBox();
             this.lbl_CaleDriverCantar = new System.Windows.Forms.Label();
             this.txt_CaleDriverCantar = new System.Windows.Forms.TextBox();
+            this.lbl_Cantar = new System.Windows.Forms.Label();
+            this.cbo_Cantar = new System.Windows.Forms.ComboBox();
             this.lbl_DataBaseServer = new System.Windows.Forms.Label();
             this.txt_DataBaseServer = new System.Windows.Forms.TextBox();
             this.lbl_DataBasePath = new System.Windows.Forms.Label();
@@ -131,6 +133,8 @@ namespace BaseLine.Forms
             this.tabPage_Imprimante.Controls.Add(this.txt_IPCantar);
             this.tabPage_Imprimante.Controls.Add(this.lbl_CaleDriverCantar);
             this.tabPage_Imprimante.Controls.Add(this.txt_CaleDriverCantar);
+            this.tabPage_Imprimante.Controls.Add(this.lbl_Cantar);
+            this.tabPage_Imprimante.Controls.Add(this.cbo_Cantar);
             this.tabPage_Imprimante.Text = "Imprimante si cantar";
             this.tabPage_Imprimante.UseVisualStyleBackColor = true;
             this.tabPage_Imprimante.Location = new System.Drawing.Point(4, 22);
@@ -354,6 +358,20 @@ namespace BaseLine.Forms
             this.txt_CaleDriverCantar.Size = new System.Drawing.Size(400, 20);
             this.txt_CaleDriverCantar.Name = "txt_CaleDriverCantar";
             // 
+            // lbl_Cantar
+            // 
+            this.lbl_Cantar.Text = "Cantar electronic";
+            this.lbl_Cantar.Location = new System.Drawing.Point(10, 158);
+            this.lbl_Cantar.Size = new System.Drawing.Size(130, 20);
+            this.lbl_Cantar.Name = "lbl_Cantar";
+            // 
+            // cbo_Cantar
+            // 
+            this.cbo_Cantar.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbo_Cantar.Location = new System.Drawing.Point(150, 154);
+            this.cbo_Cantar.Size = new System.Drawing.Size(400, 21);
+            this.cbo_Cantar.Name = "cbo_Cantar";
+            // 
             // lbl_DataBaseServer
             // 
             this.lbl_DataBaseServer.Text = "Server";
@@ -461,6 +479,8 @@ namespace BaseLine.Forms
         private System.Windows.Forms.TextBox txt_IPCantar;
         private System.Windows.Forms.Label lbl_CaleDriverCantar;
         private System.Windows.Forms.TextBox txt_CaleDriverCantar;
+        private System.Windows.Forms.Label lbl_Cantar;
+        private System.Windows.Forms.ComboBox cbo_Cantar;
         private System.Windows.Forms.Label lbl_DataBaseServer;
         private System.Windows.Forms.TextBox txt_DataBaseServer;
         private System.Windows.Forms.Label lbl_DataBasePath;

@@ -56,6 +56,10 @@ namespace BaseLine.Forms
             try
             {
                 IncarcaConfig();
+                cbo_Cantar.DisplayMember = "NumeCantar";
+                cbo_Cantar.ValueMember = "CodCantar";
+                cbo_Cantar.DataSource = Classes.Cantare.ElectronicScale.ElectronicScales;
+                cbo_Cantar.SelectedValue = setari.CantarElectronic ?? string.Empty;
             }
             catch (Exception ex)
             {
@@ -184,6 +188,8 @@ namespace BaseLine.Forms
             setari.ImprimantaImplicita_FacturaCustom = cbo_ImprimantaFacturaCustom.Text;
             setari.IP_ElectronicScale = txt_IPCantar.Text.Trim();
             setari.CaleDriverElectronicScale = txt_CaleDriverCantar.Text.Trim();
+            if (cbo_Cantar.SelectedValue != null) setari.CantarElectronic = cbo_Cantar.SelectedValue.ToString();
+            if (cbo_CasaMarcat.SelectedItem is BaseCashRegister casaAleasa) setari.CasaMarcat = casaAleasa.ClassName;
             setari.Save();
 
             BaseCashRegister casa = cbo_CasaMarcat.SelectedItem as BaseCashRegister;
