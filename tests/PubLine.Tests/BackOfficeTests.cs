@@ -182,5 +182,24 @@ namespace PubLine.Tests
                 BaseLine.Properties.Settings.Default.CasaMarcat = BaseLine.Properties.Settings.Default.CantarElectronic = "";
             }
         }
+
+        [Fact]
+        public void J86_SalesSituationPrintsTheArticlesOfThePeriod()
+        {
+            db.Execute("insert into comenzi (id, nr_comanda, data_comanda, stare_comanda, cod_masa, cod_ospatar, total) values (861, 17, dateadd(-2 hour to current_timestamp), 'I', 1, 0, 45)");
+            db.Execute("insert into comenzi_detalii (id, id_comanda, cod_gestiune, denumire_gestiune, cod_articol, denumire_articol, um, tva, cantitate, pret, total, anulat) values (8611, 861, '0001', 'BAR', 'A1', 'Cafea', 'buc', 9, 2, 7.5, 15, 0)");
+            db.Execute("insert into comenzi_detalii (id, id_comanda, cod_gestiune, denumire_gestiune, cod_articol, denumire_articol, um, tva, cantitate, pret, total, anulat) values (8612, 861, '0002', 'BUCATARIE', 'P1', 'Pizza', 'buc', 9, 1, 30, 30, 0)");
+            db.Execute("insert into comenzi_detalii (id, id_comanda, cod_gestiune, denumire_gestiune, cod_articol, denumire_articol, um, tva, cantitate, pret, total, anulat) values (8613, 861, '0002', 'BUCATARIE', 'P2', 'Paste anulate', 'buc', 9, 1, 25, 25, 1)");
+
+            var form = Show(new PubLine.Forms.Form_SituatieComenzi());
+            Click(form, "toolStripMenuItem_SituatieComenziCumulataPeArticole_Click");
+
+            string report = PrintOpenReport();
+            Assert.Contains("Raport_SituatieComenziCumulataPeArticole_Extins", report);
+            Assert.Contains("Cafea", report);
+            Assert.Contains("Pizza", report);
+            Assert.DoesNotContain("Paste anulate", report);
+            Assert.Empty(messages);
+        }
     }
 }

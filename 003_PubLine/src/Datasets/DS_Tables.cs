@@ -129,6 +129,16 @@ namespace PubLine.Datasets
             public situatie_incasari_detaliataDataTable()
             {
                 TableName = "situatie_incasari_detaliata";
+                // The columns of IncarcaSituatieIncasari, which the grid's footer filters read before the first load.
+                Columns.Add("locatie", typeof(string));
+                Columns.Add("nr_document", typeof(int));
+                Columns.Add("denumire_unitate", typeof(string));
+                Columns.Add("data_document", typeof(DateTime));
+                Columns.Add("nume_ospatar", typeof(string));
+                Columns.Add("data_incasare", typeof(DateTime));
+                Columns.Add("mod_plata", typeof(string));
+                Columns.Add("valoare", typeof(decimal));
+                Columns.Add("denumire_client", typeof(string));
             }
 
             public int Count => Rows.Count;
