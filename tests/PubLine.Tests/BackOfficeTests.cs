@@ -201,5 +201,16 @@ namespace PubLine.Tests
             Assert.DoesNotContain("Paste anulate", report);
             Assert.Empty(messages);
         }
+
+        [Fact]
+        public void J90_ClientSynchronisationBringsTheSagaClients()
+        {
+            var form = Show(new Form_Terti());
+            Click(form, "toolStripButton_SincronizareClienti_Click");
+
+            Assert.True(messages.Count == 0, string.Join("\n", messages));
+            Assert.Equal("EXEMPLU DISTRIBUTIE SRL|RO87654321|4111.00002", db.Scalar("select denumire || '|' || cod_fiscal || '|' || analitic from clienti where cod = '00002'"));
+            Assert.Equal(2, Convert.ToInt32(db.Scalar("select count(*) from clienti where cod in ('00001', '00002')")));
+        }
     }
 }
