@@ -49,13 +49,19 @@ namespace PubLine.Tests
             boxCloser.Start();
             globalShare.currentUser = new User(TipUser.Administrator) { Cod = "0", UserName = "ADMIN" };
 
-            FbConnection.ClearAllPools();
-            string saga = Path.Combine(TestDatabase.Root, "out", "TestData", "Saga");
-            Directory.CreateDirectory(saga);
-            File.Copy(Path.Combine(TestDatabase.Root, "out", "Saga", "CONT_BAZA.FDB"), Path.Combine(saga, "CONT_BAZA.FDB"), true);
             ConfigGlobal.Load();
-            globalShare.firmaSaga = new FirmaSAGA("", 1, "127.0.0.1/3060:" + saga);
+            globalShare.firmaSaga = new FirmaSAGA("", 1, "127.0.0.1/3060:" + saga.Value);
         }
+
+        /// <summary>A copy of the SAGA stand-in, made once: the server keeps a security database open after use.</summary>
+        private static readonly Lazy<string> saga = new Lazy<string>(() =>
+        {
+            FbConnection.ClearAllPools();
+            string folder = Path.Combine(TestDatabase.Root, "out", "TestData", "Saga");
+            Directory.CreateDirectory(folder);
+            File.Copy(Path.Combine(TestDatabase.Root, "out", "Saga", "CONT_BAZA.FDB"), Path.Combine(folder, "CONT_BAZA.FDB"), true);
+            return folder;
+        });
 
         public void Dispose()
         {
@@ -101,10 +107,13 @@ namespace PubLine.Tests
         [Fact]
         public void J88_CashCountSheetSplitsTheDaysTakingsAndPrints()
         {
-            db.Execute("insert into comenzi_incasari (id, id_comanda, data, mod_plata, valoare) values (881, 881, current_date + time '00:00:01', 'NUMERAR', 237.50)");
-            db.Execute("insert into rezervari_incasari (id, id_rezervare, data, mod_plata, valoare) values (881, 881, current_date + time '00:00:01', 'NUMERAR', 100)");
+            DateTime ziua = DateTime.Today.AddDays(-3);
+            db.Execute("insert into comenzi_incasari (id, id_comanda, data, mod_plata, valoare) values (881, 881, current_date - 3 + time '10:00:00', 'NUMERAR', 237.50)");
+            db.Execute("insert into rezervari_incasari (id, id_rezervare, data, mod_plata, valoare) values (881, 881, current_date - 3 + time '11:00:00', 'NUMERAR', 100)");
+            db.Execute("insert into comenzi_incasari (id, id_comanda, data, mod_plata, valoare) values (882, 882, current_date - 2 + time '10:00:00', 'NUMERAR', 50)");
 
             var form = Show(new Form_Monetar());
+            ((ControlLibrary2015.DateTimePickers.DateTimePickerCustom)Get<Control>(form, "dateTimePickerCustom_Data")).SelectedDate = ziua.AddHours(23);
             Get<Control>(form, "txt_NrDocument").Text = "M7";
             Click(form, "btn_Tipareste_Click");
 
@@ -211,6 +220,26 @@ namespace PubLine.Tests
             Assert.True(messages.Count == 0, string.Join("\n", messages));
             Assert.Equal("EXEMPLU DISTRIBUTIE SRL|RO87654321|4111.00002", db.Scalar("select denumire || '|' || cod_fiscal || '|' || analitic from clienti where cod = '00002'"));
             Assert.Equal(2, Convert.ToInt32(db.Scalar("select count(*) from clienti where cod in ('00001', '00002')")));
+        }
+
+        [Fact]
+        public void J87_SalesScreenGroupsTheDaysOrdersIntoInvoicesAndTransfersOnlyFromTheServer()
+        {
+            db.Execute("insert into comenzi (id, nr_comanda, data_comanda, stare_comanda, cod_masa, cod_ospatar, cod_client, denumire_client, cont_client, tip_doc, valoare, valoare_tva, total) " +
+                       "values (871, 18, current_timestamp, 'I', 1, 0, '00002', 'EXEMPLU DISTRIBUTIE SRL', '4111.00002', 'F', 41.28, 3.72, 45)");
+            db.Execute("update or insert into clienti (cod, denumire, cod_fiscal, analitic) values ('00002', 'EXEMPLU DISTRIBUTIE SRL', 'RO87654321', '4111.00002') matching (cod)");
+            db.Execute("insert into comenzi_detalii (id, id_comanda, cod_gestiune, denumire_gestiune, cod_articol, denumire_articol, denumire_tip, um, tva, cantitate, pret, pret_tva, valoare, valoare_tva, total, cont_ven, cont_che, anulat) " +
+                       "values (8711, 871, '0001', 'BAR', '00001', 'Cafea', 'Marfa', 'buc', 9, 6, 6.88, 7.5, 41.28, 3.72, 45, '707', '607', 0)");
+            db.Execute("insert into comenzi_incasari (id, id_comanda, data, mod_plata, valoare) values (871, 871, current_timestamp, 'CARD', 45)");
+
+            var form = Show(new Form_Vanzari());
+            var facturi = Get<System.Collections.IEnumerable>(form, "facturi").Cast<FacturaSAGA>().ToList();
+            Assert.True(facturi.Count == 1, string.Join("\n", messages));
+            Assert.Equal("00002|45.00", facturi[0].CodClient + "|" + facturi[0].Total.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+
+            Click(form, "vistaButton_TransferDate_Click");
+            Assert.Equal(new[] { "Datele pot fi transferate numai de pe server." }, messages);
+            Assert.Equal("", db.Scalar("select nr_factura from comenzi where id = 871"));
         }
     }
 }

@@ -24,6 +24,7 @@ namespace BaseLine.Datasets
             {
                 TableName = "CAMERE_REZERVARI";
                 Columns.Add("ID", typeof(int));
+                Columns.Add("ANULAT", typeof(short)); // the footer totals of Form_Vanzari filter on it before the first load
             }
 
             public int Count => Rows.Count;

@@ -114,8 +114,8 @@ namespace BaseLine.Forms
 		private void ShowIesiriDetalii()
 		{
 			extendedDataGridView_IesiriDetalii.DataSource = null;
-			// Guards against reading Current on an empty list or with no selection.
-			if (facturi.Count > 0 && facturiBindingSource.Position >= 0)
+			// Guards against reading Current on a missing or empty list or with no selection.
+			if (facturi?.Count > 0 && facturiBindingSource.Position >= 0)
 			{
 				FacturaSAGA factura = facturiBindingSource.Current as FacturaSAGA;
 				facturiDetaliiBindingSource.DataSource = factura.Articole;

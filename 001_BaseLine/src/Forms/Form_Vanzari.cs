@@ -27,7 +27,7 @@ namespace BaseLine.Forms
     public partial class Form_Vanzari : ControlLibrary2015.Forms.Form_BaseEx
     {
         private List<string> _errors = new List<string>();
-        private SortableBindingList<FacturaSAGA> facturi;
+        private SortableBindingList<FacturaSAGA> facturi = new SortableBindingList<FacturaSAGA>();
         private int percentageDone = 0;
         private System.Data.DataTable dtFacturiGenerate;
         private BindingSource bsFacturiGenerate;
@@ -282,6 +282,8 @@ namespace BaseLine.Forms
             // The invoice grid is bound through facturiBindingSource, and facturi is its data
             // source.
             facturiBindingSource.DataSource = facturi;
+            // Set here, once the list can sort, and with the property's own case: Mono's BindingSource refuses both.
+            facturiBindingSource.Sort = "Data asc";
             extendedDataGridView_Iesiri.DataSource = facturiBindingSource;
 
             // The flag is true only while the default period is set, so a handler that reads it

@@ -404,7 +404,6 @@ namespace BaseLine.Forms
 
             #region facturiBindingSource
 
-            this.facturiBindingSource.Sort = "data asc";
             this.facturiBindingSource.PositionChanged += new System.EventHandler(this.facturiBindingSource_PositionChanged);
 
             #endregion
