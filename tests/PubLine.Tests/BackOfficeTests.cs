@@ -228,8 +228,8 @@ namespace PubLine.Tests
             db.Execute("insert into comenzi (id, nr_comanda, data_comanda, stare_comanda, cod_masa, cod_ospatar, cod_client, denumire_client, cont_client, tip_doc, valoare, valoare_tva, total) " +
                        "values (871, 18, current_timestamp, 'I', 1, 0, '00002', 'EXEMPLU DISTRIBUTIE SRL', '4111.00002', 'F', 41.28, 3.72, 45)");
             db.Execute("update or insert into clienti (cod, denumire, cod_fiscal, analitic) values ('00002', 'EXEMPLU DISTRIBUTIE SRL', 'RO87654321', '4111.00002') matching (cod)");
-            db.Execute("insert into comenzi_detalii (id, id_comanda, cod_gestiune, denumire_gestiune, cod_articol, denumire_articol, denumire_tip, um, tva, cantitate, pret, pret_tva, valoare, valoare_tva, total, cont_ven, cont_che, anulat) " +
-                       "values (8711, 871, '0001', 'BAR', '00001', 'Cafea', 'Marfa', 'buc', 9, 6, 6.88, 7.5, 41.28, 3.72, 45, '707', '607', 0)");
+            db.Execute("insert into comenzi_detalii (id, id_comanda, cod_gestiune, denumire_gestiune, cod_articol, denumire_articol, denumire_tip, um, tva, cantitate, pret, pret_tva, valoare, valoare_tva, total, cont_ven, cont_che, categorie, anulat) " +
+                       "values (8711, 871, '0001', 'BAR', '00001', 'Cafea', 'Marfa', 'buc', 9, 6, 6.88, 7.5, 41.28, 3.72, 45, '707', '607', '', 0)");
             db.Execute("insert into comenzi_incasari (id, id_comanda, data, mod_plata, valoare) values (871, 871, current_timestamp, 'CARD', 45)");
 
             var form = Show(new Form_Vanzari());

@@ -343,15 +343,15 @@ namespace BaseLine.Forms
                 facturiBindingSource.ResumeBinding();
 
                 // The same assignment is repeated once if the first throws; a second failure
-                // propagates. OrderBy is lazy, so the grid gets a date-ordered view rather than
-                // the sortable list itself.
+                // propagates. The grid gets a date-ordered copy rather than the sortable list
+                // itself (a list: Mono's BindingSource resets the enumerator it is given).
                 try
                 {
-                    facturiBindingSource.DataSource = facturi.OrderBy(f => f.Data);
+                    facturiBindingSource.DataSource = facturi.OrderBy(f => f.Data).ToList();
                 }
                 catch
                 {
-                    facturiBindingSource.DataSource = facturi.OrderBy(f => f.Data);
+                    facturiBindingSource.DataSource = facturi.OrderBy(f => f.Data).ToList();
                 }
 
                 facturiBindingSource.ResetBindings(false);
