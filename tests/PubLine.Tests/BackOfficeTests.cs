@@ -235,11 +235,44 @@ namespace PubLine.Tests
             var form = Show(new Form_Vanzari());
             var facturi = Get<System.Collections.IEnumerable>(form, "facturi").Cast<FacturaSAGA>().ToList();
             Assert.True(facturi.Count == 1, string.Join("\n", messages));
+            Assert.Equal(1, Get<BindingSource>(form, "facturiBindingSource").Count);
             Assert.Equal("00002|45.00", facturi[0].CodClient + "|" + facturi[0].Total.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
 
             Click(form, "vistaButton_TransferDate_Click");
             Assert.Equal(new[] { "Datele pot fi transferate numai de pe server." }, messages);
             Assert.Equal("", db.Scalar("select nr_factura from comenzi where id = 871"));
+        }
+
+        [Fact]
+        public void J91_AboutShowsTheServerAndTheDatabaseToTheAdministrator()
+        {
+            var form = Show(new Form_Despre(new System.Drawing.Bitmap(10, 10)));
+
+            Assert.Equal("127.0.0.1", Get<Label>(form, "lbl_ServerConnection").Text);
+            Assert.EndsWith("Data\\data.fdb", Get<Label>(form, "lbl_Database").Text);
+            Assert.Contains("Firebird 3", Get<Label>(form, "lbl_ServerVersion").Text);
+        }
+
+        [Fact]
+        public void J91_OldOrdersAreDeletedOnlyAfterTodaysBackup()
+        {
+            db.Execute("insert into comenzi (id, nr_comanda, data_comanda, stare_comanda, cod_masa, cod_ospatar, total) values (911, 19, current_timestamp, 'A', 1, 0, 0)");
+            db.Execute("insert into comenzi_detalii (id, id_comanda, cod_articol, denumire_articol, denumire_tip, cont_ven, cont_che, categorie, cantitate, anulat) values (9111, 911, 'A1', 'Cafea', 'Marfa', '707', '607', '', 1, 1)");
+            string backup = Path.Combine(TestDatabase.Root, "out", "Backup");
+            var form = Show(new Form_Vanzari());
+            var comanda = Get<BindingSource>(form, "bs_Comenzi").Cast<System.Data.DataRowView>().Single(r => (int)r["id"] == 911);
+            comanda["use"] = true;
+
+            if (Directory.Exists(backup)) foreach (string f in Directory.GetFiles(backup, "data_*")) File.Delete(f);
+            Click(form, "toolStripButton_StergeComenzi_Click");
+            Assert.Contains("Salvati baza de date inainte de a sterge informatii.", messages);
+            Assert.Equal(1, Convert.ToInt32(db.Scalar("select count(*) from comenzi where id = 911")));
+
+            Directory.CreateDirectory(backup);
+            File.WriteAllText(Path.Combine(backup, "data_" + DateTime.Now.ToString("dd.MM.yyyy") + ".fbk"), "");
+            Click(form, "toolStripButton_StergeComenzi_Click");
+            Assert.Equal(0, Convert.ToInt32(db.Scalar("select count(*) from comenzi where id = 911")));
+            Assert.Equal(0, Convert.ToInt32(db.Scalar("select count(*) from comenzi_detalii where id_comanda = 911")));
         }
     }
 }

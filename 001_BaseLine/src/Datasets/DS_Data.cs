@@ -415,6 +415,7 @@ namespace BaseLine.Datasets
                 Columns.Add("DATA_COMANDA", typeof(System.DateTime));
                 Columns.Add("VALOARE", typeof(decimal));
                 Columns.Add("VALOARE_TVA", typeof(decimal));
+                Columns.Add("use", typeof(bool)).DefaultValue = false; // the tick of Form_Vanzari's order grid
             }
 
             public int Count => Rows.Count;

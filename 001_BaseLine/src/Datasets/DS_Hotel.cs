@@ -25,6 +25,7 @@ namespace BaseLine.Datasets
                 TableName = "CAMERE_REZERVARI";
                 Columns.Add("ID", typeof(int));
                 Columns.Add("ANULAT", typeof(short)); // the footer totals of Form_Vanzari filter on it before the first load
+                Columns.Add("use", typeof(bool)).DefaultValue = false; // the tick of Form_Vanzari's booking grid
             }
 
             public int Count => Rows.Count;
