@@ -10,6 +10,9 @@
 //   /api/v20220822/Firme/{UploadFirma,BackupDatabase,RestoreDatabase,GetBackupList,DownloadBackup}
 //   POST /api/v20220822/Bilant/ActualizeazaFormule?tipEntitate&lunaAN&lunaBilant&isSituatieIntermediara
 //   GET /cloud_ip.php, /cloud_ip_test.php -> the address this server listens on
+//   POST /GetLatestVersionPosLine.php (program=P|M&versiuneCurenta=a.b.c.d) -> the published versions
+//     newer than the caller's, as a DataSet in XML, from <folder>/versiuni.txt (one a line:
+//     program|version|date|description); none when the file is missing
 // Headers X-Saga-Custom-Operation-Token and X-Saga-Cod-Fiscal are checked; answers are snake_case
 // JSON ({"success":..,"message":..,"error_details":[..],"data":..}), downloads are sent as files.
 // Plain HTTP/1.1 over a socket, one request per connection: Mono's client sends a POST without a
@@ -129,6 +132,18 @@ namespace CloudApi
             if (path == "/cloud_ip.php" || path == "/cloud_ip_test.php")
             {
                 Send(response, 200, "127.0.0.1", "text/plain");
+                return;
+            }
+            if (path == "/GetLatestVersionPosLine.php")
+            {
+                var form = HttpUtility.ParseQueryString(Encoding.GetEncoding(1252).GetString(request.Body));
+                Version.TryParse(form["versiuneCurenta"], out Version current);
+                string file = Path.Combine(dataFolder, "versiuni.txt");
+                var xml = new StringBuilder("<NewDataSet>");
+                foreach (string[] v in (File.Exists(file) ? File.ReadAllLines(file) : new string[0]).Select(l => l.Split('|')).Where(v => v.Length == 4))
+                    if (v[0] == form["program"] && (current == null || new Version(v[1]) > current))
+                        xml.Append("<versiuni><versiune>" + SecurityElement(v[1]) + "</versiune><data>" + SecurityElement(v[2]) + "</data><descriere>" + SecurityElement(v[3]) + "</descriere></versiuni>");
+                Send(response, 200, xml.Append("</NewDataSet>").ToString(), "text/xml");
                 return;
             }
             if (path == "/api/Instances/GetJobInfo")
@@ -270,6 +285,8 @@ namespace CloudApi
         static string Json(bool success, string message, params string[] details) =>
             "{\"success\":" + (success ? "true" : "false") + ",\"message\":" + Quote(message) +
             ",\"error_details\":[" + string.Join(",", details.Select(d => "{\"message\":" + Quote(d) + "}")) + "]}";
+
+        static string SecurityElement(string text) => System.Security.SecurityElement.Escape(text);
 
         static void Send(Response response, int status, string body, string contentType = "application/json")
         {

@@ -28,6 +28,7 @@ namespace PubLine.Tests
         private readonly List<Form> forms = new List<Form>();
         private readonly string dir = Path.Combine(Path.GetTempPath(), "publine-admin-" + Guid.NewGuid().ToString("N"));
         private readonly List<string> messages = new List<string>();
+        private readonly List<string> updates = new List<string>();
         private readonly System.Windows.Forms.Timer boxCloser = new System.Windows.Forms.Timer { Interval = 200 };
 
         public BackOfficeTests(TestDatabase db)
@@ -44,6 +45,11 @@ namespace PubLine.Tests
                 {
                     messages.Add(Get<Label>(box, "label_Message").Text);
                     box.Close();
+                }
+                foreach (var list in Application.OpenForms.OfType<Form_ProgramUpdates>().ToList())
+                {
+                    updates.AddRange(Get<DataGridView>(list, "dataGridView_Versiuni").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + " " + r.Cells[2].Value));
+                    list.Close();
                 }
             };
             boxCloser.Start();
@@ -94,6 +100,12 @@ namespace PubLine.Tests
         /// <summary>Runs a handler of the form as its button does.</summary>
         private static void Click(object owner, string handler) =>
             owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, new object[] { owner, EventArgs.Empty });
+
+        private static bool Listening(int port)
+        {
+            try { using (new System.Net.Sockets.TcpClient("127.0.0.1", port)) return true; }
+            catch (System.Net.Sockets.SocketException) { return false; }
+        }
 
         /// <summary>Prints the report form the screen opened (its "Tipareste" button) and returns the report text.</summary>
         private string PrintOpenReport()
@@ -273,6 +285,31 @@ namespace PubLine.Tests
             Click(form, "toolStripButton_StergeComenzi_Click");
             Assert.Equal(0, Convert.ToInt32(db.Scalar("select count(*) from comenzi where id = 911")));
             Assert.Equal(0, Convert.ToInt32(db.Scalar("select count(*) from comenzi_detalii where id_comanda = 911")));
+        }
+
+        [Fact]
+        public void J91_UpdatesListTheNewerVersionsOfTheUpdateSite()
+        {
+            File.WriteAllLines(Path.Combine(dir, "versiuni.txt"), new[] { "P|98.0.0.0|2026-11-02|Rapoarte noi", "P|0.0.0.1|2010-01-01|Prima versiune", "M|99.0.0.0|2026-11-03|Alt program" });
+            int port = 18391;
+            var site = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(TestDatabase.Root, "out", "Stubs", "CloudApi.exe") + "\" --port " + port + " --data \"" + dir + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
+            Environment.SetEnvironmentVariable("IXMEREN_CLOUD_SITE_URL", "http://127.0.0.1:" + port + "/");
+            ControlLibrary2015.Functions.InternetCheck = () => true;
+            try
+            {
+                for (int i = 0; i < 50 && !Listening(port); i++) Thread.Sleep(100);
+                globalShare.Product = BaseLine.Classes.PRODUCT.PubLine;
+                globalShare.ShowUpdates(Show(new Form()));
+
+                Assert.Empty(messages);
+                Assert.Equal(new[] { "98.0.0.0 Rapoarte noi" }, updates);
+            }
+            finally
+            {
+                ControlLibrary2015.Functions.InternetCheck = null;
+                Environment.SetEnvironmentVariable("IXMEREN_CLOUD_SITE_URL", null);
+                site.Kill();
+            }
         }
     }
 }

@@ -1501,7 +1501,7 @@ WHERE
             HttpWebRequest wb;
             try
             {
-                wb = (HttpWebRequest)WebRequest.Create(new Uri("https://www.vendor.example/GetLatestVersionPosLine.php"));
+                wb = (HttpWebRequest)WebRequest.Create(new Uri((Environment.GetEnvironmentVariable("IXMEREN_CLOUD_SITE_URL") ?? "https://www.vendor.example/") + "GetLatestVersionPosLine.php"));
             }
             catch (Exception ex)
             {
