@@ -29,6 +29,7 @@ namespace PubLine.Tests
         private readonly string dir = Path.Combine(Path.GetTempPath(), "publine-admin-" + Guid.NewGuid().ToString("N"));
         private readonly List<string> messages = new List<string>();
         private readonly List<string> updates = new List<string>();
+        private int signIns;
         private readonly System.Windows.Forms.Timer boxCloser = new System.Windows.Forms.Timer { Interval = 200 };
 
         public BackOfficeTests(TestDatabase db)
@@ -45,6 +46,11 @@ namespace PubLine.Tests
                 {
                     messages.Add(Get<Label>(box, "label_Message").Text);
                     box.Close();
+                }
+                foreach (var signIn in Application.OpenForms.OfType<Form_Autentificare>().ToList())
+                {
+                    signIns++;
+                    signIn.Close();
                 }
                 foreach (var list in Application.OpenForms.OfType<Form_ProgramUpdates>().ToList())
                 {
@@ -309,6 +315,35 @@ namespace PubLine.Tests
                 ControlLibrary2015.Functions.InternetCheck = null;
                 Environment.SetEnvironmentVariable("IXMEREN_CLOUD_SITE_URL", null);
                 site.Kill();
+            }
+        }
+
+        [Fact]
+        public void IdleSessionIsLoggedOffAfterTheConfiguredTime()
+        {
+            db.Execute("update config set logout_timer = 5 where id = 1");
+            ConfigGlobal.Load();
+            Show(new Form());
+            bool firstStart = globalShare.firstStart;
+            globalShare.firstStart = false;
+            BaseLine.Classes.User_Autentication.UserAuthentication.AuthenticationStatus = BaseLine.Classes.User_Autentication.AuthenticationStatus.LoggedIn;
+            try
+            {
+                var start = DateTime.Now;
+                while (signIns == 0 && DateTime.Now - start < TimeSpan.FromSeconds(30))
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(50);
+                }
+                Assert.True(signIns == 1, globalShare.eroarePerformanceCounter);
+                Assert.InRange((DateTime.Now - start).TotalSeconds, 5, 30);
+                Assert.Equal(BaseLine.Classes.User_Autentication.AuthenticationStatus.LoggedOff, BaseLine.Classes.User_Autentication.UserAuthentication.AuthenticationStatus);
+            }
+            finally
+            {
+                ConfigGlobal.logout_timer = 0;
+                globalShare.firstStart = firstStart;
+                BaseLine.Classes.User_Autentication.UserAuthentication.AuthenticationStatus = BaseLine.Classes.User_Autentication.AuthenticationStatus.LoggedOff;
             }
         }
     }
