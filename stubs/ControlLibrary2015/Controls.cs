@@ -203,6 +203,10 @@ namespace ControlLibrary2015.TextBoxes
             }
         }
 
+        public void BeginInit() { }
+
+        public void EndInit() { }
+
         protected override void OnEnter(EventArgs e)
         {
             base.OnEnter(e);

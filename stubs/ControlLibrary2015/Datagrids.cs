@@ -81,7 +81,7 @@ namespace ControlLibrary2015.Datagrids
 
         public DataGridViewEx()
         {
-            // No designer of this grid sets AllowUserToAddRows: rows are added by the forms' code.
+            // Rows are added through the edit tool bar: no new row of the user's (its grids' designers never set it).
             AllowUserToAddRows = false;
             _searchTimer.Tick += (s, e) => { _searchTimer.Stop(); _searchText = ""; };
         }

@@ -26,6 +26,9 @@ namespace PubLine.Tests
             FbConnection.ClearAllPools();
             FilePath = Path.Combine(Root, "out", "TestData", name + ".fdb");
             Directory.CreateDirectory(Path.GetDirectoryName(FilePath));
+            // A new file rather than one written over, which the server may still hold open for a
+            // connection the code left open.
+            File.Delete(FilePath);
             File.Copy(Path.Combine(Root, "out", "Clona", "clona.fdb"), FilePath, true);
             ConnectionString = new FbConnectionStringBuilder
             {
@@ -48,11 +51,15 @@ namespace PubLine.Tests
                 return cmd.ExecuteScalar();
         }
 
-        public void Execute(string sql)
+        /// <summary>Runs the statement with its values as parameters @p0, @p1, ...</summary>
+        public void Execute(string sql, params object[] values)
         {
             using (var c = Open())
             using (var cmd = new FbCommand(sql, c))
+            {
+                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
                 cmd.ExecuteNonQuery();
+            }
         }
 
         /// <summary>
