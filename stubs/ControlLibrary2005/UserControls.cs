@@ -152,7 +152,12 @@ namespace ControlLibrary2005.UserControls
             CurrentState = state;
             CurrentOperation = operation;
             if (dataGrid != null)
+            {
                 dataGrid.ReadOnly = !InEditMode;
+                // Rows made read-only by the row template open for editing only while they are added or edited.
+                if (dataGrid.RowTemplate.ReadOnly && dataGrid.CurrentRow != null)
+                    dataGrid.CurrentRow.ReadOnly = !InEditMode;
+            }
             UpdateButtons();
         }
 
@@ -175,6 +180,8 @@ namespace ControlLibrary2005.UserControls
                 return;
             SetState(AMSGridViewState.Add, AMSGridViewOperation.Add);
             editedRow = binding.AddNew() as DataRowView;
+            if (dataGrid.RowTemplate.ReadOnly && dataGrid.CurrentRow != null)
+                dataGrid.CurrentRow.ReadOnly = false;
             ButtonClickEventArgs e = new ButtonClickEventArgs(AMSGridViewOperation.Add, AMSGridViewState.Add, editedRow);
             GridButtonClick?.Invoke(e);
             if (e.Cancel)

@@ -1741,7 +1741,7 @@ WHERE
             formatPrinter.Columns.Add("nume");
 
             String[] printers = new String[PrinterSettings.InstalledPrinters.Count];
-            PrinterSettings.InstalledPrinters.CopyTo(printers, 0);
+            for (int i = 0; i < printers.Length; i++) printers[i] = PrinterSettings.InstalledPrinters[i];
             formatPrinter.Rows.Add("");
             foreach (String printer in printers)
             {

@@ -267,7 +267,6 @@ namespace PubLine.Classes
             // 
             this.meseRezervariBindingSource.DataMember = "MESE_REZERVARI";
             this.meseRezervariBindingSource.DataSource = this.ds_Data;
-            this.meseRezervariBindingSource.Sort = "data_i";
             // 
             // amsControlEx1
             // 
@@ -344,6 +343,7 @@ namespace PubLine.Classes
             ((System.ComponentModel.ISupportInitialize)(this.meseBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ds_Data)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.meseRezervariBindingSource)).EndInit();
+            this.meseRezervariBindingSource.Sort = "DATA_I";
             this.amsControlEx1.ResumeLayout(false);
             this.amsControlEx1.PerformLayout();
             this.ResumeLayout(false);
