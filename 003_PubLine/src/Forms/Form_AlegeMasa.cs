@@ -352,11 +352,11 @@ namespace PubLine.Forms
                     return;
                 }
             }
-            // The reservation warning is shown only when IdComanda is 0 and the reservation lies
+            // The reservation warning is shown only on a free table (IdComanda -1, as in the colour rule) when the reservation lies
             // within the next 60 minutes. Example: reserved for 20:30, now 19:45, gives "peste 45
             // minute". Minutes is the minute part of the span, which is enough because the span is
             // under an hour here.
-            if (_lastMasa.Masa.IdComanda == 0 && _lastMasa.Masa.OraRezervare > DateTime.Now)
+            if (_lastMasa.Masa.IdComanda == -1 && _lastMasa.Masa.OraRezervare > DateTime.Now)
             {
                 if ((_lastMasa.Masa.OraRezervare - DateTime.Now).TotalMinutes < 60)
                 {

@@ -104,7 +104,8 @@ namespace PubLine.Forms
             this.complexDateTime_Istoric.Name = "complexDateTime_Istoric";
             this.complexDateTime_Istoric.Size = new System.Drawing.Size(464, 57);
             this.complexDateTime_Istoric.TabIndex = 27;
-            this.complexDateTime_Istoric.ValueChanged += (sender, e) => this.complexDateTime_Istoric_ValueChanged(e);
+            // A date change reloads the history only while it is shown (Shown sets the period before the screen opens on the articles).
+            this.complexDateTime_Istoric.ValueChanged += (sender, e) => { if (this.panel_Istoric.Visible) this.complexDateTime_Istoric_ValueChanged(e); };
             // 
             // vistaButton_DeschideIstoric
             // 
