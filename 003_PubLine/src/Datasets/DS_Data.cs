@@ -450,6 +450,27 @@ namespace PubLine.Datasets
             {
                 TableName = "COMENZI";
                 Columns.Add("ID", typeof(int));
+                Columns.Add("ID_REZERVARE", typeof(int));
+                Columns.Add("NR_COMANDA", typeof(int));
+                Columns.Add("NR_FACTURA", typeof(string));
+                Columns.Add("DATA_COMANDA", typeof(System.DateTime));
+                Columns.Add("VALOARE", typeof(decimal));
+                Columns.Add("VALOARE_TVA", typeof(decimal));
+                Columns.Add("TOTAL", typeof(decimal));
+                Columns.Add("COD_OSPATAR", typeof(int));
+                Columns.Add("COD_MASA", typeof(int));
+                Columns.Add("B_TIPARIT", typeof(short));
+                Columns.Add("STARE_COMANDA", typeof(string));
+                Columns.Add("COD_CLIENT", typeof(string));
+                Columns.Add("DENUMIRE_CLIENT", typeof(string));
+                Columns.Add("CONT_CLIENT", typeof(string));
+                Columns.Add("COD_LOCATIE", typeof(int));
+                Columns.Add("DENUMIRE_LOCATIE", typeof(string));
+                Columns.Add("TVAI", typeof(short));
+                Columns.Add("TIP_DOC", typeof(string));
+                Columns.Add("ADRESA", typeof(string));
+                Columns.Add("COD_AGENT", typeof(string));
+                Columns.Add("DENUMIRE_AGENT", typeof(string));
             }
 
             public int Count => Rows.Count;

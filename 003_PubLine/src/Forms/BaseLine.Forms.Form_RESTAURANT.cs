@@ -258,7 +258,7 @@ namespace PubLine.Forms
 
         private void vistaButton_AdaugaLaComanda_Click(object sender, EventArgs e)
         {
-            if (_currentArticoleViewMode == BaseLine.Classes.ArticoleViewMode.Meniuri)
+            if (_currentArticoleViewMode == BaseLine.Classes.ArticoleViewMode.Butoane)
             {
                 if (SelectedArticol == null)
                     return;

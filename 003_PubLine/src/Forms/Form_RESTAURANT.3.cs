@@ -148,7 +148,7 @@ namespace PubLine.Forms
             dr["denumire_locatie"] = this._masa.DenumireLocatie;
             ds_data.COMENZI.Rows.Add(dr);
 
-            FbConnection fbConn = globalShare.GetDataConnectionServer();
+            FbConnection fbConn = globalShare.GetDataConnectionServer(true, fbTrans);
             FbCommand fbCmd = new FbCommand("", fbConn, fbTrans);
             fbCmd.CommandText = "INSERT INTO comenzi(id,nr_comanda,nr_factura,data_comanda,valoare,valoare_tva,total,cod_ospatar,cod_masa,b_tiparit,stare_comanda,cod_client,denumire_client,cont_client,cod_locatie,denumire_locatie,id_rezervare,tvai,tip_doc) " +
                 "VALUES(@id,@nr_comanda,@nr_factura,@data_comanda,@valoare,@valoare_tva,@total,@cod_ospatar,@cod_masa,@b_tiparit,@stare_comanda,@cod_client,@denumire_client,@cont_client,@cod_locatie,@denumire_locatie,@id_rezervare,@tvai,@tip_doc)";
