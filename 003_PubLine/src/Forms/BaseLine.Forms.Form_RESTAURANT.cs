@@ -23,7 +23,7 @@ namespace PubLine.Forms
         /// </summary>
         private void radioBtnGrupa_Click(object sender, EventArgs e)
         {
-            ControlLibrary2005.RadioButtons.VistaRadioButton radioButtonGrupa = sender as ControlLibrary2005.RadioButtons.VistaRadioButton;
+            ControlLibrary2015.RadioButtons.VistaRadioButton radioButtonGrupa = sender as ControlLibrary2015.RadioButtons.VistaRadioButton;
             if (!radioButtonGrupa.Checked)
                 return;
             // Items and page selectors are cleared before the new group is read, so the old
