@@ -152,8 +152,10 @@ namespace ControlLibrary2005.UserControls
             CurrentState = state;
             CurrentOperation = operation;
             if (dataGrid != null)
+            {
                 dataGrid.ReadOnly = !InEditMode;
-            UnlockCurrentRow();
+                UnlockCurrentRow();
+            }
             UpdateButtons();
         }
 
