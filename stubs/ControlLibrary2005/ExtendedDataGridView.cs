@@ -98,6 +98,12 @@ namespace ControlLibrary2005.Datagrids
         protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
         {
             base.OnCellFormatting(e);
+            // An empty picture (null, DBNull) shows the cell's null value; Mono would hand it to ImageConverter and throw.
+            if ((e.Value == null || e.Value == DBNull.Value) && e.ColumnIndex >= 0 && Columns[e.ColumnIndex] is DataGridViewImageColumn)
+            {
+                e.Value = e.CellStyle.NullValue as Image;
+                e.FormattingApplied = true;
+            }
             if (RequestCustomColor == null || e.RowIndex < 0 || e.RowIndex >= Rows.Count)
                 return;
             DataRowView rowView = Rows[e.RowIndex].DataBoundItem as DataRowView;

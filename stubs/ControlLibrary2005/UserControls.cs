@@ -153,7 +153,15 @@ namespace ControlLibrary2005.UserControls
             CurrentOperation = operation;
             if (dataGrid != null)
                 dataGrid.ReadOnly = !InEditMode;
+            UnlockCurrentRow();
             UpdateButtons();
+        }
+
+        /// <summary>The row being edited takes input where the grid's row template is read-only.</summary>
+        private void UnlockCurrentRow()
+        {
+            if (dataGrid?.CurrentRow != null && !dataGrid.CurrentRow.IsNewRow)
+                dataGrid.CurrentRow.ReadOnly = !InEditMode && dataGrid.RowTemplate.ReadOnly;
         }
 
         private void UpdateButtons()
@@ -175,6 +183,9 @@ namespace ControlLibrary2005.UserControls
                 return;
             SetState(AMSGridViewState.Add, AMSGridViewOperation.Add);
             editedRow = binding.AddNew() as DataRowView;
+            // The new row becomes the current one (Mono's AddNew leaves the position where it was).
+            binding.Position = binding.IndexOf(editedRow);
+            UnlockCurrentRow();
             ButtonClickEventArgs e = new ButtonClickEventArgs(AMSGridViewOperation.Add, AMSGridViewState.Add, editedRow);
             GridButtonClick?.Invoke(e);
             if (e.Cancel)

@@ -190,7 +190,6 @@ namespace BaseLine.Forms
             // 
             this.bs_ArticoleGrupe.DataMember = "ARTICOLE_GRUPE";
             this.bs_ArticoleGrupe.DataSource = this.ds_Data;
-            this.bs_ArticoleGrupe.Sort = "prioritate";
             // 
             // toolStripLabel1
             // 
@@ -722,6 +721,8 @@ namespace BaseLine.Forms
             ((System.ComponentModel.ISupportInitialize)(this.gESTIUNISETARIBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ds_Data)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bs_ArticoleGrupe)).EndInit();
+            // Mono keeps an unsortable list until EndInit binds the data source, and Sort throws on it.
+            this.bs_ArticoleGrupe.Sort = "prioritate";
             ((System.ComponentModel.ISupportInitialize)(this.extendedDataGridView4)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.extendedDataGridView5)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewMultiColumnComboboxEx1.DataGridViewComboBox)).EndInit();
