@@ -133,6 +133,26 @@ namespace ControlLibrary2005.Datagrids
         #endregion
 
         #region editing
+        /// <summary>A combo box cell that stores the value of the item whose text was chosen (Mono parses the text itself).</summary>
+        private class LookupComboBoxCell : DataGridViewComboBoxCell
+        {
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            {
+                if (formattedValue is string text && DataSource != null && !string.IsNullOrEmpty(DisplayMember) && !string.IsNullOrEmpty(ValueMember))
+                    foreach (object item in ListBindingHelper.GetList(DataSource) as System.Collections.IEnumerable)
+                        if (Convert.ToString(TypeDescriptor.GetProperties(item)[DisplayMember]?.GetValue(item)) == text)
+                            return TypeDescriptor.GetProperties(item)[ValueMember]?.GetValue(item);
+                return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            }
+        }
+
+        protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
+        {
+            if (e.Column is DataGridViewComboBoxColumn combo && combo.CellTemplate.GetType() == typeof(DataGridViewComboBoxCell))
+                combo.CellTemplate = new LookupComboBoxCell { DataSource = combo.DataSource, DisplayMember = combo.DisplayMember, ValueMember = combo.ValueMember };
+            base.OnColumnAdded(e);
+        }
+
         protected override void OnCellParsing(DataGridViewCellParsingEventArgs e)
         {
             if (EliminateEmptySpaces && e.Value is string text)

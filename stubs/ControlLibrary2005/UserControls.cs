@@ -157,11 +157,15 @@ namespace ControlLibrary2005.UserControls
             UpdateButtons();
         }
 
-        /// <summary>The row being edited takes input where the grid's row template is read-only.</summary>
+        /// <summary>The row being edited takes input where the grid's row template is read-only; the others stay as the template.</summary>
         private void UnlockCurrentRow()
         {
-            if (dataGrid?.CurrentRow != null && !dataGrid.CurrentRow.IsNewRow)
-                dataGrid.CurrentRow.ReadOnly = !InEditMode && dataGrid.RowTemplate.ReadOnly;
+            if (dataGrid == null)
+                return;
+            object current = editedRow ?? Binding?.Current;
+            foreach (DataGridViewRow row in dataGrid.Rows)
+                if (!row.IsNewRow && (!InEditMode || row.DataBoundItem == current))
+                    row.ReadOnly = !InEditMode && dataGrid.RowTemplate.ReadOnly;
         }
 
         private void UpdateButtons()

@@ -344,6 +344,17 @@ namespace ControlLibrary2015.Datagrids
 
         #region Custom colours
 
+        protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+        {
+            base.OnCellFormatting(e);
+            // An empty picture (null, DBNull) shows the cell's null value; Mono would hand it to ImageConverter and throw.
+            if ((e.Value == null || e.Value == DBNull.Value) && e.ColumnIndex >= 0 && Columns[e.ColumnIndex] is DataGridViewImageColumn)
+            {
+                e.Value = e.CellStyle.NullValue as Image;
+                e.FormattingApplied = true;
+            }
+        }
+
         protected override void OnRowPrePaint(DataGridViewRowPrePaintEventArgs e)
         {
             if (RequestCustomColor != null && e.RowIndex >= 0 && e.RowIndex < Rows.Count)
@@ -604,6 +615,16 @@ namespace ControlLibrary2015.Datagrids
     public class DataGridViewComboBoxCellEx : DataGridViewComboBoxCell
     {
         public override Type EditType => typeof(DataGridViewComboBoxExEditingControl);
+
+        /// <summary>The value of the item whose text was chosen (Mono's combo box cell parses the text itself).</summary>
+        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+        {
+            if (formattedValue is string text && DataSource != null && !string.IsNullOrEmpty(DisplayMember) && !string.IsNullOrEmpty(ValueMember))
+                foreach (object item in ListBindingHelper.GetList(DataSource) as System.Collections.IEnumerable)
+                    if (Convert.ToString(TypeDescriptor.GetProperties(item)[DisplayMember]?.GetValue(item)) == text)
+                        return TypeDescriptor.GetProperties(item)[ValueMember]?.GetValue(item);
+            return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+        }
     }
 
     public class DataGridViewComboBoxExEditingControl : DataGridViewComboBoxEditingControl

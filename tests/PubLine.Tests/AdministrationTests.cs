@@ -61,12 +61,15 @@ namespace PubLine.Tests
             var main = new Form { IsMdiContainer = true, MainMenuStrip = menu };
             main.Controls.Add(menu);
             Show(main);
+            // The program's main window, whose menu item names the PubLine screens read (not shown).
+            PubLine.Classes.global.frmMain = new PubLine.Forms.Form_MAIN();
             globalShare.currentUser = new User(TipUser.Administrator) { Cod = "0", UserName = "ADMIN" };
         }
 
         public void Dispose()
         {
             MessageBox2015.AutoAnswer = null;
+            PubLine.Classes.global.frmMain.Dispose();
             answer.Dispose();
             foreach (Form form in Enumerable.Reverse(forms)) form.Dispose();
             Application.ThreadException -= OnThreadException;
@@ -137,6 +140,86 @@ namespace PubLine.Tests
             Type(grid, ("DENUMIRE", "Ticket Restaurant"), ("VALOARE", 15.5m));
             Click(bar, "Salvez");
             Assert.Equal("Ticket Restaurant|15.50", db.Scalar("select denumire || '|' || valoare from tichete where id = 1"));
+        }
+
+        [Fact]
+        public void J75_TableIsAddedInItsAreaAndGetsItsWaiters()
+        {
+            db.Execute("insert into locatii(cod, nume, tip) values (11, 'Salon', 0)");
+            db.Execute("insert into mese(cod, denumire, nr_scaune, cod_locatie, x, y) values (70, 'Bar', 2, 11, 0, 120)");
+            var form = Show(new PubLine.Forms.Form_Mese());
+            var bar = Get<AMSControlEx>(form, "amsControlEx1");
+            Click(bar, "Adaug");
+            Type(Get<DataGridView>(form, "extendedDataGridView_Mese"), ("DENUMIRE", "Masa J75"), ("NR_SCAUNE", (short)4), ("COD_LOCATIE", 11));
+            Click(bar, "Salvez");
+            // Below the lowest table of its area.
+            Assert.Equal("4|11|0|180", db.Scalar("select nr_scaune || '|' || cod_locatie || '|' || x || '|' || y from mese where denumire = 'Masa J75'"));
+
+            string cod = db.Scalar("select cod from mese where denumire = 'Masa J75'").ToString();
+            var waiters = Show(new PubLine.Forms.Form_MeseOspatari(cod));
+            var admin = Get<BindingSource>(waiters, "oSPATARIBindingSource").List.Cast<DataRowView>().Single(r => r["USERNAME"].ToString() == "ADMIN");
+            admin["use"] = 1;
+            Run(waiters, "vistaButton_Accept_Click", null, EventArgs.Empty);
+            Assert.Equal(cod + "|0", db.Scalar("select list(cod_masa || '|' || cod_ospatar) from mese_ospatari"));
+        }
+
+        [Fact]
+        public void J76_TableMapAddsATableBelowTheOthersAndSavesMovedTiles()
+        {
+            db.Execute("insert into locatii(cod, nume, tip) values (21, 'Terasa', 0)");
+            db.Execute("insert into mese(cod, denumire, nr_scaune, cod_locatie, x, y, width, height) values (60, 'Masa 60', 4, 21, 0, 60, 100, 80)");
+            var form = Show(new PubLine.Forms.Form_MesePozitii());
+            Run(form, "vistaButton_AdaugaMasa_Click", null, EventArgs.Empty);
+            // The new table: named after its code, x = code + 10, below the lowest tile (60 + 80).
+            Assert.Equal(1, db.Scalar("select count(*) from mese where cod_locatie = 21 and cod <> 60 and denumire = 'Masa ' || cod and x = cod + 10 and y = 140"));
+            var tile = Get<Panel>(form, "panel_Mese").Controls.OfType<PubLine.UserControls.VistaButtonMasa>().Single(b => b.Masa.Cod == 60);
+            tile.Location = new System.Drawing.Point(200, 30);
+            Run(form, "vistaButton1_Click", null, EventArgs.Empty);
+            Assert.Empty(messages);
+            Assert.Equal("200|30|100|80", db.Scalar("select x || '|' || y || '|' || width || '|' || height from mese where cod = 60"));
+        }
+
+        [Fact]
+        public void J77_ServiceAreaIsAddedAndAnEmptyNameIsRefusedOnEdit()
+        {
+            var form = Show(new PubLine.Forms.Form_Locatii(0));
+            var bar = Get<AMSControlEx>(form, "amsControlEx1");
+            var grid = Get<DataGridView>(form, "extendedDataGridView1");
+            Click(bar, "Adaug");
+            Type(grid, ("NUME", "Terasa J77"));
+            Click(bar, "Salvez");
+            Assert.Equal(1, db.Scalar("select count(*) from locatii where nume = 'Terasa J77' and tip = 0"));
+            Click(bar, "Modific");
+            Type(grid, ("NUME", ""));
+            Click(bar, "Salvez");
+            Assert.Contains(messages, m => m.Trim() == "Completati numele");
+            Assert.Equal(1, db.Scalar("select count(*) from locatii where nume = 'Terasa J77'"));
+        }
+
+        [Fact]
+        public void J78_KitchenPrinterIsSetForAManagementUnit()
+        {
+            db.Execute("insert into gestiuni_setari(cod_gestiune, denumire_gestiune) values ('G78', 'Bucatarie')");
+            var form = Show(new PubLine.Forms.Form_Gestiuni());
+            var bar = Get<AMSControlEx>(form, "amsControlEx1");
+            Click(bar, "Modific");
+            Type(Get<DataGridView>(form, "extendedDataGridView_Gestiuni"), ("IMPRIMANTA", "PDF"));
+            Click(bar, "Salvez");
+            Assert.Equal("PDF", db.Scalar("select imprimanta from gestiuni_setari where cod_gestiune = 'G78'"));
+        }
+
+        [Fact]
+        public void J79_ArticleGroupGetsTheManagementUnitChosen()
+        {
+            db.Execute("insert into gestiuni_setari(cod_gestiune, denumire_gestiune) values ('G79', 'Bar')");
+            db.Execute("insert into articole_grupe(cod, denumire, prioritate) values ('1', 'Bauturi', '0001')");
+            var form = Show(new Form_Grupe());
+            var bar = Get<ControlLibrary2015.UserControlsOld.AMSControlEx_Old>(form, "amsControlEx1");
+            Click(bar, "Modifica");
+            var units = Get<BindingSource>(form, "gESTIUNISETARIBindingSource");
+            units.Position = units.List.Cast<DataRowView>().ToList().FindIndex(r => r["COD_GESTIUNE"].ToString() == "G79");
+            Click(bar, "Salveaza");
+            Assert.Equal("G79|Bar", db.Scalar("select cod_gestiune || '|' || denumire_gestiune from articole_grupe where cod = '1'"));
         }
     }
 }
