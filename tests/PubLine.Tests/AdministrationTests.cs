@@ -159,6 +159,7 @@ namespace PubLine.Tests
             var waiters = Show(new PubLine.Forms.Form_MeseOspatari(cod));
             var admin = Get<BindingSource>(waiters, "oSPATARIBindingSource").List.Cast<DataRowView>().Single(r => r["USERNAME"].ToString() == "ADMIN");
             admin["use"] = 1;
+            admin.EndEdit();
             Run(waiters, "vistaButton_Accept_Click", null, EventArgs.Empty);
             Assert.Equal(cod + "|0", db.Scalar("select list(cod_masa || '|' || cod_ospatar) from mese_ospatari"));
         }
@@ -169,9 +170,10 @@ namespace PubLine.Tests
             db.Execute("insert into locatii(cod, nume, tip) values (21, 'Terasa', 0)");
             db.Execute("insert into mese(cod, denumire, nr_scaune, cod_locatie, x, y, width, height) values (60, 'Masa 60', 4, 21, 0, 60, 100, 80)");
             var form = Show(new PubLine.Forms.Form_MesePozitii());
+            Get<FlowLayoutPanel>(form, "flowLayoutPanel_Locatii").Controls.Cast<RadioButton>().Single(b => b.Tag.Equals(21)).PerformClick();
             Run(form, "vistaButton_AdaugaMasa_Click", null, EventArgs.Empty);
             // The new table: named after its code, x = code + 10, below the lowest tile (60 + 80).
-            Assert.Equal(1, db.Scalar("select count(*) from mese where cod_locatie = 21 and cod <> 60 and denumire = 'Masa ' || cod and x = cod + 10 and y = 140"));
+            Assert.Equal(1L, db.Scalar("select count(*) from mese where cod_locatie = 21 and cod <> 60 and denumire = 'Masa ' || cod and x = cod + 10 and y = 140"));
             var tile = Get<Panel>(form, "panel_Mese").Controls.OfType<PubLine.UserControls.VistaButtonMasa>().Single(b => b.Masa.Cod == 60);
             tile.Location = new System.Drawing.Point(200, 30);
             Run(form, "vistaButton1_Click", null, EventArgs.Empty);
@@ -188,12 +190,12 @@ namespace PubLine.Tests
             Click(bar, "Adaug");
             Type(grid, ("NUME", "Terasa J77"));
             Click(bar, "Salvez");
-            Assert.Equal(1, db.Scalar("select count(*) from locatii where nume = 'Terasa J77' and tip = 0"));
+            Assert.Equal(1L, db.Scalar("select count(*) from locatii where nume = 'Terasa J77' and tip = 0"));
             Click(bar, "Modific");
             Type(grid, ("NUME", ""));
             Click(bar, "Salvez");
             Assert.Contains(messages, m => m.Trim() == "Completati numele");
-            Assert.Equal(1, db.Scalar("select count(*) from locatii where nume = 'Terasa J77'"));
+            Assert.Equal(1L, db.Scalar("select count(*) from locatii where nume = 'Terasa J77'"));
         }
 
         [Fact]
@@ -202,8 +204,10 @@ namespace PubLine.Tests
             db.Execute("insert into gestiuni_setari(cod_gestiune, denumire_gestiune) values ('G78', 'Bucatarie')");
             var form = Show(new PubLine.Forms.Form_Gestiuni());
             var bar = Get<AMSControlEx>(form, "amsControlEx1");
+            var grid = Get<DataGridView>(form, "extendedDataGridView_Gestiuni");
             Click(bar, "Modific");
-            Type(Get<DataGridView>(form, "extendedDataGridView_Gestiuni"), ("IMPRIMANTA", "PDF"));
+            grid.EndEdit(); // the printer cell in edit would write its old text back at Salvez
+            Type(grid, ("IMPRIMANTA", "PDF"));
             Click(bar, "Salvez");
             Assert.Equal("PDF", db.Scalar("select imprimanta from gestiuni_setari where cod_gestiune = 'G78'"));
         }

@@ -1740,8 +1740,7 @@ WHERE
 
             formatPrinter.Columns.Add("nume");
 
-            String[] printers = new String[PrinterSettings.InstalledPrinters.Count];
-            PrinterSettings.InstalledPrinters.CopyTo(printers, 0);
+            String[] printers = PrinterSettings.InstalledPrinters.Cast<String>().ToArray();
             formatPrinter.Rows.Add("");
             foreach (String printer in printers)
             {
