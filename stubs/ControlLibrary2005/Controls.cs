@@ -9,6 +9,12 @@ namespace ControlLibrary2005.Forms
 {
     public class BaseForm : Form
     {
+        /// <summary>The form sees the keys before its controls: the order screen's shortcuts (Ctrl+F6, Ctrl+G...) are handled in its own KeyDown.</summary>
+        public BaseForm()
+        {
+            KeyPreview = true;
+        }
+
         /// <summary>Escape closes the form.</summary>
         public bool CloseOnEscape { get; set; }
 

@@ -739,6 +739,12 @@ namespace PubLine.Forms
 
                     stareComanda = StareComanda.I.ToString();
                     }
+                    // Protocol, included services and other methods close the order in their own
+                    // state, on which the fiscal receipt is refused.
+                    string modPlataUnic = ds_Tables.incasari.Count == 1 ? ds_Tables.incasari[0].mod_plata.Trim() : string.Empty;
+                    if (modPlataUnic == ModalitatiPlata.PROTOCOL.ToString()) stareComanda = StareComanda.P.ToString();
+                    else if (modPlataUnic == ModalitatiPlata.SERVICII_INCLUSE.ToString()) stareComanda = StareComanda.C.ToString();
+                    else if (modPlataUnic == ModalitatiPlata.ALTE_MODALITATI.ToString()) stareComanda = StareComanda.M.ToString();
                     comandaCurenta["stare_comanda"] = stareComanda;
                     comandaCurenta["data_incasare"] = dataIncasare;
 
