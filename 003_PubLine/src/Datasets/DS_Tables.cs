@@ -67,6 +67,18 @@ namespace PubLine.Datasets
             public livrariDataTable()
             {
                 TableName = "livrari";
+                // The columns the deliveries grid binds by name (the reader's names come in upper case).
+                Columns.Add("id", typeof(int));
+                Columns.Add("nr_comanda", typeof(int));
+                Columns.Add("data", typeof(System.DateTime));
+                Columns.Add("stare", typeof(string));
+                Columns.Add("cod_ospatar", typeof(int));
+                Columns.Add("cod_client", typeof(string));
+                Columns.Add("denumire_client", typeof(string));
+                Columns.Add("adresa", typeof(string));
+                Columns.Add("cod_agent", typeof(string));
+                Columns.Add("denumire_agent", typeof(string));
+                Columns.Add("stare_comanda", typeof(string));
             }
 
             public int Count => Rows.Count;
