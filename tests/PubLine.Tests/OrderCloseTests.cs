@@ -1,0 +1,197 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BaseLine.Classes;
+using PubLine.Classes;
+using PubLine.Forms;
+using Xunit;
+
+namespace PubLine.Tests
+{
+    /// <summary>
+    /// Closing an order other than by a plain payment (quick cash-in, protocol, other methods,
+    /// cancelling), its history, and the courier step of the deliveries list.
+    /// </summary>
+    public class OrderCloseTests : IClassFixture<TestDatabase>, IDisposable
+    {
+        private readonly TestDatabase db;
+        private readonly List<string> mesaje = new List<string>();
+        private readonly Timer raspuns = new Timer { Interval = 100 };
+        private readonly List<Form> forme = new List<Form>();
+
+        public OrderCloseTests(TestDatabase db)
+        {
+            this.db = db;
+            db.UseForProgram();
+            ConfigGlobal.Load();
+            raspuns.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.OfType<BaseLine.Forms.Form_MessageBox>().ToList())
+                {
+                    mesaje.Add(string.Join(" ", box.Controls.Find("label_Message", true).Select(c => c.Text)));
+                    box.DialogResult = DialogResult.Yes;
+                }
+            };
+            raspuns.Start();
+            globalShare.currentUser = new User(TipUser.Administrator) { Cod = "0" };
+            foreach (string t in new[] { "comenzi_incasari", "comenzi_detalii", "comenzi", "agenti" })
+                db.Execute("delete from " + t);
+            Comanda(1, 1);
+        }
+
+        /// <summary>An order on the table with a beer at 24.00 and a water at 6.00, both served.</summary>
+        private void Comanda(int id, int masa)
+        {
+            db.Execute("insert into comenzi (id, nr_comanda, nr_factura, data_comanda, valoare, valoare_tva, total, cod_ospatar, cod_masa, stare_comanda, cod_client, denumire_client, adresa) " +
+                       "values (" + id + ", " + id + ", '', current_timestamp, 25.21, 4.79, 30, 0, " + masa + ", 'D', '', 'CLIENT " + id + "', 'Str. Scurta " + id + "')");
+            Line(id * 10 + 1, id, "BERE", 2, 10.0840m, 12m);
+            Line(id * 10 + 2, id, "APA", 1, 5.0420m, 6m);
+        }
+
+        private void Line(int id, int idComanda, string denumire, decimal cantitate, decimal pret, decimal pretTva)
+        {
+            string S(decimal v) => v.ToString(System.Globalization.CultureInfo.InvariantCulture);
+            db.Execute("insert into comenzi_detalii (id, id_comanda, cod_gestiune, denumire_gestiune, cod_articol, denumire_articol, denumire_tip, um, tva, cantitate, pret, pret_tva, valoare, valoare_tva, total, " +
+                       "cont_ven, cont_che, specificatii, id_meniu, id_grup_meniu, nr_meniuri, comandat, servit, anulat, data_comanda) values (" + id + ", " + idComanda + ", '0001', 'BAR', '" + id + "', '" + denumire + "', 'Marfuri', 'BUC', 19, " +
+                       S(cantitate) + ", " + S(pret) + ", " + S(pretTva) + ", " + S(Math.Round(pret * cantitate, 2)) + ", " + S(Math.Round((pretTva - pret) * cantitate, 2)) + ", " + S(pretTva * cantitate) +
+                       ", '707', '607', '', -1, -1, 0, 1, 1, 0, current_timestamp)");
+        }
+
+        private Form_RESTAURANT Masa(int cod, int idComanda)
+        {
+            var form = new Form_RESTAURANT(new Masa { Cod = cod, IdComanda = idComanda, StareComanda = StareComanda.D });
+            forme.Add(form);
+            form.Show();
+            Call(form, "DeschideComanda", idComanda);
+            mesaje.Clear();
+            return form;
+        }
+
+        private static object Call(object form, string name, params object[] args)
+        {
+            MethodInfo method = form.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                .First(m => m.Name == name && m.GetParameters().Length == args.Length);
+            try { return method.Invoke(form, args); }
+            catch (TargetInvocationException ex) { throw ex.InnerException; }
+        }
+
+        private static void Click(object form, string handler) => Call(form, handler, null, EventArgs.Empty);
+
+        private static T Field<T>(object form, string name)
+        {
+            for (Type t = form.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return (T)f.GetValue(form);
+            }
+            throw new MissingFieldException(name);
+        }
+
+        private string Scalar(string sql) => db.Scalar(sql)?.ToString().Trim();
+
+        [Fact]
+        public void QuickCashInPaysTheWholeTotalInCash()
+        {
+            var form = Masa(1, 1);
+
+            Call(form, "IncasareRapidaComanda");
+            Assert.Equal(new string[0], mesaje.Where(m => !m.Contains("casa de marcat")));
+
+            Assert.Equal("I", Scalar("select stare_comanda from comenzi where id = 1"));
+            Assert.Equal("NUMERAR", Scalar("select mod_plata from comenzi_incasari where id_comanda = 1"));
+            Assert.Equal(30m, Convert.ToDecimal(db.Scalar("select valoare from comenzi_incasari where id_comanda = 1")));
+        }
+
+        [Fact]
+        public void AnOrderClosedOnProtocolGetsNoFiscalReceipt()
+        {
+            var form = Masa(1, 1);
+            Click(form, "vistaButton_Incasare_Click");
+            Click(form, "vistaButton_Protocol_Click");
+            Click(form, "vistaButton_AcceptIncasare_Click");
+
+            Assert.Equal("P", Scalar("select stare_comanda from comenzi where id = 1"));
+            Assert.Equal("PROTOCOL", Scalar("select mod_plata from comenzi_incasari where id_comanda = 1"));
+
+            Call(form, "TiparesteBonFiscal", false);
+            Assert.Contains(mesaje, m => m.Contains("incasata prin protocol"));
+            Assert.Equal("0", Scalar("select b_tiparit from comenzi where id = 1"));
+        }
+
+        [Fact]
+        public void OtherPaymentMethodsCloseTheOrderInTheirOwnState()
+        {
+            var form = Masa(1, 1);
+            Click(form, "vistaButton_Incasare_Click");
+            Click(form, "vistaButton_AlteMijloaceDeIncasare_Click");
+            Click(form, "vistaButton_AcceptIncasare_Click");
+
+            Assert.Equal("M", Scalar("select stare_comanda from comenzi where id = 1"));
+            Assert.Equal(30m, Convert.ToDecimal(db.Scalar("select valoare from comenzi_incasari where mod_plata = 'ALTE_MODALITATI'")));
+        }
+
+        [Fact]
+        public void CancellingTheOrderMarksEveryLineCancelledAndZeroesIt()
+        {
+            var form = Masa(1, 1);
+
+            Click(form, "vistaButton_AnuleazaComanda_Click");
+
+            Assert.Contains(mesaje, m => m.Contains("ireversibila"));
+            Assert.Equal("A", Scalar("select stare_comanda from comenzi where id = 1"));
+            Assert.Equal(0m, Convert.ToDecimal(db.Scalar("select total from comenzi where id = 1")));
+            Assert.Equal(2, Convert.ToInt32(db.Scalar("select count(*) from comenzi_detalii where id_comanda = 1 and anulat = 1")));
+        }
+
+        [Fact]
+        public void TheHistoryListsAPaidOrderOfTheTable()
+        {
+            db.Execute("update comenzi set stare_comanda = 'I' where id = 1");
+            Comanda(2, 2);
+            var form = new Form_RESTAURANT(new Masa { Cod = 1, IdComanda = -1, StareComanda = StareComanda.N });
+            forme.Add(form);
+
+            Click(form, "vistaButton_IstoricMasa_Click");
+
+            DataGridView istoric = Field<DataGridView>(form, "extendedDataGridView_Istoric");
+            DataRowView comanda = (DataRowView)istoric.Rows.Cast<DataGridViewRow>().Single().DataBoundItem;
+            Assert.Equal(1, Convert.ToInt32(comanda["id"]));
+            Assert.Equal("I", comanda["stare_comanda"].ToString().Trim());
+        }
+
+        [Fact]
+        public void ACourierTakesADeliveryOnItsWay()
+        {
+            db.Execute("insert into agenti (cod, denumire) values ('A1', 'CURIER UNU')");
+            Comanda(3, 0);
+            db.Execute("update comenzi_detalii set servit = 0 where id_comanda = 3");
+            var form = new Form_Livrari();
+            forme.Add(form);
+            form.Show();
+            var livrare = (DataRowView)Field<BindingSource>(form, "livrariBindingSource").Current;
+            DataGridView grila = Field<DataGridView>(form, "extendedDataGridView_Livrari");
+            Assert.Equal(3, Convert.ToInt32(grila.Rows[0].Cells["nrcomandaDataGridViewTextBoxColumn"].Value));
+            Assert.Equal("Comanda ferma", livrare["stare"].ToString().Trim());
+
+            // No courier yet: refused.
+            Call(form, "LivreazaComanda");
+            Assert.Contains(mesaje, m => m.Contains("Alegeti agentul"));
+            Assert.Equal("0", Scalar("select preluata from comenzi where id = 3"));
+
+            livrare["cod_agent"] = "A1";
+            Call(form, "LivreazaComanda");
+            Assert.Equal("1", Scalar("select preluata from comenzi where id = 3"));
+            Assert.Equal("A1", Scalar("select cod_agent from comenzi where id = 3"));
+            Assert.Equal("In curs de livrare", livrare["stare"].ToString());
+        }
+
+        public void Dispose()
+        {
+            raspuns.Dispose();
+            foreach (Form f in forme) f.Dispose();
+        }
+    }
+}
