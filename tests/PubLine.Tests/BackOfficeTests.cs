@@ -180,6 +180,8 @@ namespace PubLine.Tests
         {
             string settingsFile = Path.Combine(Application.StartupPath, "..", "Settings", Environment.MachineName, "setari_case.xml");
             BaseCashRegister.LoadSettings();
+            // The user settings the form saves go to a folder of the test's own.
+            ControlLibrary2015.PortableSettingsProvider.SettingsFolder = dir;
             try
             {
                 var form = Show(new Form_Configurare());
@@ -206,7 +208,8 @@ namespace PubLine.Tests
             {
                 File.Delete(settingsFile);
                 BaseCashRegister.LoadSettings();
-                BaseLine.Properties.Settings.Default.CasaMarcat = BaseLine.Properties.Settings.Default.CantarElectronic = "";
+                ControlLibrary2015.PortableSettingsProvider.SettingsFolder = null;
+                BaseLine.Properties.Settings.Default.Reload();
             }
         }
 
