@@ -98,6 +98,12 @@ namespace ControlLibrary2005.Datagrids
         protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
         {
             base.OnCellFormatting(e);
+            // An empty picture (null, DBNull) shows the cell's null value; Mono would hand it to ImageConverter and throw.
+            if ((e.Value == null || e.Value == DBNull.Value) && e.ColumnIndex >= 0 && Columns[e.ColumnIndex] is DataGridViewImageColumn)
+            {
+                e.Value = e.CellStyle.NullValue as Image;
+                e.FormattingApplied = true;
+            }
             if (RequestCustomColor == null || e.RowIndex < 0 || e.RowIndex >= Rows.Count)
                 return;
             DataRowView rowView = Rows[e.RowIndex].DataBoundItem as DataRowView;
@@ -127,6 +133,26 @@ namespace ControlLibrary2005.Datagrids
         #endregion
 
         #region editing
+        /// <summary>A combo box cell that stores the value of the item whose text was chosen (Mono parses the text itself).</summary>
+        private class LookupComboBoxCell : DataGridViewComboBoxCell
+        {
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            {
+                if (formattedValue is string text && DataSource != null && !string.IsNullOrEmpty(DisplayMember) && !string.IsNullOrEmpty(ValueMember))
+                    foreach (object item in ListBindingHelper.GetList(DataSource) as System.Collections.IEnumerable)
+                        if (Convert.ToString(TypeDescriptor.GetProperties(item)[DisplayMember]?.GetValue(item)) == text)
+                            return TypeDescriptor.GetProperties(item)[ValueMember]?.GetValue(item);
+                return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            }
+        }
+
+        protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
+        {
+            if (e.Column is DataGridViewComboBoxColumn combo && combo.CellTemplate.GetType() == typeof(DataGridViewComboBoxCell))
+                combo.CellTemplate = new LookupComboBoxCell { DataSource = combo.DataSource, DisplayMember = combo.DisplayMember, ValueMember = combo.ValueMember };
+            base.OnColumnAdded(e);
+        }
+
         protected override void OnCellParsing(DataGridViewCellParsingEventArgs e)
         {
             if (EliminateEmptySpaces && e.Value is string text)

@@ -200,10 +200,6 @@ namespace ControlLibrary2015.TextBoxes
             }
         }
 
-        public void BeginInit() { }
-
-        public void EndInit() { }
-
         protected override void OnEnter(EventArgs e)
         {
             base.OnEnter(e);
