@@ -178,6 +178,9 @@ namespace ControlLibrary2015.TextBoxes
         private ContentAlignment _textAlign = ContentAlignment.TopLeft;
         private static Form_VirtualKeyboard _keyboard;
 
+        public void BeginInit() { }
+        public void EndInit() { }
+
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public KeyboardSettings KeyboardSettings { get; } = new KeyboardSettings();
 
