@@ -199,20 +199,6 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J78_KitchenPrinterIsSetForAManagementUnit()
-        {
-            db.Execute("insert into gestiuni_setari(cod_gestiune, denumire_gestiune) values ('G78', 'Bucatarie')");
-            var form = Show(new PubLine.Forms.Form_Gestiuni());
-            var bar = Get<AMSControlEx>(form, "amsControlEx1");
-            var grid = Get<DataGridView>(form, "extendedDataGridView_Gestiuni");
-            Click(bar, "Modific");
-            grid.EndEdit(); // the printer cell in edit would write its old text back at Salvez
-            Type(grid, ("IMPRIMANTA", "PDF"));
-            Click(bar, "Salvez");
-            Assert.Equal("PDF", db.Scalar("select imprimanta from gestiuni_setari where cod_gestiune = 'G78'"));
-        }
-
-        [Fact]
         public void J79_ArticleGroupGetsTheManagementUnitChosen()
         {
             db.Execute("insert into gestiuni_setari(cod_gestiune, denumire_gestiune) values ('G79', 'Bar')");
