@@ -9,7 +9,7 @@ PKGS=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
 RUNNER="$PKGS/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 RESULTS="$ROOT/out/test-results.xml"
 set +e
-MONO_IOMAP=all xvfb-run -a mono "$RUNNER" "$ROOT/tests/PubLine.Tests/bin/Debug/PubLine.Tests.dll" \
+MONO_IOMAP=all timeout 2400 xvfb-run -a mono "$RUNNER" "$ROOT/tests/PubLine.Tests/bin/Debug/PubLine.Tests.dll" \
   -appdomains required -noshadow -xml "$RESULTS" "$@"
 rc=$?
 set -e

@@ -37,6 +37,7 @@ namespace PubLine.Tests
             {
                 try { new FirebirdSql.Data.Services.FbConfiguration(ConnectionString).DatabaseShutdown2(FirebirdSql.Data.Services.FbShutdownOnlineMode.Full, FirebirdSql.Data.Services.FbShutdownType.ForceShutdown, 0); }
                 catch (FbException) { }
+                FbConnection.ClearAllPools();
                 File.Delete(FilePath);
             }
             File.Copy(Path.Combine(Root, "out", "Clona", "clona.fdb"), FilePath, true);
