@@ -450,6 +450,12 @@ namespace PubLine.Datasets
             {
                 TableName = "COMENZI";
                 Columns.Add("ID", typeof(int));
+                // The order columns the kitchen monitor fills from CitesteComenzi.
+                Columns.Add("NR_COMANDA", typeof(int));
+                Columns.Add("COD_OSPATAR", typeof(int));
+                Columns.Add("DATA_COMANDA", typeof(System.DateTime));
+                Columns.Add("COD_MASA", typeof(int));
+                Columns.Add("TVAI", typeof(short));
             }
 
             public int Count => Rows.Count;

@@ -103,10 +103,8 @@ namespace PubLine.Forms
             ((System.ComponentModel.ISupportInitialize)(this.cODOSPATARDataGridViewTextBoxColumn.DataGridViewCombobox)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.oSPATARIBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dS_Data)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cOMENZIBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cOMENZIDETALIIBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.extendedDataGridView_Produse)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cOMENZICOMENZIDETALIIBindingSource)).BeginInit();
             this.flowLayoutPanel1.SuspendLayout();
             this.panel1.SuspendLayout();
             this.panel2.SuspendLayout();
@@ -800,10 +798,8 @@ namespace PubLine.Forms
             ((System.ComponentModel.ISupportInitialize)(this.cODOSPATARDataGridViewTextBoxColumn.DataGridViewCombobox)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.oSPATARIBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dS_Data)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cOMENZIBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cOMENZIDETALIIBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.extendedDataGridView_Produse)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cOMENZICOMENZIDETALIIBindingSource)).EndInit();
             this.flowLayoutPanel1.ResumeLayout(false);
             this.panel1.ResumeLayout(false);
             this.panel2.ResumeLayout(false);
