@@ -259,5 +259,76 @@ namespace PubLine.Tests
             Assert.Contains(mesaje, m => m.Contains("Nu puteti anula o rezervare activa"));
             Assert.Equal(0, Convert.ToInt32(Value("select anulat from camere_rezervari where id = 1")));
         }
+
+        [Fact]
+        public void PayingTheStayInCashStoresThePayment()
+        {
+            db.Execute("update camere_rezervari set cod_client = 'C1', denumire_client = 'Ion Popescu', cont_client = '4111.C1' where id = 1");
+            Form_RESTAURANT form = Open(1);
+            AddStay(form, "2");
+            Call(form, "vistaButton_CheckIn_Click", null, EventArgs.Empty);
+            form = Open(1);
+
+            Call(form, "vistaButton_IncasareCazare_Click", null, EventArgs.Empty);
+            Call(form, "AcceptIncasareCazare");
+
+            Assert.Equal("NUMERAR", Value("select mod_plata from rezervari_incasari where id_rezervare = 1").ToString().Trim());
+            Assert.Equal(400m, Convert.ToDecimal(Value("select valoare from rezervari_incasari where id_rezervare = 1")));
+        }
+
+        [Fact]
+        public void TheStaysReceiptAndInvoiceLineCarriesThePriceAndTheNights()
+        {
+            Form_RESTAURANT form = Open(1);
+            AddStay(form, "2");
+
+            DataRow linie = Current(Open(1)).Rezervare.GetArticoleRezervareFactura().Rows.Cast<DataRow>().Single();
+
+            Assert.Equal(1m, (decimal)linie["cantitate"]);
+            Assert.Equal(400m, (decimal)linie["total"]);
+            Assert.Equal(400m, (decimal)linie["pret_tva"]);
+            // One stay line of 2 nights: the unit price is the line's value without VAT.
+            Assert.Equal((decimal)linie["valoare"], (decimal)linie["pret_unitar"]);
+        }
+
+        [Fact]
+        public void BlockingARoomFromTheGridSavesTodaysBlock()
+        {
+            var form = new Form_BlocheazaCamera("102");
+            forme.Add(form);
+            form.Show();
+            var blocari = Field<ControlLibrary2005.UserControls.AMSControlEx>(form, "amsControlEx_Blocari");
+
+            blocari.AddRow();
+            blocari.SaveRow();
+
+            Assert.Equal(DateTime.Today, Convert.ToDateTime(Value("select data_i from camere_blocate where cod_camera = 102")));
+            Assert.Equal(DateTime.Today.AddDays(1).AddSeconds(-1), Convert.ToDateTime(Value("select data_sf from camere_blocate where cod_camera = 102")));
+            // The grid shows the block on the free-rooms list as "camera blocata".
+            Form_Cazari grid = Grid();
+            Assert.Contains(Field<PubLine.Datasets.DS_Hotel>(grid, "ds_Hotel").CAMERE_BLOCATE.Cast<PubLine.Datasets.DS_Hotel.CAMERE_BLOCATERow>(), r => r.COD_CAMERA == 102);
+        }
+
+        [Fact]
+        public void TheKitchenMonitorListsSentLinesAndMarksThemPrepared()
+        {
+            db.Execute("delete from comenzi_detalii");
+            db.Execute("delete from comenzi");
+            db.Execute("insert into comenzi (id, nr_comanda, nr_factura, data_comanda, valoare, valoare_tva, total, cod_ospatar, cod_masa, stare_comanda, cod_client, denumire_client, id_rezervare) " +
+                       "values (1, 1, '', current_timestamp, 30, 0, 30, 0, -2, 'D', 'C1', 'Ion Popescu', 1)");
+            db.Execute("insert into comenzi_detalii (id, id_comanda, cod_gestiune, denumire_gestiune, cod_articol, denumire_articol, denumire_tip, um, tva, cantitate, pret, pret_tva, valoare, valoare_tva, total, " +
+                       "cont_ven, cont_che, specificatii, id_meniu, id_grup_meniu, nr_meniuri, comandat, anulat, servit, preparat, data_comanda) values (1, 1, 'BUC', 'BUCATARIE', 'P1', 'Pizza', 'Produs', 'BUC', 9, 1, " +
+                       "27.52, 30, 27.52, 2.48, 30, '707', '', '', -1, -1, 0, 1, 0, 0, 0, current_timestamp)");
+            var monitor = new Form_MonitorizareComenzi();
+            forme.Add(monitor);
+            monitor.Show();
+            var produse = Field<DataGridView>(monitor, "extendedDataGridView_Produse");
+            Assert.Equal(1, produse.Rows.Count);
+
+            Call(monitor, "extendedDataGridView_Produse_CellClick", produse, new DataGridViewCellEventArgs(Field<DataGridViewColumn>(monitor, "Column_Preparat").Index, 0));
+
+            Assert.Equal(1, Convert.ToInt32(Value("select preparat from comenzi_detalii where id = 1")));
+            monitor.Close();
+        }
     }
 }
