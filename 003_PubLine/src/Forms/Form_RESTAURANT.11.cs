@@ -22,7 +22,7 @@ namespace PubLine.Forms
             {
                 // The layout sizes are recalculated before any tile is built, so the widths and
                 // heights used below match the current form size.
-                CalculeazaDetaliiAfisare(flowLayoutPanel_Articole, this.dtArticole.DefaultView);
+                CalculeazaDetaliiAfisare(flowLayoutPanel_Articole, dtArticole == null ? null : dtArticole.DefaultView);
                 formHasResized = false;
             }
             string codParinte = string.Empty;
