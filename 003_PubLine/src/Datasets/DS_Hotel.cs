@@ -79,6 +79,9 @@ namespace PubLine.Datasets
                 Columns.Add("COD_USER", typeof(int));
                 Columns.Add("DATA_IMPRIMAT", typeof(System.DateTime));
                 Columns.Add("CONFIRMATA", typeof(short));
+                // The queries' other columns are added by Load; they take nulls, as the typed columns
+                // do, so the screen can add its placeholder row (id 0) beside the loaded ones.
+                Columns.CollectionChanged += (s, e) => { if (e.Action == System.ComponentModel.CollectionChangeAction.Add) ((DataColumn)e.Element).AllowDBNull = true; };
             }
 
             public int Count => Rows.Count;
