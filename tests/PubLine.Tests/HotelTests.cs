@@ -330,5 +330,20 @@ namespace PubLine.Tests
             Assert.Equal(1, Convert.ToInt32(Value("select preparat from comenzi_detalii where id = 1")));
             monitor.Close();
         }
+
+        [Fact]
+        public void MovingTheReservationToAnotherRoomOfTheSameFloor()
+        {
+            db.Execute("update camere_rezervari set cod_client = 'C1', denumire_client = 'Ion Popescu', checked_in = 1 where id = 1");
+            Form_RESTAURANT form = Open(1);
+
+            Call(form, "toolStripMenuItem_TransferaRezervare_Click", null, EventArgs.Empty);
+            VistaButtonRezervare camera = Field<FlowLayoutPanel>(form, "flowLayoutPanel_LocatieDetalii").Controls.OfType<VistaButtonRezervare>().Single(b => b.Rezervare.Camera.Cod == 102);
+            Call(form, "btnRezervareTransfer_Click", camera, EventArgs.Empty);
+            Call(form, "vistaButton_AcceptTransferRezervare_Click", null, EventArgs.Empty);
+
+            Assert.Equal(102, Convert.ToInt32(Value("select cod_camera from camere_rezervari where id = 1")));
+            Assert.Equal("Camera 102", Value("select denumire_camera from camere_rezervari where id = 1").ToString());
+        }
     }
 }
