@@ -152,8 +152,22 @@ namespace ControlLibrary2005.UserControls
             CurrentState = state;
             CurrentOperation = operation;
             if (dataGrid != null)
+            {
                 dataGrid.ReadOnly = !InEditMode;
+                UnlockCurrentRow();
+            }
             UpdateButtons();
+        }
+
+        /// <summary>The row being edited takes input where the grid's row template is read-only; the others stay as the template.</summary>
+        private void UnlockCurrentRow()
+        {
+            if (dataGrid == null)
+                return;
+            object current = editedRow ?? Binding?.Current;
+            foreach (DataGridViewRow row in dataGrid.Rows)
+                if (!row.IsNewRow && (!InEditMode || row.DataBoundItem == current))
+                    row.ReadOnly = !InEditMode && dataGrid.RowTemplate.ReadOnly;
         }
 
         private void UpdateButtons()
@@ -175,10 +189,9 @@ namespace ControlLibrary2005.UserControls
                 return;
             SetState(AMSGridViewState.Add, AMSGridViewOperation.Add);
             editedRow = binding.AddNew() as DataRowView;
-            // The new row is the grid's current row when the handlers run (Mono's grid follows the
-            // binding position only later).
-            if (dataGrid.CurrentRow == null && binding.Position >= 0 && binding.Position < dataGrid.Rows.Count)
-                dataGrid.CurrentCell = dataGrid.Rows[binding.Position].Cells[dataGrid.Columns.GetFirstColumn(DataGridViewElementStates.Visible)?.Index ?? 0];
+            // The new row becomes the current one (Mono's AddNew leaves the position where it was).
+            binding.Position = binding.IndexOf(editedRow);
+            UnlockCurrentRow();
             ButtonClickEventArgs e = new ButtonClickEventArgs(AMSGridViewOperation.Add, AMSGridViewState.Add, editedRow);
             GridButtonClick?.Invoke(e);
             if (e.Cancel)

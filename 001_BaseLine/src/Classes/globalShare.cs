@@ -1501,7 +1501,7 @@ WHERE
             HttpWebRequest wb;
             try
             {
-                wb = (HttpWebRequest)WebRequest.Create(new Uri("https://www.vendor.example/GetLatestVersionPosLine.php"));
+                wb = (HttpWebRequest)WebRequest.Create(new Uri((Environment.GetEnvironmentVariable("IXMEREN_CLOUD_SITE_URL") ?? "https://www.vendor.example/") + "GetLatestVersionPosLine.php"));
             }
             catch (Exception ex)
             {
@@ -1740,8 +1740,7 @@ WHERE
 
             formatPrinter.Columns.Add("nume");
 
-            String[] printers = new String[PrinterSettings.InstalledPrinters.Count];
-            for (int i = 0; i < printers.Length; i++) printers[i] = PrinterSettings.InstalledPrinters[i]; // Mono does not implement StringCollection.CopyTo here
+            String[] printers = PrinterSettings.InstalledPrinters.Cast<String>().ToArray();
             formatPrinter.Rows.Add("");
             foreach (String printer in printers)
             {
