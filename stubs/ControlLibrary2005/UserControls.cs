@@ -191,6 +191,10 @@ namespace ControlLibrary2005.UserControls
             editedRow = binding.AddNew() as DataRowView;
             // The new row becomes the current one (Mono's AddNew leaves the position where it was).
             binding.Position = binding.IndexOf(editedRow);
+            // Mono's grid follows the position only later: the new row is made its current row here,
+            // for the handlers that set its cells (Form_BlocheazaCamera).
+            if (dataGrid.CurrentRow == null && binding.Position >= 0 && binding.Position < dataGrid.Rows.Count)
+                dataGrid.CurrentCell = dataGrid.Rows[binding.Position].Cells[dataGrid.Columns.GetFirstColumn(DataGridViewElementStates.Visible)?.Index ?? 0];
             UnlockCurrentRow();
             ButtonClickEventArgs e = new ButtonClickEventArgs(AMSGridViewOperation.Add, AMSGridViewState.Add, editedRow);
             GridButtonClick?.Invoke(e);

@@ -329,6 +329,9 @@ namespace PubLine.Tests
 
             Assert.Equal(1, Convert.ToInt32(Value("select preparat from comenzi_detalii where id = 1")));
             monitor.Close();
+            // Closing cancels the events but keeps their connection; the next test class copies a
+            // fresh database over this file, so it is let go here.
+            Field<FirebirdSql.Data.FirebirdClient.FbRemoteEvent>(monitor, "fbEvent").Dispose();
         }
 
         [Fact]
