@@ -321,17 +321,26 @@ namespace PubLine.Tests
                        "27.52, 30, 27.52, 2.48, 30, '707', '', '', -1, -1, 0, 1, 0, 0, 0, current_timestamp)");
             var monitor = new Form_MonitorizareComenzi();
             forme.Add(monitor);
-            monitor.Show();
-            var produse = Field<DataGridView>(monitor, "extendedDataGridView_Produse");
-            Assert.Equal(1, produse.Rows.Count);
+            try
+            {
+                monitor.Show();
+                // The server's first event notice reloads the lists on its own thread: let it pass.
+                System.Threading.Thread.Sleep(500);
+                Application.DoEvents();
+                var produse = Field<DataGridView>(monitor, "extendedDataGridView_Produse");
+                Assert.Equal(1, produse.Rows.Count);
 
-            Call(monitor, "extendedDataGridView_Produse_CellClick", produse, new DataGridViewCellEventArgs(Field<DataGridViewColumn>(monitor, "Column_Preparat").Index, 0));
+                Call(monitor, "extendedDataGridView_Produse_CellClick", produse, new DataGridViewCellEventArgs(Field<DataGridViewColumn>(monitor, "Column_Preparat").Index, 0));
 
-            Assert.Equal(1, Convert.ToInt32(Value("select preparat from comenzi_detalii where id = 1")));
-            monitor.Close();
-            // Closing cancels the events but keeps their connection; the next test class copies a
-            // fresh database over this file, so it is let go here.
-            Field<FirebirdSql.Data.FirebirdClient.FbRemoteEvent>(monitor, "fbEvent").Dispose();
+                Assert.Equal(1, Convert.ToInt32(Value("select preparat from comenzi_detalii where id = 1")));
+            }
+            finally
+            {
+                monitor.Close();
+                // Closing cancels the events but keeps their connection; the next test class copies
+                // a fresh database over this file, so it is let go here.
+                Field<FirebirdSql.Data.FirebirdClient.FbRemoteEvent>(monitor, "fbEvent").Dispose();
+            }
         }
 
         [Fact]
