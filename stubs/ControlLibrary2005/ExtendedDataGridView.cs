@@ -37,7 +37,6 @@ namespace ControlLibrary2005.Datagrids
             public bool ShowHoverEffect { get; set; }
         }
 
-        private string accesFilter = string.Empty;
         private string searchText = string.Empty;
         private DateTime lastSearchKey;
         private Form parentForm;
@@ -73,17 +72,6 @@ namespace ControlLibrary2005.Datagrids
         public BindingSource BS => DataSource as BindingSource;
 
         public event CustomColorEventHandler RequestCustomColor;
-
-        /// <summary>A row filter that always applies (the rows the user may see), combined with the search filter.</summary>
-        public string AccesFilter
-        {
-            get => accesFilter;
-            set
-            {
-                accesFilter = value ?? string.Empty;
-                ApplyFilter();
-            }
-        }
 
         /// <summary>Shows the helper column only while the vertical scroll bar is hidden, so column widths stay put.</summary>
         public void ShowHideScrollBarHelperColumn()
@@ -232,8 +220,6 @@ namespace ControlLibrary2005.Datagrids
         private void ApplyFilter()
         {
             List<string> parts = new List<string>();
-            if (accesFilter.Trim().Length > 0)
-                parts.Add("(" + accesFilter + ")");
             if (Settings.SearchSettings.FilterWhenSearch && searchText.Length > 0)
             {
                 string pattern = EscapeLike(searchText);

@@ -22,14 +22,6 @@ namespace ControlLibrary2005.Helpers
 
     public class DragHelperEventArgs : EventArgs
     {
-        public DragHelperEventArgs(IList<Control> controls, bool resized)
-        {
-            Controls = controls;
-            Resized = resized;
-        }
-
-        public IList<Control> Controls { get; }
-        public bool Resized { get; }
     }
 
     public delegate void DragHelperEventHandler(object sender, DragHelperEventArgs e);
@@ -127,11 +119,10 @@ namespace ControlLibrary2005.Helpers
 
         private void Control_MouseUp(object sender, MouseEventArgs e)
         {
-            bool wasResizing = resizing;
             bool ended = (dragging || resizing) && moved;
             dragging = resizing = false;
             if (ended)
-                DragEnded?.Invoke(this, new DragHelperEventArgs(SelectedControls.ToArray(), wasResizing));
+                DragEnded?.Invoke(this, new DragHelperEventArgs());
         }
     }
 }

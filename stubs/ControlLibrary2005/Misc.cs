@@ -71,14 +71,6 @@ namespace ControlLibrary2005.Misc
         }
     }
 
-    public static class Compute
-    {
-        private static readonly DateTime Epoch = new DateTime(1970, 1, 1);
-
-        /// <summary>Seconds from 1970-01-01 00:00 to the given date and time (as it is, with no time-zone shift).</summary>
-        public static int ConvertDateToIntTimestamp(DateTime date) => (int)(date - Epoch).TotalSeconds;
-    }
-
     public static class DrawPanelPaintHelper
     {
         public static void PaintBorder(Panel panel, PaintEventArgs e)

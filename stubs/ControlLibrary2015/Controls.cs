@@ -327,8 +327,6 @@ namespace ControlLibrary2015.DateTimePickers
 
     public class ValueChangedEventArgs : EventArgs
     {
-        public DateTime? OldValue { get; set; }
-        public DateTime? NewValue { get; set; }
     }
 
     public delegate void ValueChangedEventHandler(ValueChangedEventArgs e);
@@ -419,18 +417,17 @@ namespace ControlLibrary2015.DateTimePickers
             Controls.Add(Combobox_An);
             Controls.Add(DateTimePicker_DataSfarsit);
             Controls.Add(DateTimePicker_DataInceput);
-            DateTime? oldStart = DataInceput, oldEnd = DataSfarsit;
-            DateTimePicker_DataInceput.ValueChanged += (s, e) => { RaiseValueChanged(oldStart, DataInceput); oldStart = DataInceput; };
-            DateTimePicker_DataSfarsit.ValueChanged += (s, e) => { RaiseValueChanged(oldEnd, DataSfarsit); oldEnd = DataSfarsit; };
+            DateTimePicker_DataInceput.ValueChanged += (s, e) => RaiseValueChanged();
+            DateTimePicker_DataSfarsit.ValueChanged += (s, e) => RaiseValueChanged();
         }
 
         /// <summary>Raised when the start or the end of the period changes (not while a year or month sets both).</summary>
         public event ValueChangedEventHandler ValueChanged;
 
-        private void RaiseValueChanged(DateTime? oldValue, DateTime? newValue)
+        private void RaiseValueChanged()
         {
             if (!_settingPeriod)
-                ValueChanged?.Invoke(new ValueChangedEventArgs { OldValue = oldValue, NewValue = newValue });
+                ValueChanged?.Invoke(new ValueChangedEventArgs());
         }
 
         public DateTimePickerCustom DateTimePicker_DataInceput { get; }
@@ -468,7 +465,7 @@ namespace ControlLibrary2015.DateTimePickers
             {
                 _settingPeriod = false;
             }
-            ValueChanged?.Invoke(new ValueChangedEventArgs { NewValue = DataInceput });
+            ValueChanged?.Invoke(new ValueChangedEventArgs());
         }
     }
 }

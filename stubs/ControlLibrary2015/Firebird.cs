@@ -250,9 +250,6 @@ namespace ControlLibrary2015.Firebird
         /// <summary>Where the backup goes; "..\Backup" next to the database when not set.</summary>
         public string BackupFolder { get; set; }
 
-        /// <summary>The statements run by the last update, in order.</summary>
-        public List<string> ExecutedStatements { get; } = new List<string>();
-
         public async Task<TaskResult> UpdateDatabaseAsync()
         {
             try
@@ -267,7 +264,6 @@ namespace ControlLibrary2015.Firebird
 
                 List<string> statements = Schema.Difference(reference, target);
                 var errors = new StringBuilder();
-                ExecutedStatements.Clear();
                 using (var conn = _server.GetFirebirdConnection(_databasePath, false, 15, null, "UTF8"))
                 {
                     await conn.OpenAsync().ConfigureAwait(false);
@@ -280,7 +276,6 @@ namespace ControlLibrary2015.Firebird
                             {
                                 await cmd.ExecuteNonQueryAsync().ConfigureAwait(false);
                                 await tr.CommitAsync().ConfigureAwait(false);
-                                ExecutedStatements.Add(sql);
                             }
                             catch (FbException ex)
                             {

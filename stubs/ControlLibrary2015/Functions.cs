@@ -353,11 +353,9 @@ namespace ControlLibrary2015
 
         /// <summary>
         /// Answers whether the maker's internet services can be used. The stand-in has none to reach,
-        /// so it says no unless the program or a test sets <see cref="InternetCheck"/>.
+        /// so it says no.
         /// </summary>
-        public static bool IsConnectedToInternet() => InternetCheck?.Invoke() ?? false;
-
-        public static Func<bool> InternetCheck { get; set; }
+        public static bool IsConnectedToInternet() => false;
 
         /// <summary>The program folder, without a trailing separator.</summary>
         public static string GetExePath()
@@ -475,17 +473,6 @@ namespace ControlLibrary2015
                     sw.Write(plainText);
                 return Convert.ToBase64String(ms.ToArray());
             }
-        }
-
-        public static string DecryptStringAES(string cipherText, string sharedSecret)
-        {
-            if (string.IsNullOrEmpty(cipherText)) throw new ArgumentNullException(nameof(cipherText));
-            if (string.IsNullOrEmpty(sharedSecret)) throw new ArgumentNullException(nameof(sharedSecret));
-            using (var aes = CreateAes(sharedSecret))
-            using (var ms = new MemoryStream(Convert.FromBase64String(cipherText)))
-            using (var cs = new System.Security.Cryptography.CryptoStream(ms, aes.CreateDecryptor(), System.Security.Cryptography.CryptoStreamMode.Read))
-            using (var sr = new StreamReader(cs))
-                return sr.ReadToEnd();
         }
 
         private static System.Security.Cryptography.Aes CreateAes(string sharedSecret)

@@ -17,16 +17,7 @@ namespace CrystalDecisions.Shared
     {
         public PageMargins(int leftMargin, int topMargin, int rightMargin, int bottomMargin)
         {
-            LeftMargin = leftMargin;
-            TopMargin = topMargin;
-            RightMargin = rightMargin;
-            BottomMargin = bottomMargin;
         }
-
-        public int LeftMargin { get; set; }
-        public int TopMargin { get; set; }
-        public int RightMargin { get; set; }
-        public int BottomMargin { get; set; }
     }
 
     public enum PaperSize { DefaultPaperSize }

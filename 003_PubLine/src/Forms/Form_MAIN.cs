@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using BaseLine.Classes;
-using BaseLine.Classes.User_Autentication;
 using BaseLine.Forms;
 using PubLine.Classes;
 
@@ -51,12 +50,6 @@ namespace PubLine.Forms
             await globalShare.UpdateDatabaseIfNeeded();
 
             globalShare.LogOff();
-
-            // Nobody signed in (sign-in cancelled at start): the program ends.
-            if (UserAuthentication.AuthenticationStatus == AuthenticationStatus.LoggedOff)
-            {
-                Close();
-            }
         }
 
         private void Form_MAIN_FormClosing(object sender, FormClosingEventArgs e)
@@ -278,10 +271,7 @@ namespace PubLine.Forms
 
         private void toolStripMenuItem_AsistentaRemote_Click(object sender, EventArgs e)
         {
-            if (!globalShare.StartRemoteApp("AsistentaRemote"))
-            {
-                Form_MessageBox.Show("Programul de asistenta remote nu este instalat.");
-            }
+            globalShare.StartRemoteApp("AsistentaRemote");
         }
 
         private void toolStripMenuItem_Despre_Click(object sender, EventArgs e)
