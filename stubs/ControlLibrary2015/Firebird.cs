@@ -341,12 +341,16 @@ namespace ControlLibrary2015.Firebird
 
         private static int I(object v) => v == null || v is DBNull ? 0 : Convert.ToInt32(v, CultureInfo.InvariantCulture);
 
-        private static async Task<DataTable> Query(FbConnection conn, string sql)
+        private static async Task<DataTable> Query(FbConnection conn, string sql, string name = null)
         {
             var table = new DataTable();
             using (var cmd = new FbCommand(sql, conn))
-            using (var reader = await cmd.ExecuteReaderAsync().ConfigureAwait(false))
-                table.Load(reader);
+            {
+                if (name != null)
+                    cmd.Parameters.AddWithValue("@name", name);
+                using (var reader = await cmd.ExecuteReaderAsync().ConfigureAwait(false))
+                    table.Load(reader);
+            }
             return table;
         }
 
@@ -423,7 +427,7 @@ namespace ControlLibrary2015.Firebird
             foreach (DataRow r in (await Query(conn, "SELECT r.RDB$RELATION_NAME, r.RDB$VIEW_SOURCE FROM RDB$RELATIONS r WHERE r.RDB$VIEW_BLR IS NOT NULL AND COALESCE(r.RDB$SYSTEM_FLAG, 0) = 0").ConfigureAwait(false)).Rows)
             {
                 string view = S(r[0]);
-                var cols = (await Query(conn, "SELECT RDB$FIELD_NAME FROM RDB$RELATION_FIELDS WHERE RDB$RELATION_NAME = '" + view.Replace("'", "''") + "' ORDER BY RDB$FIELD_POSITION").ConfigureAwait(false))
+                var cols = (await Query(conn, "SELECT RDB$FIELD_NAME FROM RDB$RELATION_FIELDS WHERE RDB$RELATION_NAME = @name ORDER BY RDB$FIELD_POSITION", view).ConfigureAwait(false))
                     .Rows.Cast<DataRow>().Select(c => Q(S(c[0])));
                 s.Views[view] = new Routine { Name = view, Header = "(" + string.Join(", ", cols) + ")", Source = S(r[1]) ?? "" };
             }
@@ -437,7 +441,7 @@ namespace ControlLibrary2015.Firebird
                 c.Columns = await IndexColumns(conn, c.Index).ConfigureAwait(false);
                 if (c.Kind == "FOREIGN KEY" && S(r["UQ"]) != null)
                 {
-                    DataTable refRow = await Query(conn, "SELECT RDB$RELATION_NAME, RDB$INDEX_NAME FROM RDB$RELATION_CONSTRAINTS WHERE RDB$CONSTRAINT_NAME = '" + S(r["UQ"]).Replace("'", "''") + "'").ConfigureAwait(false);
+                    DataTable refRow = await Query(conn, "SELECT RDB$RELATION_NAME, RDB$INDEX_NAME FROM RDB$RELATION_CONSTRAINTS WHERE RDB$CONSTRAINT_NAME = @name", S(r["UQ"])).ConfigureAwait(false);
                     if (refRow.Rows.Count > 0)
                     {
                         c.RefTable = S(refRow.Rows[0][0]);
@@ -464,7 +468,7 @@ namespace ControlLibrary2015.Firebird
                 string name = S(r[0]);
                 DataTable ps = await Query(conn, "SELECT p.RDB$PARAMETER_NAME PN, p.RDB$PARAMETER_TYPE PT, p.RDB$FIELD_SOURCE SRC, p.RDB$DEFAULT_SOURCE PDS, " + FieldTypeColumns +
                     " FROM RDB$PROCEDURE_PARAMETERS p JOIN RDB$FIELDS f ON f.RDB$FIELD_NAME = p.RDB$FIELD_SOURCE" + fieldJoin +
-                    " WHERE p.RDB$PROCEDURE_NAME = '" + name.Replace("'", "''") + "' AND p.RDB$PACKAGE_NAME IS NULL ORDER BY p.RDB$PARAMETER_TYPE, p.RDB$PARAMETER_NUMBER").ConfigureAwait(false);
+                    " WHERE p.RDB$PROCEDURE_NAME = @name AND p.RDB$PACKAGE_NAME IS NULL ORDER BY p.RDB$PARAMETER_TYPE, p.RDB$PARAMETER_NUMBER", name).ConfigureAwait(false);
                 string Params(int kind) => string.Join(", ", ps.Rows.Cast<DataRow>().Where(p => I(p["PT"]) == kind)
                     .Select(p => Q(S(p["PN"])) + " " + (S(p["SRC"]).StartsWith("RDB$") ? TypeOf(p, dbCharset) : Q(S(p["SRC"]))) + (kind == 0 && S(p["PDS"]) != null ? " " + S(p["PDS"]) : "")));
                 string inputs = Params(0), outputs = Params(1);
@@ -489,7 +493,7 @@ namespace ControlLibrary2015.Firebird
         {
             if (index == null)
                 return new List<string>();
-            return (await Query(conn, "SELECT RDB$FIELD_NAME FROM RDB$INDEX_SEGMENTS WHERE RDB$INDEX_NAME = '" + index.Replace("'", "''") + "' ORDER BY RDB$FIELD_POSITION").ConfigureAwait(false))
+            return (await Query(conn, "SELECT RDB$FIELD_NAME FROM RDB$INDEX_SEGMENTS WHERE RDB$INDEX_NAME = @name ORDER BY RDB$FIELD_POSITION", index).ConfigureAwait(false))
                 .Rows.Cast<DataRow>().Select(r => S(r[0])).ToList();
         }
 

@@ -25,6 +25,9 @@ namespace ControlLibrary2015
         /// <summary>A provider for another program's settings (the helper app reads PubLine's).</summary>
         public PortableSettingsProvider(string applicationName) { _applicationName = applicationName; }
 
+        /// <summary>Folder of the settings files; the program folder unless set (tests set it).</summary>
+        public static string SettingsFolder { get; set; }
+
         public override string Name => nameof(PortableSettingsProvider);
 
         public override string ApplicationName
@@ -46,7 +49,7 @@ namespace ControlLibrary2015
             => base.Initialize(string.IsNullOrEmpty(name) ? Name : name, config);
 
         public string SettingsFile
-            => Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ApplicationName + ".settings");
+            => Path.Combine(SettingsFolder ?? AppDomain.CurrentDomain.BaseDirectory, ApplicationName + ".settings");
 
         private static string MachineElement => System.Xml.XmlConvert.EncodeLocalName(Environment.MachineName);
 

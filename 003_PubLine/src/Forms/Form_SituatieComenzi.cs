@@ -143,7 +143,10 @@ namespace PubLine.Forms
             cmd.CommandText = "SELECT c.id as id_comanda,c.data_comanda,c.nr_comanda,c.nr_factura,c.cod_masa,c.cod_ospatar,c.cod_locatie,c.denumire_locatie,c.cod_client,c.denumire_client," +
                               "d.cod_gestiune,d.denumire_gestiune,d.denumire_tip,d.cod_articol,d.denumire_articol,d.cantitate,d.um,d.tva,d.pret,d.valoare,d.valoare_tva,d.total";
             foreach (ModalitatiPlata modalitate in new[] { ModalitatiPlata.NUMERAR, ModalitatiPlata.BONURI, ModalitatiPlata.CARD, ModalitatiPlata.CEC, ModalitatiPlata.PROTOCOL, ModalitatiPlata.SERVICII_INCLUSE })
-                cmd.CommandText += ",coalesce((SELECT sum(ci.valoare) FROM comenzi_incasari ci WHERE ci.id_comanda=c.id AND ci.mod_plata='" + modalitate + "'),0) as " + modalitate.ToString().ToLower();
+            {
+                cmd.CommandText += ",coalesce((SELECT sum(ci.valoare) FROM comenzi_incasari ci WHERE ci.id_comanda=c.id AND ci.mod_plata=@" + modalitate + "),0) as " + modalitate.ToString().ToLower();
+                cmd.Parameters.AddWithValue("@" + modalitate, modalitate.ToString());
+            }
             cmd.CommandText += " FROM comenzi_detalii d JOIN comenzi c ON c.id=d.id_comanda WHERE d.anulat=0 AND c.data_comanda BETWEEN @data_i AND @data_sf";
             cmd.Parameters.Add("@data_i", FbDbType.TimeStamp).Value = complexDateTime1.DataInceput;
             cmd.Parameters.Add("@data_sf", FbDbType.TimeStamp).Value = complexDateTime1.DataSfarsit;
