@@ -6,8 +6,6 @@ using System.Data.Common;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
-using System.Net;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 
 namespace ControlLibrary2005.Functions
@@ -48,28 +46,6 @@ namespace ControlLibrary2005.Functions
             catch (ArgumentException)
             {
                 return null;
-            }
-        }
-
-        public static bool IsNumeric(string value)
-        {
-            return decimal.TryParse(value, NumberStyles.Any, CultureInfo.CurrentCulture, out _)
-                || decimal.TryParse(value, NumberStyles.Any, CultureInfo.InvariantCulture, out _);
-        }
-
-        /// <summary>True when a well-known host name resolves within two seconds.</summary>
-        public static bool IsConnectedToInternet()
-        {
-            if (!System.Net.NetworkInformation.NetworkInterface.GetIsNetworkAvailable())
-                return false;
-            try
-            {
-                Task<IPHostEntry> lookup = Dns.GetHostEntryAsync("www.microsoft.com");
-                return lookup.Wait(2000) && lookup.Result.AddressList.Length > 0;
-            }
-            catch (Exception)
-            {
-                return false;
             }
         }
     }
