@@ -178,6 +178,9 @@ namespace ControlLibrary2015.TextBoxes
         private ContentAlignment _textAlign = ContentAlignment.TopLeft;
         private static Form_VirtualKeyboard _keyboard;
 
+        public void BeginInit() { }
+        public void EndInit() { }
+
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public KeyboardSettings KeyboardSettings { get; } = new KeyboardSettings();
 
@@ -199,10 +202,6 @@ namespace ControlLibrary2015.TextBoxes
                 Select(start, length);
             }
         }
-
-        public void BeginInit() { }
-
-        public void EndInit() { }
 
         protected override void OnEnter(EventArgs e)
         {

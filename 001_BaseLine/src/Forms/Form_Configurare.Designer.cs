@@ -25,6 +25,7 @@ namespace BaseLine.Forms
             this.tabPage_BazaDeDate = new System.Windows.Forms.TabPage();
             this.tableLayoutPanel_Config = new System.Windows.Forms.TableLayoutPanel();
             this.flowLayoutPanel_Optiuni = new System.Windows.Forms.FlowLayoutPanel();
+            this.checkBox_ModulHotel = new System.Windows.Forms.CheckBox();
             this.lbl_CasaMarcat = new System.Windows.Forms.Label();
             this.cbo_CasaMarcat = new System.Windows.Forms.ComboBox();
             this.lbl_Driver = new System.Windows.Forms.Label();
@@ -52,6 +53,8 @@ namespace BaseLine.Forms
             this.txt_IPCantar = new System.Windows.Forms.TextBox();
             this.lbl_CaleDriverCantar = new System.Windows.Forms.Label();
             this.txt_CaleDriverCantar = new System.Windows.Forms.TextBox();
+            this.lbl_Cantar = new System.Windows.Forms.Label();
+            this.cbo_Cantar = new System.Windows.Forms.ComboBox();
             this.lbl_DataBaseServer = new System.Windows.Forms.Label();
             this.txt_DataBaseServer = new System.Windows.Forms.TextBox();
             this.lbl_DataBasePath = new System.Windows.Forms.Label();
@@ -131,6 +134,8 @@ namespace BaseLine.Forms
             this.tabPage_Imprimante.Controls.Add(this.txt_IPCantar);
             this.tabPage_Imprimante.Controls.Add(this.lbl_CaleDriverCantar);
             this.tabPage_Imprimante.Controls.Add(this.txt_CaleDriverCantar);
+            this.tabPage_Imprimante.Controls.Add(this.lbl_Cantar);
+            this.tabPage_Imprimante.Controls.Add(this.cbo_Cantar);
             this.tabPage_Imprimante.Text = "Imprimante si cantar";
             this.tabPage_Imprimante.UseVisualStyleBackColor = true;
             this.tabPage_Imprimante.Location = new System.Drawing.Point(4, 22);
@@ -163,6 +168,13 @@ namespace BaseLine.Forms
             this.flowLayoutPanel_Optiuni.Dock = System.Windows.Forms.DockStyle.Fill;
             this.flowLayoutPanel_Optiuni.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
             this.flowLayoutPanel_Optiuni.Name = "flowLayoutPanel_Optiuni";
+            this.flowLayoutPanel_Optiuni.Controls.Add(this.checkBox_ModulHotel);
+            // 
+            // checkBox_ModulHotel
+            // 
+            this.checkBox_ModulHotel.AutoSize = true;
+            this.checkBox_ModulHotel.Name = "checkBox_ModulHotel";
+            this.checkBox_ModulHotel.Text = "Modul hotel (cazare)";
             // 
             // lbl_CasaMarcat
             // 
@@ -354,6 +366,20 @@ namespace BaseLine.Forms
             this.txt_CaleDriverCantar.Size = new System.Drawing.Size(400, 20);
             this.txt_CaleDriverCantar.Name = "txt_CaleDriverCantar";
             // 
+            // lbl_Cantar
+            // 
+            this.lbl_Cantar.Text = "Cantar electronic";
+            this.lbl_Cantar.Location = new System.Drawing.Point(10, 158);
+            this.lbl_Cantar.Size = new System.Drawing.Size(130, 20);
+            this.lbl_Cantar.Name = "lbl_Cantar";
+            // 
+            // cbo_Cantar
+            // 
+            this.cbo_Cantar.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbo_Cantar.Location = new System.Drawing.Point(150, 154);
+            this.cbo_Cantar.Size = new System.Drawing.Size(400, 21);
+            this.cbo_Cantar.Name = "cbo_Cantar";
+            // 
             // lbl_DataBaseServer
             // 
             this.lbl_DataBaseServer.Text = "Server";
@@ -434,6 +460,7 @@ namespace BaseLine.Forms
         private System.Windows.Forms.TabPage tabPage_BazaDeDate;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel_Config;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel_Optiuni;
+        private System.Windows.Forms.CheckBox checkBox_ModulHotel;
         private System.Windows.Forms.Label lbl_CasaMarcat;
         private System.Windows.Forms.ComboBox cbo_CasaMarcat;
         private System.Windows.Forms.Label lbl_Driver;
@@ -461,6 +488,8 @@ namespace BaseLine.Forms
         private System.Windows.Forms.TextBox txt_IPCantar;
         private System.Windows.Forms.Label lbl_CaleDriverCantar;
         private System.Windows.Forms.TextBox txt_CaleDriverCantar;
+        private System.Windows.Forms.Label lbl_Cantar;
+        private System.Windows.Forms.ComboBox cbo_Cantar;
         private System.Windows.Forms.Label lbl_DataBaseServer;
         private System.Windows.Forms.TextBox txt_DataBaseServer;
         private System.Windows.Forms.Label lbl_DataBasePath;
