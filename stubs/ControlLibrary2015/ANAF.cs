@@ -34,15 +34,19 @@ namespace ControlLibrary2015.ANAF
 
     /// <summary>
     /// Company look-up by fiscal code. The registry's web service can't be reached from here, so the
-    /// answers come from a local XML file: the program
+    /// answers come from a local XML file: <see cref="DataFile"/> when set, otherwise the program
     /// setting "CaleXmlAnaf", otherwise "anaf.xml" in the program folder. Its form:
     /// <c>&lt;Terti&gt;&lt;Tert CUI="14399840" Denumire="..." NrRegCom="J40/..." Adresa="..." Telefon="..."
     /// CodJudet="B" Localitate="..." ScpTva="true"/&gt;&lt;/Terti&gt;</c>.
     /// </summary>
     public static class MFinante
     {
+        public static string DataFile { get; set; }
+
         private static string ResolveDataFile()
         {
+            if (!string.IsNullOrWhiteSpace(DataFile))
+                return DataFile;
             string setting = new PortableSettingsProvider().GetValue("CaleXmlAnaf", false)?.ToString();
             if (string.IsNullOrWhiteSpace(setting))
                 setting = new PortableSettingsProvider().GetValue("CaleXmlAnaf", true)?.ToString();

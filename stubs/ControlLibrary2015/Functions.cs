@@ -353,9 +353,11 @@ namespace ControlLibrary2015
 
         /// <summary>
         /// Answers whether the maker's internet services can be used. The stand-in has none to reach,
-        /// so it says no.
+        /// so it says no unless the program or a test sets <see cref="InternetCheck"/>.
         /// </summary>
-        public static bool IsConnectedToInternet() => false;
+        public static bool IsConnectedToInternet() => InternetCheck?.Invoke() ?? false;
+
+        public static Func<bool> InternetCheck { get; set; }
 
         /// <summary>The program folder, without a trailing separator.</summary>
         public static string GetExePath()
