@@ -477,17 +477,6 @@ namespace ControlLibrary2015
             }
         }
 
-        public static string DecryptStringAES(string cipherText, string sharedSecret)
-        {
-            if (string.IsNullOrEmpty(cipherText)) throw new ArgumentNullException(nameof(cipherText));
-            if (string.IsNullOrEmpty(sharedSecret)) throw new ArgumentNullException(nameof(sharedSecret));
-            using (var aes = CreateAes(sharedSecret))
-            using (var ms = new MemoryStream(Convert.FromBase64String(cipherText)))
-            using (var cs = new System.Security.Cryptography.CryptoStream(ms, aes.CreateDecryptor(), System.Security.Cryptography.CryptoStreamMode.Read))
-            using (var sr = new StreamReader(cs))
-                return sr.ReadToEnd();
-        }
-
         private static System.Security.Cryptography.Aes CreateAes(string sharedSecret)
         {
             var key = new System.Security.Cryptography.Rfc2898DeriveBytes(sharedSecret, Salt);
