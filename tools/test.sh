@@ -1,5 +1,7 @@
 #!/usr/bin/env bash
 # Setup, build of the solution, then every test under xvfb-run with xunit's console runner on Mono.
+# Each test class runs in a process of its own: the program's state (static settings, open forms,
+# connections) must not carry from one class into the next.
 set -euo pipefail
 ROOT=$(cd "$(dirname "$0")/.." && pwd)
 cd "$ROOT"
@@ -7,15 +9,18 @@ bash tools/setup.sh
 dotnet build PubLine.slnx -nologo -v q -clp:ErrorsOnly
 PKGS=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
 RUNNER="$PKGS/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
-RESULTS="$ROOT/out/test-results.xml"
-set +e
-MONO_IOMAP=all timeout 2400 xvfb-run -a mono "$RUNNER" "$ROOT/tests/PubLine.Tests/bin/Debug/PubLine.Tests.dll" \
-  -appdomains required -noshadow -xml "$RESULTS" "$@"
-rc=$?
-set -e
+TESTS="$ROOT/tests/PubLine.Tests/bin/Debug/PubLine.Tests.dll"
+RESULTS="$ROOT/out/test-results"
+rm -rf "$RESULTS"; mkdir -p "$RESULTS"
+CLASSES=$(grep -h '^\s*public class \w*Tests\b' tests/PubLine.Tests/*.cs | sed -E 's/.*class (\w+).*/\1/' | sort)
+rc=0
+for c in $CLASSES; do
+  MONO_IOMAP=all timeout 600 xvfb-run -a mono "$RUNNER" "$TESTS" -appdomains required -noshadow \
+    -class "PubLine.Tests.$c" -xml "$RESULTS/$c.xml" "$@" || rc=1
+done
 python3 - "$RESULTS" <<'PY'
-import sys, xml.etree.ElementTree as ET
-a = [x.attrib for x in ET.parse(sys.argv[1]).getroot().iter('assembly')]
+import sys, glob, xml.etree.ElementTree as ET
+a = [x.attrib for f in glob.glob(sys.argv[1] + '/*.xml') for x in ET.parse(f).getroot().iter('assembly')]
 n = lambda k: sum(int(x.get(k, 0)) for x in a)
 print(f"{n('passed')} passed, {n('failed') + n('errors')} failed, {n('skipped')} skipped")
 PY
