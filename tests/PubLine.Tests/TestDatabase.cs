@@ -31,15 +31,9 @@ namespace PubLine.Tests
                 DataSource = "127.0.0.1", Port = 3060, Database = FilePath, UserID = "sysdba",
                 Password = "FIREBIRD_PASSWORD", Charset = "WIN1252", Pooling = false
             }.ConnectionString;
-            // The server may still hold the previous class's database open for a connection or an
-            // event listener the code left open: shut it down first, then copy a new file.
-            if (File.Exists(FilePath))
-            {
-                try { new FirebirdSql.Data.Services.FbConfiguration(ConnectionString).DatabaseShutdown2(FirebirdSql.Data.Services.FbShutdownOnlineMode.Full, FirebirdSql.Data.Services.FbShutdownType.ForceShutdown, 0); }
-                catch (FbException) { }
-                FbConnection.ClearAllPools();
-                File.Delete(FilePath);
-            }
+            // A new file rather than one written over, which the server may still hold open for a
+            // connection the code left open.
+            File.Delete(FilePath);
             File.Copy(Path.Combine(Root, "out", "Clona", "clona.fdb"), FilePath, true);
         }
 
