@@ -211,5 +211,22 @@ namespace PubLine.Tests
             Click(bar, "Salveaza");
             Assert.Equal("G79|Bar", db.Scalar("select cod_gestiune || '|' || denumire_gestiune from articole_grupe where cod = '1'"));
         }
+
+        [Fact]
+        public void J78_KitchenPrinterChosenForAManagementUnitIsSaved()
+        {
+            db.Execute("insert into gestiuni_setari(cod_gestiune, denumire_gestiune) values ('G78', 'Bucatarie')");
+            var form = Show(new PubLine.Forms.Form_Gestiuni());
+            var bar = Get<AMSControlEx>(form, "amsControlEx1");
+            var grid = Get<DataGridView>(form, "extendedDataGridView_Gestiuni");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => ((DataRowView)r.DataBoundItem)["COD_GESTIUNE"].Equals("G78")).Cells["iMPRIMANTADataGridViewTextBoxColumn"];
+            Click(bar, "Modific");
+            grid.BeginEdit(true);
+            var combo = (ComboBox)grid.EditingControl;
+            combo.SelectedIndex = combo.FindStringExact("PDF");
+            Click(bar, "Salvez");
+            Assert.Empty(errors);
+            Assert.Equal("PDF", db.Scalar("select imprimanta from gestiuni_setari where cod_gestiune = 'G78'"));
+        }
     }
 }
