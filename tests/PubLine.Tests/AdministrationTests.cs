@@ -228,5 +228,17 @@ namespace PubLine.Tests
             Assert.Empty(errors);
             Assert.Equal("PDF", db.Scalar("select imprimanta from gestiuni_setari where cod_gestiune = 'G78'"));
         }
+
+        [Fact]
+        public void J81_RoomTypeIsAddedWithItsStandardRate()
+        {
+            var form = Show(new PubLine.Forms.Form_Tarife());
+            var bar = Get<AMSControlEx>(form, "amsControlEx_TipuriCamere");
+            Click(bar, "Adaug");
+            Type(Get<DataGridView>(form, "extendedDataGridView_TipuriCamere"), ("DENUMIRE", "Dubla"), ("NR_PERSOANE", 2));
+            Click(bar, "Salvez");
+            Assert.Empty(errors);
+            Assert.Equal("Dubla|2|STANDARD|Nu conteaza|1", db.Scalar("select c.denumire || '|' || c.nr_persoane || '|' || t.denumire || '|' || t.zi || '|' || t.nr_nopti from camere_tipuri c join tarife t on t.cod_tip_camera = c.cod"));
+        }
     }
 }
