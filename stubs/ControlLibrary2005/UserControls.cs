@@ -277,6 +277,10 @@ namespace ControlLibrary2005.UserControls
             SaveDataEventArgs save = new SaveDataEventArgs(CurrentState, CurrentOperation, row);
             try
             {
+                // A new row is in its table when the form saves it: the handlers read it as the
+                // binding's current row and accept the table's changes (Form_Meniuri, Form_Tarife).
+                if (row?.IsNew == true)
+                    row.EndEdit();
                 SaveData?.Invoke(save);
             }
             catch (Exception ex)

@@ -240,5 +240,23 @@ namespace PubLine.Tests
             Assert.Empty(errors);
             Assert.Equal("Dubla|2|STANDARD|Nu conteaza|1", db.Scalar("select c.denumire || '|' || c.nr_persoane || '|' || t.denumire || '|' || t.zi || '|' || t.nr_nopti from camere_tipuri c join tarife t on t.cod_tip_camera = c.cod"));
         }
+
+        [Fact]
+        public void J80_MenuIsSavedAndGetsAComponentLine()
+        {
+            db.Execute("insert into gestiuni_setari(cod_gestiune, denumire_gestiune) values ('G80', 'Bucatarie')");
+            db.Execute("insert into articole(cod, denumire, um, tva, pret, pret_tva, cod_gestiune, denumire_gestiune, stoc) values ('A80', 'Ciorba', 'buc', 9, 10, 10.9, 'G80', 'Bucatarie', 5)");
+            var form = Show(new PubLine.Forms.Form_Meniuri());
+            var menus = Get<AMSControlEx>(form, "amsControlEx_Meniuri");
+            Click(menus, "Adaug");
+            Type(Get<DataGridView>(form, "extendedDataGridView_Meniuri"), ("denumire", "Meniul zilei"));
+            Click(menus, "Salvez");
+            var lines = Get<AMSControlEx>(form, "amsControlEx_MeniuriDetalii");
+            Click(lines, "Adaug");
+            Assert.Single(Get<BindingSource>(form, "meniuridetaliiBindingSource").List);
+            Click(lines, "Salvez");
+            Assert.Empty(errors);
+            Assert.Equal("Meniul zilei|A80|G80|1.000|10.90", db.Scalar("select m.denumire || '|' || d.cod_articol || '|' || d.cod_gestiune || '|' || d.cantitate || '|' || m.pret_tva from meniuri m join meniuri_detalii d on d.id_meniu = m.id"));
+        }
     }
 }
