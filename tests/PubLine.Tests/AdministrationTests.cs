@@ -258,5 +258,18 @@ namespace PubLine.Tests
             Assert.Empty(errors);
             Assert.Equal("Meniul zilei|A80|G80|1.000|10.90", db.Scalar("select m.denumire || '|' || d.cod_articol || '|' || d.cod_gestiune || '|' || d.cantitate || '|' || m.pret_tva from meniuri m join meniuri_detalii d on d.id_meniu = m.id"));
         }
+
+        [Fact]
+        public void J82_ClientIsPutOnTheBlackList()
+        {
+            db.Execute("insert into clienti(cod, denumire) values ('C82', 'CLIENT J82')");
+            var form = Show(new PubLine.Forms.Form_BlackList());
+            var bar = Get<AMSControlEx>(form, "draderexControlEx_BlackList");
+            Click(bar, "Adaug");
+            Type(Get<DataGridView>(form, "extendedDataGridView_BlackList"), ("COD", "C82"), ("INF_SUPL", "neplata"));
+            Click(bar, "Salvez");
+            Assert.Empty(errors);
+            Assert.Equal("C82|neplata", db.Scalar("select cod || '|' || inf_supl from clienti_black_list"));
+        }
     }
 }
