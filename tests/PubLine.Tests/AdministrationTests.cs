@@ -271,5 +271,23 @@ namespace PubLine.Tests
             Assert.Empty(errors);
             Assert.Equal("C82|neplata", db.Scalar("select cod || '|' || inf_supl from clienti_black_list"));
         }
+
+        [Fact]
+        public void J82_ClientIsAddedFromTheClientsScreen()
+        {
+            // The SAGA firm the program signs into (a copy of the stand-in's database).
+            string saga = System.IO.Path.Combine(TestDatabase.Root, "out", "TestData", "Saga");
+            System.IO.Directory.CreateDirectory(saga);
+            System.IO.File.Copy(System.IO.Path.Combine(TestDatabase.Root, "out", "Saga", "CONT_BAZA.FDB"), System.IO.Path.Combine(saga, "CONT_BAZA.FDB"), true);
+            ConfigGlobal.Load();
+            globalShare.firmaSaga = new BaseLine.Classes.SAGA.FirmaSAGA("", 1, "127.0.0.1/3060:" + saga);
+            var form = Show(new Form_Terti());
+            var bar = Get<AMSControlEx>(form, "amsControlEx_Clienti");
+            Click(bar, "Adaug");
+            Type(Get<DataGridView>(form, "extendedDataGridView_Clienti"), ("DENUMIRE", "Client Nou"));
+            Click(bar, "Salvez");
+            Assert.Empty(errors);
+            Assert.Equal("CLIENT NOU", db.Scalar("select denumire from clienti"));
+        }
     }
 }
