@@ -211,5 +211,83 @@ namespace PubLine.Tests
             Click(bar, "Salveaza");
             Assert.Equal("G79|Bar", db.Scalar("select cod_gestiune || '|' || denumire_gestiune from articole_grupe where cod = '1'"));
         }
+
+        [Fact]
+        public void J78_KitchenPrinterChosenForAManagementUnitIsSaved()
+        {
+            db.Execute("insert into gestiuni_setari(cod_gestiune, denumire_gestiune) values ('G78', 'Bucatarie')");
+            var form = Show(new PubLine.Forms.Form_Gestiuni());
+            var bar = Get<AMSControlEx>(form, "amsControlEx1");
+            var grid = Get<DataGridView>(form, "extendedDataGridView_Gestiuni");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => ((DataRowView)r.DataBoundItem)["COD_GESTIUNE"].Equals("G78")).Cells["iMPRIMANTADataGridViewTextBoxColumn"];
+            Click(bar, "Modific");
+            grid.BeginEdit(true);
+            var combo = (ComboBox)grid.EditingControl;
+            combo.SelectedIndex = combo.FindStringExact("PDF");
+            Click(bar, "Salvez");
+            Assert.Empty(errors);
+            Assert.Equal("PDF", db.Scalar("select imprimanta from gestiuni_setari where cod_gestiune = 'G78'"));
+        }
+
+        [Fact]
+        public void J81_RoomTypeIsAddedWithItsStandardRate()
+        {
+            var form = Show(new PubLine.Forms.Form_Tarife());
+            var bar = Get<AMSControlEx>(form, "amsControlEx_TipuriCamere");
+            Click(bar, "Adaug");
+            Type(Get<DataGridView>(form, "extendedDataGridView_TipuriCamere"), ("DENUMIRE", "Dubla"), ("NR_PERSOANE", 2));
+            Click(bar, "Salvez");
+            Assert.Empty(errors);
+            Assert.Equal("Dubla|2|STANDARD|Nu conteaza|1", db.Scalar("select c.denumire || '|' || c.nr_persoane || '|' || t.denumire || '|' || t.zi || '|' || t.nr_nopti from camere_tipuri c join tarife t on t.cod_tip_camera = c.cod"));
+        }
+
+        [Fact]
+        public void J80_MenuIsSavedAndGetsAComponentLine()
+        {
+            db.Execute("insert into gestiuni_setari(cod_gestiune, denumire_gestiune) values ('G80', 'Bucatarie')");
+            db.Execute("insert into articole(cod, denumire, um, tva, pret, pret_tva, cod_gestiune, denumire_gestiune, stoc) values ('A80', 'Ciorba', 'buc', 9, 10, 10.9, 'G80', 'Bucatarie', 5)");
+            var form = Show(new PubLine.Forms.Form_Meniuri());
+            var menus = Get<AMSControlEx>(form, "amsControlEx_Meniuri");
+            Click(menus, "Adaug");
+            Type(Get<DataGridView>(form, "extendedDataGridView_Meniuri"), ("denumire", "Meniul zilei"));
+            Click(menus, "Salvez");
+            var lines = Get<AMSControlEx>(form, "amsControlEx_MeniuriDetalii");
+            Click(lines, "Adaug");
+            Assert.Single(Get<BindingSource>(form, "meniuridetaliiBindingSource").List);
+            Click(lines, "Salvez");
+            Assert.Empty(errors);
+            Assert.Equal("Meniul zilei|A80|G80|1.000|10.90", db.Scalar("select m.denumire || '|' || d.cod_articol || '|' || d.cod_gestiune || '|' || d.cantitate || '|' || m.pret_tva from meniuri m join meniuri_detalii d on d.id_meniu = m.id"));
+        }
+
+        [Fact]
+        public void J82_ClientIsPutOnTheBlackList()
+        {
+            db.Execute("insert into clienti(cod, denumire) values ('C82', 'CLIENT J82')");
+            var form = Show(new PubLine.Forms.Form_BlackList());
+            var bar = Get<AMSControlEx>(form, "draderexControlEx_BlackList");
+            Click(bar, "Adaug");
+            Type(Get<DataGridView>(form, "extendedDataGridView_BlackList"), ("COD", "C82"), ("INF_SUPL", "neplata"));
+            Click(bar, "Salvez");
+            Assert.Empty(errors);
+            Assert.Equal("C82|neplata", db.Scalar("select cod || '|' || inf_supl from clienti_black_list"));
+        }
+
+        [Fact]
+        public void J82_ClientIsAddedFromTheClientsScreen()
+        {
+            // The SAGA firm the program signs into (a copy of the stand-in's database).
+            string saga = System.IO.Path.Combine(TestDatabase.Root, "out", "TestData", "Saga");
+            System.IO.Directory.CreateDirectory(saga);
+            System.IO.File.Copy(System.IO.Path.Combine(TestDatabase.Root, "out", "Saga", "CONT_BAZA.FDB"), System.IO.Path.Combine(saga, "CONT_BAZA.FDB"), true);
+            ConfigGlobal.Load();
+            globalShare.firmaSaga = new BaseLine.Classes.SAGA.FirmaSAGA("", 1, "127.0.0.1/3060:" + saga);
+            var form = Show(new Form_Terti());
+            var bar = Get<AMSControlEx>(form, "amsControlEx_Clienti");
+            Click(bar, "Adaug");
+            Type(Get<DataGridView>(form, "extendedDataGridView_Clienti"), ("DENUMIRE", "Client Nou"));
+            Click(bar, "Salvez");
+            Assert.Empty(errors);
+            Assert.Equal("CLIENT NOU", db.Scalar("select denumire from clienti"));
+        }
     }
 }
