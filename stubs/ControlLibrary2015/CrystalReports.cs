@@ -192,7 +192,11 @@ namespace ControlLibrary2015.CrystalReports
             set => _alignment = value;
         }
 
-        /// <summary>The text layout for ContentAlignment, wrapping on words.</summary>
+        /// <summary>
+        /// The text layout for ContentAlignment, wrapping on words, unclipped: the report sizes each field to
+        /// its measured text, and Mono's printer Graphics places text in points but clips it to the rectangle
+        /// in page units (1/100 inch), which would hide every field below the first few lines.
+        /// </summary>
         public StringFormat StringFormat
         {
             get
@@ -203,6 +207,7 @@ namespace ControlLibrary2015.CrystalReports
                     Alignment = a.EndsWith("Left") ? StringAlignment.Near : a.EndsWith("Right") ? StringAlignment.Far : StringAlignment.Center,
                     LineAlignment = a.StartsWith("Top") ? StringAlignment.Near : a.StartsWith("Bottom") ? StringAlignment.Far : StringAlignment.Center,
                     Trimming = StringTrimming.Word,
+                    FormatFlags = StringFormatFlags.NoClip,
                 };
             }
         }

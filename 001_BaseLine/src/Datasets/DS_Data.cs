@@ -281,11 +281,41 @@ namespace BaseLine.Datasets
             public COMENZI_DETALIIDataTable()
             {
                 TableName = "COMENZI_DETALII";
+                // In the order in which Form_ConfigurareRapoarte fills its preview rows (Rows.Add is positional).
                 Columns.Add("ID", typeof(int));
                 Columns.Add("ID_COMANDA", typeof(int));
-                Columns.Add("ANULAT", typeof(short));
+                Columns.Add("TIP_DESCARCARE", typeof(string));
+                Columns.Add("NR_DESCARCARE", typeof(string));
                 Columns.Add("COD_GESTIUNE", typeof(string));
                 Columns.Add("DENUMIRE_GESTIUNE", typeof(string));
+                Columns.Add("COD_ARTICOL", typeof(string));
+                Columns.Add("DENUMIRE_ARTICOL", typeof(string));
+                Columns.Add("DENUMIRE_TIP", typeof(string));
+                Columns.Add("UM", typeof(string));
+                Columns.Add("TVA", typeof(int));
+                Columns.Add("CANTITATE", typeof(decimal));
+                Columns.Add("PRET", typeof(decimal));
+                Columns.Add("PRET_TVA", typeof(decimal));
+                Columns.Add("VALOARE", typeof(decimal));
+                Columns.Add("VALOARE_TVA", typeof(decimal));
+                Columns.Add("TOTAL", typeof(decimal));
+                Columns.Add("CONT_VEN", typeof(string));
+                Columns.Add("CONT_CHE", typeof(string));
+                Columns.Add("DATA_ADAUGARE", typeof(DateTime));
+                Columns.Add("COMANDAT", typeof(short));
+                Columns.Add("DATA_COMANDA", typeof(DateTime));
+                Columns.Add("PREPARAT", typeof(short));
+                Columns.Add("DATA_PREPARAT", typeof(DateTime));
+                Columns.Add("SERVIT", typeof(short));
+                Columns.Add("DATA_SERVIRE", typeof(DateTime));
+                Columns.Add("ANULAT", typeof(short));
+                Columns.Add("DATA_ANULARE", typeof(DateTime));
+                Columns.Add("SPECIFICATII", typeof(string));
+                Columns.Add("N_TIPARIT", typeof(short));
+                Columns.Add("ID_MENIU", typeof(int));
+                Columns.Add("ID_GRUP_MENIU", typeof(short));
+                Columns.Add("NR_MENIURI", typeof(short));
+                Columns.Add("CATEGORIE", typeof(string));
             }
 
             public int Count => Rows.Count;
