@@ -70,8 +70,11 @@ namespace PubLine.Tests
             Directory.Delete(dir, true);
         }
 
-        /// <summary>Starts the helper, runs the SQL PubLine runs, and waits for the helper's log entry.</summary>
-        private DataRow Run(params string[] sql)
+        /// <summary>
+        /// Starts the helper, runs the SQL PubLine runs, and waits for the helper's log entry of that type
+        /// (the log lies beside the test runner, where other checkouts' helpers may write too).
+        /// </summary>
+        private DataRow Run(string type, params string[] sql)
         {
             var helper = new PubLineHelperApp.Forms.Form_MAIN();
             try
@@ -84,15 +87,19 @@ namespace PubLine.Tests
                     t.Commit();
                 }
                 var watch = Stopwatch.StartNew();
-                while (!File.Exists(PubLineHelperApp.Classes.global.LogPathForToday) && watch.Elapsed.TotalSeconds < 30)
+                DataRow entry = null;
+                while (entry == null && watch.Elapsed.TotalSeconds < 30)
                 {
                     Application.DoEvents();
                     Thread.Sleep(50);
+                    var log = new DataTable("Events");
+                    log.Columns.Add("type"); log.Columns.Add("status"); log.Columns.Add("date", typeof(DateTime)); log.Columns.Add("description");
+                    try { log.ReadXml(PubLineHelperApp.Classes.global.LogPathForToday); }
+                    catch (Exception) { continue; }
+                    entry = log.Rows.Cast<DataRow>().FirstOrDefault(r => r["type"].ToString() == type && (DateTime)r["date"] >= start);
                 }
-                var log = new DataTable("Events");
-                log.Columns.Add("type"); log.Columns.Add("status"); log.Columns.Add("date", typeof(DateTime)); log.Columns.Add("description");
-                log.ReadXml(PubLineHelperApp.Classes.global.LogPathForToday);
-                return log.Rows.Cast<DataRow>().Single();
+                Assert.NotNull(entry);
+                return entry;
             }
             finally
             {
@@ -103,12 +110,12 @@ namespace PubLine.Tests
             }
         }
 
-        /// <summary>The text of the page the default printer received since the test began.</summary>
-        private string Printed(string expected)
+        /// <summary>The text of the page the default printer received since the test began and that holds all the expected words.</summary>
+        private string Printed(params string[] expected)
         {
             var watch = Stopwatch.StartNew();
             string text = "";
-            while (!text.Contains(expected) && watch.Elapsed.TotalSeconds < 60)
+            while (!expected.All(text.Contains) && watch.Elapsed.TotalSeconds < 60)
             {
                 Thread.Sleep(500);
                 foreach (var pdf in new DirectoryInfo(PrintOut).GetFiles("*.pdf").Where(f => f.LastWriteTime >= start))
@@ -116,7 +123,7 @@ namespace PubLine.Tests
                     var p = Process.Start(new ProcessStartInfo("pdftotext", "\"" + pdf.FullName + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
                     text = p.StandardOutput.ReadToEnd();
                     p.WaitForExit();
-                    if (text.Contains(expected)) break;
+                    if (expected.All(text.Contains)) break;
                 }
             }
             return text;
@@ -125,12 +132,12 @@ namespace PubLine.Tests
         [Fact]
         public void KitchenOrderIsPrintedAndLogged()
         {
-            var entry = Run("UPDATE COMENZI_DETALII SET CPRINT_REQUEST = 1 WHERE ID_COMANDA = 1", "UPDATE COMENZI SET CPRINT_REQUEST = 1 WHERE ID = 1");
+            var entry = Run("comanda ferma", "UPDATE COMENZI_DETALII SET CPRINT_REQUEST = 1 WHERE ID_COMANDA = 1", "UPDATE COMENZI SET CPRINT_REQUEST = 1 WHERE ID = 1");
 
             Assert.Equal("succes", entry["status"]);
             Assert.StartsWith("Tiparire comanda ferma 12 / ", entry["description"].ToString());
             Assert.EndsWith(", imprimanta " + printer, entry["description"].ToString());
-            string page = Printed("Pizza");
+            string page = Printed("BUCATARIE", "Cafea", "Pizza");
             Assert.Contains("Cafea", page);
             Assert.Contains("BUCATARIE", page);
             Assert.Equal(0, Convert.ToInt32(db.Scalar("SELECT CPRINT_REQUEST FROM COMENZI WHERE ID = 1")));
@@ -139,11 +146,11 @@ namespace PubLine.Tests
         [Fact]
         public void BillIsPrintedAndLogged()
         {
-            var entry = Run("UPDATE COMENZI_DETALII SET NPRINT_REQUEST = 1 WHERE ID_COMANDA = 1", "UPDATE COMENZI SET NPRINT_REQUEST = 1 WHERE ID = 1");
+            var entry = Run("nota plata", "UPDATE COMENZI_DETALII SET NPRINT_REQUEST = 1 WHERE ID_COMANDA = 1", "UPDATE COMENZI SET NPRINT_REQUEST = 1 WHERE ID = 1");
 
             Assert.Equal("succes", entry["status"]);
             Assert.StartsWith("Tiparire nota de plata pentru comanda 12 / ", entry["description"].ToString());
-            string page = Printed("45.00");
+            string page = Printed("Nota de plata", "45.00");
             Assert.Contains("Pizza", page);
             Assert.Equal(0, Convert.ToInt32(db.Scalar("SELECT NPRINT_REQUEST FROM COMENZI WHERE ID = 1")));
         }
@@ -151,7 +158,7 @@ namespace PubLine.Tests
         [Fact]
         public void FiscalReceiptGoesToTheRegisterAndIsLogged()
         {
-            var entry = Run("INSERT INTO COMENZI_INCASARI (ID, ID_COMANDA, COD_OSPATAR, COD_MASA, MOD_PLATA, VALOARE) VALUES (1, 1, 1, 1, 'CARD', 20)",
+            var entry = Run("bon fiscal", "INSERT INTO COMENZI_INCASARI (ID, ID_COMANDA, COD_OSPATAR, COD_MASA, MOD_PLATA, VALOARE) VALUES (1, 1, 1, 1, 'CARD', 20)",
                 "INSERT INTO COMENZI_INCASARI (ID, ID_COMANDA, COD_OSPATAR, COD_MASA, MOD_PLATA, VALOARE) VALUES (2, 1, 1, 1, 'NUMERAR', 25)",
                 "UPDATE COMENZI SET STARE_COMANDA = 'I', BPRINT_REQUEST = 1 WHERE ID = 1");
 
