@@ -28,11 +28,14 @@ namespace PubLine.Tests
         private readonly string setariCase = Path.Combine(Application.StartupPath, "..", "Settings", Environment.MachineName, "setari_case.xml");
         private readonly DateTime start = DateTime.Now.AddSeconds(-1);
         private readonly string printer = new PrinterSettings().PrinterName;
+        private readonly System.Collections.Generic.List<string> messages = new System.Collections.Generic.List<string>();
 
         public HelperAppTests(TestDatabase db)
         {
             this.db = db;
             db.UseForProgram();
+            // The helper's message boxes are recorded, not shown, so none can stop the run.
+            ControlLibrary2015.Forms.Form_MessageBox.AutoAnswer = (text, caption, buttons, image) => { messages.Add(text); return DialogResult.OK; };
             Directory.CreateDirectory(Path.Combine(dir, "Bonuri"));
             // PubLine's own settings, which the helper reads: the printers and the register.
             PortableSettingsProvider.SettingsFolder = dir;
@@ -68,6 +71,8 @@ namespace PubLine.Tests
             File.Delete(setariCase);
             BaseCashRegister.LoadSettings();
             Directory.Delete(dir, true);
+            ControlLibrary2015.Forms.Form_MessageBox.AutoAnswer = null;
+            Assert.Empty(messages);
         }
 
         /// <summary>
