@@ -67,6 +67,18 @@ namespace PubLine.Datasets
             public livrariDataTable()
             {
                 TableName = "livrari";
+                // The columns the deliveries grid binds by name (the reader's names come in upper case).
+                Columns.Add("id", typeof(int));
+                Columns.Add("nr_comanda", typeof(int));
+                Columns.Add("data", typeof(System.DateTime));
+                Columns.Add("stare", typeof(string));
+                Columns.Add("cod_ospatar", typeof(int));
+                Columns.Add("cod_client", typeof(string));
+                Columns.Add("denumire_client", typeof(string));
+                Columns.Add("adresa", typeof(string));
+                Columns.Add("cod_agent", typeof(string));
+                Columns.Add("denumire_agent", typeof(string));
+                Columns.Add("stare_comanda", typeof(string));
             }
 
             public int Count => Rows.Count;
@@ -129,6 +141,16 @@ namespace PubLine.Datasets
             public situatie_incasari_detaliataDataTable()
             {
                 TableName = "situatie_incasari_detaliata";
+                // The columns of IncarcaSituatieIncasari, which the grid's footer filters read before the first load.
+                Columns.Add("locatie", typeof(string));
+                Columns.Add("nr_document", typeof(int));
+                Columns.Add("denumire_unitate", typeof(string));
+                Columns.Add("data_document", typeof(DateTime));
+                Columns.Add("nume_ospatar", typeof(string));
+                Columns.Add("data_incasare", typeof(DateTime));
+                Columns.Add("mod_plata", typeof(string));
+                Columns.Add("valoare", typeof(decimal));
+                Columns.Add("denumire_client", typeof(string));
             }
 
             public int Count => Rows.Count;

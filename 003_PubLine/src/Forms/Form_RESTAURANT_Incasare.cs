@@ -636,7 +636,6 @@ namespace PubLine.Forms
                     fbCommandInsert.CommandText = "UPDATE comenzi_detalii SET comandat=1, data_comanda=@data_comanda,servit=1,data_servire=@data_servire WHERE id=@id";
                     fbCommandInsert.Parameters.Add("@data_comanda", FbDbType.TimeStamp).Value = dataIncasare;
                     fbCommandInsert.Parameters.Add("@data_servire", FbDbType.TimeStamp).Value = dataIncasare; ;
-                    fbCommandInsert.Parameters.Add("@id", FbDbType.Integer);
 
                     // Items not yet ordered are marked as ordered and served at the payment time,
                     // so the kitchen state matches a paid order.
@@ -726,20 +725,26 @@ namespace PubLine.Forms
                     // invoice, then cheque invoice, and otherwise printed.
                     if (hasBonuri)
                     {
-                        stareComanda = StareComanda.M.ToString();
+                        stareComanda = StareComanda.I.ToString();
                     }
                     else if (hasCarduri)
                     {
-                        stareComanda = StareComanda.M.ToString();
+                        stareComanda = StareComanda.I.ToString();
                     }
                     else if (hasCec)
                     {
-                    stareComanda = StareComanda.M.ToString();
+                    stareComanda = StareComanda.I.ToString();
                     }else
                     {
 
                     stareComanda = StareComanda.I.ToString();
                     }
+                    // Protocol, included services and other methods close the order in their own
+                    // state, on which the fiscal receipt is refused.
+                    string modPlataUnic = ds_Tables.incasari.Count == 1 ? ds_Tables.incasari[0].mod_plata.Trim() : string.Empty;
+                    if (modPlataUnic == ModalitatiPlata.PROTOCOL.ToString()) stareComanda = StareComanda.P.ToString();
+                    else if (modPlataUnic == ModalitatiPlata.SERVICII_INCLUSE.ToString()) stareComanda = StareComanda.C.ToString();
+                    else if (modPlataUnic == ModalitatiPlata.ALTE_MODALITATI.ToString()) stareComanda = StareComanda.M.ToString();
                     comandaCurenta["stare_comanda"] = stareComanda;
                     comandaCurenta["data_incasare"] = dataIncasare;
 
