@@ -29,6 +29,8 @@ namespace PubLine.Tests
         private readonly DateTime start = DateTime.Now.AddSeconds(-1);
         private readonly string printer = new PrinterSettings().PrinterName;
         private readonly System.Collections.Generic.List<string> messages = new System.Collections.Generic.List<string>();
+        // The helper copies PubLine's settings into BaseLine's (static) Settings: given back at the end.
+        private readonly string casaMarcat = BaseLine.Properties.Settings.Default.CasaMarcat;
 
         public HelperAppTests(TestDatabase db)
         {
@@ -70,6 +72,8 @@ namespace PubLine.Tests
             PortableSettingsProvider.SettingsFolder = null;
             File.Delete(setariCase);
             BaseCashRegister.LoadSettings();
+            BaseLine.Properties.Settings.Default.CasaMarcat = casaMarcat;
+            globalShare.CasaMarcat = null;
             Directory.Delete(dir, true);
             ControlLibrary2015.Forms.Form_MessageBox.AutoAnswer = null;
             Assert.Empty(messages);
