@@ -90,10 +90,12 @@ fi
 
 # Printing: Mono prints through CUPS; a default queue "PDF" (cups-pdf) writes each job as a PDF
 # file under ~/PDF.
-if ! lpstat -r >/dev/null 2>&1; then
+# (lpstat -r exits 0 either way; its text tells whether the scheduler runs.)
+cups_up() { lpstat -r 2>/dev/null | grep -q "is running"; }
+if ! cups_up; then
   mkdir -p /run/cups
   /usr/sbin/cupsd
-  for i in $(seq 1 50); do lpstat -r >/dev/null 2>&1 && break; sleep 0.2; done
+  for i in $(seq 1 50); do cups_up && break; sleep 0.2; done
 fi
 if ! lpstat -p PDF >/dev/null 2>&1; then
   lpadmin -p PDF -v cups-pdf:/ -E -m lsb/usr/cups-pdf/CUPS-PDF_opt.ppd
