@@ -77,12 +77,15 @@ namespace ControlLibrary2015.CrystalReports
             Type = string.Equals(Str(row, "TYPE"), "SECTION", StringComparison.OrdinalIgnoreCase) ? ReportFieldType.Section : ReportFieldType.Field;
             Supress = Get(row, "SUPRESS").ParseBoolObject();
             NumarZecimale = Int(row, "NUMAR_ZECIMALE");
-            if (Enum.TryParse(Str(row, "FIELD_KIND"), true, out ReportFieldKind kind))
-                ReportFieldKind = kind;
             DataSourceName = Str(row, "DATASOURCE_NAME");
-            DataSource = Str(row, "DATASOURCE").ToLower();
+            DataSource = Str(row, "DATASOURCE");
             SectionName = Str(row, "SECTION_NAME").ToLower();
             SectionType = Str(row, "SECTION_TYPE");
+            if (Enum.TryParse(Str(row, "FIELD_KIND"), true, out ReportFieldKind kind))
+                ReportFieldKind = PrintKind(kind);
+            // Parameter names are looked up as written; other data sources are kept lower case.
+            if (ReportFieldKind != ReportFieldKind.Parameter)
+                DataSource = DataSource.ToLower();
             CustomStringFormat = Str(row, "CUSTOM_FORMAT");
             AllowNumarZecimale = FieldInfoFlag(FieldInfo, nameof(Reper.AllowNumarZecimale));
             PrintHeight = Height;
@@ -114,6 +117,42 @@ namespace ControlLibrary2015.CrystalReports
             Control section = reper.Parent;
             SectionName = (section?.Tag?.ToString() ?? "").ToLower();
             PrintHeight = Height;
+        }
+
+        /// <summary>
+        /// The kind a report prints a saved field as. The layout designer saves the kind of its
+        /// control (Text, Label, DataHeader, DataField, rfkDataSource...); what the field shows follows
+        /// from its data source: none is fixed text, PrintDate/PrintTime the print time, a named table
+        /// (DATASOURCE_NAME) or a column of the detail rows a DataSource, and any other name in a
+        /// header or footer one of the report's parameters. A fixed value with a special format is
+        /// set by the report's own handler at print time (a Function with no data source).
+        /// </summary>
+        private ReportFieldKind PrintKind(ReportFieldKind kind)
+        {
+            switch (kind)
+            {
+                case ReportFieldKind.rfkLine:
+                    return ReportFieldKind.Line;
+                case ReportFieldKind.Date:
+                case ReportFieldKind.DataHeader_DatePrinted:
+                case ReportFieldKind.rfkValoareFixaCuFormatSpecial:
+                    return ReportFieldKind.Function;
+                case ReportFieldKind.Text:
+                case ReportFieldKind.TextHeader:
+                case ReportFieldKind.Label:
+                case ReportFieldKind.LabelInFormatPattern:
+                case ReportFieldKind.DataHeader:
+                case ReportFieldKind.DataField:
+                case ReportFieldKind.rfkDataSource:
+                case ReportFieldKind.rfkTextoLibero:
+                    if (DataSource.Length == 0)
+                        return kind;
+                    if (DataSourceName.Length > 0 || SectionType == "details")
+                        return ReportFieldKind.DataSource;
+                    return ReportFieldKind.Parameter;
+                default:
+                    return kind;
+            }
         }
 
         private static object Get(DataRow row, string column)

@@ -120,7 +120,7 @@ namespace PubLine.Tests
         }
 
         /// <summary>The text of the page the default printer received since the test began and that holds all the expected words.</summary>
-        private string Printed(params string[] expected)
+        internal static string Printed(DateTime start, params string[] expected)
         {
             var watch = Stopwatch.StartNew();
             string text = "";
@@ -146,7 +146,7 @@ namespace PubLine.Tests
             Assert.Equal("succes", entry["status"]);
             Assert.StartsWith("Tiparire comanda ferma 12 / ", entry["description"].ToString());
             Assert.EndsWith(", imprimanta " + printer, entry["description"].ToString());
-            string page = Printed("BUCATARIE", "Cafea", "Pizza");
+            string page = Printed(start, "BUCATARIE", "Cafea", "Pizza");
             Assert.Contains("Cafea", page);
             Assert.Contains("BUCATARIE", page);
             Assert.Equal(0, Convert.ToInt32(db.Scalar("SELECT CPRINT_REQUEST FROM COMENZI WHERE ID = 1")));
@@ -159,7 +159,7 @@ namespace PubLine.Tests
 
             Assert.Equal("succes", entry["status"]);
             Assert.StartsWith("Tiparire nota de plata pentru comanda 12 / ", entry["description"].ToString());
-            string page = Printed("Nota de plata", "45.00");
+            string page = Printed(start, "Nota de plata", "45.00");
             Assert.Contains("Pizza", page);
             Assert.Equal(0, Convert.ToInt32(db.Scalar("SELECT NPRINT_REQUEST FROM COMENZI WHERE ID = 1")));
         }
