@@ -137,7 +137,7 @@ namespace PubLine.Tests
 
             Assert.Empty(messages);
             Assert.Equal(2, Convert.ToInt32(db.Scalar("select count(*) from comenzi_detalii where comandat = 1 and data_comanda is not null")));
-            string kitchen = Printed("BUCATARIE", "Ciorba de burta", "fara smantana");
+            string kitchen = Printed("BUCATARIE", "Ciorba de burta", "fara smantana", "Ion Popescu");
             Assert.Contains("Ion Popescu", kitchen);
             Assert.Contains("Masa 1", kitchen);
             Assert.DoesNotContain("Bere Ursus", kitchen);
@@ -155,9 +155,10 @@ namespace PubLine.Tests
 
             Assert.Empty(messages);
             Assert.Equal(2, Convert.ToInt32(db.Scalar("select count(*) from comenzi_detalii where n_tiparit = 1")));
-            string bill = Printed("Nota plata", "Ciorba de burta", "Bere Ursus", "40.00");
+            string bill = Printed("Nota plata", "Ciorba de burta", "Bere Ursus", "Ion Popescu", "Va multumim.");
             Assert.Contains("Ion Popescu", bill);
-            Assert.Contains("Va multumim.", bill);
+            // The total the bill computes from its lines, with the layout's decimals (none by default).
+            Assert.Contains("\n40\n", bill);
         }
 
         [Fact]
