@@ -41,7 +41,7 @@ namespace ControlLibrary2015.CrystalReports
     /// One field (or section) of a report layout, read from a RAPOARTE_SETARI row: FIELD_NAME,
     /// FIELD_INFO, TEXT, TEXT_ALIGN, TEXT_FONT, HEIGHT, WIDTH, IMAGE, X, Y, TYPE, SUPRESS,
     /// NUMAR_ZECIMALE, FIELD_KIND, DATASOURCE_NAME, DATASOURCE, SECTION_NAME, SECTION_TYPE,
-    /// CUSTOM_FORMAT. Section names and data sources are kept lower case.
+    /// CUSTOM_FORMAT. Section names and data sources (but parameter names) are kept lower case.
     /// </summary>
     public class ReportField
     {
