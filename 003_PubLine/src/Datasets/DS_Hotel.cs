@@ -79,6 +79,8 @@ namespace PubLine.Datasets
                 Columns.Add("COD_USER", typeof(int));
                 Columns.Add("DATA_IMPRIMAT", typeof(System.DateTime));
                 Columns.Add("CONFIRMATA", typeof(short));
+                // The group list ticks its rows in "use" and keeps the ticked ones with Select("use").
+                Columns.Add("USE", typeof(bool));
                 // The queries' other columns are added by Load; they take nulls, as the typed columns
                 // do, so the screen can add its placeholder row (id 0) beside the loaded ones.
                 Columns.CollectionChanged += (s, e) => { if (e.Action == System.ComponentModel.CollectionChangeAction.Add) ((DataColumn)e.Element).AllowDBNull = true; };
@@ -103,7 +105,8 @@ namespace PubLine.Datasets
             {
                 TableName = "CAMERE_REZERVARI_DETALII";
                 Columns.Add("TIP", typeof(string));
-                Columns.Add("DENUMIRE_TARIF", typeof(string));
+                // The width of the column in the schema: service and discount lines are cut to it.
+                Columns.Add("DENUMIRE_TARIF", typeof(string)).MaxLength = 100;
             }
 
             public int Count => Rows.Count;
