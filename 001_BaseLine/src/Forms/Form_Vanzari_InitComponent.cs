@@ -326,8 +326,8 @@ namespace BaseLine.Forms
 
             #region bs_ComenziDetalii
 
-            this.bs_Comenzi_ComenziDetalii.DataMember = "COMENZI_COMENZI_DETALII";
             this.bs_Comenzi_ComenziDetalii.DataSource = this.bs_Comenzi;
+            this.bs_Comenzi_ComenziDetalii.DataMember = "COMENZI_COMENZI_DETALII";
 
             #endregion
 
@@ -375,8 +375,8 @@ namespace BaseLine.Forms
 
             #region camereRezervari_CamereRezervariDetaliiBindingSource
 
-            this.camereRezervari_CamereRezervariDetaliiBindingSource.DataMember = "CAMERE_REZERVARI_CAMERE_REZERVARI_DETALII";
             this.camereRezervari_CamereRezervariDetaliiBindingSource.DataSource = this.camereRezervariBindingSource;
+            this.camereRezervari_CamereRezervariDetaliiBindingSource.DataMember = "CAMERE_REZERVARI_CAMERE_REZERVARI_DETALII";
 
             #endregion
 

@@ -1,0 +1,79 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BaseLine.Classes;
+using BaseLine.Forms;
+using MessageBox2015 = ControlLibrary2015.Forms.Form_MessageBox;
+using Xunit;
+
+namespace PubLine.Tests
+{
+    /// <summary>
+    /// The screens the program opens from another screen (line edit, invoice lines, table display
+    /// settings, a new report model) and the sales screen's order lines, driven as the user does
+    /// under Xvfb; the ADMIN user is signed in.
+    /// </summary>
+    public class ScreenJobsTests : IClassFixture<TestDatabase>, IDisposable
+    {
+        private readonly TestDatabase db;
+        private readonly List<Form> forms = new List<Form>();
+        private readonly List<string> messages = new List<string>();
+
+        public ScreenJobsTests(TestDatabase db)
+        {
+            this.db = db;
+            db.UseForProgram();
+            MessageBox2015.AutoAnswer = (text, caption, buttons, image) => { messages.Add(text); return DialogResult.Yes; };
+            Show(new Form());
+            globalShare.currentUser = new User(TipUser.Administrator) { Cod = "0", UserName = "ADMIN" };
+            ConfigGlobal.Load();
+        }
+
+        public void Dispose()
+        {
+            MessageBox2015.AutoAnswer = null;
+            foreach (Form form in Enumerable.Reverse(forms)) form.Dispose();
+        }
+
+        private T Show<T>(T form) where T : Form
+        {
+            forms.Add(form);
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        private static T Get<T>(object owner, string name)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo field = t.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+                if (field != null) return (T)field.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        private static void Click(object owner, string handler) =>
+            owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, new object[] { owner, EventArgs.Empty });
+
+        [Fact]
+        public void J86_SalesScreenShowsTheLinesOfTheOrderChosen()
+        {
+            db.Execute("insert into comenzi (id, nr_comanda, data_comanda, stare_comanda, cod_masa, cod_ospatar, total) values (861, 1, current_timestamp, 'I', 1, 0, 10)");
+            db.Execute("insert into comenzi (id, nr_comanda, data_comanda, stare_comanda, cod_masa, cod_ospatar, total) values (862, 2, current_timestamp, 'I', 1, 0, 14)");
+            db.Execute("insert into comenzi_detalii (id, id_comanda, cod_articol, denumire_articol, denumire_tip, um, cont_ven, cont_che, categorie, cantitate, total, anulat) values (8611, 861, 'A1', 'Cafea', 'Marfa', 'buc', '707', '607', '', 1, 10, 0)");
+            db.Execute("insert into comenzi_detalii (id, id_comanda, cod_articol, denumire_articol, denumire_tip, um, cont_ven, cont_che, categorie, cantitate, total, anulat) values (8621, 862, 'A2', 'Ceai', 'Marfa', 'buc', '707', '607', '', 2, 14, 0)");
+
+            var form = Show(new Form_Vanzari());
+            var comenzi = Get<BindingSource>(form, "bs_Comenzi");
+            comenzi.Position = comenzi.Find("ID", 862);
+
+            // What the order-lines grid is bound to.
+            var linii = (BindingSource)Get<DataGridView>(form, "extendedDataGridView_ComenziDetalii").DataSource;
+            Assert.Equal(new[] { "Ceai" }, linii.Cast<DataRowView>().Select(r => r["DENUMIRE_ARTICOL"].ToString()));
+        }
+    }
+}
