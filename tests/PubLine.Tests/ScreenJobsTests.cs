@@ -64,8 +64,10 @@ namespace PubLine.Tests
         {
             db.Execute("insert into comenzi (id, nr_comanda, data_comanda, stare_comanda, cod_masa, cod_ospatar, total) values (861, 1, current_timestamp, 'I', 1, 0, 10)");
             db.Execute("insert into comenzi (id, nr_comanda, data_comanda, stare_comanda, cod_masa, cod_ospatar, total) values (862, 2, current_timestamp, 'I', 1, 0, 14)");
-            db.Execute("insert into comenzi_detalii (id, id_comanda, cod_articol, denumire_articol, denumire_tip, um, cont_ven, cont_che, categorie, cantitate, total, anulat) values (8611, 861, 'A1', 'Cafea', 'Marfa', 'buc', '707', '607', '', 1, 10, 0)");
-            db.Execute("insert into comenzi_detalii (id, id_comanda, cod_articol, denumire_articol, denumire_tip, um, cont_ven, cont_che, categorie, cantitate, total, anulat) values (8621, 862, 'A2', 'Ceai', 'Marfa', 'buc', '707', '607', '', 2, 14, 0)");
+            db.Execute("insert into comenzi_detalii (id, id_comanda, cod_gestiune, denumire_gestiune, cod_articol, denumire_articol, denumire_tip, um, tva, cantitate, pret, pret_tva, valoare, valoare_tva, total, cont_ven, cont_che, categorie, anulat) " +
+                       "values (8611, 861, '0001', 'BAR', 'A1', 'Cafea', 'Marfa', 'buc', 9, 1, 5, 5, 10, 0, 10, '707', '607', '', 0)");
+            db.Execute("insert into comenzi_detalii (id, id_comanda, cod_gestiune, denumire_gestiune, cod_articol, denumire_articol, denumire_tip, um, tva, cantitate, pret, pret_tva, valoare, valoare_tva, total, cont_ven, cont_che, categorie, anulat) " +
+                       "values (8621, 862, '0001', 'BAR', 'A2', 'Ceai', 'Marfa', 'buc', 9, 2, 5, 5, 14, 0, 14, '707', '607', '', 0)");
 
             var form = Show(new Form_Vanzari());
             var comenzi = Get<BindingSource>(form, "bs_Comenzi");

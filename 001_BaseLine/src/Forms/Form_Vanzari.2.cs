@@ -241,7 +241,9 @@ namespace BaseLine.Forms
 
             bs_Comenzi.ResumeBinding();
             bs_Comenzi.RaiseListChangedEvents = true;
-            bs_Comenzi.ResetBindings(true);
+            // A plain reset: a metadata reset makes Mono's lines source read the orders' current
+            // row while the position is still unset (-1).
+            bs_Comenzi.ResetBindings(false);
             extendedDataGridView_Comenzi.ResumeLayout();
             extendedDataGridView_Comenzi.Invalidate();
             extendedDataGridView_Comenzi.ShowHideScrollBarHelperColumn();
