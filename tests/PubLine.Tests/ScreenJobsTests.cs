@@ -73,9 +73,10 @@ namespace PubLine.Tests
             var comenzi = Get<BindingSource>(form, "bs_Comenzi");
             comenzi.Position = comenzi.Find("ID", 862);
 
-            // What the order-lines grid is bound to.
-            var linii = (BindingSource)Get<DataGridView>(form, "extendedDataGridView_ComenziDetalii").DataSource;
-            Assert.Equal(new[] { "Ceai" }, linii.Cast<DataRowView>().Select(r => r["DENUMIRE_ARTICOL"].ToString()));
+            Application.DoEvents();
+
+            var linii = Get<DataGridView>(form, "extendedDataGridView_ComenziDetalii");
+            Assert.Equal(new[] { "Ceai" }, linii.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["dENUMIREARTICOLDataGridViewTextBoxColumn"].FormattedValue));
         }
     }
 }

@@ -241,9 +241,14 @@ namespace BaseLine.Forms
 
             bs_Comenzi.ResumeBinding();
             bs_Comenzi.RaiseListChangedEvents = true;
-            // A plain reset: a metadata reset makes Mono's lines source read the orders' current
-            // row while the position is still unset (-1).
+            // A plain reset first sets the current order, which Mono's lines source reads on the
+            // metadata reset.
             bs_Comenzi.ResetBindings(false);
+            bs_Comenzi.ResetBindings(true);
+            // Mono's grid keeps the bindings it made to the lines list of an empty order list; it
+            // binds again to the lines of an order.
+            extendedDataGridView_ComenziDetalii.DataSource = null;
+            extendedDataGridView_ComenziDetalii.DataSource = bs_Comenzi_ComenziDetalii;
             extendedDataGridView_Comenzi.ResumeLayout();
             extendedDataGridView_Comenzi.Invalidate();
             extendedDataGridView_Comenzi.ShowHideScrollBarHelperColumn();
@@ -341,6 +346,9 @@ namespace BaseLine.Forms
             ds_data.REZERVARI_INCASARI.Load(cmd.ExecuteReader());
             ControlLibrary2015.Functions.CloseConnection(cmd.Connection);
 
+            // As for the order lines (Mono).
+            extendedDataGridView_CamereRezervariDetalii.DataSource = null;
+            extendedDataGridView_CamereRezervariDetalii.DataSource = camereRezervari_CamereRezervariDetaliiBindingSource;
             extendedDataGridView_CamereRezervari.ResumeLayout();
             extendedDataGridView_CamereRezervari.Invalidate();
             extendedDataGridView_CamereRezervari.ShowHideScrollBarHelperColumn();
