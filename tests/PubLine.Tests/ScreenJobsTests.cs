@@ -78,5 +78,24 @@ namespace PubLine.Tests
             var linii = Get<DataGridView>(form, "extendedDataGridView_ComenziDetalii");
             Assert.Equal(new[] { "Ceai" }, linii.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["dENUMIREARTICOLDataGridViewTextBoxColumn"].FormattedValue));
         }
+        [Fact]
+        public void J87_InvoiceLinesDialogShowsTheArticlesOfTheInvoice()
+        {
+            db.Execute("insert into comenzi (id, nr_comanda, data_comanda, stare_comanda, cod_masa, cod_ospatar, cod_client, denumire_client, cont_client, tip_doc, valoare, valoare_tva, total) " +
+                       "values (873, 3, current_timestamp, 'I', 1, 0, '00002', 'EXEMPLU DISTRIBUTIE SRL', '4111.00002', 'F', 41.28, 3.72, 45)");
+            db.Execute("insert into comenzi_detalii (id, id_comanda, cod_gestiune, denumire_gestiune, cod_articol, denumire_articol, denumire_tip, um, tva, cantitate, pret, pret_tva, valoare, valoare_tva, total, cont_ven, cont_che, categorie, anulat) " +
+                       "values (8731, 873, '0001', 'BAR', '00001', 'Cafea', 'Marfa', 'buc', 9, 6, 6.88, 7.5, 41.28, 3.72, 45, '707', '607', '', 0)");
+            db.Execute("update or insert into clienti (cod, denumire, cod_fiscal, analitic) values ('00002', 'EXEMPLU DISTRIBUTIE SRL', 'RO87654321', '4111.00002') matching (cod)");
+            var vanzari = Show(new Form_Vanzari());
+            var factura = Get<System.Collections.IEnumerable>(vanzari, "facturi").Cast<BaseLine.Classes.SAGA.FacturaSAGA>().Single(f => f.CodClient == "00002");
+
+            // What the "Vanzari" button of the invoice row opens.
+            var form = Show(new Form_ComponentaIesire(factura));
+            var grid = Get<DataGridView>(form, "dataGridView_Componenta");
+            var valori = grid.Rows.Cast<DataGridViewRow>().Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(c => c.FormattedValue))).ToList();
+            Assert.Single(valori);
+            Assert.Contains("|Cafea|", valori[0]);
+            Assert.Matches(@"\|45(\.0+)?\|", valori[0].Replace(",", "."));
+        }
     }
 }

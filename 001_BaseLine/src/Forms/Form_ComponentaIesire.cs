@@ -15,7 +15,11 @@ namespace BaseLine.Forms
         public Form_ComponentaIesire(FacturaSAGA facturaSaga)
         {
             InitializeComponent();
-            dataGridView_Componenta.DataSource = globalShare.ToDataTable(facturaSaga.Articole.ToList());
+            DataTable dt = globalShare.ToDataTable(facturaSaga.Articole.ToList());
+            // Only the line's values: the links back to the invoice and to recipe rows show nothing.
+            foreach (DataColumn col in dt.Columns.Cast<DataColumn>().Where(c => !c.DataType.IsPrimitive && c.DataType != typeof(string) && c.DataType != typeof(decimal)).ToList())
+                dt.Columns.Remove(col);
+            dataGridView_Componenta.DataSource = dt;
         }
 
         public Form_ComponentaIesire(DataRowView drvFactura)
