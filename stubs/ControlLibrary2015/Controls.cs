@@ -25,6 +25,13 @@ namespace ControlLibrary2015.ComboBoxes
 
         public void EndInit() { }
 
+        /// <summary>The drop-down grid lists the combo's rows (its BS finds a row by a column value).</summary>
+        protected override void OnDataSourceChanged(EventArgs e)
+        {
+            DataGridViewComboBox.DataSource = DataSource == null ? null : new BindingSource(DataSource, "");
+            base.OnDataSourceChanged(e);
+        }
+
         protected override void OnDropDown(EventArgs e)
         {
             if (AutoSizePopupWidth && Items.Count > 0)

@@ -97,5 +97,40 @@ namespace PubLine.Tests
             Assert.Contains("|Cafea|", valori[0]);
             Assert.Matches(@"\|45(\.0+)?\|", valori[0].Replace(",", "."));
         }
+        [Fact]
+        public void J84_NewReportModelIsNamedInItsDialogAndSaved()
+        {
+            var form = Show(new Form_ConfigurareRapoarte());
+            // The name dialog is modal: typed into and accepted once it shows.
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var dialog = Application.OpenForms.OfType<Form_AdaugaRaport>().FirstOrDefault(f => f.Visible);
+                if (dialog == null) return;
+                timer.Stop();
+                Get<TextBox>(dialog, "txt_NumeRaport").Text = "Bucatarie mare";
+                Click(dialog, "vistaButton_Accept_Click");
+            };
+            timer.Start();
+            Click(form, "btn_AdaugaRaport_Click");
+            timer.Dispose();
+
+            Assert.DoesNotContain("Acest model de raport deja exista. Alegeti alt nume.", messages);
+            Assert.True(Convert.ToInt32(db.Scalar("select count(*) from rapoarte_setari where report_name = 'Bucatarie mare'")) > 0);
+        }
+
+        [Fact]
+        public void J76_TableDisplaySettingsAreSavedAndUsedForNewTables()
+        {
+            var form = Show(new PubLine.Forms.Form_ConfigurareMese());
+            var campuri = Get<Dictionary<string, Control>>(form, "_campuri");
+            campuri["WIDTH"].Text = "120";
+            campuri["HEIGHT"].Text = "90";
+            campuri["BASECOLOR_MASALIBERA"].Text = "LightGreen";
+            Click(form, "vistaButton_Accept_Click");
+
+            Assert.Equal("120|90|LightGreen", db.Scalar("select width || '|' || height || '|' || basecolor_masalibera from config_restaurant"));
+            Assert.Equal(new System.Drawing.Size(120, 90), PubLine.Classes.ConfigRestaurant.UserSettings.Size);
+        }
     }
 }
