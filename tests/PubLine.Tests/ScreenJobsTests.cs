@@ -132,5 +132,31 @@ namespace PubLine.Tests
             Assert.Equal("120|90|LightGreen", db.Scalar("select width || '|' || height || '|' || basecolor_masalibera from config_restaurant"));
             Assert.Equal(new System.Drawing.Size(120, 90), PubLine.Classes.ConfigRestaurant.UserSettings.Size);
         }
+        [Fact]
+        public void J20_AZeroPriceArticleGetsThePriceTypedInTheLineDialog()
+        {
+            db.Execute("insert into locatii (cod, nume, tip) values (20, 'SALON', 0)");
+            db.Execute("insert into mese (cod, nr_scaune, cod_locatie, denumire, x, y, width, height) values (20, 4, 20, 'MASA 20', 20, 20, 120, 100)");
+            db.Execute("insert into gestiuni_setari (cod_gestiune, denumire_gestiune, imprimanta) values ('BAR', 'BAR', '')");
+            db.Execute("insert into articole (cod, denumire, um, tip, den_tip, tva, pret, pret_tva, cod_bare, stoc, cod_gestiune, denumire_gestiune, cont_ven, nestocat) " +
+                       "values ('300', 'VIN LA PAHAR', 'BUC', '01', 'Marfuri', 19, 0, 0, 5940000000300, 10, 'BAR', 'BAR', '707', 0)");
+            var form = Show(new PubLine.Forms.Form_RESTAURANT(new PubLine.Classes.Masa { Cod = 20, IdComanda = -1, CodLocatie = 20, DenumireLocatie = "SALON" }) { WindowState = FormWindowState.Maximized });
+            // The line dialog is modal: the price is typed and accepted once it shows.
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var dialog = Application.OpenForms.OfType<Form_ModificaArticol>().FirstOrDefault(f => f.Visible);
+                if (dialog == null) return;
+                timer.Stop();
+                dialog.txt_PretTva.Text = "12";
+                Click(dialog, "vistaButton_Accept_Click");
+            };
+            timer.Start();
+            Get<RichTextBox>(form, "richTextBox_Cauta").Text = "5940000000300";
+            form.GetType().GetMethod("CautaArticol", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, Type.EmptyTypes, null).Invoke(form, null);
+            timer.Dispose();
+
+            Assert.Equal("VIN LA PAHAR|12.0000|12.00", db.Scalar("select d.denumire_articol || '|' || d.pret_tva || '|' || d.total from comenzi_detalii d join comenzi c on c.id = d.id_comanda where c.cod_masa = 20"));
+        }
     }
 }
