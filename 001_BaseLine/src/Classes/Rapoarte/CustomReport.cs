@@ -291,6 +291,9 @@ namespace BaseLine.Classes.Rapoarte
         {
             get
             {
+                // Mono's print preview leaves its preview controller on the document, so a later
+                // Print would only redraw the preview; printing gets the standard controller back.
+                if (_pd.PrintController.IsPreview) _pd.PrintController = new StandardPrintController();
                 return _pd;
             }
         }
