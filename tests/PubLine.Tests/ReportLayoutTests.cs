@@ -26,7 +26,7 @@ namespace PubLine.Tests
         private readonly TestDatabase db;
         private readonly List<Form> forms = new List<Form>();
         /// <summary>The messages the screens showed (answered OK / Yes).</summary>
-        private readonly List<string> messages = new List<string>();
+        internal readonly List<string> messages = new List<string>();
         private readonly Timer answer = new Timer { Interval = 50 };
         private readonly DateTime start = DateTime.Now.AddSeconds(-1);
         private readonly string reports = Path.Combine(Path.GetTempPath(), "publine-reports-" + Guid.NewGuid().ToString("N"));
@@ -67,7 +67,7 @@ namespace PubLine.Tests
             if (Directory.Exists(reports)) Directory.Delete(reports, true);
         }
 
-        private static object Call(object target, string name, params object[] args)
+        internal static object Call(object target, string name, params object[] args)
         {
             MethodInfo method = target.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
                 .First(m => m.Name == name && m.GetParameters().Length == args.Length);
@@ -82,7 +82,7 @@ namespace PubLine.Tests
         }
 
         /// <summary>Opens Configurare rapoarte as the menu does and saves its layouts ("Salvez").</summary>
-        private void SaveLayouts()
+        internal void SaveLayouts()
         {
             var form = Keep(new Form_ConfigurareRapoarte());
             form.Show();
@@ -91,7 +91,7 @@ namespace PubLine.Tests
         }
 
         /// <summary>An open order on table 1 of waiter 1: soup from the kitchen, beer from the bar.</summary>
-        private Form_RESTAURANT OpenOrder(int comandat, int servit)
+        internal Form_RESTAURANT OpenOrder(int comandat, int servit)
         {
             db.Execute("delete from comenzi_detalii");
             db.Execute("delete from comenzi");

@@ -223,9 +223,7 @@ namespace PubLine.Forms
                 firstPage = 1;
                 currentPageArticole = 1;
 
-                // If no rows matched on the first load, dtArticole is still null here and the call
-                // fails into the catch below.
-                CalculeazaDetaliiAfisare(flowLayoutPanel_Articole, dtArticole.DefaultView);
+                CalculeazaDetaliiAfisare(flowLayoutPanel_Articole, dtArticole == null ? null : dtArticole.DefaultView);
                 AfiseazaPaginiArticole();
             }
             catch (Exception ex)
