@@ -438,6 +438,8 @@ namespace PubLine.Forms
         {
             if (!extendedDataGridView_Rezervari.Visible || extendedDataGridView_Rezervari.Rows.Count == 0)
                 return;
+            // Mono marks the displayed columns only when the grid paints.
+            extendedDataGridView_Rezervari.Refresh();
            
 
             Rectangle rec = new Rectangle(0, 0, 0, 0);
