@@ -1,6 +1,8 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using PubLine.Forms;
+using PubLine.UserControls;
 using Xunit;
 
 namespace PubLine.Tests
@@ -39,6 +41,26 @@ namespace PubLine.Tests
                 Assert.Empty(layouts.messages);
                 Assert.Contains("Bere Ursus", HelperAppTests.Printed(start, "BAR", "Bere Ursus"));
                 Assert.Contains("Ciorba de burta", HelperAppTests.Printed(start, "BUCATARIE", "Ciorba de burta"));
+            }
+        }
+
+        [Fact]
+        public void J53_TheOccupancyGridShowsTheTileOfAReservationInItsDays()
+        {
+            using (new HotelTests(db))
+            {
+                // Reservation 1 of room 101, from the 2nd to the 4th of the month the grid opens on.
+                DateTime first = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+                db.Execute("update camere_rezervari set data_sosire = @p0, data_plecare = @p1 where id = 1", first.AddDays(1.5), first.AddDays(3.5));
+                using (var grid = new Form_Cazari())
+                {
+                    grid.Show();
+                    Application.DoEvents();
+
+                    VistaButtonRezervare tile = grid.Controls.Find("extendedDataGridView_Rezervari", true)[0].Controls.OfType<VistaButtonRezervare>().Single();
+                    Assert.True(tile.Visible);
+                    Assert.True(tile.Left > 0 && tile.Width > 0);
+                }
             }
         }
     }
