@@ -92,7 +92,7 @@ namespace BaseLine.UserControls
                     return;
                 }
             }
-            printPreviewControl.Document.Print();
+            _raport.PrintDocument.Print();
         }
 
         public event CancelEventHandler PrintButtonClicked;
