@@ -150,11 +150,13 @@ namespace ControlLibrary2015.UserControlsOld
 
         private void SetState(AMSGridViewState state, DataRowView row)
         {
+            DataRowView bound = row ?? _editedRow;
             CurrentState = state;
             _editedRow = InEditMode ? row : null;
             if (_grid != null)
             {
-                DataGridViewRow gridRow = _grid.CurrentRow;
+                // The grid row of the edited row: Mono's AddNew leaves the current row where it was.
+                DataGridViewRow gridRow = _grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => bound != null && r.DataBoundItem == bound) ?? _grid.CurrentRow;
                 if (gridRow != null && !gridRow.IsNewRow)
                     gridRow.ReadOnly = !InEditMode && _grid.RowTemplate.ReadOnly;
             }

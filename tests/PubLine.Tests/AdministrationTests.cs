@@ -75,7 +75,7 @@ namespace PubLine.Tests
             Application.ThreadException -= OnThreadException;
         }
 
-        private T Show<T>(T form) where T : Form
+        internal T Show<T>(T form) where T : Form
         {
             forms.Add(form);
             form.Show();

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using PubLine.Forms;
@@ -41,6 +42,10 @@ namespace PubLine.Tests
                 Assert.Empty(layouts.messages);
                 Assert.Contains("Bere Ursus", HelperAppTests.Printed(start, "BAR", "Bere Ursus"));
                 Assert.Contains("Ciorba de burta", HelperAppTests.Printed(start, "BUCATARIE", "Ciorba de burta"));
+                // Mono's preview leaves its hidden printing status dialog open, where the next screens
+                // look for the main window first.
+                foreach (Form hidden in Application.OpenForms.Cast<Form>().Where(f => !f.Visible).ToList())
+                    hidden.Dispose();
             }
         }
 
@@ -61,6 +66,24 @@ namespace PubLine.Tests
                     Assert.True(tile.Visible);
                     Assert.True(tile.Left > 0 && tile.Width > 0);
                 }
+            }
+        }
+
+        [Fact]
+        public void J74_TheNewWaitersRowTakesInputWhenTheUserMovesOntoIt()
+        {
+            using (var admin = new AdministrationTests(db))
+            {
+                var form = admin.Show(new BaseLine.Forms.Form_ConfigurareOspatari());
+                var grid = AdministrationTests.Get<DataGridView>(form, "extendedDataGridView_Ospatari");
+                AdministrationTests.Get<ControlLibrary2015.UserControlsOld.AMSControlEx_Old>(form, "amsControlEx_Operatori").Add();
+                DataGridViewRow added = grid.Rows.Cast<DataGridViewRow>().Single(r => ((DataRowView)r.DataBoundItem).IsNew);
+
+                // A click on its user name cell: the operator's check boxes follow the new row.
+                grid.CurrentCell = added.Cells["usernameColumn"];
+
+                Assert.False(added.ReadOnly);
+                Assert.False(AdministrationTests.Get<CheckBox>(form, "checkBox52").Checked);
             }
         }
     }

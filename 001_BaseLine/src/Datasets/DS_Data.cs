@@ -155,7 +155,8 @@ namespace BaseLine.Datasets
                 Columns.Add("CASH_IN", typeof(short));
                 Columns.Add("CASH_OUT", typeof(short));
                 Columns.Add("RAPORT_Z", typeof(short));
-                Columns.Add("ALTE_MODALITATI_PLATA", typeof(short));
+                // The schema's default: the new operator's row has it for the check box bound to it.
+                Columns.Add("ALTE_MODALITATI_PLATA", typeof(short)).DefaultValue = (short)0;
                 Columns.Add("DEPASIRE_PLAFON_BF", typeof(short));
                 Columns.Add("PRINT_RAPORT_INCASARI", typeof(short));
                 Columns.Add("ISTORIC_MASA", typeof(short));
