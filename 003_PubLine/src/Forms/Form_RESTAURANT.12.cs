@@ -87,7 +87,7 @@ namespace PubLine.Forms
                     vistaButton_Incasare.Enabled = false;
                     panel_Incasare.Enabled = false;
                     vistaButton_TiparesteBon.Enabled = false;
-                    vistaButton_Client.Enabled = false;
+                    vistaButton_Client.Enabled = true;
                     vistaButton_AdaugaCantitate.Enabled = false;
                     vistaButton_ScadeCantitate.Enabled = false;
                     vistaButton_SpecificatiiMic.Enabled = true;
