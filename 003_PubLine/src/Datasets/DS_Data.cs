@@ -146,6 +146,8 @@ namespace PubLine.Datasets
                 Columns.Add("BRUT", typeof(decimal));
                 Columns.Add("CONSUMABIL", typeof(short));
                 Columns.Add("COD_PLU", typeof(decimal));
+                Columns.Add("COD_SGR", typeof(string));
+                Columns.Add("IMAGINE", typeof(byte[]));
             }
 
             public int Count => Rows.Count;
