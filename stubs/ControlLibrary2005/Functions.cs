@@ -118,6 +118,7 @@ namespace ControlLibrary2005.Functions
     public static class WindowsApiFunctions
     {
         private static bool shift, ctrl, alt, caps;
+        private static Form lastForm;
 
         public static void SetActiveWindow(long hWnd)
         {
@@ -125,6 +126,7 @@ namespace ControlLibrary2005.Functions
             try { control = Control.FromHandle(new IntPtr(hWnd)); }
             catch (Exception) { }
             Form form = control as Form ?? control?.FindForm();
+            lastForm = form ?? lastForm;
             form?.Activate();
         }
 
@@ -144,6 +146,13 @@ namespace ControlLibrary2005.Functions
             if (keys == null)
                 return;
             string prefix = (ctrl ? "^" : "") + (alt ? "%" : "");
+            // With no window manager Mono has no active window for SendKeys: the key then goes to
+            // the focused control of the form last activated, as the messages a key press makes.
+            if (Form.ActiveForm == null && lastForm != null && !lastForm.IsDisposed)
+            {
+                SendToFocusedControl(bVk, keys);
+                return;
+            }
             try
             {
                 SendKeys.SendWait(prefix + keys);
@@ -152,6 +161,26 @@ namespace ControlLibrary2005.Functions
             {
                 // No focused window to receive the key: nothing is typed, as on Windows.
             }
+        }
+
+        private static void SendToFocusedControl(byte vk, string keys)
+        {
+            Control target = lastForm;
+            while (true)
+            {
+                Control next = (target as Form)?.ActiveMdiChild ?? (target as ContainerControl)?.ActiveControl;
+                if (next == null || next == target)
+                    break;
+                target = next;
+            }
+            System.Reflection.MethodInfo wndProc = typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            void Send(int msg, int wParam) => wndProc.Invoke(target, new object[] { Message.Create(target.Handle, msg, new IntPtr(wParam), IntPtr.Zero) });
+            Send(0x100, vk);
+            // A printable key (a braced one is an escaped character) also sends its character.
+            string text = keys.Length == 3 && keys[0] == '{' ? keys.Substring(1, 1) : keys;
+            if (text.Length == 1)
+                Send(0x102, text[0]);
+            Send(0x101, vk);
         }
 
         private static string KeysFor(byte vk)
