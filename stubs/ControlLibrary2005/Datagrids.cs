@@ -182,6 +182,14 @@ namespace ControlLibrary2005.Datagrids
                 combo.DataGridViewCombobox = column.DataGridViewCombobox;
             }
         }
+
+        /// <summary>The cell keeps the value member of the chosen item (the code), not the text shown; Mono's combo box cell keeps the text.</summary>
+        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, System.ComponentModel.TypeConverter formattedValueTypeConverter, System.ComponentModel.TypeConverter valueTypeConverter)
+        {
+            if (DataGridView?.EditingControl is ComboBox combo && combo.SelectedValue != null && Equals(combo.Text, formattedValue))
+                return combo.SelectedValue;
+            return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+        }
     }
 
     /// <summary>The editing control of <see cref="DataGridViewMultiColumnComboboxEx"/> cells: the multi-column combo box itself.</summary>
