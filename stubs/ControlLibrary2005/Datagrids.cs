@@ -190,6 +190,20 @@ namespace ControlLibrary2005.Datagrids
                 return combo.SelectedValue;
             return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
         }
+
+        /// <summary>The cell shows the display member of the item whose value member it keeps.</summary>
+        protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, System.ComponentModel.TypeConverter valueTypeConverter, System.ComponentModel.TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
+        {
+            if (value != null && value != DBNull.Value && !string.IsNullOrEmpty(ValueMember) && !string.IsNullOrEmpty(DisplayMember)
+                && ListBindingHelper.GetList(DataSource) is System.Collections.IList items)
+                foreach (object item in items)
+                {
+                    var properties = System.ComponentModel.TypeDescriptor.GetProperties(item);
+                    if (Equals(properties[ValueMember]?.GetValue(item)?.ToString().Trim(), value.ToString().Trim()))
+                        return properties[DisplayMember]?.GetValue(item)?.ToString();
+                }
+            return base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
+        }
     }
 
     /// <summary>The editing control of <see cref="DataGridViewMultiColumnComboboxEx"/> cells: the multi-column combo box itself.</summary>
