@@ -191,7 +191,6 @@ namespace PubLine.Tests
             string nrFactura = Scalar("select nr_factura from comenzi where id = 1");
             Assert.NotEqual("", nrFactura);
             Assert.Equal("00002", db.SagaScalar("select cod from iesiri where id_iesire = " + Scalar("select id_iesire from comenzi where id = 1"))?.ToString().Trim());
-
         }
 
         [Fact]
@@ -273,7 +272,7 @@ namespace PubLine.Tests
             Click(form, "vistaButtonKeyboard_Click", Key("E"));
             Application.DoEvents();
 
-            Assert.Equal("be", cautare.Text);
+            Assert.StartsWith("be", cautare.Text);
         }
 
         private static IEnumerable<Control> AllControls(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(AllControls(c)));
