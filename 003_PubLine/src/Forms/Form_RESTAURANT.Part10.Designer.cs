@@ -353,7 +353,6 @@ namespace PubLine.Forms
             this.flowLayoutPanel_TarifeCazare.Padding = new System.Windows.Forms.Padding(4, 3, 0, 0);
             this.flowLayoutPanel_TarifeCazare.Size = new System.Drawing.Size(464, 320);
             this.flowLayoutPanel_TarifeCazare.TabIndex = 1;
-            this.flowLayoutPanel_TarifeCazare.Visible = false;
             // 
             // panel_ButoaneServiciiCazare
             // 
@@ -372,7 +371,7 @@ namespace PubLine.Forms
             this.vistaRadioButton_ServiciiCazare.BaseColor = System.Drawing.Color.LightGray;
             this.vistaRadioButton_ServiciiCazare.BorderColor = System.Drawing.Color.Gray;
             this.vistaRadioButton_ServiciiCazare.ButtonColor = System.Drawing.Color.AliceBlue;
-            this.vistaRadioButton_ServiciiCazare.Checked = true;
+            this.vistaRadioButton_ServiciiCazare.Checked = false;
             this.vistaRadioButton_ServiciiCazare.CornerRadius = 8;
             this.vistaRadioButton_ServiciiCazare.Cursor = System.Windows.Forms.Cursors.Hand;
             this.vistaRadioButton_ServiciiCazare.DialogResult = System.Windows.Forms.DialogResult.None;
@@ -396,7 +395,7 @@ namespace PubLine.Forms
             this.vistaRadioButton_TarifeCazare.BaseColor = System.Drawing.Color.LightGray;
             this.vistaRadioButton_TarifeCazare.BorderColor = System.Drawing.Color.Gray;
             this.vistaRadioButton_TarifeCazare.ButtonColor = System.Drawing.Color.AliceBlue;
-            this.vistaRadioButton_TarifeCazare.Checked = false;
+            this.vistaRadioButton_TarifeCazare.Checked = true;
             this.vistaRadioButton_TarifeCazare.CornerRadius = 8;
             this.vistaRadioButton_TarifeCazare.Cursor = System.Windows.Forms.Cursors.Hand;
             this.vistaRadioButton_TarifeCazare.DialogResult = System.Windows.Forms.DialogResult.None;
