@@ -69,6 +69,21 @@ namespace ControlLibrary2005.Datagrids
         /// <summary>The scroll bar is protected in DataGridView; the forms read its state.</summary>
         public new ScrollBar VerticalScrollBar => base.VerticalScrollBar;
 
+        /// <summary>Mono's setter only stores the index: its grid scrolls from the offset of its scroll bar's handler, which counts every column before.</summary>
+        public new int FirstDisplayedScrollingColumnIndex
+        {
+            get => base.FirstDisplayedScrollingColumnIndex;
+            set
+            {
+                base.FirstDisplayedScrollingColumnIndex = value;
+                // The handler stops at the columns Mono marks displayed, which it does when it paints.
+                Refresh();
+                int offset = Math.Min(HorizontalScrollBar.Maximum, Columns.Cast<DataGridViewColumn>().Take(value).Sum(c => c.Width));
+                typeof(DataGridView).GetMethod("OnHScrollBarScroll", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?
+                    .Invoke(this, new object[] { HorizontalScrollBar, new ScrollEventArgs(ScrollEventType.ThumbPosition, offset) });
+            }
+        }
+
         public BindingSource BS => DataSource as BindingSource;
 
         public event CustomColorEventHandler RequestCustomColor;
