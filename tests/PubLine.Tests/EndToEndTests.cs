@@ -54,8 +54,8 @@ namespace PubLine.Tests
         {
             using (new HotelTests(db))
             {
-                // Reservation 1 of room 101, from the 2nd to the 4th of the month the grid opens on.
-                DateTime first = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+                // Reservation 1 of room 101, from today to the day after tomorrow: the grid opens on today.
+                DateTime first = DateTime.Today.AddDays(-1);
                 db.Execute("update camere_rezervari set data_sosire = @p0, data_plecare = @p1 where id = 1", first.AddDays(1.5), first.AddDays(3.5));
                 using (var grid = new Form_Cazari())
                 {
