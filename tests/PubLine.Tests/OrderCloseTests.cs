@@ -39,19 +39,19 @@ namespace PubLine.Tests
             globalShare.currentUser = new User(TipUser.Administrator) { Cod = "0" };
             foreach (string t in new[] { "comenzi_incasari", "comenzi_detalii", "comenzi", "agenti" })
                 db.Execute("delete from " + t);
-            Comanda(1, 1);
+            Comanda(db, 1, 1);
         }
 
         /// <summary>An order on the table with a beer at 24.00 and a water at 6.00, both served.</summary>
-        private void Comanda(int id, int masa)
+        internal static void Comanda(TestDatabase db, int id, int masa)
         {
             db.Execute("insert into comenzi (id, nr_comanda, nr_factura, data_comanda, valoare, valoare_tva, total, cod_ospatar, cod_masa, stare_comanda, cod_client, denumire_client, adresa) " +
                        "values (" + id + ", " + id + ", '', current_timestamp, 25.21, 4.79, 30, 0, " + masa + ", 'D', '', 'CLIENT " + id + "', 'Str. Scurta " + id + "')");
-            Line(id * 10 + 1, id, "BERE", 2, 10.0840m, 12m);
-            Line(id * 10 + 2, id, "APA", 1, 5.0420m, 6m);
+            Line(db, id * 10 + 1, id, "BERE", 2, 10.0840m, 12m);
+            Line(db, id * 10 + 2, id, "APA", 1, 5.0420m, 6m);
         }
 
-        private void Line(int id, int idComanda, string denumire, decimal cantitate, decimal pret, decimal pretTva)
+        internal static void Line(TestDatabase db, int id, int idComanda, string denumire, decimal cantitate, decimal pret, decimal pretTva)
         {
             string S(decimal v) => v.ToString(System.Globalization.CultureInfo.InvariantCulture);
             db.Execute("insert into comenzi_detalii (id, id_comanda, cod_gestiune, denumire_gestiune, cod_articol, denumire_articol, denumire_tip, um, tva, cantitate, pret, pret_tva, valoare, valoare_tva, total, " +
@@ -70,7 +70,7 @@ namespace PubLine.Tests
             return form;
         }
 
-        private static object Call(object form, string name, params object[] args)
+        internal static object Call(object form, string name, params object[] args)
         {
             MethodInfo method = form.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
                 .First(m => m.Name == name && m.GetParameters().Length == args.Length);
@@ -78,9 +78,9 @@ namespace PubLine.Tests
             catch (TargetInvocationException ex) { throw ex.InnerException; }
         }
 
-        private static void Click(object form, string handler) => Call(form, handler, null, EventArgs.Empty);
+        internal static void Click(object form, string handler) => Call(form, handler, null, EventArgs.Empty);
 
-        private static T Field<T>(object form, string name)
+        internal static T Field<T>(object form, string name)
         {
             for (Type t = form.GetType(); t != null; t = t.BaseType)
             {
@@ -150,7 +150,7 @@ namespace PubLine.Tests
         public void TheHistoryListsAPaidOrderOfTheTable()
         {
             db.Execute("update comenzi set stare_comanda = 'I' where id = 1");
-            Comanda(2, 2);
+            Comanda(db, 2, 2);
             var form = new Form_RESTAURANT(new Masa { Cod = 1, IdComanda = -1, StareComanda = StareComanda.N });
             forme.Add(form);
 
@@ -166,7 +166,7 @@ namespace PubLine.Tests
         public void ACourierTakesADeliveryOnItsWay()
         {
             db.Execute("insert into agenti (cod, denumire) values ('A1', 'CURIER UNU')");
-            Comanda(3, 0);
+            Comanda(db, 3, 0);
             db.Execute("update comenzi_detalii set servit = 0 where id_comanda = 3");
             var form = new Form_Livrari();
             forme.Add(form);
