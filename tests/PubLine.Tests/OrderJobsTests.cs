@@ -49,7 +49,7 @@ namespace PubLine.Tests
 
         private Form_Livrari Livrari()
         {
-            var form = new Form_Livrari { MdiParent = main };
+            var form = new Form_Livrari();
             forme.Add(form);
             form.Show();
             mesaje.Clear();
