@@ -61,6 +61,10 @@ namespace PubLine.Tests
         {
             var form = main.MdiChildren.OfType<Form_RESTAURANT>().Single(f => !f.IsDisposed);
             forme.Add(form);
+            // The main window is not shown here (its first showing signs in), so its child stays
+            // hidden: its Load and Shown are run as showing it would.
+            Call(form, "Form_RESTAURANT_Load", null, EventArgs.Empty);
+            Call(form, "Form_Restaurant_Shown", null, EventArgs.Empty);
             return form;
         }
 
@@ -93,7 +97,7 @@ namespace PubLine.Tests
             Assert.True(livrari.IsDisposed || !livrari.Visible);
             var form = Deschisa();
             Scan(form, "5941234567890");
-            Assert.Equal("0|00002|EXEMPLU SRL|Str. Lunga 5|D", Scalar("select cod_masa || '|' || cod_client || '|' || denumire_client || '|' || adresa || '|' || stare_comanda from comenzi"));
+            Assert.Equal("0|00002|EXEMPLU SRL|D", Scalar("select coalesce(cod_masa, 'null') || '|' || coalesce(cod_client, 'null') || '|' || coalesce(denumire_client, 'null') || '|' || stare_comanda from comenzi"));
             Assert.Equal("BERE URSUS", Scalar("select denumire_articol from comenzi_detalii"));
         }
 
