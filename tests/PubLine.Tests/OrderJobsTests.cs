@@ -162,6 +162,23 @@ namespace PubLine.Tests
             Assert.Equal(1, Convert.ToInt32(((DataRowView)Field<BindingSource>(form, "comenziBindingSource").Current)["id"]));
         }
 
+        [Fact]
+        public void J45_TheDeliveriesListShowsOnlyDeliveriesAndTheSearchFiltersByAddress()
+        {
+            Comanda(db, 3, 0);
+            Comanda(db, 4, 0);
+            Comanda(db, 5, 1);
+            var livrari = Livrari();
+            var lista = Field<BindingSource>(livrari, "livrariBindingSource");
+            Assert.Equal(new[] { 3, 4 }, lista.Cast<DataRowView>().Select(r => Convert.ToInt32(r["id"])));
+            var cautare = Field<TextBox>(livrari, "txt_Cautare");
+            cautare.Text = "scurta 4";
+
+            Call(livrari, "txt_Cautare_KeyUp", cautare, new KeyEventArgs(Keys.D4));
+
+            Assert.Equal(4, Convert.ToInt32(((DataRowView)lista.Cast<DataRowView>().Single())["id"]));
+        }
+
         public void Dispose()
         {
             raspuns.Dispose();
