@@ -21,7 +21,7 @@ namespace PubLine.Tests
     public class HotelJobsTests : IClassFixture<TestDatabase>, IDisposable
     {
         private readonly TestDatabase db;
-        private readonly List<string> mesaje = new List<string>();
+        internal readonly List<string> mesaje = new List<string>();
         private readonly Timer raspuns = new Timer { Interval = 100 };
         private readonly List<Form> forme = new List<Form>();
 
@@ -77,7 +77,7 @@ namespace PubLine.Tests
                 f.Dispose();
         }
 
-        private static object Call(object target, string name, params object[] args)
+        internal static object Call(object target, string name, params object[] args)
         {
             MethodInfo method = target.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
                 .First(m => m.Name == name && m.GetParameters().Length == args.Length);
@@ -85,7 +85,7 @@ namespace PubLine.Tests
             catch (TargetInvocationException ex) { throw ex.InnerException; }
         }
 
-        private static T Field<T>(object target, string name)
+        internal static T Field<T>(object target, string name)
         {
             for (Type t = target.GetType(); t != null; t = t.BaseType)
             {
@@ -96,7 +96,7 @@ namespace PubLine.Tests
             throw new MissingFieldException(name);
         }
 
-        private object Value(string sql) => db.Scalar(sql);
+        internal object Value(string sql) => db.Scalar(sql);
 
         /// <summary>The tile of the reservation on a fresh occupancy grid.</summary>
         private VistaButtonRezervare Tile(int id)
@@ -107,7 +107,7 @@ namespace PubLine.Tests
         }
 
         /// <summary>Opens the reservation from its tile, as a tap on the tile does.</summary>
-        private Form_RESTAURANT Open(int id)
+        internal Form_RESTAURANT Open(int id)
         {
             var form = new Form_RESTAURANT(Tile(id).Rezervare);
             forme.Add(form);
