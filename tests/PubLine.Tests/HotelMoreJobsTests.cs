@@ -1,7 +1,9 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using BaseLine.Classes;
 using PubLine.Forms;
 using Xunit;
 using static PubLine.Tests.HotelJobsTests;
@@ -21,6 +23,8 @@ namespace PubLine.Tests
         {
             this.db = db;
             hotel = new HotelJobsTests(db);
+            // What the program's start loads: the CONFIG row with the firm (its VAT on collection goes on each order).
+            ConfigGlobal.Load();
             db.Execute("delete from camere_rezervari_clienti");
             db.Execute("delete from comenzi_detalii");
             db.Execute("delete from comenzi");
@@ -51,6 +55,27 @@ namespace PubLine.Tests
             Assert.Equal("Ion Popescu", hotel.Value("select denumire_client from camere_rezervari where id = 2").ToString().Trim());
             Assert.Equal("4111.C1", hotel.Value("select cont_client from camere_rezervari where id = 2").ToString().Trim());
             Assert.Equal("Ion Popescu", hotel.Value("select denumire from camere_rezervari_clienti where id_rezervare = 2 and cod = 'C1'").ToString().Trim());
+        }
+
+        [Fact]
+        public void J71_ARoomServiceOrderIsOpenedOnTheReservationForItsClient()
+        {
+            db.Execute("update camere_rezervari set checked_in = 1 where id = 1");
+            Form_RESTAURANT form = hotel.Open(1);
+            Call(form, "vistaRadioButton_ServiciiCamera_Click", null, EventArgs.Empty);
+            VistaButtonArticol apa = Field<FlowLayoutPanel>(form, "flowLayoutPanel_Articole").Controls.OfType<VistaButtonArticol>().Single(b => b.Articol.Denumire == "APA PLATA");
+            typeof(Form_RESTAURANT).GetProperty("SelectedArticol", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, apa);
+            Field<TextBox>(form, "txt_Cantitate").Text = "2";
+
+            Call(form, "vistaButton_AdaugaLaComanda_Click", null, EventArgs.Empty);
+
+            Assert.Empty(hotel.mesaje);
+            Assert.Equal("C1", hotel.Value("select cod_client from comenzi where id_rezervare = 1").ToString().Trim());
+            Assert.Equal("D", hotel.Value("select stare_comanda from comenzi where id_rezervare = 1").ToString().Trim());
+            Assert.Equal(12m, Convert.ToDecimal(hotel.Value("select total from comenzi where id_rezervare = 1")));
+            Assert.Equal("APA PLATA", hotel.Value("select d.denumire_articol from comenzi_detalii d join comenzi c on c.id = d.id_comanda where c.id_rezervare = 1").ToString().Trim());
+            // The stay itself is not charged with it: no service line on the reservation.
+            Assert.Equal(0, Convert.ToInt32(hotel.Value("select count(*) from camere_rezervari_detalii where id_rezervare = 1 and tip = 'A'")));
         }
     }
 }
