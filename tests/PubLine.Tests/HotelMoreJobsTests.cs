@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -76,6 +77,28 @@ namespace PubLine.Tests
             Assert.Equal("APA PLATA", hotel.Value("select d.denumire_articol from comenzi_detalii d join comenzi c on c.id = d.id_comanda where c.id_rezervare = 1").ToString().Trim());
             // The stay itself is not charged with it: no service line on the reservation.
             Assert.Equal(0, Convert.ToInt32(hotel.Value("select count(*) from camere_rezervari_detalii where id_rezervare = 1 and tip = 'A'")));
+        }
+
+        [Fact]
+        public void J67_TheVoucherIsPrintedWithTheStayAndTheGuests()
+        {
+            string reports = Path.Combine(Path.GetTempPath(), "publine-voucher-" + Guid.NewGuid().ToString("N"));
+            Environment.SetEnvironmentVariable("PUBLINE_REPORT_OUT", reports);
+            db.Execute("update camere_tipuri set descriere = 'cu balcon' where cod = 1");
+            db.Execute("insert into camere_rezervari_clienti (id, id_rezervare, cod, denumire) values (1, 1, 'C1', 'Ion Popescu')");
+            Form_RESTAURANT form = hotel.Open(1);
+
+            Call(form, "toolStripMenuItem_VoucherCazare_Click", null, EventArgs.Empty);
+            Call(form, "vistaButton_TiparesteDocument_Click", null, EventArgs.Empty);
+
+            Environment.SetEnvironmentVariable("PUBLINE_REPORT_OUT", null);
+            string voucher = File.ReadAllText(Directory.GetFiles(reports).Single());
+            Directory.Delete(reports, true);
+            Assert.Contains("Raport_VoucherCazare", voucher);
+            Assert.Contains("1 | 0 | Ion Popescu", voucher);
+            // The stay line under the room type's name and description, and the guest of the room.
+            Assert.Contains("| 2 | 0 | T | Dubla - cu balcon | NOPTI | 1", voucher);
+            Assert.Contains("C1 | Ion Popescu | 1234 |", voucher.Substring(voucher.IndexOf("TuristiCamera")));
         }
     }
 }
