@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using BaseLine.Classes;
+using BaseLine.Forms;
 using PubLine.Forms;
 using Xunit;
 using static PubLine.Tests.HotelJobsTests;
@@ -99,6 +100,33 @@ namespace PubLine.Tests
             // The stay line under the room type's name and description, and the guest of the room.
             Assert.Contains("| 2 | 0 | T | Dubla - cu balcon | NOPTI | 1", voucher);
             Assert.Contains("C1 | Ion Popescu | 1234 |", voucher.Substring(voucher.IndexOf("TuristiCamera")));
+        }
+
+        [Fact]
+        public void J52_TheFreeRoomsListLeavesOutTheConfirmedRoom()
+        {
+            string reports = Path.Combine(Path.GetTempPath(), "publine-lista-" + Guid.NewGuid().ToString("N"));
+            Environment.SetEnvironmentVariable("PUBLINE_REPORT_OUT", reports);
+            db.Execute("insert into camere (cod, denumire, cod_tip, cod_locatie) values (103, 'Camera 103', 1, 1)");
+            db.Execute("update camere_rezervari set confirmata = 1 where id = 2");
+            var grid = new Form_Cazari();
+
+            Call(grid, "toolStripMenuItem_ListaCamereLibere_Click", null, EventArgs.Empty);
+            Form_Raport raport = Application.OpenForms.OfType<Form_Raport>().Single();
+            Call(raport, "btn_Print_Click", null, EventArgs.Empty);
+
+            Environment.SetEnvironmentVariable("PUBLINE_REPORT_OUT", null);
+            string lista = File.ReadAllText(Directory.GetFiles(reports).Single());
+            Directory.Delete(reports, true);
+            grid.Dispose();
+            Assert.Empty(hotel.mesaje);
+            Assert.Contains("nume_raport: Lista camere libere", lista);
+            string azi = "| " + DateTime.Today.ToString("dd.MM.yyyy") + " 00:00:00 |";
+            string[] linii = lista.Split('\n').Where(l => l.Contains(azi)).ToArray();
+            // Today: the room with no reservation, the unconfirmed reservation's room with its client, not the confirmed one.
+            Assert.Contains(linii, l => l.Contains("| 103 | Camera 103 |"));
+            Assert.Contains(linii, l => l.Contains("| 101 | Camera 101 |") && l.Contains("| C1 | Ion Popescu |") && l.Contains("REZERVARE NECONFIRMATA"));
+            Assert.DoesNotContain(linii, l => l.Contains("| 102 | Camera 102 |"));
         }
     }
 }
