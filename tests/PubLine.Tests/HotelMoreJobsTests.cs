@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using BaseLine.Classes;
 using BaseLine.Forms;
 using PubLine.Forms;
+using PubLine.UserControls;
 using Xunit;
 using static PubLine.Tests.HotelJobsTests;
 
@@ -127,6 +128,30 @@ namespace PubLine.Tests
             Assert.Contains(linii, l => l.Contains("| 103 | Camera 103 |"));
             Assert.Contains(linii, l => l.Contains("| 101 | Camera 101 |") && l.Contains("| C1 | Ion Popescu |") && l.Contains("REZERVARE NECONFIRMATA"));
             Assert.DoesNotContain(linii, l => l.Contains("| 102 | Camera 102 |"));
+        }
+
+        [Fact]
+        public void J42_APastReservationOfTheRoomIsReopenedFromItsHistory()
+        {
+            db.Execute("insert into camere_rezervari (id, id_grup, cod_camera, denumire_camera, cod_ospatar, data_rezervare, data_sosire, data_plecare, cod_client, denumire_client, cont_client, " +
+                       "checked_in, checked_out, b_tiparit, anulat, confirmata, valoare, valoare_tva, total) values (3, 0, 101, 'Camera 101', 0, @p0, @p0, @p1, 'C1', 'Ion Popescu', '4111.C1', 1, 1, 0, 0, 1, 250, 0, 250)",
+                       DateTime.Today.AddDays(-10).AddHours(12), DateTime.Today.AddDays(-9).AddHours(12));
+            db.Execute("insert into camere_rezervari_detalii (id, id_rezervare, id_rezervari_detalii, data_sosire, data_plecare, nr_adulti, tip, cod_tarif, denumire_tarif, nr_nopti, um, tva, pret, pret_tva, cantitate, valoare, valoare_tva, total) " +
+                       "values (3, 3, 3, @p0, @p1, 1, 'T', 1, 'Standard dubla', 1, 'NOPTI', 0, 250, 250, 1, 250, 0, 250)", DateTime.Today.AddDays(-10).AddHours(12), DateTime.Today.AddDays(-9).AddHours(12));
+            Form_RESTAURANT form = hotel.Open(1);
+            form.Show();
+
+            Call(form, "vistaButton_IstoricRezervari_Click", null, EventArgs.Empty);
+            var istoric = Field<DataGridView>(form, "extendedDataGridView_Istoric");
+            Assert.Equal(new[] { "3", "1" }, istoric.Rows.Cast<DataGridViewRow>().Select(r => ((DataRowView)r.DataBoundItem)["id"].ToString()));
+            istoric.ClearSelection();
+            istoric.Rows[0].Selected = true;
+            Call(form, "vistaButton_DeschideIstoric_Click", null, EventArgs.Empty);
+
+            Assert.Empty(hotel.mesaje);
+            Assert.Equal(3, Field<VistaButtonRezervare>(form, "btnRezervareCurenta").Rezervare.ID);
+            var linii = Field<BindingSource>(form, "camereRezervariDetaliiBindingSource");
+            Assert.Equal(250m, Convert.ToDecimal(linii.Cast<DataRowView>().Single()["total"]));
         }
     }
 }
