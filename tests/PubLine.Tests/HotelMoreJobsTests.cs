@@ -96,6 +96,7 @@ namespace PubLine.Tests
             Environment.SetEnvironmentVariable("PUBLINE_REPORT_OUT", null);
             string voucher = File.ReadAllText(Directory.GetFiles(reports).Single());
             Directory.Delete(reports, true);
+            Assert.Empty(hotel.mesaje);
             Assert.Contains("Raport_VoucherCazare", voucher);
             Assert.Contains("1 | 0 | Ion Popescu", voucher);
             // The stay line under the room type's name and description, and the guest of the room.

@@ -107,6 +107,7 @@ namespace PubLine.Forms
             crystalReportViewer.ShowPrintButton = false;
             crystalReportViewer.ShowParameterPanelButton = false;
             CustomTabPage tabPage = new CustomTabPage("Rezervare");
+            rapoarte = new Dictionary<string, SetariRaport>() { { tabPage.Text, new SetariRaport() { Imprimanta = globalShare.DefaultPrinterName, Articole = null } } };
             crystalReportViewer.ReportSource = rpt;
             crystalReportViewer.Zoom(1);
             crystalReportViewer.EnableDrillDown = false;
