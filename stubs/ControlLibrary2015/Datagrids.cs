@@ -617,13 +617,36 @@ namespace ControlLibrary2015.Datagrids
         public override Type EditType => typeof(DataGridViewComboBoxExEditingControl);
 
         /// <summary>The value of the item whose text was chosen (Mono's combo box cell parses the text itself).</summary>
-        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter) =>
+            ItemMember(DisplayMember, formattedValue, ValueMember, out object value) ? value
+                : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+
+        /// <summary>The text of the item whose value the cell holds (Mono's cell shows the value itself).</summary>
+        protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context) =>
+            ItemMember(ValueMember, value, DisplayMember, out object text) ? Convert.ToString(text)
+                : base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
+
+        /// <summary>The member <paramref name="to"/> of the list's item whose member <paramref name="from"/> shows as <paramref name="key"/>.</summary>
+        private bool ItemMember(string from, object key, string to, out object result)
         {
-            if (formattedValue is string text && DataSource != null && !string.IsNullOrEmpty(DisplayMember) && !string.IsNullOrEmpty(ValueMember))
-                foreach (object item in ListBindingHelper.GetList(DataSource) as System.Collections.IEnumerable)
-                    if (Convert.ToString(TypeDescriptor.GetProperties(item)[DisplayMember]?.GetValue(item)) == text)
-                        return TypeDescriptor.GetProperties(item)[ValueMember]?.GetValue(item);
-            return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            result = null;
+            if (key == null || DataSource == null || string.IsNullOrEmpty(DisplayMember) || string.IsNullOrEmpty(ValueMember))
+                return false;
+            foreach (object item in ListBindingHelper.GetList(DataSource) as System.Collections.IEnumerable)
+                if (Convert.ToString(TypeDescriptor.GetProperties(item)[from]?.GetValue(item)) == Convert.ToString(key))
+                {
+                    result = TypeDescriptor.GetProperties(item)[to]?.GetValue(item);
+                    return true;
+                }
+            return false;
+        }
+
+        /// <summary>The drop-down opens on the cell's item (Mono's leaves the list's first item chosen).</summary>
+        public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
+        {
+            base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            if (DataGridView.EditingControl is ComboBox combo && DataSource != null && initialFormattedValue is string text)
+                combo.SelectedIndex = combo.FindStringExact(text);
         }
     }
 

@@ -152,6 +152,11 @@ namespace BaseLine.Datasets
                 Columns.Add("USERNAME", typeof(string));
                 Columns.Add("NUME", typeof(string));
                 Columns.Add("COD_BARE", typeof(string));
+                // Bound to the grid's columns when the form is built, before the rows are read.
+                Columns.Add("TIP", typeof(string));
+                Columns.Add("CNP", typeof(string));
+                Columns.Add("BULETIN", typeof(string));
+                Columns.Add("POLITIE", typeof(string));
                 Columns.Add("CASH_IN", typeof(short));
                 Columns.Add("CASH_OUT", typeof(short));
                 Columns.Add("RAPORT_Z", typeof(short));

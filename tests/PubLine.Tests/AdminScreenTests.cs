@@ -1,0 +1,91 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using BaseLine.Classes;
+using BaseLine.Forms;
+using BaseLine.Classes.Drepturi;
+using ControlLibrary2005.UserControls;
+using MessageBox2015 = ControlLibrary2015.Forms.Form_MessageBox;
+using Xunit;
+using static PubLine.Tests.AdministrationTests;
+
+namespace PubLine.Tests
+{
+    /// <summary>
+    /// The administration screens' grids as the user edits them: the value is chosen or typed in
+    /// the grid cell and committed by the grid (not set on the bound row), then saved from the tool bar.
+    /// </summary>
+    public class AdminScreenTests : IClassFixture<TestDatabase>, IDisposable
+    {
+        private readonly TestDatabase db;
+        private readonly List<Form> forms = new List<Form>();
+        private readonly List<string> messages = new List<string>();
+
+        public AdminScreenTests(TestDatabase db)
+        {
+            this.db = db;
+            db.UseForProgram();
+            globalShare.ProductName = "PubLine";
+            MessageBox2015.AutoAnswer = (text, caption, buttons, image) => { messages.Add(text); return buttons == MessageBox2015.MessageBoxButtons.OK ? DialogResult.OK : DialogResult.Yes; };
+            var configurare = new ToolStripMenuItemEx { Name = "toolStripMenuItem_Configurare", Text = "Configurare" };
+            configurare.Rights.ShowAMS = false;
+            configurare.DropDownItems.Add(new ToolStripMenuItemEx { Name = "toolStripMenuItem_Ospatari", Text = "Ospatari" });
+            var menu = new MenuStrip();
+            menu.Items.Add(configurare);
+            var main = new Form { IsMdiContainer = true, MainMenuStrip = menu };
+            main.Controls.Add(menu);
+            Show(main);
+            PubLine.Classes.global.frmMain = new PubLine.Forms.Form_MAIN();
+            globalShare.currentUser = new User(TipUser.Administrator) { Cod = "0", UserName = "ADMIN" };
+        }
+
+        public void Dispose()
+        {
+            MessageBox2015.AutoAnswer = null;
+            PubLine.Classes.global.frmMain.Dispose();
+            foreach (Form form in Enumerable.Reverse(forms)) form.Dispose();
+        }
+
+        private T Show<T>(T form) where T : Form
+        {
+            forms.Add(form);
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        private static void Click(ToolStrip bar, string text) =>
+            bar.Items.Cast<ToolStripItem>().First(i => i.Text == text).PerformClick();
+
+        /// <summary>Puts the value in the cell of the grid's last row through the grid's edit (as typed or chosen).</summary>
+        private static void Edit(DataGridView grid, string column, object value)
+        {
+            grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells[column];
+            grid.BeginEdit(true);
+            Application.DoEvents();
+            if (grid.EditingControl is ComboBox combo) combo.SelectedValue = value;
+            else grid.EditingControl.Text = value.ToString();
+            grid.NotifyCurrentCellDirty(true);
+            grid.EndEdit();
+        }
+
+        [Fact]
+        public void J74_TheRoleChosenInTheTipComboIsSaved()
+        {
+            var form = Show(new Form_ConfigurareOspatari());
+            var bar = Get<ControlLibrary2015.UserControlsOld.AMSControlEx_Old>(form, "amsControlEx_Operatori");
+            var grid = Get<DataGridView>(form, "extendedDataGridView_Ospatari");
+            Click(bar, "Adauga");
+            Edit(grid, "Column_TipUtilizator", "Ospatar");
+            Edit(grid, "usernameColumn", "dan");
+            Edit(grid, "nUMEDataGridViewTextBoxColumn", "Dan Ion");
+            Get<TextBox>(form, "txt_ParolaNoua").Text = "4321";
+            Get<TextBox>(form, "txt_RepetaParola").Text = "4321";
+            Click(bar, "Salveaza");
+            Assert.Empty(messages);
+            Assert.Equal("Dan Ion|Ospatar", db.Scalar("select nume || '|' || tip from ospatari where username = 'dan'"));
+        }
+    }
+}
