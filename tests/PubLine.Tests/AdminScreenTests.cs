@@ -87,5 +87,18 @@ namespace PubLine.Tests
             Assert.Empty(messages);
             Assert.Equal("Dan Ion|Ospatar", db.Scalar("select nume || '|' || tip from ospatari where username = 'dan'"));
         }
+
+        [Fact]
+        public void J81_TheRoomTypeNameTypedInTheGridIsSaved()
+        {
+            var form = Show(new PubLine.Forms.Form_Tarife());
+            var bar = Get<AMSControlEx>(form, "amsControlEx_TipuriCamere");
+            var grid = Get<DataGridView>(form, "extendedDataGridView_TipuriCamere");
+            Click(bar, "Adaug");
+            Edit(grid, "dENUMIREDataGridViewTextBoxColumn", "Dubla");
+            Edit(grid, "nRPERSOANEDataGridViewTextBoxColumn", 2);
+            Click(bar, "Salvez");
+            Assert.Equal("Dubla|2", db.Scalar("select denumire || '|' || nr_persoane from camere_tipuri"));
+        }
     }
 }

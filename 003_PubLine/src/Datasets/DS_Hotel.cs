@@ -161,6 +161,11 @@ namespace PubLine.Datasets
             public CAMERE_TIPURIDataTable()
             {
                 TableName = "CAMERE_TIPURI";
+                // Bound to the room types grid's columns when the form is built, before the rows are read.
+                Columns.Add("COD", typeof(int));
+                Columns.Add("DENUMIRE", typeof(string));
+                Columns.Add("NR_PERSOANE", typeof(int));
+                Columns.Add("DESCRIERE", typeof(string));
             }
 
             public int Count => Rows.Count;
