@@ -83,6 +83,8 @@ namespace ControlLibrary2015.Datagrids
         {
             // Rows are added through the edit tool bar: no new row of the user's (its grids' designers never set it).
             AllowUserToAddRows = false;
+            // Only the designer's columns: a grid that shows every field asks for it (Form_SqlQueryResult).
+            AutoGenerateColumns = false;
             _searchTimer.Tick += (s, e) => { _searchTimer.Stop(); _searchText = ""; };
         }
 
