@@ -91,6 +91,8 @@ namespace PubLine.Tests
         [Fact]
         public void J81_TheRoomTypeNameTypedInTheGridIsSaved()
         {
+            // A room type saved before: the grid lists it and a second one is added beside it.
+            db.Execute("insert into camere_tipuri (cod, denumire, nr_persoane) values (1, 'Single', 1)");
             var form = Show(new PubLine.Forms.Form_Tarife());
             var bar = Get<AMSControlEx>(form, "amsControlEx_TipuriCamere");
             var grid = Get<DataGridView>(form, "extendedDataGridView_TipuriCamere");
@@ -98,7 +100,8 @@ namespace PubLine.Tests
             Edit(grid, "dENUMIREDataGridViewTextBoxColumn", "Dubla");
             Edit(grid, "nRPERSOANEDataGridViewTextBoxColumn", 2);
             Click(bar, "Salvez");
-            Assert.Equal("Dubla|2", db.Scalar("select denumire || '|' || nr_persoane from camere_tipuri"));
+            Assert.Equal(2, grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+            Assert.Equal("Dubla|2", db.Scalar("select denumire || '|' || nr_persoane from camere_tipuri where cod <> 1"));
         }
     }
 }

@@ -221,7 +221,8 @@ namespace PubLine.Forms
         private void ReadTarife()
         {
             this.ds_Hotel.TARIFE.Clear();
-            DataRowView dataRowView = this.camereTipuriBindingSource.Current as DataRowView;
+            // Mono reports the first loaded row's position change while the position is still -1.
+            DataRowView dataRowView = this.camereTipuriBindingSource.Position < 0 ? null : this.camereTipuriBindingSource.Current as DataRowView;
             if (dataRowView == null)
             {
                 return;
