@@ -21,6 +21,8 @@ namespace PubLine.Tests
         private readonly List<string> mesaje = new List<string>();
         private readonly Timer raspuns = new Timer { Interval = 100 };
         private readonly List<Form> forme = new List<Form>();
+        /// <summary>What the timer does with a modal form other than a message box.</summary>
+        private Action<Form> dialog = f => { };
 
         public OrderCloseTests(TestDatabase db)
         {
@@ -34,6 +36,8 @@ namespace PubLine.Tests
                     mesaje.Add(string.Join(" ", box.Controls.Find("label_Message", true).Select(c => c.Text)));
                     box.DialogResult = DialogResult.Yes;
                 }
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !(f is BaseLine.Forms.Form_MessageBox)).ToList())
+                    dialog(f);
             };
             raspuns.Start();
             globalShare.currentUser = new User(TipUser.Administrator) { Cod = "0" };
@@ -131,6 +135,31 @@ namespace PubLine.Tests
 
             Assert.Equal("M", Scalar("select stare_comanda from comenzi where id = 1"));
             Assert.Equal(30m, Convert.ToDecimal(db.Scalar("select valoare from comenzi_incasari where mod_plata = 'ALTE_MODALITATI'")));
+        }
+
+        [Fact]
+        public void VouchersCountedInTheirDialogPayTheirValueAndCashTheRest()
+        {
+            db.Execute("delete from tichete");
+            db.Execute("insert into tichete (id, denumire, valoare) values (1, 'Ticket 10', 10)");
+            var form = Masa(1, 1);
+            Click(form, "vistaButton_Incasare_Click");
+            dialog = f =>
+            {
+                var grid = (DataGridView)f.Controls.Find("dataGridView_Tichete", true).Single();
+                grid.Rows[0].Cells["numar"].Value = 2;
+                ((ControlLibrary2015.Buttons.VistaButton)f.Controls.Find("vistaButton_Accept", true).Single()).PerformClick();
+            };
+            var incasari = Field<DataGridView>(form, "extendedDataGridView_Incasari");
+            int coloana = Field<DataGridViewColumn>(form, "mODPLATADataGridViewTextBoxColumn").Index;
+            int rand = incasari.Rows.Cast<DataGridViewRow>().First(r => r.Cells[coloana].Value?.ToString() == "BONURI").Index;
+            incasari.CurrentCell = incasari[coloana, rand];
+            Call(form, "extendedDataGridView_Incasari_CellClick", incasari, new DataGridViewCellEventArgs(coloana, rand));
+            Click(form, "vistaButton_AcceptIncasare_Click");
+
+            Assert.Equal("I", Scalar("select stare_comanda from comenzi where id = 1"));
+            Assert.Equal("20.00|2 x Ticket 10", Scalar("select valoare || '|' || explicatie from comenzi_incasari where mod_plata = 'BONURI'"));
+            Assert.Equal(10m, Convert.ToDecimal(db.Scalar("select valoare from comenzi_incasari where mod_plata = 'NUMERAR'")));
         }
 
         [Fact]

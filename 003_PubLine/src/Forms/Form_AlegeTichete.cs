@@ -36,9 +36,10 @@ namespace PubLine.Forms
             dtTichete.Columns.Add("numar", typeof(int)).DefaultValue = 0;
             foreach (DataRow row in dtTichete.Rows) row["numar"] = 0;
 
+            // Only the count is typed in (the table's column names are looked up case-insensitively).
+            dtTichete.Columns["denumire"].ReadOnly = true;
+            dtTichete.Columns["valoare"].ReadOnly = true;
             dataGridView_Tichete.DataSource = dtTichete;
-            dataGridView_Tichete.Columns["denumire"].ReadOnly = true;
-            dataGridView_Tichete.Columns["valoare"].ReadOnly = true;
             dataGridView_Tichete.CellValueChanged += (s, a) => CalculeazaValoare();
             CalculeazaValoare();
         }
