@@ -163,6 +163,38 @@ namespace PubLine.Tests
         }
 
         [Fact]
+        public void J40_TheOrderIsHandedToTheWaiterWhosePasswordIsTypedAndWhoServesTheTable()
+        {
+            db.Execute("delete from mese_ospatari");
+            db.Execute("delete from ospatari where cod = 5");
+            db.Execute("insert into ospatari (cod, username, nume, parola, tip) values (5, 'ANA', 'ANA POP', @p0, 'Ospatar')", UserTests.Parola("ana1"));
+            db.Execute("insert into mese_ospatari (cod_masa, cod_ospatar) values (1, 5)");
+            var form = Masa(1, 1);
+            dialog = f =>
+            {
+                f.Controls.Find("txt_Parola", true).Single().Text = "ana1";
+                ((ControlLibrary2015.Buttons.VistaButton)f.Controls.Find("vistaButton_Accept", true).Single()).PerformClick();
+            };
+
+            Click(form, "toolStripMenuItem_SchimbaOspatar_Click");
+
+            Assert.Equal(new[] { "Comanda a fost transferata ospatarului ANA POP" }, mesaje);
+            Assert.Equal("5", Scalar("select cod_ospatar from comenzi where id = 1"));
+        }
+
+        [Fact]
+        public void J43_LeavingTheTableWithUnsentLinesValidatesThemWithoutPrinting()
+        {
+            db.Execute("update comenzi_detalii set comandat = 0, servit = 0 where id_comanda = 1");
+            var form = Masa(1, 1);
+            dialog = f => ((ControlLibrary2005.Buttons.VistaButton)f.Controls.Find("vistaButton_ValideazaFaraTiparire", true).Single()).PerformClick();
+
+            Click(form, "vistaButton_Iesire_Click");
+
+            Assert.Equal("0", Scalar("select count(*) from comenzi_detalii where id_comanda = 1 and comandat = 0"));
+        }
+
+        [Fact]
         public void CancellingTheOrderMarksEveryLineCancelledAndZeroesIt()
         {
             var form = Masa(1, 1);

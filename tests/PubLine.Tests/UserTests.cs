@@ -32,7 +32,7 @@ namespace PubLine.Tests
             globalShare.firstStart = false;
         }
 
-        private static string Parola(string text) => "#" + EncryptionHelper.EncryptStringAES(text, (string)typeof(globalShare)
+        internal static string Parola(string text) => "#" + EncryptionHelper.EncryptStringAES(text, (string)typeof(globalShare)
             .GetField("passSecret", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null));
 
         /// <summary>Configurare (no access for ANA) holds Ospatari (access); Vanzari has no row.</summary>
