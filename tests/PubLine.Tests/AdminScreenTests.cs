@@ -9,6 +9,7 @@ using BaseLine.Classes.Drepturi;
 using ControlLibrary2005.UserControls;
 using MessageBox2015 = ControlLibrary2015.Forms.Form_MessageBox;
 using Xunit;
+using static PubLine.Tests.Reflect;
 using static PubLine.Tests.AdministrationTests;
 
 namespace PubLine.Tests
@@ -75,14 +76,14 @@ namespace PubLine.Tests
         public void J74_TheRoleChosenInTheTipComboIsSaved()
         {
             var form = Show(new Form_ConfigurareOspatari());
-            var bar = Get<ControlLibrary2015.UserControlsOld.AMSControlEx_Old>(form, "amsControlEx_Operatori");
-            var grid = Get<DataGridView>(form, "extendedDataGridView_Ospatari");
+            var bar = Field<ControlLibrary2015.UserControlsOld.AMSControlEx_Old>(form, "amsControlEx_Operatori");
+            var grid = Field<DataGridView>(form, "extendedDataGridView_Ospatari");
             Click(bar, "Adauga");
             Edit(grid, "Column_TipUtilizator", "Ospatar");
             Edit(grid, "usernameColumn", "dan");
             Edit(grid, "nUMEDataGridViewTextBoxColumn", "Dan Ion");
-            Get<TextBox>(form, "txt_ParolaNoua").Text = "4321";
-            Get<TextBox>(form, "txt_RepetaParola").Text = "4321";
+            Field<TextBox>(form, "txt_ParolaNoua").Text = "4321";
+            Field<TextBox>(form, "txt_RepetaParola").Text = "4321";
             Click(bar, "Salveaza");
             Assert.Empty(messages);
             Assert.Equal("Dan Ion|Ospatar", db.Scalar("select nume || '|' || tip from ospatari where username = 'dan'"));
@@ -94,8 +95,8 @@ namespace PubLine.Tests
             // A room type saved before: the grid lists it and a second one is added beside it.
             db.Execute("insert into camere_tipuri (cod, denumire, nr_persoane) values (1, 'Single', 1)");
             var form = Show(new PubLine.Forms.Form_Tarife());
-            var bar = Get<AMSControlEx>(form, "amsControlEx_TipuriCamere");
-            var grid = Get<DataGridView>(form, "extendedDataGridView_TipuriCamere");
+            var bar = Field<AMSControlEx>(form, "amsControlEx_TipuriCamere");
+            var grid = Field<DataGridView>(form, "extendedDataGridView_TipuriCamere");
             Click(bar, "Adaug");
             Edit(grid, "dENUMIREDataGridViewTextBoxColumn", "Dubla");
             Edit(grid, "nRPERSOANEDataGridViewTextBoxColumn", 2);

@@ -10,6 +10,7 @@ using BaseLine.Classes.Drepturi;
 using ControlLibrary2005.UserControls;
 using MessageBox2015 = ControlLibrary2015.Forms.Form_MessageBox;
 using Xunit;
+using static PubLine.Tests.Reflect;
 
 namespace PubLine.Tests
 {
@@ -84,19 +85,6 @@ namespace PubLine.Tests
             return form;
         }
 
-        internal static T Get<T>(object owner, string name)
-        {
-            for (Type t = owner.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo field = t.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-                if (field != null) return (T)field.GetValue(owner);
-            }
-            throw new MissingFieldException(owner.GetType().Name, name);
-        }
-
-        internal static object Run(object owner, string name, params object[] args) =>
-            owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(owner, args);
-
         /// <summary>Clicks the tool bar button with this caption (Adaug, Modific, Sterg, Salvez).</summary>
         private static void Click(ToolStrip bar, string text) =>
             bar.Items.Cast<ToolStripItem>().First(i => i.Text == text).PerformClick();
@@ -117,11 +105,11 @@ namespace PubLine.Tests
         public void J74_WaiterIsAddedWithAnEncryptedPasswordAndMenuRights()
         {
             var form = Show(new Form_ConfigurareOspatari());
-            var bar = Get<ControlLibrary2015.UserControlsOld.AMSControlEx_Old>(form, "amsControlEx_Operatori");
+            var bar = Field<ControlLibrary2015.UserControlsOld.AMSControlEx_Old>(form, "amsControlEx_Operatori");
             Click(bar, "Adauga");
-            Type(Get<DataGridView>(form, "extendedDataGridView_Ospatari"), ("USERNAME", "ana"), ("NUME", "Ana Pop"));
-            Get<TextBox>(form, "txt_ParolaNoua").Text = "1234";
-            Get<TextBox>(form, "txt_RepetaParola").Text = "1234";
+            Type(Field<DataGridView>(form, "extendedDataGridView_Ospatari"), ("USERNAME", "ana"), ("NUME", "Ana Pop"));
+            Field<TextBox>(form, "txt_ParolaNoua").Text = "1234";
+            Field<TextBox>(form, "txt_RepetaParola").Text = "1234";
             Click(bar, "Salveaza");
             Assert.Empty(messages);
             string secret = (string)typeof(globalShare).GetField("passSecret", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
@@ -134,8 +122,8 @@ namespace PubLine.Tests
         public void J83_MealVoucherTypeIsAddedFromTheTichetesScreen()
         {
             var form = Show(new Form_Tichete());
-            var bar = Get<AMSControlEx>(form, "amsControlEx1");
-            var grid = Get<DataGridView>(form, "extendedDataGridView1");
+            var bar = Field<AMSControlEx>(form, "amsControlEx1");
+            var grid = Field<DataGridView>(form, "extendedDataGridView1");
             Click(bar, "Adaug");
             Type(grid, ("DENUMIRE", "Ticket Restaurant"), ("VALOARE", 15.5m));
             Click(bar, "Salvez");
@@ -148,19 +136,19 @@ namespace PubLine.Tests
             db.Execute("insert into locatii(cod, nume, tip) values (11, 'Salon', 0)");
             db.Execute("insert into mese(cod, denumire, nr_scaune, cod_locatie, x, y) values (70, 'Bar', 2, 11, 0, 120)");
             var form = Show(new PubLine.Forms.Form_Mese());
-            var bar = Get<AMSControlEx>(form, "amsControlEx1");
+            var bar = Field<AMSControlEx>(form, "amsControlEx1");
             Click(bar, "Adaug");
-            Type(Get<DataGridView>(form, "extendedDataGridView_Mese"), ("DENUMIRE", "Masa J75"), ("NR_SCAUNE", (short)4), ("COD_LOCATIE", 11));
+            Type(Field<DataGridView>(form, "extendedDataGridView_Mese"), ("DENUMIRE", "Masa J75"), ("NR_SCAUNE", (short)4), ("COD_LOCATIE", 11));
             Click(bar, "Salvez");
             // Below the lowest table of its area.
             Assert.Equal("4|11|0|180", db.Scalar("select nr_scaune || '|' || cod_locatie || '|' || x || '|' || y from mese where denumire = 'Masa J75'"));
 
             string cod = db.Scalar("select cod from mese where denumire = 'Masa J75'").ToString();
             var waiters = Show(new PubLine.Forms.Form_MeseOspatari(cod));
-            var admin = Get<BindingSource>(waiters, "oSPATARIBindingSource").List.Cast<DataRowView>().Single(r => r["USERNAME"].ToString() == "ADMIN");
+            var admin = Field<BindingSource>(waiters, "oSPATARIBindingSource").List.Cast<DataRowView>().Single(r => r["USERNAME"].ToString() == "ADMIN");
             admin["use"] = 1;
             admin.EndEdit();
-            Run(waiters, "vistaButton_Accept_Click", null, EventArgs.Empty);
+            Call(waiters, "vistaButton_Accept_Click", null, EventArgs.Empty);
             Assert.Equal(cod + "|0", db.Scalar("select list(cod_masa || '|' || cod_ospatar) from mese_ospatari"));
         }
 
@@ -170,13 +158,13 @@ namespace PubLine.Tests
             db.Execute("insert into locatii(cod, nume, tip) values (21, 'Terasa', 0)");
             db.Execute("insert into mese(cod, denumire, nr_scaune, cod_locatie, x, y, width, height) values (60, 'Masa 60', 4, 21, 0, 60, 100, 80)");
             var form = Show(new PubLine.Forms.Form_MesePozitii());
-            Get<FlowLayoutPanel>(form, "flowLayoutPanel_Locatii").Controls.Cast<RadioButton>().Single(b => b.Tag.Equals(21)).PerformClick();
-            Run(form, "vistaButton_AdaugaMasa_Click", null, EventArgs.Empty);
+            Field<FlowLayoutPanel>(form, "flowLayoutPanel_Locatii").Controls.Cast<RadioButton>().Single(b => b.Tag.Equals(21)).PerformClick();
+            Call(form, "vistaButton_AdaugaMasa_Click", null, EventArgs.Empty);
             // The new table: named after its code, x = code + 10, below the lowest tile (60 + 80).
             Assert.Equal(1L, db.Scalar("select count(*) from mese where cod_locatie = 21 and cod <> 60 and denumire = 'Masa ' || cod and x = cod + 10 and y = 140"));
-            var tile = Get<Panel>(form, "panel_Mese").Controls.OfType<PubLine.UserControls.VistaButtonMasa>().Single(b => b.Masa.Cod == 60);
+            var tile = Field<Panel>(form, "panel_Mese").Controls.OfType<PubLine.UserControls.VistaButtonMasa>().Single(b => b.Masa.Cod == 60);
             tile.Location = new System.Drawing.Point(200, 30);
-            Run(form, "vistaButton1_Click", null, EventArgs.Empty);
+            Call(form, "vistaButton1_Click", null, EventArgs.Empty);
             Assert.Empty(messages);
             Assert.Equal("200|30|100|80", db.Scalar("select x || '|' || y || '|' || width || '|' || height from mese where cod = 60"));
         }
@@ -185,8 +173,8 @@ namespace PubLine.Tests
         public void J77_ServiceAreaIsAddedAndAnEmptyNameIsRefusedOnEdit()
         {
             var form = Show(new PubLine.Forms.Form_Locatii(0));
-            var bar = Get<AMSControlEx>(form, "amsControlEx1");
-            var grid = Get<DataGridView>(form, "extendedDataGridView1");
+            var bar = Field<AMSControlEx>(form, "amsControlEx1");
+            var grid = Field<DataGridView>(form, "extendedDataGridView1");
             Click(bar, "Adaug");
             Type(grid, ("NUME", "Terasa J77"));
             Click(bar, "Salvez");
@@ -204,9 +192,9 @@ namespace PubLine.Tests
             db.Execute("insert into gestiuni_setari(cod_gestiune, denumire_gestiune) values ('G79', 'Bar')");
             db.Execute("insert into articole_grupe(cod, denumire, prioritate) values ('1', 'Bauturi', '0001')");
             var form = Show(new Form_Grupe());
-            var bar = Get<ControlLibrary2015.UserControlsOld.AMSControlEx_Old>(form, "amsControlEx1");
+            var bar = Field<ControlLibrary2015.UserControlsOld.AMSControlEx_Old>(form, "amsControlEx1");
             Click(bar, "Modifica");
-            var units = Get<BindingSource>(form, "gESTIUNISETARIBindingSource");
+            var units = Field<BindingSource>(form, "gESTIUNISETARIBindingSource");
             units.Position = units.List.Cast<DataRowView>().ToList().FindIndex(r => r["COD_GESTIUNE"].ToString() == "G79");
             Click(bar, "Salveaza");
             Assert.Equal("G79|Bar", db.Scalar("select cod_gestiune || '|' || denumire_gestiune from articole_grupe where cod = '1'"));
@@ -217,8 +205,8 @@ namespace PubLine.Tests
         {
             db.Execute("insert into gestiuni_setari(cod_gestiune, denumire_gestiune) values ('G78', 'Bucatarie')");
             var form = Show(new PubLine.Forms.Form_Gestiuni());
-            var bar = Get<AMSControlEx>(form, "amsControlEx1");
-            var grid = Get<DataGridView>(form, "extendedDataGridView_Gestiuni");
+            var bar = Field<AMSControlEx>(form, "amsControlEx1");
+            var grid = Field<DataGridView>(form, "extendedDataGridView_Gestiuni");
             grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => ((DataRowView)r.DataBoundItem)["COD_GESTIUNE"].Equals("G78")).Cells["iMPRIMANTADataGridViewTextBoxColumn"];
             Click(bar, "Modific");
             grid.BeginEdit(true);
@@ -233,9 +221,9 @@ namespace PubLine.Tests
         public void J81_RoomTypeIsAddedWithItsStandardRate()
         {
             var form = Show(new PubLine.Forms.Form_Tarife());
-            var bar = Get<AMSControlEx>(form, "amsControlEx_TipuriCamere");
+            var bar = Field<AMSControlEx>(form, "amsControlEx_TipuriCamere");
             Click(bar, "Adaug");
-            Type(Get<DataGridView>(form, "extendedDataGridView_TipuriCamere"), ("DENUMIRE", "Dubla"), ("NR_PERSOANE", 2));
+            Type(Field<DataGridView>(form, "extendedDataGridView_TipuriCamere"), ("DENUMIRE", "Dubla"), ("NR_PERSOANE", 2));
             Click(bar, "Salvez");
             Assert.Empty(errors);
             Assert.Equal("Dubla|2|STANDARD|Nu conteaza|1", db.Scalar("select c.denumire || '|' || c.nr_persoane || '|' || t.denumire || '|' || t.zi || '|' || t.nr_nopti from camere_tipuri c join tarife t on t.cod_tip_camera = c.cod"));
@@ -247,13 +235,13 @@ namespace PubLine.Tests
             db.Execute("insert into gestiuni_setari(cod_gestiune, denumire_gestiune) values ('G80', 'Bucatarie')");
             db.Execute("insert into articole(cod, denumire, um, tva, pret, pret_tva, cod_gestiune, denumire_gestiune, stoc) values ('A80', 'Ciorba', 'buc', 9, 10, 10.9, 'G80', 'Bucatarie', 5)");
             var form = Show(new PubLine.Forms.Form_Meniuri());
-            var menus = Get<AMSControlEx>(form, "amsControlEx_Meniuri");
+            var menus = Field<AMSControlEx>(form, "amsControlEx_Meniuri");
             Click(menus, "Adaug");
-            Type(Get<DataGridView>(form, "extendedDataGridView_Meniuri"), ("denumire", "Meniul zilei"));
+            Type(Field<DataGridView>(form, "extendedDataGridView_Meniuri"), ("denumire", "Meniul zilei"));
             Click(menus, "Salvez");
-            var lines = Get<AMSControlEx>(form, "amsControlEx_MeniuriDetalii");
+            var lines = Field<AMSControlEx>(form, "amsControlEx_MeniuriDetalii");
             Click(lines, "Adaug");
-            Assert.Single(Get<BindingSource>(form, "meniuridetaliiBindingSource").List);
+            Assert.Single(Field<BindingSource>(form, "meniuridetaliiBindingSource").List);
             Click(lines, "Salvez");
             Assert.Empty(errors);
             Assert.Equal("Meniul zilei|A80|G80|1.000|10.90", db.Scalar("select m.denumire || '|' || d.cod_articol || '|' || d.cod_gestiune || '|' || d.cantitate || '|' || m.pret_tva from meniuri m join meniuri_detalii d on d.id_meniu = m.id"));
@@ -264,9 +252,9 @@ namespace PubLine.Tests
         {
             db.Execute("insert into clienti(cod, denumire) values ('C82', 'CLIENT J82')");
             var form = Show(new PubLine.Forms.Form_BlackList());
-            var bar = Get<AMSControlEx>(form, "draderexControlEx_BlackList");
+            var bar = Field<AMSControlEx>(form, "draderexControlEx_BlackList");
             Click(bar, "Adaug");
-            Type(Get<DataGridView>(form, "extendedDataGridView_BlackList"), ("COD", "C82"), ("INF_SUPL", "neplata"));
+            Type(Field<DataGridView>(form, "extendedDataGridView_BlackList"), ("COD", "C82"), ("INF_SUPL", "neplata"));
             Click(bar, "Salvez");
             Assert.Empty(errors);
             Assert.Equal("C82|neplata", db.Scalar("select cod || '|' || inf_supl from clienti_black_list"));
@@ -282,9 +270,9 @@ namespace PubLine.Tests
             ConfigGlobal.Load();
             globalShare.firmaSaga = new BaseLine.Classes.SAGA.FirmaSAGA("", 1, "127.0.0.1/3060:" + saga);
             var form = Show(new Form_Terti());
-            var bar = Get<AMSControlEx>(form, "amsControlEx_Clienti");
+            var bar = Field<AMSControlEx>(form, "amsControlEx_Clienti");
             Click(bar, "Adaug");
-            Type(Get<DataGridView>(form, "extendedDataGridView_Clienti"), ("DENUMIRE", "Client Nou"));
+            Type(Field<DataGridView>(form, "extendedDataGridView_Clienti"), ("DENUMIRE", "Client Nou"));
             Click(bar, "Salvez");
             Assert.Empty(errors);
             Assert.Equal("CLIENT NOU", db.Scalar("select denumire from clienti"));

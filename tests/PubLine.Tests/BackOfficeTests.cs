@@ -13,6 +13,7 @@ using CashRegisters.Classes.Case;
 using Form_MessageBox = ControlLibrary2015.Forms.Form_MessageBox;
 using FirebirdSql.Data.FirebirdClient;
 using Xunit;
+using static PubLine.Tests.Reflect;
 
 namespace PubLine.Tests
 {
@@ -44,7 +45,7 @@ namespace PubLine.Tests
             {
                 foreach (var box in Application.OpenForms.OfType<BaseLine.Forms.Form_MessageBox>().ToList())
                 {
-                    messages.Add(Get<Label>(box, "label_Message").Text);
+                    messages.Add(Field<Label>(box, "label_Message").Text);
                     box.Close();
                 }
                 foreach (var signIn in Application.OpenForms.OfType<Form_Autentificare>().ToList())
@@ -54,7 +55,7 @@ namespace PubLine.Tests
                 }
                 foreach (var list in Application.OpenForms.OfType<Form_ProgramUpdates>().ToList())
                 {
-                    updates.AddRange(Get<DataGridView>(list, "dataGridView_Versiuni").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + " " + r.Cells[2].Value));
+                    updates.AddRange(Field<DataGridView>(list, "dataGridView_Versiuni").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + " " + r.Cells[2].Value));
                     list.Close();
                 }
             };
@@ -93,16 +94,6 @@ namespace PubLine.Tests
             return form;
         }
 
-        private static T Get<T>(object owner, string name)
-        {
-            for (Type t = owner.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo field = t.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-                if (field != null) return (T)field.GetValue(owner);
-            }
-            throw new MissingFieldException(owner.GetType().Name, name);
-        }
-
         /// <summary>Runs a handler of the form as its button does.</summary>
         private static void Click(object owner, string handler) =>
             owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, new object[] { owner, EventArgs.Empty });
@@ -131,12 +122,12 @@ namespace PubLine.Tests
             db.Execute("insert into comenzi_incasari (id, id_comanda, data, mod_plata, valoare) values (882, 882, current_date - 2 + time '10:00:00', 'NUMERAR', 50)");
 
             var form = Show(new Form_Monetar());
-            ((ControlLibrary2015.DateTimePickers.DateTimePickerCustom)Get<Control>(form, "dateTimePickerCustom_Data")).SelectedDate = ziua.AddHours(23);
-            Get<Control>(form, "txt_NrDocument").Text = "M7";
+            ((ControlLibrary2015.DateTimePickers.DateTimePickerCustom)Field<Control>(form, "dateTimePickerCustom_Data")).SelectedDate = ziua.AddHours(23);
+            Field<Control>(form, "txt_NrDocument").Text = "M7";
             Click(form, "btn_Tipareste_Click");
 
             Assert.Equal(337.50m, form.TotalZi);
-            Assert.Equal(337.50m, Get<BaseLine.Datasets.DS_Tables>(form, "ds_Tables").monetar.Sum(r => r.suma));
+            Assert.Equal(337.50m, Field<BaseLine.Datasets.DS_Tables>(form, "ds_Tables").monetar.Sum(r => r.suma));
             string report = PrintOpenReport();
             Assert.Contains("Raport_Monetar", report);
             Assert.Contains("nr_document: M7", report);
@@ -159,14 +150,14 @@ namespace PubLine.Tests
                 var form = Show(new Form_OperatiiCasaMarcat());
                 Click(form, "vistaButton_ExecutaRaportX_Click");
                 Click(form, "vistaButton_TiparesteRaportZ_Click");
-                Get<Control>(form, "txt_CashIn").Text = "12.50";
+                Field<Control>(form, "txt_CashIn").Text = "12.50";
                 Click(form, "vistaButton_ExecutaSumaIn_Click");
-                Get<Control>(form, "txt_CashOut").Text = "7.5";
+                Field<Control>(form, "txt_CashOut").Text = "7.5";
                 Click(form, "vistaButton_ExecutaSumaOut_Click");
 
                 for (int i = 0; i < 100 && (!File.Exists(journal) || File.ReadAllLines(journal).Length < 4); i++) Thread.Sleep(100);
                 Assert.Equal(new[] { "X REPORT", "Z REPORT", "CASH IN 12.50", "CASH OUT 7.50" }, File.ReadAllLines(journal).Select(l => l.Substring(l.IndexOf("] ") + 2)));
-                Assert.False(Get<Control>(form, "vistaButton_ExecutaRaportZ").Enabled);
+                Assert.False(Field<Control>(form, "vistaButton_ExecutaRaportZ").Enabled);
                 Assert.Empty(messages);
             }
             finally
@@ -185,14 +176,14 @@ namespace PubLine.Tests
             try
             {
                 var form = Show(new Form_Configurare());
-                var campuri = Get<Dictionary<string, Control>>(form, "_campuriConfig");
+                var campuri = Field<Dictionary<string, Control>>(form, "_campuriConfig");
                 campuri["SERIE_FACTURI"].Text = "PLF";
                 ((CheckBox)campuri["ENABLE_SOUNDS"]).Checked = false;
-                var casa = Get<ComboBox>(form, "cbo_CasaMarcat");
+                var casa = Field<ComboBox>(form, "cbo_CasaMarcat");
                 casa.SelectedItem = BaseCashRegister.CashRegisters.Single(r => r.ClassName == "DatecsPrinter");
-                Get<Control>(form, "txt_Cale").Text = Path.Combine(dir, "Bonuri");
-                Get<Control>(form, "txt_NumarCasa").Text = "3";
-                Get<ComboBox>(form, "cbo_Cantar").SelectedValue = "CAS";
+                Field<Control>(form, "txt_Cale").Text = Path.Combine(dir, "Bonuri");
+                Field<Control>(form, "txt_NumarCasa").Text = "3";
+                Field<ComboBox>(form, "cbo_Cantar").SelectedValue = "CAS";
                 Click(form, "vistaButton_Accept_Click");
 
                 Assert.Equal(DialogResult.OK, form.DialogResult);
@@ -254,9 +245,9 @@ namespace PubLine.Tests
             db.Execute("insert into comenzi_incasari (id, id_comanda, data, mod_plata, valoare) values (871, 871, current_timestamp, 'CARD', 45)");
 
             var form = Show(new Form_Vanzari());
-            var facturi = Get<System.Collections.IEnumerable>(form, "facturi").Cast<FacturaSAGA>().ToList();
+            var facturi = Field<System.Collections.IEnumerable>(form, "facturi").Cast<FacturaSAGA>().ToList();
             Assert.True(facturi.Count == 1, string.Join("\n", messages));
-            Assert.Equal(1, Get<BindingSource>(form, "facturiBindingSource").Count);
+            Assert.Equal(1, Field<BindingSource>(form, "facturiBindingSource").Count);
             Assert.Equal("00002|45.00", facturi[0].CodClient + "|" + facturi[0].Total.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
 
             Click(form, "vistaButton_TransferDate_Click");
@@ -269,9 +260,9 @@ namespace PubLine.Tests
         {
             var form = Show(new Form_Despre(new System.Drawing.Bitmap(10, 10)));
 
-            Assert.Equal("127.0.0.1", Get<Label>(form, "lbl_ServerConnection").Text);
-            Assert.EndsWith("Data\\data.fdb", Get<Label>(form, "lbl_Database").Text);
-            Assert.Contains("Firebird 3", Get<Label>(form, "lbl_ServerVersion").Text);
+            Assert.Equal("127.0.0.1", Field<Label>(form, "lbl_ServerConnection").Text);
+            Assert.EndsWith("Data\\data.fdb", Field<Label>(form, "lbl_Database").Text);
+            Assert.Contains("Firebird 3", Field<Label>(form, "lbl_ServerVersion").Text);
         }
 
         [Fact]
@@ -281,7 +272,7 @@ namespace PubLine.Tests
             db.Execute("insert into comenzi_detalii (id, id_comanda, cod_articol, denumire_articol, denumire_tip, cont_ven, cont_che, categorie, cantitate, anulat) values (9111, 911, 'A1', 'Cafea', 'Marfa', '707', '607', '', 1, 1)");
             string backup = Path.Combine(TestDatabase.Root, "out", "Backup");
             var form = Show(new Form_Vanzari());
-            var comanda = Get<BindingSource>(form, "bs_Comenzi").Cast<System.Data.DataRowView>().Single(r => (int)r["id"] == 911);
+            var comanda = Field<BindingSource>(form, "bs_Comenzi").Cast<System.Data.DataRowView>().Single(r => (int)r["id"] == 911);
             comanda["use"] = true;
 
             if (Directory.Exists(backup)) foreach (string f in Directory.GetFiles(backup, "data_*")) File.Delete(f);

@@ -32,12 +32,12 @@ namespace PubLine.Tests
                 // Shown as the table map opens it; the test catalogue is empty, and the screen
                 // opens without an error all the same.
                 form.Show();
-                ReportLayoutTests.Call(form, "vistaRadioButton_ComandaPartiala_Click", null, EventArgs.Empty);
+                Reflect.Call(form, "vistaRadioButton_ComandaPartiala_Click", null, EventArgs.Empty);
                 // The preview draws the ticket of the tab in front, as on screen.
                 form.Refresh();
                 Application.DoEvents();
 
-                ReportLayoutTests.Call(form, "vistaButton_TiparesteComanda_Click", null, EventArgs.Empty);
+                Reflect.Call(form, "vistaButton_TiparesteComanda_Click", null, EventArgs.Empty);
 
                 Assert.Empty(layouts.messages);
                 Assert.Contains("Bere Ursus", HelperAppTests.Printed(start, "BAR", "Bere Ursus"));
@@ -75,15 +75,15 @@ namespace PubLine.Tests
             using (var admin = new AdministrationTests(db))
             {
                 var form = admin.Show(new BaseLine.Forms.Form_ConfigurareOspatari());
-                var grid = AdministrationTests.Get<DataGridView>(form, "extendedDataGridView_Ospatari");
-                AdministrationTests.Get<ControlLibrary2015.UserControlsOld.AMSControlEx_Old>(form, "amsControlEx_Operatori").Add();
+                var grid = Reflect.Field<DataGridView>(form, "extendedDataGridView_Ospatari");
+                Reflect.Field<ControlLibrary2015.UserControlsOld.AMSControlEx_Old>(form, "amsControlEx_Operatori").Add();
                 DataGridViewRow added = grid.Rows.Cast<DataGridViewRow>().Single(r => ((DataRowView)r.DataBoundItem).IsNew);
 
                 // A click on its user name cell: the operator's check boxes follow the new row.
                 grid.CurrentCell = added.Cells["usernameColumn"];
 
                 Assert.False(added.ReadOnly);
-                Assert.False(AdministrationTests.Get<CheckBox>(form, "checkBox52").Checked);
+                Assert.False(Reflect.Field<CheckBox>(form, "checkBox52").Checked);
             }
         }
     }

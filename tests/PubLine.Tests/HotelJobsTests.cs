@@ -9,6 +9,7 @@ using PubLine.Classes;
 using PubLine.Forms;
 using PubLine.UserControls;
 using Xunit;
+using static PubLine.Tests.Reflect;
 
 namespace PubLine.Tests
 {
@@ -75,25 +76,6 @@ namespace PubLine.Tests
             raspuns.Dispose();
             foreach (Form f in forme)
                 f.Dispose();
-        }
-
-        internal static object Call(object target, string name, params object[] args)
-        {
-            MethodInfo method = target.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
-                .First(m => m.Name == name && m.GetParameters().Length == args.Length);
-            try { return method.Invoke(target, args); }
-            catch (TargetInvocationException ex) { throw ex.InnerException; }
-        }
-
-        internal static T Field<T>(object target, string name)
-        {
-            for (Type t = target.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (f != null)
-                    return (T)f.GetValue(target);
-            }
-            throw new MissingFieldException(name);
         }
 
         internal object Value(string sql) => db.Scalar(sql);

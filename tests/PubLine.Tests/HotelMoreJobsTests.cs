@@ -9,6 +9,7 @@ using BaseLine.Forms;
 using PubLine.Forms;
 using PubLine.UserControls;
 using Xunit;
+using static PubLine.Tests.Reflect;
 using static PubLine.Tests.HotelJobsTests;
 
 namespace PubLine.Tests

@@ -7,6 +7,7 @@ using BaseLine.Classes;
 using PubLine.Classes;
 using PubLine.Forms;
 using Xunit;
+using static PubLine.Tests.Reflect;
 using static PubLine.Tests.OrderCloseTests;
 
 namespace PubLine.Tests

@@ -13,6 +13,7 @@ using PubLine.Classes;
 using PubLine.Forms;
 using PubLine.UserControls;
 using Xunit;
+using static PubLine.Tests.Reflect;
 using Timer = System.Windows.Forms.Timer;
 
 namespace PubLine.Tests
@@ -94,25 +95,7 @@ namespace PubLine.Tests
             return form;
         }
 
-        private static object Call(object form, string name, params object[] args)
-        {
-            MethodInfo method = form.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
-                .First(m => m.Name == name && m.GetParameters().Length == args.Length);
-            try { return method.Invoke(form, args); }
-            catch (TargetInvocationException ex) { throw ex.InnerException; }
-        }
-
         private static void Click(object form, string handler, object sender = null) => Call(form, handler, sender, EventArgs.Empty);
-
-        private static T Field<T>(object form, string name)
-        {
-            for (Type t = form.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (f != null) return (T)f.GetValue(form);
-            }
-            throw new MissingFieldException(name);
-        }
 
         private string Scalar(string sql) => db.Scalar(sql)?.ToString().Trim();
 

@@ -9,6 +9,7 @@ using BaseLine.Classes;
 using PubLine.Classes;
 using PubLine.Forms;
 using Xunit;
+using static PubLine.Tests.Reflect;
 
 namespace PubLine.Tests
 {
@@ -65,25 +66,7 @@ namespace PubLine.Tests
             return form;
         }
 
-        private static object Call(object form, string name, params object[] args)
-        {
-            MethodInfo method = form.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
-                .First(m => m.Name == name && m.GetParameters().Length == args.Length);
-            try { return method.Invoke(form, args); }
-            catch (TargetInvocationException ex) { throw ex.InnerException; }
-        }
-
         private static void Click(object form, string handler) => Call(form, handler, null, EventArgs.Empty);
-
-        private static T Field<T>(object form, string name)
-        {
-            for (Type t = form.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (f != null) return (T)f.GetValue(form);
-            }
-            throw new MissingFieldException(name);
-        }
 
         private string Scalar(string sql) => db.Scalar(sql)?.ToString().Trim();
 

@@ -49,10 +49,6 @@ namespace PubLine.Tests
             }
         }
 
-        /// <summary>A private control of a form, by its designer name.</summary>
-        public static T Field<T>(object form, string name) =>
-            (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-
         public void Dispose()
         {
             timer.Dispose();

@@ -12,6 +12,7 @@ using PubLine.Forms;
 using PubLine.UserControls;
 using MessageBox2015 = ControlLibrary2015.Forms.Form_MessageBox;
 using Xunit;
+using static PubLine.Tests.Reflect;
 
 namespace PubLine.Tests
 {
@@ -65,14 +66,6 @@ namespace PubLine.Tests
             foreach (Form form in Enumerable.Reverse(forms)) form.Dispose();
             globalShare.RapoarteSetari = null;
             if (Directory.Exists(reports)) Directory.Delete(reports, true);
-        }
-
-        internal static object Call(object target, string name, params object[] args)
-        {
-            MethodInfo method = target.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
-                .First(m => m.Name == name && m.GetParameters().Length == args.Length);
-            try { return method.Invoke(target, args); }
-            catch (TargetInvocationException ex) { throw ex.InnerException; }
         }
 
         private T Keep<T>(T form) where T : Form

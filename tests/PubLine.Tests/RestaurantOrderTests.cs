@@ -8,6 +8,7 @@ using BaseLine.Classes;
 using PubLine.Classes;
 using PubLine.Forms;
 using Xunit;
+using static PubLine.Tests.Reflect;
 
 namespace PubLine.Tests
 {
@@ -77,14 +78,6 @@ namespace PubLine.Tests
             db.Execute("delete from comenzi_detalii");
             db.Execute("delete from comenzi");
             db.Execute("delete from mese_rezervari");
-        }
-
-        private static object Call(object target, string name, params object[] args)
-        {
-            MethodInfo method = target.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
-                .First(m => m.Name == name && m.GetParameters().Length == args.Length);
-            try { return method.Invoke(target, args); }
-            catch (TargetInvocationException ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex.InnerException).Throw(); throw; }
         }
 
         private static T Field<T>(object target, string name)

@@ -8,6 +8,7 @@ using BaseLine.Classes;
 using BaseLine.Forms;
 using MessageBox2015 = ControlLibrary2015.Forms.Form_MessageBox;
 using Xunit;
+using static PubLine.Tests.Reflect;
 
 namespace PubLine.Tests
 {
@@ -46,16 +47,6 @@ namespace PubLine.Tests
             return form;
         }
 
-        private static T Get<T>(object owner, string name)
-        {
-            for (Type t = owner.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo field = t.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-                if (field != null) return (T)field.GetValue(owner);
-            }
-            throw new MissingFieldException(owner.GetType().Name, name);
-        }
-
         private static void Click(object owner, string handler) =>
             owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, new object[] { owner, EventArgs.Empty });
 
@@ -70,12 +61,12 @@ namespace PubLine.Tests
                        "values (8621, 862, '0001', 'BAR', 'A2', 'Ceai', 'Marfa', 'buc', 9, 2, 5, 5, 14, 0, 14, '707', '607', '', 0)");
 
             var form = Show(new Form_Vanzari());
-            var comenzi = Get<BindingSource>(form, "bs_Comenzi");
+            var comenzi = Field<BindingSource>(form, "bs_Comenzi");
             comenzi.Position = comenzi.Find("ID", 862);
 
             Application.DoEvents();
 
-            var linii = Get<DataGridView>(form, "extendedDataGridView_ComenziDetalii");
+            var linii = Field<DataGridView>(form, "extendedDataGridView_ComenziDetalii");
             Assert.Equal(new[] { "Ceai" }, linii.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["dENUMIREARTICOLDataGridViewTextBoxColumn"].FormattedValue));
         }
         [Fact]
@@ -87,11 +78,11 @@ namespace PubLine.Tests
                        "values (8731, 873, '0001', 'BAR', '00001', 'Cafea', 'Marfa', 'buc', 9, 6, 6.88, 7.5, 41.28, 3.72, 45, '707', '607', '', 0)");
             db.Execute("update or insert into clienti (cod, denumire, cod_fiscal, analitic) values ('00002', 'EXEMPLU DISTRIBUTIE SRL', 'RO87654321', '4111.00002') matching (cod)");
             var vanzari = Show(new Form_Vanzari());
-            var factura = Get<System.Collections.IEnumerable>(vanzari, "facturi").Cast<BaseLine.Classes.SAGA.FacturaSAGA>().Single(f => f.CodClient == "00002");
+            var factura = Field<System.Collections.IEnumerable>(vanzari, "facturi").Cast<BaseLine.Classes.SAGA.FacturaSAGA>().Single(f => f.CodClient == "00002");
 
             // What the "Vanzari" button of the invoice row opens.
             var form = Show(new Form_ComponentaIesire(factura));
-            var grid = Get<DataGridView>(form, "dataGridView_Componenta");
+            var grid = Field<DataGridView>(form, "dataGridView_Componenta");
             var valori = grid.Rows.Cast<DataGridViewRow>().Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(c => c.FormattedValue))).ToList();
             Assert.Single(valori);
             Assert.Contains("|Cafea|", valori[0]);
@@ -108,7 +99,7 @@ namespace PubLine.Tests
                 var dialog = Application.OpenForms.OfType<Form_AdaugaRaport>().FirstOrDefault(f => f.Visible);
                 if (dialog == null) return;
                 timer.Stop();
-                Get<TextBox>(dialog, "txt_NumeRaport").Text = "Bucatarie mare";
+                Field<TextBox>(dialog, "txt_NumeRaport").Text = "Bucatarie mare";
                 Click(dialog, "vistaButton_Accept_Click");
             };
             timer.Start();
@@ -123,7 +114,7 @@ namespace PubLine.Tests
         public void J76_TableDisplaySettingsAreSavedAndUsedForNewTables()
         {
             var form = Show(new PubLine.Forms.Form_ConfigurareMese());
-            var campuri = Get<Dictionary<string, Control>>(form, "_campuri");
+            var campuri = Field<Dictionary<string, Control>>(form, "_campuri");
             campuri["WIDTH"].Text = "120";
             campuri["HEIGHT"].Text = "90";
             campuri["BASECOLOR_MASALIBERA"].Text = "LightGreen";
@@ -152,7 +143,7 @@ namespace PubLine.Tests
                 Click(dialog, "vistaButton_Accept_Click");
             };
             timer.Start();
-            Get<RichTextBox>(form, "richTextBox_Cauta").Text = "5940000000300";
+            Field<RichTextBox>(form, "richTextBox_Cauta").Text = "5940000000300";
             form.GetType().GetMethod("CautaArticol", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, Type.EmptyTypes, null).Invoke(form, null);
             timer.Dispose();
 

@@ -47,8 +47,8 @@ namespace PubLine.Tests
 
         private static void TypeAndAccept(Form form, string parola)
         {
-            ProgramWindow.Field<TextBox>(form, "txt_Parola").Text = parola;
-            ProgramWindow.Field<ControlLibrary2015.Buttons.VistaButton>(form, "vistaButton_Accept").PerformClick();
+            Reflect.Field<TextBox>(form, "txt_Parola").Text = parola;
+            Reflect.Field<ControlLibrary2015.Buttons.VistaButton>(form, "vistaButton_Accept").PerformClick();
         }
 
         [Fact]
@@ -82,7 +82,7 @@ namespace PubLine.Tests
             using (var login = new Form_Autentificare(true))
             {
                 window.Steps.Enqueue(f => TypeAndAccept(f, "ana2"));
-                window.Steps.Enqueue(f => ProgramWindow.Field<ControlLibrary2015.Buttons.VistaButton>(f, "vistaButton_Renunt").PerformClick());
+                window.Steps.Enqueue(f => Reflect.Field<ControlLibrary2015.Buttons.VistaButton>(f, "vistaButton_Renunt").PerformClick());
                 Assert.Equal(DialogResult.Cancel, login.ShowDialog(window.Form));
 
                 Assert.Equal(new[] { "Parola invalida!" }, window.Messages);
