@@ -14,9 +14,17 @@ RESULTS="$ROOT/out/test-results"
 rm -rf "$RESULTS"; mkdir -p "$RESULTS"
 CLASSES=$(grep -h '^\s*public class \w*Tests\b' tests/PubLine.Tests/*.cs | sed -E 's/.*class (\w+).*/\1/' | sort)
 rc=0
-for c in $CLASSES; do
+run() {
   MONO_IOMAP=all timeout 600 xvfb-run -a mono "$RUNNER" "$TESTS" -appdomains required -noshadow \
-    -class "PubLine.Tests.$c" -xml "$RESULTS/$c.xml" "$@" || rc=1
+    -class "PubLine.Tests.$1" -xml "$RESULTS/$1.xml" "${@:2}"
+}
+# Mono can kill the runner while it unloads the tests' domain (the Firebird pool disposes its timer
+# and the abort lands in the timer thread's sort) after every test has ended: then no result file is
+# written, and the class runs once more. Failed tests write their result file and are not run again.
+for c in $CLASSES; do
+  if ! run "$c" "$@"; then
+    if [ -f "$RESULTS/$c.xml" ]; then rc=1; else echo "runner died outside the tests: $c again"; run "$c" "$@" || rc=1; fi
+  fi
 done
 python3 - "$RESULTS" <<'PY'
 import sys, glob, xml.etree.ElementTree as ET
