@@ -51,6 +51,11 @@ namespace BaseLine.Datasets
             public RAPOARTE_SETARIDataTable()
             {
                 TableName = "RAPOARTE_SETARI";
+                // The columns of rapoarte_setari in their order (the designer adds rows by position), so an
+                // unread table is searched by TYPE and SECTION_TYPE like a read one.
+                foreach (string column in new[] { "ID", "REPORT_TYPE", "REPORT_NAME", "FIELD_NAME", "FIELD_INFO", "TEXT", "TEXT_ALIGN", "TEXT_FONT", "HEIGHT", "WIDTH", "IMAGE", "X", "Y",
+                                                  "TYPE", "SUPRESS", "NUMAR_ZECIMALE", "FIELD_KIND", "DATASOURCE_NAME", "DATASOURCE", "SECTION_NAME", "SECTION_TYPE", "SECTION_ORDER", "CUSTOM_FORMAT" })
+                    Columns.Add(column, column == "IMAGE" ? typeof(byte[]) : " ID HEIGHT WIDTH X Y SUPRESS NUMAR_ZECIMALE SECTION_ORDER ".Contains(" " + column + " ") ? typeof(int) : typeof(string));
             }
 
             public int Count => Rows.Count;
