@@ -138,6 +138,33 @@ namespace PubLine.Tests
         }
 
         [Fact]
+        public void J24_WithNoLayoutYetTheTicketOpensAfterTheDesignerIsSaved()
+        {
+            db.Execute("delete from rapoarte_setari");
+            Form_RESTAURANT form = OpenOrder(0, 0);
+            // The waiter presses "Salvez" in the designer the program opens.
+            var salvez = new Timer { Interval = 50 };
+            salvez.Tick += (s, e) =>
+            {
+                foreach (var designer in Application.OpenForms.OfType<Form_ConfigurareRapoarte>().Where(f => f.Visible).ToList())
+                    Call(designer, "vistaButton_SalveazaSetari_Click", null, EventArgs.Empty);
+            };
+            salvez.Start();
+            try
+            {
+                Call(form, "vistaRadioButton_ComandaPartiala_Click", null, EventArgs.Empty);
+            }
+            finally
+            {
+                salvez.Dispose();
+            }
+
+            Assert.Contains(messages, m => m.StartsWith("A aparut o eroare la tiparirea raportului."));
+            // One ticket a unit, as when the layouts were saved before.
+            Assert.Equal(2, Field<CustomTabControlLib.CustomTabControl>(form, "customTabControl_Rapoarte").TabPages.Count);
+        }
+
+        [Fact]
         public void J27_TheBillListsTheServedLinesWithTheirTotalAndMarksThemPrinted()
         {
             SaveLayouts();
