@@ -23,6 +23,16 @@ namespace ControlLibrary2005.ComboBoxes
         public bool FilterOnTextChange { get; set; }
         public bool AutoSizePopupWidth { get; set; }
 
+        /// <summary>
+        /// The designers set 1 here because the maker's control opens its grid instead of the
+        /// combo's list; here the list is what opens, so it keeps the usual height.
+        /// </summary>
+        public new int DropDownHeight
+        {
+            get => base.DropDownHeight;
+            set => base.DropDownHeight = Math.Max(value, 106);
+        }
+
         /// <summary>The selected value as text ("" when nothing is selected).</summary>
         public string Value => SelectedValue?.ToString() ?? string.Empty;
 
