@@ -177,6 +177,31 @@ namespace PubLine.Tests
         }
 
         [Fact]
+        public void J66_TheCheckedOutStaysInvoiceIsGeneratedInSagaAndMarksTheReservation()
+        {
+            db.Execute("delete from camere_rezervari_detalii");
+            db.Execute("insert into camere_tipuri (cod, denumire, nr_persoane) values (1, 'Dubla', 2)");
+            db.Execute("insert into camere (cod, denumire, cod_tip, cod_locatie) values (101, 'Camera 101', 1, 1)");
+            db.Execute("insert into camere_rezervari (id, id_grup, cod_camera, denumire_camera, cod_ospatar, data_rezervare, data_sosire, data_plecare, cod_client, denumire_client, cont_client, " +
+                       "checked_in, checked_out, b_tiparit, anulat, confirmata, valoare, valoare_tva, total) values (5, 0, 101, 'Camera 101', 0, current_timestamp, cast(current_date as timestamp) - 1.5, " +
+                       "cast(current_date as timestamp) + 0.5, '00002', 'EXEMPLU DISTRIBUTIE SRL', '4111.00002', 1, 1, 0, 0, 1, 366.97, 33.03, 400)");
+            db.Execute("insert into camere_rezervari_detalii (id, id_rezervare, data_sosire, data_plecare, nr_adulti, tip, cod_tarif, denumire_tarif, pret_camera, nr_nopti, " +
+                       "denumire_articol, um, tva, pret, pret_tva, cantitate, valoare, valoare_tva, total) values (1, 5, cast(current_date as timestamp) - 1.5, " +
+                       "cast(current_date as timestamp) + 0.5, 2, 'T', 1, 'Standard dubla', 200, 1, 'Standard dubla', 'NOPTI', 9, 366.97, 400, 1, 366.97, 33.03, 400)");
+            globalShare.firmaSaga = db.Firma();
+            var form = new Form_RESTAURANT(Rezervare.FromID(5));
+            forme.Add(form);
+
+            using (new ProgramWindow())
+                Click(form, "vistaButton_GenereazaFactura_Click");
+
+            Assert.Equal("Factura a fost generata cu succes!", Field<ToolStripItem>(form, "toolStripStatusLabel_Info").Text);
+            // The stay carries the invoice, so it is not invoiced twice and its invoice can be printed.
+            Assert.NotEqual("", Scalar("select nr_factura from camere_rezervari where id = 5"));
+            Assert.Equal("00002", db.SagaScalar("select cod from iesiri where id_iesire = " + Scalar("select id_iesire from camere_rezervari where id = 5"))?.ToString().Trim());
+        }
+
+        [Fact]
         public void J38_ItemsMovedToAnotherTableMakeANewOrderThere()
         {
             var form = Masa(1, 1);

@@ -463,7 +463,7 @@ namespace PubLine.Forms
                 factura.Articole.Add(facturaArticol);
             }
 
-            factura.ProvenientaFactura = FacturaSAGA.TipFactura.Restaurant;
+            factura.ProvenientaFactura = FacturaSAGA.TipFactura.Hotel;
 
             // Payments are attached only when at least one collection account is configured.
             if (ConfigGlobal.cont_incasare_numerar != "" ||
