@@ -593,6 +593,10 @@ namespace PubLine.Datasets
             public SPECIFICATIIDataTable()
             {
                 TableName = "SPECIFICATII";
+                // Bound to the grid's columns when the form is built, before the rows are read.
+                Columns.Add("ID", typeof(int));
+                Columns.Add("DENUMIRE", typeof(string));
+                Columns.Add("use", typeof(bool));
             }
 
             public int Count => Rows.Count;

@@ -236,7 +236,17 @@ namespace PubLine.Forms
 
         private void toolStripMenuItem_Grupe_Click(object sender, EventArgs e)
         {
-            DeschideFereastra(new Form_Grupe());
+            Form_Grupe frm = new Form_Grupe();
+            // The "Specificatii" button of a top-level group's row: the kitchen notes it offers (J23).
+            DataGridView grid = (DataGridView)frm.Controls.Find("extendedDataGridView_Grupe", true)[0];
+            grid.CellClick += (s, a) =>
+            {
+                if (a.RowIndex < 0 || grid.Columns[a.ColumnIndex].Name != "Column_Specificatii") return;
+                System.Data.DataRowView grupa = (System.Data.DataRowView)grid.Rows[a.RowIndex].DataBoundItem;
+                if (grupa["cod"].ToString().Trim().Contains(".")) return;
+                DeschideDialog(new Form_Specificatii(grupa["cod"].ToString(), grupa["denumire"].ToString()));
+            };
+            DeschideFereastra(frm);
         }
 
         private void toolStripMenuItem_Meniuri_Click(object sender, EventArgs e)
