@@ -201,6 +201,19 @@ namespace PubLine.Tests
         }
 
         [Fact]
+        public void J79_KitchenNoteTypedForAGroupIsSavedAndOffered()
+        {
+            var form = Show(new PubLine.Forms.Form_Specificatii("02", "MANCARE"));
+            var grid = Field<DataGridView>(form, "extendedDataGridView_Specificatii");
+            Click(Field<AMSControlEx>(form, "amsControlEx_Specificatii"), "Adaug");
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = "fara ceapa";
+            Click(Field<AMSControlEx>(form, "amsControlEx_Specificatii"), "Salvez");
+            Assert.Empty(errors);
+            Assert.Equal("fara ceapa|fara ceapa", db.Scalar("select s.denumire || '|' || g.denumire_specificatie from specificatii s join grupe_specificatii g on g.id_specificatie = s.id where g.cod_grupa = '02'"));
+        }
+
+        [Fact]
         public void J78_KitchenPrinterChosenForAManagementUnitIsSaved()
         {
             db.Execute("insert into gestiuni_setari(cod_gestiune, denumire_gestiune) values ('G78', 'Bucatarie')");

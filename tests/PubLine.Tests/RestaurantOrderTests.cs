@@ -337,6 +337,21 @@ namespace PubLine.Tests
             Assert.Equal("FARA GHEATA", Scalar("select specificatii from comenzi_detalii").ToString().Trim());
         }
 
+        [Fact]
+        public void QuickSpecificationOfTheGroupIsSavedOnAccept()
+        {
+            db.Execute("delete from grupe_specificatii");
+            db.Execute("insert into grupe_specificatii (cod_grupa, id_specificatie, denumire_specificatie) values ('01', 1, 'FARA GHEATA')");
+            OpenTable();
+            Scan("5941234567890");
+            SelectLine("BERE URSUS");
+            Click("vistaButton_SpecificatiiMic_Click");
+            Call(form, "btnSpec_Click", Field<Control>(form, "flowLayoutPanel_Specificatii").Controls[0], EventArgs.Empty);
+            Click("vistaButton_AcceptSpecificatii_Click");
+
+            Assert.Equal("FARA GHEATA", Scalar("select specificatii from comenzi_detalii").ToString().Trim());
+        }
+
         public void Dispose()
         {
             raspuns.Dispose();

@@ -425,8 +425,10 @@ namespace PubLine.Forms
                 DataRowView drv = this.comenziDetaliiBindingSource.Current as DataRowView;
                 if (drv == null) return;
 
-                // EndEdit commits the bound text into the row so drv["specificatii"] holds the
+                // The bound text is written into the row (Mono does not validate the box when
+                // Accept is clicked), and EndEdit commits it so drv["specificatii"] holds the
                 // typed value before it is sent.
+                foreach (Binding binding in txt_SpecificatiiMic.DataBindings) binding.WriteValue();
                 drv.EndEdit();
 
                 FbCommand fbcmd = new FbCommand(string.Empty, globalShare.GetDataConnectionServer()) { CommandText = "UPDATE comenzi_detalii SET specificatii = @specificatii WHERE id=@id" };
