@@ -27,6 +27,37 @@ namespace ControlLibrary2005.ComboBoxes
         public string Value => SelectedValue?.ToString() ?? string.Empty;
 
         public void ClosePopup() => DroppedDown = false;
+
+        private CurrencyManager followed;
+
+        protected override void OnDataSourceChanged(EventArgs e)
+        {
+            base.OnDataSourceChanged(e);
+            Follow();
+        }
+
+        protected override void OnBindingContextChanged(EventArgs e)
+        {
+            base.OnBindingContextChanged(e);
+            Follow();
+        }
+
+        private void Follow()
+        {
+            if (followed != null) followed.ListChanged -= KeepPosition;
+            followed = DataManager;
+            if (followed != null) followed.ListChanged += KeepPosition;
+        }
+
+        /// <summary>
+        /// The selection stays on the row the binding is on when the bound list is reloaded
+        /// (Mono's combo drops it and leaves SelectedItem null).
+        /// </summary>
+        private void KeepPosition(object sender, System.ComponentModel.ListChangedEventArgs e)
+        {
+            if (SelectedIndex < 0 && followed.Position >= 0 && followed.Position < Items.Count)
+                SelectedIndex = followed.Position;
+        }
     }
 
     /// <summary>A combo box of colour names drawn with their colour.</summary>

@@ -235,6 +235,23 @@ namespace PubLine.Tests
         }
 
         [Fact]
+        public void J86_TakingsByPaymentMethodPrintForAllWaiters()
+        {
+            db.Execute("insert into comenzi (id, nr_comanda, data_comanda, stare_comanda, cod_masa, cod_ospatar, total) values (862, 19, dateadd(-1 hour to current_timestamp), 'I', 1, 0, 45)");
+            db.Execute("insert into comenzi_incasari (id, id_comanda, data, cod_ospatar, mod_plata, valoare) values (862, 862, dateadd(-1 hour to current_timestamp), 0, 'CARD', 45)");
+
+            var form = Show(new PubLine.Forms.Form_SituatieComenzi());
+            Click(form, "toolStripMenuItem_SituatieIncasariPeOspatariModalitatiPlata_Click");
+            // The day's sales screen of the other tests lists only their own orders.
+            db.Execute("delete from comenzi_incasari where id = 862");
+            db.Execute("delete from comenzi where id = 862");
+
+            string report = PrintOpenReport();
+            Assert.Contains("Raport_SituatieIncasariCumulataPeModalitatiPlata_Mic", report);
+            Assert.Contains("CARD", report);
+        }
+
+        [Fact]
         public void J87_SalesScreenGroupsTheDaysOrdersIntoInvoicesAndTransfersOnlyFromTheServer()
         {
             db.Execute("insert into comenzi (id, nr_comanda, data_comanda, stare_comanda, cod_masa, cod_ospatar, cod_client, denumire_client, cont_client, tip_doc, valoare, valoare_tva, total) " +
