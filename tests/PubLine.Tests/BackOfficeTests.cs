@@ -235,6 +235,21 @@ namespace PubLine.Tests
         }
 
         [Fact]
+        public void J86_SalesSituationGridShowsTheLinesOfThePeriod()
+        {
+            db.Execute("insert into comenzi (id, nr_comanda, data_comanda, stare_comanda, cod_masa, cod_ospatar, total) values (863, 20, dateadd(-1 hour to current_timestamp), 'I', 1, 0, 12)");
+            db.Execute("insert into comenzi_detalii (id, id_comanda, cod_gestiune, denumire_gestiune, cod_articol, denumire_articol, um, tva, cantitate, pret, total, anulat) values (8631, 863, '0001', 'BAR', 'C1', 'Ceai', 'buc', 9, 2, 6, 12, 0)");
+
+            var form = Show(new PubLine.Forms.Form_SituatieComenzi());
+            db.Execute("delete from comenzi_detalii where id_comanda = 863");
+            db.Execute("delete from comenzi where id = 863");
+
+            var grid = Field<DataGridView>(form, "extendedDataGridView_SituatieComenzi");
+            var row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells[Field<DataGridViewColumn>(form, "denumirearticolDataGridViewTextBoxColumn").Index].Value) == "Ceai");
+            Assert.Equal(12m, Convert.ToDecimal(row.Cells[Field<DataGridViewColumn>(form, "totalDataGridViewTextBoxColumn").Index].Value));
+        }
+
+        [Fact]
         public void J86_TakingsByPaymentMethodPrintForAllWaiters()
         {
             db.Execute("insert into comenzi (id, nr_comanda, data_comanda, stare_comanda, cod_masa, cod_ospatar, total) values (862, 19, dateadd(-1 hour to current_timestamp), 'I', 1, 0, 45)");

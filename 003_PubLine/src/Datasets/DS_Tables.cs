@@ -165,6 +165,14 @@ namespace PubLine.Datasets
             {
                 TableName = "situatie_comenzi";
                 Columns.Add("id_comanda", typeof(int));
+                // Bound to the grid's columns when the form is built, before the rows are read.
+                Columns.Add("data_comanda", typeof(DateTime));
+                foreach (string name in new[] { "nr_comanda", "cod_masa", "cod_ospatar", "cod_locatie", "tva" })
+                    Columns.Add(name, typeof(int));
+                foreach (string name in new[] { "nr_factura", "denumire_locatie", "cod_client", "denumire_client", "cod_gestiune", "denumire_gestiune", "denumire_tip", "cod_articol", "denumire_articol", "um" })
+                    Columns.Add(name, typeof(string));
+                foreach (string name in new[] { "cantitate", "pret", "valoare", "valoare_tva", "total", "numerar", "bonuri", "card", "cec", "protocol", "servicii_incluse" })
+                    Columns.Add(name, typeof(decimal));
             }
 
             public int Count => Rows.Count;
