@@ -312,11 +312,14 @@ namespace PubLine.Tests
             Assert.Contains("Salvati baza de date inainte de a sterge informatii.", messages);
             Assert.Equal(1, Convert.ToInt32(db.Scalar("select count(*) from comenzi where id = 911")));
 
-            Directory.CreateDirectory(backup);
-            File.WriteAllText(Path.Combine(backup, "data_" + DateTime.Now.ToString("dd.MM.yyyy") + ".fbk"), "");
+            // The main window's backup item makes the copy that the check looks for.
+            Click(new PubLine.Forms.Form_MAIN(), "toolStripMenuItem_SalvareRestaurare_Click");
+            for (int i = 0; i < 100 && !messages.Any(m => m.StartsWith("Baza de date a fost salvata")); i++) { Application.DoEvents(); Thread.Sleep(100); }
+            Assert.NotEmpty(Directory.GetFiles(backup, "data_" + DateTime.Now.ToString("dd.MM.yyyy") + "*.fbk"));
             Click(form, "toolStripButton_StergeComenzi_Click");
             Assert.Equal(0, Convert.ToInt32(db.Scalar("select count(*) from comenzi where id = 911")));
             Assert.Equal(0, Convert.ToInt32(db.Scalar("select count(*) from comenzi_detalii where id_comanda = 911")));
+            foreach (string f in Directory.GetFiles(backup, "data_*")) File.Delete(f);
         }
 
         [Fact]

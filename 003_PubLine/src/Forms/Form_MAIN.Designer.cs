@@ -48,6 +48,7 @@ namespace PubLine.Forms
             this.toolStripMenuItem_Tichete = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.toolStripMenuItem_ConfigurareProgram = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.toolStripMenuItem_ConfigurareRapoarte = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
+            this.toolStripMenuItem_SalvareRestaurare = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.toolStripMenuItem_Ajutor = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.toolStripMenuItem_ManualDeUtilizare = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.toolStripMenuItem_AsistentaRemote = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
@@ -171,7 +172,8 @@ namespace PubLine.Forms
             this.toolStripMenuItem_BlackList,
             this.toolStripMenuItem_Tichete,
             this.toolStripMenuItem_ConfigurareProgram,
-            this.toolStripMenuItem_ConfigurareRapoarte});
+            this.toolStripMenuItem_ConfigurareRapoarte,
+            this.toolStripMenuItem_SalvareRestaurare});
             this.toolStripMenuItem_Configurare.Name = "toolStripMenuItem_Configurare";
             this.toolStripMenuItem_Configurare.Text = "Configurare";
             this.toolStripMenuItem_Configurare.Rights.ShowAMS = false;
@@ -253,6 +255,12 @@ namespace PubLine.Forms
             this.toolStripMenuItem_ConfigurareRapoarte.Name = "toolStripMenuItem_ConfigurareRapoarte";
             this.toolStripMenuItem_ConfigurareRapoarte.Text = "Configurare rapoarte";
             this.toolStripMenuItem_ConfigurareRapoarte.Click += new System.EventHandler(this.toolStripMenuItem_ConfigurareRapoarte_Click);
+            // 
+            // toolStripMenuItem_SalvareRestaurare
+            // 
+            this.toolStripMenuItem_SalvareRestaurare.Name = "toolStripMenuItem_SalvareRestaurare";
+            this.toolStripMenuItem_SalvareRestaurare.Text = "Salvare baza de date";
+            this.toolStripMenuItem_SalvareRestaurare.Click += new System.EventHandler(this.toolStripMenuItem_SalvareRestaurare_Click);
             // 
             // toolStripMenuItem_Ajutor
             // 
@@ -348,6 +356,7 @@ namespace PubLine.Forms
         private BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Tichete;
         private BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_ConfigurareProgram;
         private BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_ConfigurareRapoarte;
+        private BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_SalvareRestaurare;
         private BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Ajutor;
         private BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_ManualDeUtilizare;
         private BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_AsistentaRemote;

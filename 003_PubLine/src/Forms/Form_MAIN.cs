@@ -285,6 +285,13 @@ namespace PubLine.Forms
             DeschideDialog(new Form_ConfigurareRapoarte());
         }
 
+        /// <summary>A gbak copy of the database in the backup folder, as CheckForBackupToday looks for it.</summary>
+        private async void toolStripMenuItem_SalvareRestaurare_Click(object sender, EventArgs e)
+        {
+            string fisier = await ControlLibrary2015.Firebird.FirebirdServer.GetLocalServer(globalShare.DatabasePath).BackupAsync(globalShare.DatabasePath, globalShare.GetBackupDirectory());
+            Form_MessageBox.Show("Baza de date a fost salvata in " + fisier);
+        }
+
         #endregion
 
         #region Ajutor
