@@ -121,6 +121,23 @@ namespace PubLine.Tests
         }
 
         [Fact]
+        public void J49_ANewDeliveryNoCourierTookIsRefusedAsDelivered()
+        {
+            db.Execute("insert into agenti (cod, denumire) values ('A1', 'CURIER UNU')");
+            Click(Livrari(), "vistaButton_ComandaNoua_Click");
+            var form = Deschisa();
+            Scan(form, "5941234567890");
+            // The firm order validated as its "Valideaza" button does, for every new line.
+            Field<List<PubLine.Datasets.DS_Data.COMENZI_DETALIIRow>>(form, "articoleComanda").AddRange(Field<PubLine.Datasets.DS_Data>(form, "ds_data").COMENZI_DETALII);
+            Call(form, "ValideazaComanda", false, null);
+
+            Click(form, "vistaButton_ComandaServita_Click");
+
+            Assert.Contains(mesaje, m => m.Contains("trebuie sa fie preluata de un agent"));
+            Assert.Equal(0, Convert.ToInt32(db.Scalar("select count(*) from comenzi_detalii where servit = 1")));
+        }
+
+        [Fact]
         public void J50_ADeliveredDeliveryIsCashedInFromItsRow()
         {
             db.Execute("insert into agenti (cod, denumire) values ('A1', 'CURIER UNU')");

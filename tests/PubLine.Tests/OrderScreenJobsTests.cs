@@ -258,6 +258,19 @@ namespace PubLine.Tests
             Assert.StartsWith("be", cautare.Text);
         }
 
+        [Fact]
+        public void J44_TheSyncIconShowsTheArticlesTheDatabaseNowHolds()
+        {
+            // On a workstation the icon syncs nothing itself: it reads the articles the server brought from SAGA.
+            var form = Masa(1, 1);
+            db.Execute("insert into articole (cod, denumire, um, tip, den_tip, cod_grupa, tva, pret, pret_tva, stoc, cod_gestiune, denumire_gestiune, cont_ven, nestocat) " +
+                       "values ('00002', 'CAFEA ESPRESSO', 'BUC', '01', 'Marfuri', '01', 19, 8.4034, 10, 50, 'BAR', 'BAR', '707', 0)");
+
+            Click(form, "vistaButton_SincronizeazaArticole_Click");
+
+            Assert.Contains(Field<FlowLayoutPanel>(form, "flowLayoutPanel_Articole").Controls.OfType<BaseLine.Classes.VistaButtonArticol>(), b => b.Text.Contains("CAFEA ESPRESSO"));
+        }
+
         private static IEnumerable<Control> AllControls(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(AllControls(c)));
 
         [Fact]

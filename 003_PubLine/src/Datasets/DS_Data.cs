@@ -473,6 +473,7 @@ namespace PubLine.Datasets
                 Columns.Add("ADRESA", typeof(string));
                 Columns.Add("COD_AGENT", typeof(string));
                 Columns.Add("DENUMIRE_AGENT", typeof(string));
+                Columns.Add("PRELUATA", typeof(short));
             }
 
             public int Count => Rows.Count;

@@ -420,6 +420,7 @@ namespace PubLine.Forms
 
             globalShare.SincronizeazaDateSaga(true, false);
             CitesteArticoleFirebird();
+            AfiseazaArticole();
         }
 
         /// <summary>
