@@ -474,6 +474,7 @@ namespace PubLine.Datasets
                 Columns.Add("COD_AGENT", typeof(string));
                 Columns.Add("DENUMIRE_AGENT", typeof(string));
                 Columns.Add("PRELUATA", typeof(short));
+                Columns.Add("DATA_INCASARE", typeof(System.DateTime));
             }
 
             public int Count => Rows.Count;
