@@ -47,7 +47,7 @@ namespace PubLine.Tests
             };
             raspuns.Start();
             globalShare.currentUser = new User(TipUser.Administrator) { Cod = "0" };
-            foreach (string table in new[] { "rezervari_incasari", "camere_rezervari_detalii", "camere_rezervari", "camere", "camere_tipuri", "locatii", "clienti", "articole" })
+            foreach (string table in new[] { "comenzi_incasari", "comenzi_detalii", "comenzi", "rezervari_incasari", "camere_rezervari_detalii", "camere_rezervari", "camere", "camere_tipuri", "locatii", "clienti", "articole" })
                 db.Execute("delete from " + table);
             db.Execute("insert into locatii (cod, nume, tip) values (1, 'Etaj 1', 1)");
             db.Execute("insert into camere_tipuri (cod, denumire, nr_persoane) values (1, 'Dubla', 2)");
@@ -150,6 +150,33 @@ namespace PubLine.Tests
             Assert.Equal("APA PLATA", Value("select denumire_tarif from camere_rezervari_detalii where id_rezervare = 1 and tip = 'A'").ToString());
             Assert.Equal(12m, Convert.ToDecimal(Value("select total from camere_rezervari_detalii where id_rezervare = 1 and tip = 'A'")));
             Assert.Equal(412m, Convert.ToDecimal(Value("select total from camere_rezervari where id = 1")));
+        }
+
+        [Fact]
+        public void J33_ARoomServiceOrderMadeOnTheScreenIsClosedOnTheGuestsIncludedMeals()
+        {
+            db.Execute("update camere_rezervari set checked_in = 1 where id = 1");
+            db.Execute("insert into camere_rezervari_detalii (id, id_rezervare, id_rezervari_detalii, tip, cantitate, total) values (10, 1, 1, 'P', 4, 100)");
+            ConfigGlobal.Load();
+            Form_RESTAURANT form = Open(1);
+            form.Show();
+            Call(form, "vistaRadioButton_ServiciiCamera_Click", null, EventArgs.Empty);
+            VistaButtonArticol apa = Field<FlowLayoutPanel>(form, "flowLayoutPanel_Articole").Controls.OfType<VistaButtonArticol>().Single(b => b.Articol.Denumire == "APA PLATA");
+            typeof(Form_RESTAURANT).GetProperty("SelectedArticol", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, apa);
+            Field<TextBox>(form, "txt_Cantitate").Text = "2";
+            Call(form, "vistaButton_AdaugaLaComanda_Click", null, EventArgs.Empty);
+            // The firm order validated as its "Valideaza" button does, then served.
+            Field<List<PubLine.Datasets.DS_Data.COMENZI_DETALIIRow>>(form, "articoleComanda").AddRange(Field<PubLine.Datasets.DS_Data>(form, "ds_data").COMENZI_DETALII);
+            Call(form, "ValideazaComanda", false, null);
+            Call(form, "vistaButton_ComandaServita_Click", null, EventArgs.Empty);
+
+            Call(form, "vistaButton_Incasare_Click", null, EventArgs.Empty);
+            Call(form, "vistaButton_Protocol_Click", null, EventArgs.Empty);
+            Call(form, "vistaButton_AcceptIncasare_Click", null, EventArgs.Empty);
+
+            Assert.Empty(mesaje);
+            Assert.Equal("C", Value("select stare_comanda from comenzi where id_rezervare = 1 and cod_masa = -2").ToString().Trim());
+            Assert.Equal("SERVICII_INCLUSE|12.00", Value("select list(trim(mod_plata) || '|' || valoare) from comenzi_incasari").ToString());
         }
 
         [Fact]
