@@ -137,16 +137,9 @@ namespace PubLine.Tests
         [Fact]
         public void J89_RegisterPrintsXAndZReportsAndMovesCashThroughTheVendorProgram()
         {
-            string folder = Path.Combine(dir, "Bonuri"), journal = Path.Combine(dir, "journal.txt");
-            Directory.CreateDirectory(folder);
-            BaseCashRegister.LoadSettings();
-            var register = BaseCashRegister.CashRegisters.Single(r => r.ClassName == "DatecsPrinter");
-            register.RezidentMode = true;
-            register.Cale = folder;
-            globalShare.CasaMarcat = register;
-            var vendor = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(TestDatabase.Root, "out", "Stubs", "FiscalRegister.exe") + "\" --folder \"" + folder + "\" --journal \"" + journal + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
-            try
+            using (var vendor = new FiscalVendor(dir))
             {
+                string journal = vendor.Journal;
                 var form = Show(new Form_OperatiiCasaMarcat());
                 Click(form, "vistaButton_ExecutaRaportX_Click");
                 Click(form, "vistaButton_TiparesteRaportZ_Click");
@@ -159,10 +152,6 @@ namespace PubLine.Tests
                 Assert.Equal(new[] { "X REPORT", "Z REPORT", "CASH IN 12.50", "CASH OUT 7.50" }, File.ReadAllLines(journal).Select(l => l.Substring(l.IndexOf("] ") + 2)));
                 Assert.False(Field<Control>(form, "vistaButton_ExecutaRaportZ").Enabled);
                 Assert.Empty(messages);
-            }
-            finally
-            {
-                vendor.Kill();
             }
         }
 

@@ -30,13 +30,8 @@ namespace PubLine.Tests
         {
             this.db = db;
             db.UseForProgram();
-            // The culture Program.Main gives the UI thread: the grid's day columns are dd.MM.yyyy.
-            var ro = new System.Globalization.CultureInfo("ro-RO");
-            ro.NumberFormat.NumberDecimalSeparator = ro.NumberFormat.CurrencyDecimalSeparator = ".";
-            ro.DateTimeFormat.DateSeparator = ".";
-            ro.DateTimeFormat.ShortDatePattern = "dd.MM.yyyy";
-            ConfigGlobal._currentCI = ro;
-            System.Threading.Thread.CurrentThread.CurrentCulture = ro;
+            // The grid's day columns are dd.MM.yyyy in the program's culture.
+            ProgramWindow.UseProgramCulture();
             raspuns.Tick += (s, e) =>
             {
                 foreach (Form box in Application.OpenForms.OfType<BaseLine.Forms.Form_MessageBox>().ToList())

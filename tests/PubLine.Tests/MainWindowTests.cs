@@ -76,12 +76,7 @@ namespace PubLine.Tests
         public void StartsSignedInAsAdminAndSwitchesModes()
         {
             BaseLine.Properties.Settings.Default.EnableHotelModule = true;
-            // The culture Program.Main gives the program's thread.
-            var ci = new System.Globalization.CultureInfo("ro-RO");
-            ci.NumberFormat.NumberDecimalSeparator = ".";
-            ci.DateTimeFormat.DateSeparator = ".";
-            ci.DateTimeFormat.ShortDatePattern = "dd.MM.yyyy";
-            System.Threading.Thread.CurrentThread.CurrentCulture = ConfigGlobal._currentCI = ci;
+            ProgramWindow.UseProgramCulture();
             globalShare.firstStart = true;
             globalShare.currentUser = null;
             UserAuthentication.AuthenticationStatus = AuthenticationStatus.LoggedOff;

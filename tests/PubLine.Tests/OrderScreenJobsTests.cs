@@ -1,14 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using BaseLine.Classes;
-using CashRegisters.Classes.Case;
 using PubLine.Classes;
 using PubLine.Forms;
 using PubLine.UserControls;
@@ -103,16 +101,9 @@ namespace PubLine.Tests
         public void J31_CtrlF6OnAPaidOrderReprintsItsReceiptOnTheRegister()
         {
             Platita(1, true);
-            string folder = Path.Combine(dir, "Bonuri"), journal = Path.Combine(dir, "journal.txt");
-            Directory.CreateDirectory(folder);
-            BaseCashRegister.LoadSettings();
-            var register = BaseCashRegister.CashRegisters.Single(r => r.ClassName == "DatecsPrinter");
-            register.RezidentMode = true;
-            register.Cale = folder;
-            globalShare.CasaMarcat = register;
-            var vendor = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(TestDatabase.Root, "out", "Stubs", "FiscalRegister.exe") + "\" --folder \"" + folder + "\" --journal \"" + journal + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
-            try
+            using (var vendor = new FiscalVendor(dir))
             {
+                string journal = vendor.Journal;
                 var form = Masa(1, 1, StareComanda.I);
                 // The key as the window receives it: Mono's MDI would take Ctrl+F6 for the next child.
                 var msg = new Message();
@@ -125,11 +116,6 @@ namespace PubLine.Tests
                 Assert.Contains("ITEM BERE | qty 2.000 | price 10.00", bon);
                 Assert.Contains("TOTAL 26.00", bon);
                 Assert.Equal("I", Scalar("select stare_comanda from comenzi where id = 1"));
-            }
-            finally
-            {
-                vendor.Kill();
-                globalShare.CasaMarcat = null;
             }
         }
 

@@ -49,6 +49,16 @@ namespace PubLine.Tests
             }
         }
 
+        /// <summary>The culture Program.Main gives the program's thread: "." for decimals, dates dd.MM.yyyy.</summary>
+        public static void UseProgramCulture()
+        {
+            var ro = new System.Globalization.CultureInfo("ro-RO");
+            ro.NumberFormat.NumberDecimalSeparator = ro.NumberFormat.CurrencyDecimalSeparator = ".";
+            ro.DateTimeFormat.DateSeparator = ".";
+            ro.DateTimeFormat.ShortDatePattern = "dd.MM.yyyy";
+            System.Threading.Thread.CurrentThread.CurrentCulture = BaseLine.Classes.ConfigGlobal._currentCI = ro;
+        }
+
         public void Dispose()
         {
             timer.Dispose();
