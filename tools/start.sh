@@ -5,7 +5,7 @@ set -euo pipefail
 ROOT=$(cd "$(dirname "$0")/.." && pwd)
 APP=${1:-PubLine}
 cd "$ROOT"
-bash tools/setup.sh
+flock /tmp/publine-setup.lock bash tools/setup.sh
 dotnet build PubLine.slnx -nologo -v q -clp:ErrorsOnly
 if [ ! -f "out/Bin/$APP.exe" ]; then
   echo "out/Bin/$APP.exe is not built yet: see the README's list of files left out of the build."

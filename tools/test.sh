@@ -5,7 +5,7 @@
 set -euo pipefail
 ROOT=$(cd "$(dirname "$0")/.." && pwd)
 cd "$ROOT"
-bash tools/setup.sh
+flock /tmp/publine-setup.lock bash tools/setup.sh  # checkouts beside this one share the server and its settings
 dotnet build PubLine.slnx -nologo -v q -clp:ErrorsOnly
 PKGS=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
 RUNNER="$PKGS/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
