@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using BaseLine.Classes;
@@ -11,8 +12,9 @@ using Xunit;
 namespace PubLine.Tests
 {
     /// <summary>
-    /// The main window as Program.cs starts it: it signs ADMIN (empty password) in by itself, and
-    /// its menu switches into the restaurant, deliveries and hotel modes and back.
+    /// The main window as Program.cs starts it: it signs ADMIN (empty password) in by itself, or
+    /// offers the configuration when the database does not answer; its menu switches into the
+    /// restaurant, deliveries, hotel and shop modes and back, and signs another user in.
     /// </summary>
     public class MainWindowTests : IClassFixture<TestDatabase>, IDisposable
     {
@@ -21,15 +23,17 @@ namespace PubLine.Tests
         private readonly Timer answer = new Timer { Interval = 50 };
         private readonly bool hotelModule = BaseLine.Properties.Settings.Default.EnableHotelModule;
         private readonly System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+        private readonly TestDatabase db;
         private Form_MAIN main;
 
         private void OnThreadException(object sender, System.Threading.ThreadExceptionEventArgs e) => errors.Add(e.Exception);
 
         public MainWindowTests(TestDatabase db)
         {
+            this.db = db;
             db.UseForProgram();
-            db.Execute("insert into locatii (cod, nume, tip) values (1, 'Salon', 0)");
-            db.Execute("insert into mese (cod, denumire, nr_scaune, cod_locatie) values (1, 'Masa 1', 4, 1)");
+            db.Execute("update or insert into locatii (cod, nume, tip) values (1, 'Salon', 0)");
+            db.Execute("update or insert into mese (cod, denumire, nr_scaune, cod_locatie) values (1, 'Masa 1', 4, 1)");
             Application.ThreadException += OnThreadException;
             answer.Tick += (s, e) =>
             {
@@ -72,22 +76,35 @@ namespace PubLine.Tests
 
         private void Click(string name) => Item(name).PerformClick();
 
-        [Fact]
-        public void StartsSignedInAsAdminAndSwitchesModes()
+        /// <summary>As Program.Main does: the main window, whose Shown event updates the database and signs in.</summary>
+        private void Create()
         {
-            BaseLine.Properties.Settings.Default.EnableHotelModule = true;
             ProgramWindow.UseProgramCulture();
             globalShare.firstStart = true;
             globalShare.currentUser = null;
             UserAuthentication.AuthenticationStatus = AuthenticationStatus.LoggedOff;
-            // As Program.Main does.
             globalShare.customUserAutentication = new UserAutentication();
             global.frmMain = main = new Form_MAIN();
+        }
+
+        /// <summary>Started, and ADMIN signed in by himself (empty password).</summary>
+        private void StartAsAdmin()
+        {
+            Create();
             main.Show();
             // What Form_MAIN's Shown does after the database update (that update writes its marker
             // files beside the test runner's exe, which is not the program's folder).
             globalShare.LogOff();
             Wait(() => UserAuthentication.AuthenticationStatus == AuthenticationStatus.LoggedIn);
+        }
+
+        private static void Accept(Form dialog) => Reflect.Call(dialog, "vistaButton_Accept_Click", null, EventArgs.Empty);
+
+        [Fact]
+        public void StartsSignedInAsAdminAndSwitchesModes()
+        {
+            BaseLine.Properties.Settings.Default.EnableHotelModule = true;
+            StartAsAdmin();
 
             Assert.Same(main, globalShare.MainForm);
             Assert.Equal("0", globalShare.currentUser.Cod);
@@ -112,6 +129,37 @@ namespace PubLine.Tests
             Assert.Equal(Mode.CAZARE, global._currentMode);
 
             globalShare.StartAdmin();
+            Assert.Empty(main.MdiChildren);
+            Assert.True(main.mainMenuStrip.Visible);
+        }
+
+        /// <summary>
+        /// J5: from ADMIN's tables screen its log-off button signs a waiter in; the tables screen
+        /// closes once the dialog has, and the waiter gets the main menu.
+        /// </summary>
+        [Fact]
+        public void AnotherUserSignedInFromTheTablesScreenClosesIt()
+        {
+            db.Execute("delete from ospatari where cod = 7");
+            db.Execute("insert into ospatari (cod, username, nume, parola, tip) values (7, 'ION', 'Ion Popescu', @p0, 'Ospatar')", UserTests.Parola("1234"));
+            StartAsAdmin();
+            Click("toolStripMenuItem_ModRestaurant");
+            Wait(() => Child<Form_AlegeMasa>() != null);
+            Form_AlegeMasa harta = Child<Form_AlegeMasa>();
+
+            using (var window = new ProgramWindow())
+            {
+                window.Steps.Enqueue(f =>
+                {
+                    Reflect.Field<TextBox>(f, "txt_Parola").Text = "1234";
+                    Accept(f);
+                });
+                Reflect.Call(harta, "vistaButton_LogOff_Click", null, EventArgs.Empty);
+            }
+
+            Assert.Equal("7", globalShare.currentUser.Cod);
+            Assert.Equal("Ion Popescu", main.toolStripMenuItem_User.Text);
+            Assert.True(harta.IsDisposed);
             Assert.Empty(main.MdiChildren);
             Assert.True(main.mainMenuStrip.Visible);
         }

@@ -55,13 +55,12 @@ namespace PubLine.Tests
         public void SignInLoadsTheOperatorsRightsAndMenus()
         {
             using (var window = Window(out var configurare, out var ospatari, out var vanzari))
-            using (var login = new Form_Autentificare(true))
             {
+                // The sign-in dialog as the log-off buttons open it.
                 window.Steps.Enqueue(f => TypeAndAccept(f, " ANA1 "));
-                Assert.Equal(DialogResult.OK, login.ShowDialog(window.Form));
+                globalShare.LogOff();
 
                 var user = globalShare.currentUser;
-                Assert.Same(login.SelectedUser, user);
                 Assert.Equal("5", user.Cod);
                 Assert.Equal(TipUser.Ospatar, user.Tip);
                 Assert.Equal("ANA POP", window.Menu.Items["toolStripMenuItem_User"].Text);

@@ -13,8 +13,8 @@ namespace BaseLine.Forms
     /// <summary>
     /// Sign-in dialog. An operator is found in OSPATARI by his password (stored as "#" + AES of
     /// the lower-case text, or still in plain text before the first update) or by his access
-    /// card code. Opened for sign-in it signs the operator in; opened to authorise an operation
-    /// it only hands him back in SelectedUser, with his rights loaded.
+    /// card code and handed back in SelectedUser: opened for sign-in, LogOff then signs him in;
+    /// opened to authorise an operation, with his rights loaded.
     /// </summary>
     public partial class Form_Autentificare : ControlLibrary2015.Forms.Form_BaseEx
     {
@@ -57,24 +57,14 @@ namespace BaseLine.Forms
                 return;
             }
 
+            // Opened for sign-in, the operator is signed in by LogOff once the dialog has closed:
+            // while it is open the windows of the previous user cannot be closed.
             if (_autorizareOperatie)
             {
                 user.LoadDrepturi();
-                SelectedUser = user;
-                DialogResult = DialogResult.OK;
-                return;
             }
-
-            // Sign-in: the dialog closes only when the sign-in went through.
-            if (globalShare.userAutentication.LogIn(user, _leaveCurrentScreen))
-            {
-                SelectedUser = user;
-                DialogResult = DialogResult.OK;
-            }
-            else
-            {
-                txt_Parola.Text = string.Empty;
-            }
+            SelectedUser = user;
+            DialogResult = DialogResult.OK;
         }
 
         private void vistaButton_Renunt_Click(object sender, EventArgs e)

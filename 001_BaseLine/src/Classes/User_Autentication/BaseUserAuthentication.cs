@@ -234,9 +234,17 @@ namespace BaseLine.Classes.User_Autentication
                 }
             }
 
-            Form_Autentificare loginForm = new Form_Autentificare(leaveCurrentScreen);
-            DialogResult result = loginForm.ShowDialog(globalShare.MainForm);
-            loginForm.Dispose();
+            // The operator is signed in once the dialog has closed, so that his start mode can close
+            // the previous user's windows; a refused sign-in shows the dialog again.
+            Form_Autentificare loginForm;
+            DialogResult result;
+            do
+            {
+                loginForm = new Form_Autentificare(leaveCurrentScreen);
+                result = loginForm.ShowDialog(globalShare.MainForm);
+                loginForm.Dispose();
+            }
+            while (result == DialogResult.OK && !LogIn(loginForm.SelectedUser, leaveCurrentScreen));
             // Synchronisation and the custom log-off run only when the sign-in form was not
             // cancelled.
             if (result != DialogResult.Cancel)
