@@ -134,6 +134,49 @@ namespace PubLine.Tests
         }
 
         /// <summary>
+        /// J3: settings that point at a server folder holding no database (workstation mode) start
+        /// on the configuration instead of ending the program; with the right folder typed there the
+        /// sign-in dialog follows, and ADMIN (empty password) signs in.
+        /// </summary>
+        [Fact]
+        public void AnUnreachableDatabaseAtStartOffersTheConfiguration()
+        {
+            string folder = BaseLine.Properties.Settings.Default.DataBaseServerPath;
+            string settings = Path.Combine(Path.GetTempPath(), "publine-j3-" + Guid.NewGuid().ToString("N"));
+            string casaFile = Path.Combine(Application.StartupPath, "..", "Settings", Environment.MachineName, "setari_case.xml");
+            Directory.CreateDirectory(settings);
+            ControlLibrary2015.PortableSettingsProvider.SettingsFolder = settings;
+            BaseLine.Properties.Settings.Default.DataBaseServerPath = "/nonexistent/Bin";
+            string eroare = null;
+            try
+            {
+                Create();
+                using (var window = new ProgramWindow(main))
+                {
+                    window.Steps.Enqueue(f =>
+                    {
+                        eroare = Reflect.Field<Label>(f, "lbl_EroareConexiune").Text;
+                        Reflect.Field<TextBox>(f, "txt_DataBasePath").Text = folder;
+                        Accept(f);
+                    });
+                    window.Steps.Enqueue(Accept);
+                    main.Show();
+                    Wait(() => UserAuthentication.AuthenticationStatus == AuthenticationStatus.LoggedIn && globalShare.currentUser.Cod == "0");
+                    Assert.Contains("/nonexistent/Bin", eroare);
+                    Assert.Equal(folder, BaseLine.Properties.Settings.Default.DataBaseServerPath);
+                }
+            }
+            finally
+            {
+                File.Delete(casaFile);
+                CashRegisters.Classes.Case.BaseCashRegister.LoadSettings();
+                ControlLibrary2015.PortableSettingsProvider.SettingsFolder = null;
+                BaseLine.Properties.Settings.Default.Reload();
+                Directory.Delete(settings, true);
+            }
+        }
+
+        /// <summary>
         /// J5: from ADMIN's tables screen its log-off button signs a waiter in; the tables screen
         /// closes once the dialog has, and the waiter gets the main menu.
         /// </summary>

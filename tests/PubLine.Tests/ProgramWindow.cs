@@ -14,19 +14,25 @@ namespace PubLine.Tests
     /// </summary>
     public sealed class ProgramWindow : IDisposable
     {
-        public readonly Form Form = new Form();
+        public readonly Form Form;
         public readonly MenuStrip Menu = new MenuStrip();
         public readonly List<string> Messages = new List<string>();
         public readonly Queue<Action<Form>> Steps = new Queue<Action<Form>>();
         private readonly Timer timer = new Timer { Interval = 50 };
 
-        public ProgramWindow(params ToolStripItem[] items)
+        public ProgramWindow(params ToolStripItem[] items) : this(new Form())
         {
             Menu.Items.Add(new ToolStripMenuItem { Name = "toolStripMenuItem_User" });
             Menu.Items.AddRange(items);
             Form.Controls.Add(Menu);
             Form.MainMenuStrip = Menu;
             Form.Show();
+        }
+
+        /// <summary>The hand alone, over the program's own main window, which the test shows.</summary>
+        public ProgramWindow(Form form)
+        {
+            Form = form;
             timer.Tick += (s, e) => Tick();
             timer.Start();
         }

@@ -1090,6 +1090,9 @@ WHERE
                 }
                 catch (Exception ex)
                 {
+                    // A database that does not open is left to LogOff, which offers the
+                    // configuration or ends the program by access mode.
+                    if (cmd.Connection.State != ConnectionState.Open) return;
                     MainForm.Invoke(new Action(delegate { Form_MessageBox.Show("Tabela config nu contine date. Luati legatura cu furnizorul programului." + Environment.NewLine + Functions.GetFullErrorMessage(ex, true), messageBoxTitle, Form_MessageBox.MessageBoxButtons.OK, ESVGImage.Error); }));
                     Environment.Exit(-1);
                 }

@@ -38,7 +38,8 @@ namespace BaseLine.Forms
         {
             Properties.Settings setari = Properties.Settings.Default;
             txt_DataBaseServer.Text = setari.DataBaseServer;
-            txt_DataBasePath.Text = setari.DataBasePath;
+            // With a server (workstation mode) the path is the server's program folder.
+            txt_DataBasePath.Text = setari.DataBaseServer == string.Empty ? setari.DataBasePath : setari.DataBaseServerPath;
 
             IncarcaImprimante(cbo_ImprimantaComandaFerma, setari.ImprimantaImplicita_ComandaFerma);
             IncarcaImprimante(cbo_ImprimantaNotaPlata, setari.ImprimantaImplicita_NotaPlata);
@@ -183,7 +184,8 @@ namespace BaseLine.Forms
         {
             Properties.Settings setari = Properties.Settings.Default;
             setari.DataBaseServer = txt_DataBaseServer.Text.Trim();
-            setari.DataBasePath = txt_DataBasePath.Text.Trim();
+            if (setari.DataBaseServer == string.Empty) setari.DataBasePath = txt_DataBasePath.Text.Trim();
+            else setari.DataBaseServerPath = txt_DataBasePath.Text.Trim();
             setari.ImprimantaImplicita_ComandaFerma = cbo_ImprimantaComandaFerma.Text;
             setari.ImprimantaImplicita_NotaPlata = cbo_ImprimantaNotaPlata.Text;
             setari.ImprimantaImplicita_FacturaCustom = cbo_ImprimantaFacturaCustom.Text;
