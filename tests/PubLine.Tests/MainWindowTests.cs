@@ -131,6 +131,14 @@ namespace PubLine.Tests
             globalShare.StartAdmin();
             Assert.Empty(main.MdiChildren);
             Assert.True(main.mainMenuStrip.Visible);
+
+            // The shop sells outside any mode: Iesire of its order screen goes back to the menu.
+            Click("toolStripMenuItem_ModMagazin");
+            Wait(() => Child<Form_RESTAURANT>() != null);
+            Assert.False(main.mainMenuStrip.Visible);
+            ((Button)Child<Form_RESTAURANT>().Controls.Find("vistaButton_Iesire", true)[0]).PerformClick();
+            Wait(() => main.MdiChildren.Length == 0);
+            Assert.True(main.mainMenuStrip.Visible);
         }
 
         /// <summary>
