@@ -116,6 +116,12 @@ namespace PubLine.Tests
             Wait(() => Child<Form_AlegeMasa>() != null);
             Assert.Equal(Mode.RESTAURANT, global._currentMode);
             Assert.False(main.mainMenuStrip.Visible);
+            // J10: an order opened on Masa 1 at another terminal shows on the map (database event).
+            Form_AlegeMasa harta = Child<Form_AlegeMasa>();
+            Control salon = Reflect.Field<FlowLayoutPanel>(harta, "flowLayoutPanel_Locatii").Controls.Cast<Control>().Single(b => b.Text == "Salon");
+            Reflect.Call(harta, "radioBtnLocatie_Click", salon, EventArgs.Empty);
+            db.Execute("insert into comenzi (id, nr_comanda, data_comanda, stare_comanda, cod_masa, cod_ospatar, total) values (101, 1, current_timestamp, 'D', 1, 0, 0)");
+            Wait(() => Reflect.Field<Panel>(harta, "panel_Mese").Controls.OfType<PubLine.UserControls.VistaButtonMasa>().Single().Masa.IdComanda == 101);
 
             globalShare.StartAdmin();
             Click("toolStripMenuItem_LivrariLaDomiciliu");

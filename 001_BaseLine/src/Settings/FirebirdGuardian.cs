@@ -9,7 +9,7 @@ namespace BaseLine.Settings
     /// The Firebird Guardian service of this machine. On Windows it is the service itself and its
     /// registered program path. Where there are no Windows services it reports the local server:
     /// running when the server answers on 127.0.0.1 at the port the program uses (3060), and no
-    /// program path, so the connection mode falls back to embedded without the version check.
+    /// registered program path.
     /// </summary>
     public static class FirebirdGuardian
     {

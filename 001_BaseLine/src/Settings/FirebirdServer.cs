@@ -22,6 +22,11 @@ namespace BaseLine.Settings
             {
                 if (FirebirdGuardian.Status() == ServiceControllerStatus.Running && !globalShare.forceEmbedded)
                 {
+                    // Where there are no Windows services the server that answers is the program's
+                    // server: the guardian's program and account checks below are Windows ones.
+                    if (Environment.OSVersion.Platform != PlatformID.Win32NT)
+                        return FbServerType.Default;
+
                     string imagePath = string.Empty;
 
                     try
