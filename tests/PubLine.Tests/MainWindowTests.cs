@@ -220,5 +220,27 @@ namespace PubLine.Tests
             Assert.Empty(main.MdiChildren);
             Assert.True(main.mainMenuStrip.Visible);
         }
+
+        /// <summary>Ajutor > Asistenta remote where the remote-assistance program is not installed says so.</summary>
+        [Fact]
+        public void RemoteAssistanceWithoutItsProgramSaysSo()
+        {
+            string gol = Path.Combine(Path.GetTempPath(), "publine-remote-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(gol);
+            Environment.SetEnvironmentVariable("ProgramW6432", gol);
+            Environment.SetEnvironmentVariable("ProgramFiles(x86)", gol);
+            try
+            {
+                StartAsAdmin();
+                Click("toolStripMenuItem_AsistentaRemote");
+                Assert.Contains(messages, m => m.Contains("Programul de asistenta remote nu este instalat"));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("ProgramW6432", null);
+                Environment.SetEnvironmentVariable("ProgramFiles(x86)", null);
+                Directory.Delete(gol);
+            }
+        }
     }
 }

@@ -305,7 +305,10 @@ namespace PubLine.Forms
 
         private void toolStripMenuItem_AsistentaRemote_Click(object sender, EventArgs e)
         {
-            globalShare.StartRemoteApp("AsistentaRemote");
+            if (!globalShare.StartRemoteApp("AsistentaRemote"))
+            {
+                Form_MessageBox.Show("Programul de asistenta remote nu este instalat pe acest calculator.");
+            }
         }
 
         private void toolStripMenuItem_Despre_Click(object sender, EventArgs e)
