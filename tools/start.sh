@@ -22,5 +22,7 @@ mono "$OUT/Stubs/CloudApi.exe" --port 18085 --data "$OUT/CloudData" &
 trap 'kill $(jobs -p) 2>/dev/null' EXIT
 export IXMEREN_CLOUD_WEB_URL=http://127.0.0.1:18085/ IXMEREN_CLOUD_SITE_URL=http://127.0.0.1:18085/
 export PUBLINE_REPORT_OUT="$OUT/Reports"
+# The remote-assistance stand-in: globalShare.StartRemoteApp looks in %ProgramW6432%\AsistentaRemote.
+export ProgramW6432="$OUT/Stubs"
 cd "$OUT/Bin"
 if [ -z "${DISPLAY:-}" ]; then xvfb-run -a mono "$APP.exe"; else mono "$APP.exe"; fi
