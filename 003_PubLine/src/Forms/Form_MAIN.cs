@@ -119,8 +119,6 @@ namespace PubLine.Forms
             Form_RESTAURANT frmRestaurant = new Form_RESTAURANT(masa);
             frmRestaurant.MdiParent = this;
             frmRestaurant.FormClosed += (s, a) => { if (global._currentMode == Mode.NONE) globalShare.StartAdmin(); };
-            // Iesire returns to the mode in global._currentMode and has none for the shop: it closes the screen.
-            frmRestaurant.Controls.Find("vistaButton_Iesire", true)[0].Click += (s, a) => { if (global._currentMode == Mode.NONE) frmRestaurant.Close(); };
             mainMenuStrip.Visible = false;
             frmRestaurant.WindowState = FormWindowState.Maximized;
             frmRestaurant.Show();

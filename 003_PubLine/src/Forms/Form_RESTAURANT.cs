@@ -555,6 +555,9 @@ namespace PubLine.Forms
                 case PubLine.Classes.Mode.CAZARE:
                     @global.StartModCazare();
                     break;
+                case PubLine.Classes.Mode.NONE:
+                    Close();
+                    break;
             }
             // Log-off comes last, after the order has been handled and the next mode has started.
             if (globalShare.currentUser.AutoLogOffOnExitTable)
