@@ -292,11 +292,37 @@ namespace ControlLibrary2015.Datagrids
             }
         }
 
+        /// <summary>The cell whose CellValueChanged handlers are running.</summary>
+        private Point? _valueChangingCell;
+
+        /// <summary>
+        /// Raised once for an edit, as in .NET: when a handler resets the bound list, Mono rebuilds the
+        /// rows, leaves the cell and commits the same edit again, which would raise the event for the
+        /// cell inside its own handler, without end.
+        /// </summary>
         protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
         {
-            base.OnCellValueChanged(e);
+            var cell = new Point(e.ColumnIndex, e.RowIndex);
+            if (_valueChangingCell == cell)
+                return;
+            Point? outer = _valueChangingCell;
+            _valueChangingCell = cell;
+            try { base.OnCellValueChanged(e); }
+            finally { _valueChangingCell = outer; }
             if (FooterRows.Count + HeaderRows.Count > 0)
                 RefreshHeaderAndFooterRowsValues();
+        }
+
+        /// <summary>
+        /// The edit of the current cell ends before the cell to move to is taken, as in .NET: Mono takes
+        /// it first, and a CellValueChanged handler that reloads the bound list (its rows made anew)
+        /// leaves Mono a cell of no row to move to.
+        /// </summary>
+        protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+        {
+            if (IsCurrentCellInEditMode && CurrentCellAddress != new Point(columnIndex, rowIndex) && !EndEdit())
+                return false;
+            return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
         }
 
         protected override void OnRowsRemoved(DataGridViewRowsRemovedEventArgs e)

@@ -127,11 +127,24 @@ namespace PubLine.Tests
             Click(form, "btn_Tipareste_Click");
 
             Assert.Equal(337.50m, form.TotalZi);
-            Assert.Equal(337.50m, Field<BaseLine.Datasets.DS_Tables>(form, "ds_Tables").monetar.Sum(r => r.suma));
+            var monetar = Field<BaseLine.Datasets.DS_Tables>(form, "ds_Tables").monetar;
+            Assert.Equal(337.50m, monetar.Sum(r => r.suma));
             string report = PrintOpenReport();
             Assert.Contains("Raport_Monetar", report);
             Assert.Contains("nr_document: M7", report);
             Assert.Empty(messages);
+
+            // Two 100 notes counted by hand in the Numar column, then Enter: that row keeps them, the
+            // others share the rest.
+            var grid = Field<DataGridView>(form, "dataGridViewEx_Monetar");
+            grid.Focus();
+            grid.CurrentCell = grid.Rows[monetar.Rows.IndexOf(monetar.Single(r => r.moneda == 100m))].Cells["Column_Numar"];
+            grid.EditingControl.Text = "2";
+            grid.NotifyCurrentCellDirty(true);
+            Call(grid, "ProcessDialogKey", Keys.Enter);
+            var suta = monetar.Single(r => r.moneda == 100m);
+            Assert.Equal("2|200.00|True", suta["numar"] + "|" + suta.suma.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + "|" + suta.isLocked);
+            Assert.Equal(337.50m, monetar.Sum(r => r.suma));
         }
 
         [Fact]
