@@ -357,6 +357,29 @@ namespace ControlLibrary2005.Datagrids
                 RefreshFooterRows();
         }
 
+        private BindingSource boundList;
+
+        /// <summary>
+        /// The totals follow a reload of the bound list (a table cleared and filled again): .NET
+        /// raises DataBindingComplete for it, Mono only when the data source is set. Posted, so that
+        /// they are summed once Mono has rebuilt the rows.
+        /// </summary>
+        protected override void OnDataSourceChanged(EventArgs e)
+        {
+            base.OnDataSourceChanged(e);
+            if (boundList != null)
+                boundList.ListChanged -= BoundListChanged;
+            boundList = BS;
+            if (boundList != null)
+                boundList.ListChanged += BoundListChanged;
+        }
+
+        private void BoundListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.Reset && FooterRows.Count > 0 && IsHandleCreated)
+                BeginInvoke(new Action(RefreshFooterRows));
+        }
+
         protected override void OnRowsRemoved(DataGridViewRowsRemovedEventArgs e)
         {
             base.OnRowsRemoved(e);

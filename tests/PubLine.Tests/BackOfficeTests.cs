@@ -246,9 +246,12 @@ namespace PubLine.Tests
             db.Execute("delete from comenzi_detalii where id_comanda = 863");
             db.Execute("delete from comenzi where id = 863");
 
-            var grid = Field<DataGridView>(form, "extendedDataGridView_SituatieComenzi");
+            var grid = Field<ControlLibrary2005.Datagrids.ExtendedDataGridView>(form, "extendedDataGridView_SituatieComenzi");
+            int total = Field<DataGridViewColumn>(form, "totalDataGridViewTextBoxColumn").Index;
             var row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells[Field<DataGridViewColumn>(form, "denumirearticolDataGridViewTextBoxColumn").Index].Value) == "Ceai");
-            Assert.Equal(12m, Convert.ToDecimal(row.Cells[Field<DataGridViewColumn>(form, "totalDataGridViewTextBoxColumn").Index].Value));
+            Assert.Equal(12m, Convert.ToDecimal(row.Cells[total].Value));
+            // The footer under the Total column sums the lines.
+            Assert.Equal(grid.Rows.Cast<DataGridViewRow>().Sum(r => Convert.ToDecimal(r.Cells[total].Value)), grid.FooterRows[0].ComputedColumns.Single(c => c.ColumnIndex == total).Value);
         }
 
         [Fact]
