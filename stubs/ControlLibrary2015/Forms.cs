@@ -190,6 +190,20 @@ namespace ControlLibrary2015.Forms
 
         protected override bool ShowWithoutActivation => true;
 
+        /// <summary>
+        /// Mono gives the focus to a form it shows, ShowWithoutActivation or not, and sends the typed
+        /// keys to the focused window: once the focus change under way is done, the focus goes back to
+        /// the form that had it, on the control it made active.
+        /// </summary>
+        protected override void WndProc(ref Message m)
+        {
+            base.WndProc(ref m);
+            const int WM_SETFOCUS = 0x0007;
+            Form typedInto = m.Msg == WM_SETFOCUS ? FromHandle(m.WParam)?.FindForm() : null;
+            if (typedInto != null && typedInto != this)
+                BeginInvoke(new Action(() => (typedInto.ActiveControl ?? typedInto).Focus()));
+        }
+
         private Button KeyButton(string caption, string key)
         {
             var button = new KeyButtonControl { Text = caption, Size = new Size(48, 48), TabStop = false, Margin = new Padding(3) };

@@ -154,6 +154,17 @@ namespace PubLine.Tests
             {
                 string journal = vendor.Journal;
                 var form = Show(new Form_OperatiiCasaMarcat());
+                // Clicking into the amount opens the on-screen keyboard (the program's default); the
+                // typed keys still go to the field.
+                ControlLibrary2015.Forms.Form_VirtualKeyboard.AlwaysShowKeyboard = true;
+                try
+                {
+                    Field<Control>(form, "txt_CashIn").Select();
+                    Application.DoEvents();
+                    Assert.True(Application.OpenForms.OfType<ControlLibrary2015.Forms.Form_VirtualKeyboard>().Single().Visible);
+                    Assert.True(Field<Control>(form, "txt_CashIn").Focused);
+                }
+                finally { ControlLibrary2015.Forms.Form_VirtualKeyboard.AlwaysShowKeyboard = false; }
                 Click(form, "vistaButton_ExecutaRaportX_Click");
                 Click(form, "vistaButton_TiparesteRaportZ_Click");
                 Field<Control>(form, "txt_CashIn").Text = "12.50";
