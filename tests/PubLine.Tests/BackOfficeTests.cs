@@ -226,9 +226,13 @@ namespace PubLine.Tests
             db.Execute("insert into comenzi_detalii (id, id_comanda, cod_gestiune, denumire_gestiune, cod_articol, denumire_articol, um, tva, cantitate, pret, total, anulat) values (8613, 861, '0002', 'BUCATARIE', 'P2', 'Paste anulate', 'buc', 9, 1, 25, 25, 1)");
 
             var form = Show(new PubLine.Forms.Form_SituatieComenzi());
-            Click(form, "toolStripMenuItem_SituatieComenziCumulataPeArticole_Click");
+            // The header names the SAGA firm as the company register (its stand-in's data) knows it.
+            ControlLibrary2015.ANAF.MFinante.DataFile = Path.Combine(TestDatabase.Root, "stubs", "ControlLibrary2015", "anaf.xml");
+            try { Click(form, "toolStripMenuItem_SituatieComenziCumulataPeArticole_Click"); }
+            finally { ControlLibrary2015.ANAF.MFinante.DataFile = null; }
 
             string report = PrintOpenReport();
+            Assert.Contains("denumireFirma: FIRMA DE TEST SRL", report);
             Assert.Contains("Raport_SituatieComenziCumulataPeArticole_Extins", report);
             Assert.Contains("Cafea", report);
             Assert.Contains("Pizza", report);
