@@ -124,16 +124,33 @@ namespace PubLine.Tests
         [Fact]
         public void PayingInCashAndByCardClosesTheOrderWithOneRowPerMethod()
         {
-            var form = Masa1();
-            Plata(form, ("NUMERAR", 20m), ("CARD", 10m));
+            string dir = Path.Combine(Path.GetTempPath(), "publine-card-" + Guid.NewGuid().ToString("N"));
+            using (new ProgramWindow())
+            using (var vendor = new FiscalVendor(dir))
+            {
+                // The receipt follows the payment, and the register's settings send the card part to
+                // the bank terminal first.
+                ConfigGlobal.print_receipt_after_cashin = true;
+                globalShare.CasaMarcat.TrimiteSumaCardLaPOS = true;
+                try
+                {
+                    var form = Masa1();
+                    Plata(form, ("NUMERAR", 20m), ("CARD", 10m));
 
-            Click(form, "vistaButton_AcceptIncasare_Click");
+                    Click(form, "vistaButton_AcceptIncasare_Click");
+                }
+                finally { ConfigGlobal.print_receipt_after_cashin = false; }
 
-            Assert.Empty(mesaje);
-            Assert.Equal("I", Scalar("select stare_comanda from comenzi where id = 1"));
-            Assert.Equal("NA", Scalar("select tip_doc from comenzi where id = 1"));
-            Assert.Equal(20m, Convert.ToDecimal(db.Scalar("select valoare from comenzi_incasari where mod_plata = 'NUMERAR'")));
-            Assert.Equal(10m, Convert.ToDecimal(db.Scalar("select valoare from comenzi_incasari where mod_plata = 'CARD'")));
+                Assert.Empty(mesaje);
+                Assert.Equal("I", Scalar("select stare_comanda from comenzi where id = 1"));
+                Assert.Equal("NA", Scalar("select tip_doc from comenzi where id = 1"));
+                Assert.Equal(20m, Convert.ToDecimal(db.Scalar("select valoare from comenzi_incasari where mod_plata = 'NUMERAR'")));
+                Assert.Equal(10m, Convert.ToDecimal(db.Scalar("select valoare from comenzi_incasari where mod_plata = 'CARD'")));
+                for (int i = 0; i < 100 && (!File.Exists(vendor.Journal) || !File.ReadAllText(vendor.Journal).Contains("TOTAL")); i++) System.Threading.Thread.Sleep(100);
+                var jurnal = File.ReadAllLines(vendor.Journal).Where(l => l.StartsWith("[")).Select(l => l.Substring(l.IndexOf("] ") + 2)).ToList();
+                Assert.Equal("CARD 10.00 BONOK=1", jurnal[0]);
+                Assert.StartsWith("RECEIPT", jurnal[1]);
+            }
         }
 
         [Fact]

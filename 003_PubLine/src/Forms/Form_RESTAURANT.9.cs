@@ -233,6 +233,10 @@ namespace PubLine.Forms
                     casaMarcat.Client = new CashRegisters.Classes.ClientCasaMarcat() { CodFiscal = cui, Denumire = dr["denumire"].ToString() };
                 }
             }
+            // On the first print the card part goes to the bank terminal (when the register's
+            // settings ask for it); a card the terminal or the cashier refuses prints no receipt.
+            if (!bonFiscalTiparit && casaMarcat.InternalDriver != null && casaMarcat.InternalDriver.TrimiteSumaCardLaPos(carduri) == CashRegisters.Classes.Drivere.POSResponse.Failure)
+                return;
             //tiparire bon fiscal
             var rezultatBon = casaMarcat.TiparesteBon();
             if (!rezultatBon.Success)
