@@ -127,11 +127,24 @@ namespace PubLine.Tests
             Click(form, "btn_Tipareste_Click");
 
             Assert.Equal(337.50m, form.TotalZi);
-            Assert.Equal(337.50m, Field<BaseLine.Datasets.DS_Tables>(form, "ds_Tables").monetar.Sum(r => r.suma));
+            var monetar = Field<BaseLine.Datasets.DS_Tables>(form, "ds_Tables").monetar;
+            Assert.Equal(337.50m, monetar.Sum(r => r.suma));
             string report = PrintOpenReport();
             Assert.Contains("Raport_Monetar", report);
             Assert.Contains("nr_document: M7", report);
             Assert.Empty(messages);
+
+            // Two 100 notes counted by hand in the Numar column, then Enter: that row keeps them, the
+            // others share the rest.
+            var grid = Field<DataGridView>(form, "dataGridViewEx_Monetar");
+            grid.Focus();
+            grid.CurrentCell = grid.Rows[monetar.Rows.IndexOf(monetar.Single(r => r.moneda == 100m))].Cells["Column_Numar"];
+            grid.EditingControl.Text = "2";
+            grid.NotifyCurrentCellDirty(true);
+            Call(grid, "ProcessDialogKey", Keys.Enter);
+            var suta = monetar.Single(r => r.moneda == 100m);
+            Assert.Equal("2|200.00|True", suta["numar"] + "|" + suta.suma.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + "|" + suta.isLocked);
+            Assert.Equal(337.50m, monetar.Sum(r => r.suma));
         }
 
         [Fact]
@@ -141,6 +154,17 @@ namespace PubLine.Tests
             {
                 string journal = vendor.Journal;
                 var form = Show(new Form_OperatiiCasaMarcat());
+                // Clicking into the amount opens the on-screen keyboard (the program's default); the
+                // typed keys still go to the field.
+                ControlLibrary2015.Forms.Form_VirtualKeyboard.AlwaysShowKeyboard = true;
+                try
+                {
+                    Field<Control>(form, "txt_CashIn").Select();
+                    Application.DoEvents();
+                    Assert.True(Application.OpenForms.OfType<ControlLibrary2015.Forms.Form_VirtualKeyboard>().Single().Visible);
+                    Assert.True(Field<Control>(form, "txt_CashIn").Focused);
+                }
+                finally { ControlLibrary2015.Forms.Form_VirtualKeyboard.AlwaysShowKeyboard = false; }
                 Click(form, "vistaButton_ExecutaRaportX_Click");
                 Click(form, "vistaButton_TiparesteRaportZ_Click");
                 Field<Control>(form, "txt_CashIn").Text = "12.50";
@@ -202,9 +226,13 @@ namespace PubLine.Tests
             db.Execute("insert into comenzi_detalii (id, id_comanda, cod_gestiune, denumire_gestiune, cod_articol, denumire_articol, um, tva, cantitate, pret, total, anulat) values (8613, 861, '0002', 'BUCATARIE', 'P2', 'Paste anulate', 'buc', 9, 1, 25, 25, 1)");
 
             var form = Show(new PubLine.Forms.Form_SituatieComenzi());
-            Click(form, "toolStripMenuItem_SituatieComenziCumulataPeArticole_Click");
+            // The header names the SAGA firm as the company register (its stand-in's data) knows it.
+            ControlLibrary2015.ANAF.MFinante.DataFile = Path.Combine(TestDatabase.Root, "stubs", "ControlLibrary2015", "anaf.xml");
+            try { Click(form, "toolStripMenuItem_SituatieComenziCumulataPeArticole_Click"); }
+            finally { ControlLibrary2015.ANAF.MFinante.DataFile = null; }
 
             string report = PrintOpenReport();
+            Assert.Contains("denumireFirma: FIRMA DE TEST SRL", report);
             Assert.Contains("Raport_SituatieComenziCumulataPeArticole_Extins", report);
             Assert.Contains("Cafea", report);
             Assert.Contains("Pizza", report);
@@ -233,9 +261,12 @@ namespace PubLine.Tests
             db.Execute("delete from comenzi_detalii where id_comanda = 863");
             db.Execute("delete from comenzi where id = 863");
 
-            var grid = Field<DataGridView>(form, "extendedDataGridView_SituatieComenzi");
+            var grid = Field<ControlLibrary2005.Datagrids.ExtendedDataGridView>(form, "extendedDataGridView_SituatieComenzi");
+            int total = Field<DataGridViewColumn>(form, "totalDataGridViewTextBoxColumn").Index;
             var row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells[Field<DataGridViewColumn>(form, "denumirearticolDataGridViewTextBoxColumn").Index].Value) == "Ceai");
-            Assert.Equal(12m, Convert.ToDecimal(row.Cells[Field<DataGridViewColumn>(form, "totalDataGridViewTextBoxColumn").Index].Value));
+            Assert.Equal(12m, Convert.ToDecimal(row.Cells[total].Value));
+            // The footer under the Total column sums the lines.
+            Assert.Equal(grid.Rows.Cast<DataGridViewRow>().Sum(r => Convert.ToDecimal(r.Cells[total].Value)), grid.FooterRows[0].ComputedColumns.Single(c => c.ColumnIndex == total).Value);
         }
 
         [Fact]
