@@ -18,8 +18,9 @@ namespace PubLine.Tests
 {
     /// <summary>
     /// The order screen's jobs reached from its own buttons, menu and keys: the receipt reprint
-    /// (Ctrl+F6), charging an order to a room, the invoice of a paid order, moving items or the
-    /// whole order to another table, the helper tools; and the courier chosen in the deliveries list.
+    /// (Ctrl+F6), charging an order to a room, the invoice of a paid order, a new client filled from
+    /// the company look-up, moving items or the whole order to another table, the helper tools; and
+    /// the courier chosen in the deliveries list.
     /// </summary>
     public class OrderScreenJobsTests : IClassFixture<SagaDatabase>, IDisposable
     {
@@ -79,10 +80,13 @@ namespace PubLine.Tests
             db.Execute("insert into comenzi_incasari (id, id_comanda, data, cod_ospatar, cod_masa, mod_plata, valoare, explicatie, incasat) values (" + id + ", " + id + ", current_timestamp, 0, 1, 'NUMERAR', 26, '', 26)");
         }
 
-        /// <summary>The order screen on the order, opened from the table map as an MDI child of the main window.</summary>
+        /// <summary>
+        /// The order screen on the order, opened from the table map as an MDI child of the main window
+        /// (whose binding context the screens opened before have made).
+        /// </summary>
         private Form_RESTAURANT Masa(int cod, int idComanda, StareComanda stare = StareComanda.D)
         {
-            var main = new Form { IsMdiContainer = true };
+            var main = new Form { IsMdiContainer = true, BindingContext = new BindingContext() };
             forme.Add(main);
             main.Show();
             var form = new Form_RESTAURANT(new Masa { Cod = cod, Denumire = "MASA " + cod, CodLocatie = 1, IdComanda = idComanda, StareComanda = stare }) { MdiParent = main };
@@ -185,6 +189,36 @@ namespace PubLine.Tests
             // The stay carries the invoice, so it is not invoiced twice and its invoice can be printed.
             Assert.NotEqual("", Scalar("select nr_factura from camere_rezervari where id = 5"));
             Assert.Equal("00002", db.SagaScalar("select cod from iesiri where id_iesire = " + Scalar("select id_iesire from camere_rezervari where id = 5"))?.ToString().Trim());
+        }
+
+        [Fact]
+        public void J29_AClientAddedOnTheOrderScreenIsFilledFromAnafAndSaved()
+        {
+            ControlLibrary2015.ANAF.MFinante.DataFile = Path.Combine(TestDatabase.Root, "stubs", "ControlLibrary2015", "anaf.xml");
+            globalShare.firmaSaga = db.Firma();
+            // The save's own questions and errors (duplicate name or code, a failed write) are kept and answered No.
+            ControlLibrary2015.Forms.Form_MessageBox.AutoAnswer = (text, caption, buttons, image) => { mesaje.Add(text); return DialogResult.No; };
+            var form = Masa(1, 1);
+            Click(form, "vistaButton_Client_Click");
+            Field<Button>(form, "vistaButton2").PerformClick();                 // Adauga client
+            var codFiscal = Field<TextBox>(form, "txt_CodFiscal");
+            codFiscal.Focus();
+            codFiscal.Text = "12345";
+            Click(form, "linkLabel_CodFiscal_Click");                           // Cod fiscal (verifica tert)
+            Assert.Single(mesaje, m => m.Contains("Codul fiscal 12345 nu este valid"));
+            codFiscal.Text = "12345674";
+            Click(form, "linkLabel_CodFiscal_Click");
+            Assert.Equal("FIRMA DE TEST SRL", Field<TextBox>(form, "textBox2").Text);
+            var telefon = Field<TextBox>(form, "txt_Telefon");
+            telefon.Focus();
+            telefon.Text = "0722333444";
+            var salvez = Field<Button>(form, "vistaButton_AMSClient_Salvez");
+            salvez.Focus();
+            salvez.PerformClick();
+
+            Assert.Single(mesaje);
+            Assert.Equal("12345674|FIRMA DE TEST SRL|0722333444", Scalar("select cod_fiscal || '|' || denumire || '|' || telefon from clienti where cod_fiscal = '12345674'"));
+            Assert.Equal("FIRMA DE TEST SRL", db.SagaScalar("select denumire from clienti where cod_fiscal = '12345674'"));
         }
 
         [Fact]
@@ -310,6 +344,7 @@ namespace PubLine.Tests
         public void Dispose()
         {
             raspuns.Dispose();
+            ControlLibrary2015.Forms.Form_MessageBox.AutoAnswer = null;
             foreach (Form f in Enumerable.Reverse(forme)) f.Dispose();
             Environment.SetEnvironmentVariable("PUBLINE_REPORT_OUT", null);
             globalShare.firmaSaga = null;

@@ -14,8 +14,8 @@ using static PubLine.Tests.Reflect;
 namespace PubLine.Tests
 {
     /// <summary>
-    /// The order screen (Form_RESTAURANT) after the items are served: the client on the order, the
-    /// company look-up, payment, history; and the deliveries list (Form_Livrari).
+    /// The order screen (Form_RESTAURANT) after the items are served: the client on the order,
+    /// payment, history; and the deliveries list (Form_Livrari).
     /// </summary>
     public class PaymentAndDeliveryTests : IClassFixture<TestDatabase>, IDisposable
     {
@@ -85,30 +85,6 @@ namespace PubLine.Tests
             // 5 % of 30.00, on a line of its own.
             Assert.Equal(-1.50m, Convert.ToDecimal(db.Scalar("select total from comenzi_detalii where denumire_articol starting with 'DISCOUNT CLIENT'")));
             Assert.Equal(28.50m, Convert.ToDecimal(db.Scalar("select total from comenzi where id = 1")));
-        }
-
-        [Fact]
-        public void TheFiscalCodeLinkFillsANewClientFromTheCompanyRegister()
-        {
-            string fisier = Path.Combine(TestDatabase.Root, "stubs", "ControlLibrary2015", "anaf.xml");
-            ControlLibrary2015.ANAF.MFinante.DataFile = fisier;
-            var form = Masa1();
-            Click(form, "vistaButton_Client_Click");
-            Click(form, "vistaButton_AdaugaClient_Click");
-            Field<TextBox>(form, "txt_CodFiscal").Text = "RO12345674";
-
-            Click(form, "linkLabel_CodFiscal_Click");
-
-            DataRowView client = (DataRowView)Field<BindingSource>(form, "clientiBindingSource").Current;
-            Assert.Equal("FIRMA DE TEST SRL", client["denumire"]);
-            Assert.Equal("J08/999/2020", client["reg_com"]);
-            Assert.Equal("12345674", client["cod_fiscal"]);
-
-            // A code the register doesn't know shows why, and changes nothing.
-            Field<TextBox>(form, "txt_CodFiscal").Text = "12345666";
-            Click(form, "linkLabel_CodFiscal_Click");
-            Assert.Single(mesaje, m => m.Contains("12345666"));
-            Assert.Equal("FIRMA DE TEST SRL", client["denumire"]);
         }
 
         private void Plata(Form_RESTAURANT form, params (string mod, decimal valoare)[] plati)

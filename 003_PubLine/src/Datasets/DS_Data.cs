@@ -251,7 +251,7 @@ namespace PubLine.Datasets
             {
                 TableName = "CLIENTI";
                 Columns.Add("COD", typeof(string));
-                Columns.Add("DENUMIRE", typeof(string));
+                Columns.Add("DENUMIRE", typeof(string)).MaxLength = 120;
                 Columns.Add("COD_FISCAL", typeof(string));
                 Columns.Add("REG_COM", typeof(string));
                 Columns.Add("ANALITIC", typeof(string));
@@ -260,18 +260,20 @@ namespace PubLine.Datasets
                 Columns.Add("BANCA", typeof(string));
                 Columns.Add("CONT_BANCA", typeof(string));
                 Columns.Add("JUDET", typeof(string));
-                Columns.Add("ADRESA", typeof(string));
+                Columns.Add("ADRESA", typeof(string)).MaxLength = 200;
                 Columns.Add("TELEFON", typeof(string));
                 Columns.Add("DISCOUNT", typeof(decimal));
-                Columns.Add("DELEGAT", typeof(string));
-                Columns.Add("BI_SERIE", typeof(string));
-                Columns.Add("BI_NUMAR", typeof(string));
-                Columns.Add("BI_POL", typeof(string));
-                Columns.Add("MASINA", typeof(string));
+                Columns.Add("DELEGAT", typeof(string)).MaxLength = 60;
+                Columns.Add("BI_SERIE", typeof(string)).MaxLength = 10;
+                Columns.Add("BI_NUMAR", typeof(string)).MaxLength = 20;
+                Columns.Add("BI_POL", typeof(string)).MaxLength = 40;
+                Columns.Add("MASINA", typeof(string)).MaxLength = 20;
                 Columns.Add("TARA", typeof(string));
                 Columns.Add("IS_BLACK_LISTED", typeof(bool));
                 Columns.Add("INF_SUPL_BLACKLIST", typeof(string));
                 Columns.Add("CB_CARD", typeof(decimal));
+                Columns.Add("GRUPA", typeof(string));
+                Columns.Add("LOCALITATE", typeof(string));
             }
 
             public int Count => Rows.Count;

@@ -256,6 +256,9 @@ namespace PubLine.Forms
             ShowRightPanel(panel_AMSClient);
 
             DataRowView newClientRow = clientiBindingSource.AddNew() as DataRowView;
+            // The new row becomes the current one, which the fields, the ANAF look-up and Salvez use
+            // (Mono's AddNew leaves the position where it was).
+            clientiBindingSource.Position = clientiBindingSource.IndexOf(newClientRow);
             newClientRow["cod"] = -1;
             newClientRow["denumire"] = string.Empty;
             newClientRow["cod_fiscal"] = string.Empty;

@@ -74,6 +74,9 @@ namespace PubLine.Forms
             : base()
         {
             InitializeComponent();
+            // A context of its own binds the fields (the client's among them) now: Mono binds them only
+            // when the form's context is set, which an MDI child reading its parent's never does.
+            BindingContext = new BindingContext();
 
             customTabControl_Rapoarte.TabPages.Clear();
 
@@ -166,6 +169,7 @@ namespace PubLine.Forms
             : base()
         {
             InitializeComponent();
+            BindingContext = new BindingContext();
             turistiBindingSource.DataSource = dtClientiCazare;
             this.Text = "Cazare";
 
