@@ -281,9 +281,13 @@ namespace PubLine.Tests
 
             Assert.Equal(DateTime.Today, Convert.ToDateTime(Value("select data_i from camere_blocate where cod_camera = 102")));
             Assert.Equal(DateTime.Today.AddDays(1).AddSeconds(-1), Convert.ToDateTime(Value("select data_sf from camere_blocate where cod_camera = 102")));
-            // The grid shows the block on the free-rooms list as "camera blocata".
+            // Calendar rezervari (titled with the SAGA firm of the CONFIG row) marks today, the block's last day, with B.
+            ConfigGlobal.Load();
             Form_Cazari grid = Grid();
-            Assert.Contains(Field<PubLine.Datasets.DS_Hotel>(grid, "ds_Hotel").CAMERE_BLOCATE.Cast<PubLine.Datasets.DS_Hotel.CAMERE_BLOCATERow>(), r => r.COD_CAMERA == 102);
+            Call(grid, "toolStripMenuItemCustomText_CalendarRezervari_Click", null, EventArgs.Empty);
+            forme.AddRange(Application.OpenForms.OfType<BaseLine.Forms.Form_Raport>());
+            DataRow luna = Field<PubLine.Datasets.DS_Hotel>(grid, "ds_Hotel").rezervari.Rows.Cast<DataRow>().Single(r => r["cod_camera"].ToString() == "102" && r["luna"].ToString() == DateTime.Today.Month.ToString());
+            Assert.Equal("B", luna[DateTime.Today.Day.ToString()]);
         }
 
         [Fact]

@@ -229,12 +229,12 @@ namespace PubLine.Forms
 
                     if (dtRezervari.Rows[i][x].ToString() == string.Empty)
                     {
-                        // A free room can still be blocked. The block covers DATA_I up to, but not
-                        // including, DATA_SF. When blocks overlap, only the first explanation
-                        // found is printed.
+                        // A free room can still be blocked. The block covers DATA_I's day through
+                        // DATA_SF's (its last day, stored as 23:59:59). When blocks overlap, only the
+                        // first explanation found is printed.
                         string blocareCamera = ds_Hotel.CAMERE_BLOCATE.Where(drCameraBlocata => drCameraBlocata.COD_CAMERA.ToString() == dtRezervari.Rows[i]["cod_camera"].ToString() &&
                                                                                                 data >= drCameraBlocata.DATA_I.Date &&
-                                                                                                data < drCameraBlocata.DATA_SF.Date)
+                                                                                                data <= drCameraBlocata.DATA_SF.Date)
                                                                                                 .Select(drCameraBlocata => drCameraBlocata.EXPLICATIE).FirstOrDefault();
 
                         // The IDs here are sequential from 1 within the report table only; they

@@ -171,9 +171,9 @@ namespace PubLine.Forms
                     }
                     if (dtRezervari.Rows[i][j].ToString() == string.Empty)
                     {
-                        // A free day shows as blocked when it falls in a blocked period, counted
-                        // from DATA_I up to but not including DATA_SF.
-                        if (ds_Hotel.CAMERE_BLOCATE.Where(drCamBloc => drCamBloc.COD_CAMERA.ToString() == dtRezervari.Rows[i]["cod_camera"].ToString() && data.Date >= drCamBloc.DATA_I.Date && data.Date < drCamBloc.DATA_SF.Date).Select(drCameraBlocata => true).FirstOrDefault())
+                        // A free day shows as blocked when it falls in a blocked period, from
+                        // DATA_I's day through DATA_SF's (the block's last day, stored as 23:59:59).
+                        if (ds_Hotel.CAMERE_BLOCATE.Where(drCamBloc => drCamBloc.COD_CAMERA.ToString() == dtRezervari.Rows[i]["cod_camera"].ToString() && data.Date >= drCamBloc.DATA_I.Date && data.Date <= drCamBloc.DATA_SF.Date).Select(drCameraBlocata => true).FirstOrDefault())
                         {
                             drNew[data.Day.ToString()] = "B";
                         }
