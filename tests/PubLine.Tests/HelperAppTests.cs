@@ -112,11 +112,16 @@ namespace PubLine.Tests
             }
             finally
             {
-                // The helper closing at exit: its listener stops.
-                typeof(PubLineHelperApp.Forms.Form_MAIN).GetMethod("Form_MAIN_FormClosing", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(helper, new object[] { helper, new FormClosingEventArgs(CloseReason.ApplicationExitCall, false) });
-                helper.Dispose();
+                Exit(helper);
             }
+        }
+
+        /// <summary>The helper closing at exit: its listener stops.</summary>
+        private static void Exit(PubLineHelperApp.Forms.Form_MAIN helper)
+        {
+            typeof(PubLineHelperApp.Forms.Form_MAIN).GetMethod("Form_MAIN_FormClosing", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(helper, new object[] { helper, new FormClosingEventArgs(CloseReason.ApplicationExitCall, false) });
+            helper.Dispose();
         }
 
         /// <summary>The text of the page the default printer received since the test began and that holds all the expected words.</summary>
@@ -136,6 +141,29 @@ namespace PubLine.Tests
                 }
             }
             return text;
+        }
+
+        [Fact]
+        public void HA5_ClosingTheLogWindowOnlyHidesIt()
+        {
+            var helper = new PubLineHelperApp.Forms.Form_MAIN();
+            try
+            {
+                // A double-click on the tray icon shows the log window; its close button hides it again.
+                typeof(PubLineHelperApp.Forms.Form_MAIN).GetMethod("notifyIcon_MouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(helper, new object[] { null, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0) });
+                Assert.True(helper.Visible);
+
+                helper.Close();
+                Application.DoEvents();
+
+                Assert.False(helper.Visible);
+                Assert.False(helper.IsDisposed);
+            }
+            finally
+            {
+                Exit(helper);
+            }
         }
 
         [Fact]

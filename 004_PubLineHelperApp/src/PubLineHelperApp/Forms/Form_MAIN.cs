@@ -80,6 +80,8 @@ namespace PubLineHelperApp.Forms
             if (e.CloseReason == CloseReason.UserClosing)
             {
                 WindowState = FormWindowState.Minimized;
+                // As Ascunde: SetVisibleCore shows the window while the flag is set.
+                _displayForm = false;
                 Visible = false;
                 this.Hide();
                 e.Cancel = true;
