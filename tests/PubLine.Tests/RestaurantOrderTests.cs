@@ -88,10 +88,10 @@ namespace PubLine.Tests
 
         private object Scalar(string sql) => db.Scalar(sql);
 
-        /// <summary>The order screen as the table map opens it on free table 1.</summary>
-        private Form_RESTAURANT OpenTable()
+        /// <summary>The order screen as the table map opens it on table 1, free or with its order.</summary>
+        private Form_RESTAURANT OpenTable(int idComanda = -1)
         {
-            form = new Form_RESTAURANT(new Masa { Cod = 1, IdComanda = -1, CodLocatie = 1, DenumireLocatie = "TERASA" }) { WindowState = FormWindowState.Maximized };
+            form = new Form_RESTAURANT(new Masa { Cod = 1, IdComanda = idComanda, CodLocatie = 1, DenumireLocatie = "TERASA" }) { WindowState = FormWindowState.Maximized };
             form.Show();
             return form;
         }
@@ -296,6 +296,7 @@ namespace PubLine.Tests
             Scan("5949000000017");
             Click("vistaButton_Iesire_Click");
             Assert.Equal(2, Convert.ToInt32(Scalar("select count(*) from comenzi_detalii where comandat = 1")));
+            OpenTable(Convert.ToInt32(Scalar("select id from comenzi")));
 
             SelectLine("APA PLATA");
             Click("vistaButton_StergeArticol_Click");
