@@ -238,19 +238,31 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void PayingTheStayInCashStoresThePayment()
+        public void J64_PayingTheStayPartlyInCashAndPartlyByCardStoresBoth()
         {
             db.Execute("update camere_rezervari set cod_client = 'C1', denumire_client = 'Ion Popescu', cont_client = '4111.C1' where id = 1");
             Form_RESTAURANT form = Open(1);
             AddStay(form, "2");
             Call(form, "vistaButton_CheckIn_Click", null, EventArgs.Empty);
             form = Open(1);
+            form.Show();
 
             Call(form, "vistaButton_IncasareCazare_Click", null, EventArgs.Empty);
-            Call(form, "AcceptIncasareCazare");
+            // 300 typed on the cash line and 100 on the card line of the payment grid.
+            var incasari = Field<DataGridView>(form, "extendedDataGridView_Incasari");
+            foreach (var suma in new[] { ("NUMERAR", "300"), ("CARD", "100") })
+            {
+                incasari.CurrentCell = incasari.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["mODPLATADataGridViewTextBoxColumn"].Value.ToString() == suma.Item1).Cells["vALOAREDataGridViewTextBoxColumn"];
+                incasari.BeginEdit(true);
+                incasari.EditingControl.Text = suma.Item2;
+                incasari.EndEdit();
+            }
+            Call(form, "vistaButton_AcceptIncasare_Click", null, EventArgs.Empty);
 
-            Assert.Equal("NUMERAR", Value("select mod_plata from rezervari_incasari where id_rezervare = 1").ToString().Trim());
-            Assert.Equal(400m, Convert.ToDecimal(Value("select valoare from rezervari_incasari where id_rezervare = 1")));
+            Assert.Empty(mesaje);
+            Assert.Equal(2, Convert.ToInt32(Value("select count(*) from rezervari_incasari where id_rezervare = 1")));
+            Assert.Equal(300m, Convert.ToDecimal(Value("select valoare from rezervari_incasari where id_rezervare = 1 and mod_plata = 'NUMERAR'")));
+            Assert.Equal(100m, Convert.ToDecimal(Value("select valoare from rezervari_incasari where id_rezervare = 1 and mod_plata = 'CARD'")));
         }
 
         [Fact]

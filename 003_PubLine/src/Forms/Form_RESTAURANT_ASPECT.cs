@@ -337,7 +337,7 @@ namespace PubLine.Forms
                     valoareIncasariTichete = decimal.Parse(incasare["valoare"].ToString());
             }
             // Only the last row of each payment method counts in the three amounts passed here.
-            IncaseazaCazare(valoareIncasariNumerar, valoareIncasariCard, valoareIncasariTichete);
+            IncaseazaCazare(valoareIncasariNumerar, valoareIncasariTichete, valoareIncasariCard);
             if (ConfigGlobal.print_receipt_after_cashin)
             {
                 TiparesteBonFiscal(false);

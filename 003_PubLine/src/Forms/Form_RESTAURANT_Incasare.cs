@@ -289,7 +289,7 @@ namespace PubLine.Forms
                 }
                 // Each loaded row is accepted right away, so only the lines added later count as
                 // new.
-                ds_Tables.incasari.Rows.Add(row["id"], row["id_doc"], row["data"], row["cod_ospatar"], row["cod_unitate"], row["mod_plata"], row["valoare"], row["explicatie"], row["incasat"]);
+                ds_Tables.incasari.Rows.Add(row["id"], row["id_doc"], row["data"], row["cod_ospatar"], row["cod_unitate"], row["mod_plata"], row["valoare"], row["explicatie"], row["incasat"], row["mod_plata"].ToString().Trim() == System.Enum.GetName(typeof(BaseLine.Classes.ModalitatiPlata), BaseLine.Classes.ModalitatiPlata.NUMERAR));
                 ds_Tables.incasari.AcceptChanges();
                 
             }
