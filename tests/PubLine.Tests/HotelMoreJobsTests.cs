@@ -64,8 +64,18 @@ namespace PubLine.Tests
         [Fact]
         public void J71_ARoomServiceOrderIsOpenedOnTheReservationForItsClient()
         {
-            db.Execute("update camere_rezervari set checked_in = 1 where id = 1");
+            // The guest of another stay of room 101, checked in, whose reservation is switched to on the screen of reservation 1.
+            db.Execute("insert into camere_rezervari (id, id_grup, cod_camera, denumire_camera, cod_ospatar, data_rezervare, data_sosire, data_plecare, cod_client, denumire_client, cont_client, " +
+                       "checked_in, checked_out, b_tiparit, anulat, confirmata, valoare, valoare_tva, total) values (3, 0, 101, 'Camera 101', 0, current_timestamp, @p0, @p1, 'C1', 'Ion Popescu', '4111.C1', 1, 0, 0, 0, 0, 0, 0, 0)",
+                       DateTime.Today.AddHours(12), DateTime.Today.AddDays(1).AddHours(12));
+            db.Execute("update camere_rezervari set cod_client = '', denumire_client = '' where id = 1");
             Form_RESTAURANT form = hotel.Open(1);
+            form.Show();
+            Call(form, "vistaButton_IstoricRezervari_Click", null, EventArgs.Empty);
+            var istoric = Field<DataGridView>(form, "extendedDataGridView_Istoric");
+            istoric.ClearSelection();
+            istoric.Rows.Cast<DataGridViewRow>().Single(r => ((DataRowView)r.DataBoundItem)["id"].ToString() == "3").Selected = true;
+            Call(form, "vistaButton_DeschideIstoric_Click", null, EventArgs.Empty);
             Call(form, "vistaRadioButton_ServiciiCamera_Click", null, EventArgs.Empty);
             VistaButtonArticol apa = Field<FlowLayoutPanel>(form, "flowLayoutPanel_Articole").Controls.OfType<VistaButtonArticol>().Single(b => b.Articol.Denumire == "APA PLATA");
             typeof(Form_RESTAURANT).GetProperty("SelectedArticol", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, apa);
@@ -74,12 +84,12 @@ namespace PubLine.Tests
             Call(form, "vistaButton_AdaugaLaComanda_Click", null, EventArgs.Empty);
 
             Assert.Empty(hotel.mesaje);
-            Assert.Equal("C1", hotel.Value("select cod_client from comenzi where id_rezervare = 1").ToString().Trim());
-            Assert.Equal("D", hotel.Value("select stare_comanda from comenzi where id_rezervare = 1").ToString().Trim());
-            Assert.Equal(12m, Convert.ToDecimal(hotel.Value("select total from comenzi where id_rezervare = 1")));
-            Assert.Equal("APA PLATA", hotel.Value("select d.denumire_articol from comenzi_detalii d join comenzi c on c.id = d.id_comanda where c.id_rezervare = 1").ToString().Trim());
+            Assert.Equal("3:C1", hotel.Value("select id_rezervare || ':' || trim(cod_client) from comenzi").ToString());
+            Assert.Equal("D", hotel.Value("select stare_comanda from comenzi where id_rezervare = 3").ToString().Trim());
+            Assert.Equal(12m, Convert.ToDecimal(hotel.Value("select total from comenzi where id_rezervare = 3")));
+            Assert.Equal("APA PLATA", hotel.Value("select d.denumire_articol from comenzi_detalii d join comenzi c on c.id = d.id_comanda where c.id_rezervare = 3").ToString().Trim());
             // The stay itself is not charged with it: no service line on the reservation.
-            Assert.Equal(0, Convert.ToInt32(hotel.Value("select count(*) from camere_rezervari_detalii where id_rezervare = 1 and tip = 'A'")));
+            Assert.Equal(0, Convert.ToInt32(hotel.Value("select count(*) from camere_rezervari_detalii where id_rezervare = 3 and tip = 'A'")));
         }
 
         [Fact]

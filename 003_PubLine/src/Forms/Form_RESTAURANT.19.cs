@@ -208,6 +208,8 @@ namespace PubLine.Forms
 			UserControls.VistaButtonRezervare vistaButtonRezervare = sender as UserControls.VistaButtonRezervare;
 			btnRezervareCurenta = vistaButtonRezervare;
 			DeschideRezervare(vistaButtonRezervare.Rezervare);
+			// The room-service orders are read and saved on the booking just selected.
+			_masa.Rezervare = btnRezervareCurenta.Rezervare;
 			// The rate view is opened for the booking just selected. The current order is cleared
 			// afterwards, because it belonged to the previous booking.
 			vistaButton_TarifeCazare.PerformClick();
