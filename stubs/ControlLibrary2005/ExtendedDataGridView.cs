@@ -378,6 +378,25 @@ namespace ControlLibrary2005.Datagrids
         {
             if (e.ListChangedType == ListChangedType.Reset && FooterRows.Count > 0 && IsHandleCreated)
                 BeginInvoke(new Action(RefreshFooterRows));
+            if (e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
+                BindNewColumns();
+        }
+
+        /// <summary>
+        /// WinForms' grid binds its columns again when the list says its properties changed
+        /// (ResetBindings(true)); Mono's binds them only when the data source is set, so a column
+        /// whose property the list had not yet (a relation's rows while the parent list is empty)
+        /// stays blank. The grid is bound again once the list has it.
+        /// </summary>
+        private void BindNewColumns()
+        {
+            PropertyDescriptorCollection properties = ((ITypedList)boundList).GetItemProperties(null);
+            if (BindingContext != null && Columns.Cast<DataGridViewColumn>().Any(c => !c.IsDataBound && !string.IsNullOrEmpty(c.DataPropertyName) && properties.Find(c.DataPropertyName, true) != null))
+            {
+                object source = DataSource;
+                DataSource = null;
+                DataSource = source;
+            }
         }
 
         protected override void OnRowsRemoved(DataGridViewRowsRemovedEventArgs e)

@@ -318,6 +318,8 @@ namespace PubLine.Tests
                 Application.DoEvents();
                 var produse = Field<DataGridView>(monitor, "extendedDataGridView_Produse");
                 Assert.Equal(1, produse.Rows.Count);
+                // The line shows its product, from the order's lines (the relation of the orders' list).
+                Assert.Equal("Pizza", produse.Rows[0].Cells[produse.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == "DENUMIRE_ARTICOL").Index].FormattedValue);
 
                 Call(monitor, "extendedDataGridView_Produse_CellClick", produse, new DataGridViewCellEventArgs(Field<DataGridViewColumn>(monitor, "Column_Preparat").Index, 0));
 
