@@ -67,6 +67,7 @@ namespace PubLine.Tests
             raspuns.Dispose();
             foreach (Form f in forme)
                 f.Dispose();
+            global.frmMain = null;
         }
 
         private Form_Cazari Grid()
@@ -131,6 +132,35 @@ namespace PubLine.Tests
             Call(grid, "multiColumnComboboxEx_Etaj_SelectionChangeCommitted", tip, EventArgs.Empty);
 
             Assert.Equal(new[] { "201" }, Field<DataTable>(grid, "dtRezervari").Rows.Cast<DataRow>().Select(r => r["cod_camera"].ToString()));
+        }
+
+        [Fact]
+        public void J55_TheFirstReservationOfAnEmptyHotelIsMadeFromAnEmptyDayOfTheGrid()
+        {
+            db.Execute("delete from camere_rezervari_detalii");
+            db.Execute("delete from camere_rezervari");
+            // The grid opens the reservation in the main window, as the program does.
+            global.frmMain = new Form_MAIN();
+            forme.Add(global.frmMain);
+            globalShare.currentUser = new User(TipUser.Administrator) { Cod = "0" };
+            // What the program's start loads: the firm, whose VAT on collection goes on the new reservation.
+            ConfigGlobal.Load();
+            Form_Cazari grid = Grid();
+            grid.Show();
+            var zile = Field<DataGridView>(grid, "extendedDataGridView_Rezervari");
+            int rand = zile.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["cod_camera"].Value.ToString() == "102").Index;
+
+            // A double click on the empty cell of today in the row of room 102.
+            Call(zile, "OnCellDoubleClick", new DataGridViewCellEventArgs(zile.Columns[DateTime.Today.ToString("dd.MM.yyyy")].Index, rand));
+            Form_RESTAURANT form = global.frmMain.MdiChildren.OfType<Form_RESTAURANT>().Single();
+            forme.Add(form);
+            Assert.Equal(-1, Current(form).Rezervare.ID);
+            AddStay(form, "2");
+
+            Assert.Empty(mesaje);
+            Assert.Equal(102, Convert.ToInt32(Value("select cod_camera from camere_rezervari")));
+            Assert.Equal(DateTime.Today, Convert.ToDateTime(Value("select data_sosire from camere_rezervari")).Date);
+            Assert.Equal(200m, Convert.ToDecimal(Value("select total from camere_rezervari")));
         }
 
         [Fact]

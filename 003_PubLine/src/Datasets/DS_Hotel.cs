@@ -104,9 +104,44 @@ namespace PubLine.Datasets
             public CAMERE_REZERVARI_DETALIIDataTable()
             {
                 TableName = "CAMERE_REZERVARI_DETALII";
+                // The columns of camere_rezervari_detalii, which a reservation's first stay line
+                // sets before any line was read (a new reservation of an empty room).
+                Columns.Add("ID", typeof(int));
+                Columns.Add("ID_REZERVARE", typeof(int));
+                Columns.Add("ID_REZERVARI_DETALII", typeof(int));
+                Columns.Add("DATA_REZERVARE", typeof(DateTime));
+                Columns.Add("DATA_SOSIRE", typeof(DateTime));
+                Columns.Add("DATA_PLECARE", typeof(DateTime));
+                Columns.Add("NR_ADULTI", typeof(short));
+                Columns.Add("NR_COPII", typeof(short));
                 Columns.Add("TIP", typeof(string));
+                Columns.Add("COD_TARIF", typeof(int));
                 // The width of the column in the schema: service and discount lines are cut to it.
                 Columns.Add("DENUMIRE_TARIF", typeof(string)).MaxLength = 100;
+                Columns.Add("DATA_I", typeof(DateTime));
+                Columns.Add("DATA_SF", typeof(DateTime));
+                Columns.Add("PRET_CAMERA", typeof(decimal));
+                Columns.Add("PRET_PERSOANA", typeof(decimal));
+                Columns.Add("PRET_EXTRA_ADULT", typeof(decimal));
+                Columns.Add("PRET_COPIL", typeof(decimal));
+                Columns.Add("NR_NOPTI", typeof(int));
+                Columns.Add("COD_PACHET_MASA", typeof(string));
+                Columns.Add("COD_ARTICOL", typeof(string));
+                Columns.Add("DENUMIRE_ARTICOL", typeof(string));
+                Columns.Add("DENUMIRE_TIP", typeof(string));
+                Columns.Add("COD_GESTIUNE", typeof(string));
+                Columns.Add("DENUMIRE_GESTIUNE", typeof(string));
+                Columns.Add("UM", typeof(string));
+                Columns.Add("TVA", typeof(int));
+                Columns.Add("PRET", typeof(decimal));
+                Columns.Add("PRET_TVA", typeof(decimal));
+                Columns.Add("CONT_VEN", typeof(string));
+                Columns.Add("CANTITATE", typeof(decimal));
+                Columns.Add("VALOARE", typeof(decimal));
+                Columns.Add("VALOARE_TVA", typeof(decimal));
+                Columns.Add("TOTAL", typeof(decimal));
+                Columns.Add("INF_SUPL", typeof(string));
+                Columns.Add("TOTAL_TAXA", typeof(decimal));
             }
 
             public int Count => Rows.Count;

@@ -812,6 +812,7 @@ namespace PubLine.Forms
             this.extendedDataGridView_Rezervari.Size = new System.Drawing.Size(654, 648);
             this.extendedDataGridView_Rezervari.TabIndex = 3;
             this.extendedDataGridView_Rezervari.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.extendedDataGridView_Rezervari_CellContentClick);
+            this.extendedDataGridView_Rezervari.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.extendedDataGridView_Rezervari_CellDoubleClick);
             this.extendedDataGridView_Rezervari.RowPostPaint += new System.Windows.Forms.DataGridViewRowPostPaintEventHandler(this.extendedDataGridView_Rezervari_RowPostPaint);
             this.extendedDataGridView_Rezervari.Scroll += new System.Windows.Forms.ScrollEventHandler(this.extendedDataGridView_Rezervari_Scroll);
             this.extendedDataGridView_Rezervari.SizeChanged += new System.EventHandler(this.extendedDataGridView_Rezervari_SizeChanged);

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using BaseLine.Classes;
 using ControlLibrary2005.Functions;
 using FirebirdSql.Data.FirebirdClient;
+using PubLine.Classes;
 using PubLine.UserControls;
 
 namespace PubLine.Forms
@@ -171,10 +172,34 @@ namespace PubLine.Forms
             VistaButtonRezervare btnRezervare = sender as VistaButtonRezervare;
             if (btnRezervare == null)
                 return;
-            Form_RESTAURANT f_RESTAURANT = new Form_RESTAURANT(btnRezervare.Rezervare) { MdiParent = PubLine.Classes.global.frmMain };
+            DeschideRezervare(btnRezervare.Rezervare);
+        }
+
+        private void DeschideRezervare(Rezervare rezervare)
+        {
+            Form_RESTAURANT f_RESTAURANT = new Form_RESTAURANT(rezervare) { MdiParent = PubLine.Classes.global.frmMain };
             PubLine.Classes.global.frmMain.mainMenuStrip.Visible = false;
             f_RESTAURANT.WindowState = FormWindowState.Maximized;
             f_RESTAURANT.Show();
+        }
+
+        private void extendedDataGridView_Rezervari_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            // An empty day cell of a room opens a new booking of that room from that day, unsaved
+            // (ID -1) as "Rezervare noua" makes it: one night, stamped with the server's clock.
+            DateTime zi;
+            if (e.RowIndex < 0 || e.ColumnIndex < 0
+                || !DateTime.TryParseExact(extendedDataGridView_Rezervari.Columns[e.ColumnIndex].Name, "dd.MM.yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out zi)
+                || Convert.ToString(extendedDataGridView_Rezervari[e.ColumnIndex, e.RowIndex].Value) != string.Empty)
+                return;
+            int codCamera = int.Parse(extendedDataGridView_Rezervari["cod_camera", e.RowIndex].Value.ToString());
+            Rezervare rezervare = new Rezervare();
+            rezervare.ID = -1;
+            rezervare.DataRezervare = globalShare.GetCurrentTimeStampFirebirdServer(null);
+            rezervare.DataSosire = zi.Add(rezervare.DataRezervare.TimeOfDay);
+            rezervare.DataPlecare = rezervare.DataSosire.AddDays(1.0);
+            rezervare.Camera = Rezervare.FromDataRowCamereRezervariFull(ds_Hotel.CAMERE_REZERVARI.First(r => r.COD_CAMERA == codCamera)).Camera;
+            DeschideRezervare(rezervare);
         }
 
         private void extendedDataGridView_Rezervari_CellContentClick(object sender, DataGridViewCellEventArgs e)
