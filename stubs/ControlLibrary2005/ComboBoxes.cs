@@ -1,6 +1,7 @@
 // Stand-in for the maker's ControlLibrary2005 (ComboBoxes): multi-column and colour combo boxes.
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using ControlLibrary2005.Datagrids;
 
@@ -25,7 +26,8 @@ namespace ControlLibrary2005.ComboBoxes
 
         /// <summary>
         /// The designers set 1 here because the maker's control opens its grid instead of the
-        /// combo's list; here the list is what opens, so it keeps the usual height.
+        /// combo's list; here the list is what opens (but see OnDropDown), so it keeps the usual
+        /// height.
         /// </summary>
         public new int DropDownHeight
         {
@@ -36,7 +38,48 @@ namespace ControlLibrary2005.ComboBoxes
         /// <summary>The selected value as text ("" when nothing is selected).</summary>
         public string Value => SelectedValue?.ToString() ?? string.Empty;
 
-        public void ClosePopup() => DroppedDown = false;
+        public void ClosePopup()
+        {
+            DroppedDown = false;
+            popup?.Close();
+        }
+
+        /// <summary>The drop-down that shows the grid (see OnDropDown).</summary>
+        private ToolStripDropDown popup;
+
+        /// <summary>
+        /// A grid with a button column (an action on a row, such as adding that row's client) can
+        /// only be used in the grid, which the maker's control drops instead of the list: such a
+        /// combo drops its grid here too, as wide as the combo's list.
+        /// </summary>
+        protected override void OnDropDown(EventArgs e)
+        {
+            base.OnDropDown(e);
+            if (DataGridViewCombobox.Columns.OfType<DataGridViewButtonColumn>().Any())
+                BeginInvoke((Action)ShowGrid);
+        }
+
+        private void ShowGrid()
+        {
+            DroppedDown = false;
+            if (popup == null)
+            {
+                popup = new ToolStripDropDown { AutoSize = false, Padding = Padding.Empty };
+                popup.Items.Add(new ToolStripControlHost(DataGridViewCombobox) { AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty });
+                // The drop-down is a window of its own: the grid binds its rows in the form's context.
+                DataGridViewCombobox.BindingContext = BindingContext;
+            }
+            popup.Size = popup.Items[0].Size = new Size(Math.Max(Width, DropDownWidth), DataGridViewCombobox.Height);
+            popup.Show(this, new Point(0, Height));
+            DataGridViewCombobox.Focus();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                popup?.Dispose();
+            base.Dispose(disposing);
+        }
 
         private CurrencyManager followed;
 

@@ -50,9 +50,17 @@ namespace PubLine.Tests
             Choose(Field<BindingSource>(form, "clientiBindingSource"), "C1");
 
             Call(form, "vistaButton_AcceptFactura_Click", null, EventArgs.Empty);
-            Choose(Field<BindingSource>(form, "clientiCazareBindingSource"), "C1");
+            // "Adauga turist": the list drops its grid of clients, and the Adauga button of C1's row is clicked.
+            form.Show();
+            var turisti = Field<ControlLibrary2005.ComboBoxes.MultiColumnComboboxEx>(form, "multiColumnComboboxEx_ClientiCazare");
+            turisti.DroppedDown = true;
+            Application.DoEvents();
+            var grila = turisti.DataGridViewCombobox;
+            Assert.True(grila.Visible && grila.TopLevelControl != null);
             int adauga = Field<DataGridViewColumn>(form, "Column_AdaugaClientiLaCazare").Index;
-            Call(form, "extendedDataGridView_ClientiCombobox_CellContentClick", null, new DataGridViewCellEventArgs(adauga, 0));
+            int rand = grila.Rows.Cast<DataGridViewRow>().Single(r => ((DataRowView)r.DataBoundItem)["cod"].ToString().Trim() == "C1").Index;
+            grila.CurrentCell = grila[adauga, rand];
+            Call(grila, "OnCellContentClick", new DataGridViewCellEventArgs(adauga, rand));
 
             Assert.Empty(hotel.mesaje);
             Assert.Equal("C1", hotel.Value("select cod_client from camere_rezervari where id = 2").ToString().Trim());
