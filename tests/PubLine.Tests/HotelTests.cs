@@ -67,6 +67,7 @@ namespace PubLine.Tests
             raspuns.Dispose();
             foreach (Form f in forme)
                 f.Dispose();
+            global.frmMain = null;
         }
 
         private Form_Cazari Grid()
@@ -131,6 +132,35 @@ namespace PubLine.Tests
             Call(grid, "multiColumnComboboxEx_Etaj_SelectionChangeCommitted", tip, EventArgs.Empty);
 
             Assert.Equal(new[] { "201" }, Field<DataTable>(grid, "dtRezervari").Rows.Cast<DataRow>().Select(r => r["cod_camera"].ToString()));
+        }
+
+        [Fact]
+        public void J55_TheFirstReservationOfAnEmptyHotelIsMadeFromAnEmptyDayOfTheGrid()
+        {
+            db.Execute("delete from camere_rezervari_detalii");
+            db.Execute("delete from camere_rezervari");
+            // The grid opens the reservation in the main window, as the program does.
+            global.frmMain = new Form_MAIN();
+            forme.Add(global.frmMain);
+            globalShare.currentUser = new User(TipUser.Administrator) { Cod = "0" };
+            // What the program's start loads: the firm, whose VAT on collection goes on the new reservation.
+            ConfigGlobal.Load();
+            Form_Cazari grid = Grid();
+            grid.Show();
+            var zile = Field<DataGridView>(grid, "extendedDataGridView_Rezervari");
+            int rand = zile.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["cod_camera"].Value.ToString() == "102").Index;
+
+            // A double click on the empty cell of today in the row of room 102.
+            Call(zile, "OnCellDoubleClick", new DataGridViewCellEventArgs(zile.Columns[DateTime.Today.ToString("dd.MM.yyyy")].Index, rand));
+            Form_RESTAURANT form = global.frmMain.MdiChildren.OfType<Form_RESTAURANT>().Single();
+            forme.Add(form);
+            Assert.Equal(-1, Current(form).Rezervare.ID);
+            AddStay(form, "2");
+
+            Assert.Empty(mesaje);
+            Assert.Equal(102, Convert.ToInt32(Value("select cod_camera from camere_rezervari")));
+            Assert.Equal(DateTime.Today, Convert.ToDateTime(Value("select data_sosire from camere_rezervari")).Date);
+            Assert.Equal(200m, Convert.ToDecimal(Value("select total from camere_rezervari")));
         }
 
         [Fact]
@@ -238,19 +268,31 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void PayingTheStayInCashStoresThePayment()
+        public void J64_PayingTheStayPartlyInCashAndPartlyByCardStoresBoth()
         {
             db.Execute("update camere_rezervari set cod_client = 'C1', denumire_client = 'Ion Popescu', cont_client = '4111.C1' where id = 1");
             Form_RESTAURANT form = Open(1);
             AddStay(form, "2");
             Call(form, "vistaButton_CheckIn_Click", null, EventArgs.Empty);
             form = Open(1);
+            form.Show();
 
             Call(form, "vistaButton_IncasareCazare_Click", null, EventArgs.Empty);
-            Call(form, "AcceptIncasareCazare");
+            // 300 typed on the cash line and 100 on the card line of the payment grid.
+            var incasari = Field<DataGridView>(form, "extendedDataGridView_Incasari");
+            foreach (var suma in new[] { ("NUMERAR", "300"), ("CARD", "100") })
+            {
+                incasari.CurrentCell = incasari.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["mODPLATADataGridViewTextBoxColumn"].Value.ToString() == suma.Item1).Cells["vALOAREDataGridViewTextBoxColumn"];
+                incasari.BeginEdit(true);
+                incasari.EditingControl.Text = suma.Item2;
+                incasari.EndEdit();
+            }
+            Call(form, "vistaButton_AcceptIncasare_Click", null, EventArgs.Empty);
 
-            Assert.Equal("NUMERAR", Value("select mod_plata from rezervari_incasari where id_rezervare = 1").ToString().Trim());
-            Assert.Equal(400m, Convert.ToDecimal(Value("select valoare from rezervari_incasari where id_rezervare = 1")));
+            Assert.Empty(mesaje);
+            Assert.Equal(2, Convert.ToInt32(Value("select count(*) from rezervari_incasari where id_rezervare = 1")));
+            Assert.Equal(300m, Convert.ToDecimal(Value("select valoare from rezervari_incasari where id_rezervare = 1 and mod_plata = 'NUMERAR'")));
+            Assert.Equal(100m, Convert.ToDecimal(Value("select valoare from rezervari_incasari where id_rezervare = 1 and mod_plata = 'CARD'")));
         }
 
         [Fact]
@@ -310,6 +352,8 @@ namespace PubLine.Tests
                 Application.DoEvents();
                 var produse = Field<DataGridView>(monitor, "extendedDataGridView_Produse");
                 Assert.Equal(1, produse.Rows.Count);
+                // The line shows its product, from the order's lines (the relation of the orders' list).
+                Assert.Equal("Pizza", produse.Rows[0].Cells[produse.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == "DENUMIRE_ARTICOL").Index].FormattedValue);
 
                 Call(monitor, "extendedDataGridView_Produse_CellClick", produse, new DataGridViewCellEventArgs(Field<DataGridViewColumn>(monitor, "Column_Preparat").Index, 0));
 
