@@ -324,17 +324,26 @@ namespace PubLine.Tests
         [Fact]
         public void KitchenSpecificationsAreSavedOnTheLine()
         {
-            OpenTable();
+            // As the table map opens it: a child of the main window, whose notes panel is hidden until asked for.
+            var main = new Form { IsMdiContainer = true };
+            main.Show();
+            // The main window's bound controls have made its binding context long before.
+            Assert.NotNull(main.BindingContext);
+            form = new Form_RESTAURANT(new Masa { Cod = 1, IdComanda = -1, CodLocatie = 1, DenumireLocatie = "TERASA" }) { MdiParent = main };
+            form.Show();
+            form.Disposed += (s, e) => main.Dispose();
             Scan("5941234567890");
+            Scan("5949000000017");
             SelectLine("BERE URSUS");
             Click("vistaButton_SpecificatiiMic_Click");
             var text = Field<Control>(form, "txt_SpecificatiiMic");
             text.Text = "FARA GHEATA";
-            // What leaving the box does: the typed text goes into the bound line.
-            foreach (Binding binding in text.DataBindings) binding.WriteValue();
             Click("vistaButton_AcceptSpecificatii_Click");
+            SelectLine("APA PLATA");
 
-            Assert.Equal("FARA GHEATA", Scalar("select specificatii from comenzi_detalii").ToString().Trim());
+            Assert.Equal("FARA GHEATA", Scalar("select specificatii from comenzi_detalii where cod_articol = '100'").ToString().Trim());
+            // The box shows the note of the line picked in the grid.
+            Assert.Equal("", text.Text);
         }
 
         [Fact]

@@ -255,6 +255,11 @@ namespace PubLine.Forms
             // panel cannot be saved down to a size where it is unusable.
             customTabControl_GrupeGestiuni.Height = Math.Max(BaseLine.Properties.Settings.Default.PanelGrupe_Height, 120);
 
+            // Under Mono the main window's binding context reaches only the controls made with the
+            // form: the hidden notes panel gets it here, so its box shows and takes the note of the
+            // current line.
+            panel_SpecificatiiMic.BindingContext = BindingContext;
+
             // Until Load has finished, _loading makes the Resize and view-change handlers do
             // nothing, since controls and data are not ready yet.
             _loading = false;
