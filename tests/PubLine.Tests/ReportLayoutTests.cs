@@ -160,13 +160,17 @@ namespace PubLine.Tests
             }
 
             Assert.Contains(messages, m => m.StartsWith("A aparut o eroare la tiparirea raportului."));
-            // One ticket a unit, as when the layouts were saved before.
-            Assert.Equal(2, Field<CustomTabControlLib.CustomTabControl>(form, "customTabControl_Rapoarte").TabPages.Count);
+            // One ticket a unit, as when the layouts were saved before, drawn with the saved layout.
+            var tickets = Field<CustomTabControlLib.CustomTabControl>(form, "customTabControl_Rapoarte").TabPages.Cast<TabPage>().ToList();
+            Assert.Equal(2, tickets.Count);
+            Assert.All(tickets, t => Assert.Contains("denumirearticol_valoare", ((BaseLine.UserControls.PrintPreviewControlEx)t.Controls[0]).Raport.FieldSettings.Keys.Select(k => k.ToLower())));
         }
 
         [Fact]
         public void J27_TheBillListsTheServedLinesWithTheirTotalAndMarksThemPrinted()
         {
+            // No bill printer chosen in Configurare program yet: the default printer takes the bill.
+            BaseLine.Properties.Settings.Default.ImprimantaImplicita_NotaPlata = "";
             SaveLayouts();
             Form_RESTAURANT form = OpenOrder(1, 1);
 

@@ -295,9 +295,9 @@ namespace BaseLine.Forms
         {
             // ReportType.None saves every report in rapoarte.
             SalveazaSetari(ReportType.None);
-            // The shared cached settings are cleared so the next use reloads them from the
-            // database.
-            globalShare.RapoarteSetari = null;
+            // The shared cached settings are emptied so their next use reloads them from the
+            // database; the reports stay the ones their callers hold.
+            foreach (var raport in globalShare.RapoarteSetari.Values) raport.DtSetari.Clear();
             this.Close();
         }
 

@@ -343,7 +343,8 @@ namespace PubLine.Forms
                 raport.FieldSettings["camera_valoare"].Supress = true;
             }
 
-            string printerName = ConfigGlobal.ImprimantaImplicitaNotaPlata;
+            // With no bill printer chosen the bill goes to the default printer, as the tickets do.
+            string printerName = ConfigGlobal.ImprimantaImplicitaNotaPlata == string.Empty ? globalShare.DefaultPrinterName : ConfigGlobal.ImprimantaImplicitaNotaPlata;
             // The same cash register rule applies as for order tickets.
             if (casaMarcat == null || !casaMarcat.PoateTipariDateNefiscale || casaMarcat.ClassName != printerName)
             {
