@@ -144,9 +144,19 @@ namespace PubLine.Tests
         [Fact]
         public void J36_ThePaidOrdersInvoiceIsGeneratedInSaga()
         {
-            Platita(1, true);
+            db.Execute("insert into articole (cod, denumire, um, tip, den_tip, cod_grupa, tva, pret, pret_tva, cod_bare, stoc, cod_gestiune, denumire_gestiune, cont_ven, nestocat) " +
+                       "values ('100', 'CAFEA', 'BUC', '01', 'Marfuri', '01', 19, 8.4034, 10, 5941234567890, 50, 'BAR', 'BAR', '707', 1)");
             globalShare.firmaSaga = db.Firma();
-            var form = Masa(1, 1, StareComanda.I);
+            var form = Masa(1, 1);
+            // A coffee added on the screen, sent, served and paid in cash there.
+            Field<RichTextBox>(form, "richTextBox_Cauta").Text = "5941234567890";
+            Call(form, "CautaArticol");
+            var detalii = Field<PubLine.Datasets.DS_Data>(form, "ds_data").COMENZI_DETALII;
+            Field<List<PubLine.Datasets.DS_Data.COMENZI_DETALIIRow>>(form, "articoleComanda").AddRange(detalii.Where(r => r.COMANDAT == 0));
+            Call(form, "ValideazaComanda", false, null);
+            Click(form, "vistaButton_ComandaServita_Click");
+            Call(form, "IncasareRapidaComanda");
+            Assert.Equal("I", Scalar("select stare_comanda from comenzi where id = 1"));
 
             // The client panel, which holds the invoice button, opens on a paid order.
             Assert.True(Field<Control>(form, "vistaButton_Client").Enabled);
@@ -273,13 +283,17 @@ namespace PubLine.Tests
         public void J44_TheSyncIconShowsTheArticlesTheDatabaseNowHolds()
         {
             // On a workstation the icon syncs nothing itself: it reads the articles the server brought from SAGA.
+            string articol = "insert into articole (cod, denumire, um, tip, den_tip, cod_grupa, tva, pret, pret_tva, stoc, cod_gestiune, denumire_gestiune, cont_ven, nestocat) " +
+                             "values ('{0}', '{1}', 'BUC', '01', 'Marfuri', '01', 19, 8.4034, 10, 50, 'BAR', 'BAR', '707', 0)";
+            db.Execute(string.Format(articol, "00001", "APA PLATA"));
             var form = Masa(1, 1);
-            db.Execute("insert into articole (cod, denumire, um, tip, den_tip, cod_grupa, tva, pret, pret_tva, stoc, cod_gestiune, denumire_gestiune, cont_ven, nestocat) " +
-                       "values ('00002', 'CAFEA ESPRESSO', 'BUC', '01', 'Marfuri', '01', 19, 8.4034, 10, 50, 'BAR', 'BAR', '707', 0)");
+            db.Execute(string.Format(articol, "00002", "CAFEA ESPRESSO"));
 
             Click(form, "vistaButton_SincronizeazaArticole_Click");
 
-            Assert.Contains(Field<FlowLayoutPanel>(form, "flowLayoutPanel_Articole").Controls.OfType<BaseLine.Classes.VistaButtonArticol>(), b => b.Text.Contains("CAFEA ESPRESSO"));
+            var tiles = Field<FlowLayoutPanel>(form, "flowLayoutPanel_Articole").Controls.OfType<BaseLine.Classes.VistaButtonArticol>().ToList();
+            Assert.Single(tiles, b => b.Text.Contains("CAFEA ESPRESSO"));
+            Assert.Single(tiles, b => b.Text.Contains("APA PLATA"));
         }
 
         private static IEnumerable<Control> AllControls(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(AllControls(c)));

@@ -436,6 +436,8 @@ namespace PubLine.Datasets
                 Columns.Add("PREPARAT", typeof(short));
                 Columns.Add("DATA_PREPARAT", typeof(System.DateTime));
                 Columns.Add("CATEGORIE", typeof(string));
+                // A line added on the screen has no packaging line, as the table's default says.
+                Columns.Add("ID_SGR", typeof(int)).DefaultValue = -1;
             }
 
             public int Count => Rows.Count;

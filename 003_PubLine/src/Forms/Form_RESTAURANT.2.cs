@@ -193,6 +193,9 @@ namespace PubLine.Forms
                 CommonFunctions.OpenConnection(cmd.Connection);
 
                 ds_data.ARTICOLE.BeginLoadData();
+                // The table has no key to merge on: the articles read before are dropped, so each
+                // shows once.
+                ds_data.ARTICOLE.Clear();
                 ds_data.ARTICOLE.Load(cmd.ExecuteReader());
                 ds_data.ARTICOLE.EndLoadData();
 
