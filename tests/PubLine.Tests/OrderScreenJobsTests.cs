@@ -198,14 +198,17 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J38_ItemsMovedToAnotherTableMakeANewOrderThere()
+        public void J38_ItemsMovedToAnotherTableJoinItsOpenOrder()
         {
+            Comanda(2, 2);
             var form = Masa(1, 1);
             Click(form, "toolStripMenuItem_TransferaProduse_Click");
             Click(form, "vistaButton_AlegeAltaMasaTransfer_Click");
             Click(form, "radioBtnLocatie_Click", Field<FlowLayoutPanel>(form, "flowLayoutPanel_Locatii").Controls.Cast<Control>().Single(b => b.Text == "TERASA"));
             var masa2 = Field<FlowLayoutPanel>(form, "flowLayoutPanel_LocatieDetalii").Controls.OfType<VistaButtonMasa>().Single(b => b.Masa.Cod == 2);
             Click(form, "radioBtnMasa_Click", masa2);
+            // The table's open order, its lines read into the grid beside.
+            Field<FlowLayoutPanel>(form, "flowLayoutPanel_ComenziTransfer").Controls.OfType<ControlLibrary2005.RadioButtons.VistaRadioButton>().Single(b => b.Tag.ToString() == "2").PerformClick();
             var detalii = Field<BindingSource>(form, "comenziDetaliiBindingSource");
             detalii.Position = detalii.Find("id", 11);
             Field<TextBox>(form, "txt_CantitateTransfer").Text = "1";
@@ -215,9 +218,8 @@ namespace PubLine.Tests
 
             Assert.Empty(mesaje);
             Assert.Equal(16m, Convert.ToDecimal(db.Scalar("select total from comenzi where id = 1")));
-            object nou = db.Scalar("select id from comenzi where cod_masa = 2");
-            Assert.Equal(10m, Convert.ToDecimal(db.Scalar("select total from comenzi where id = " + nou)));
-            Assert.Equal("BERE 1.000", Scalar("select denumire_articol || ' ' || cantitate from comenzi_detalii where id_comanda = " + nou));
+            Assert.Equal(36m, Convert.ToDecimal(db.Scalar("select total from comenzi where id = 2")));
+            Assert.Equal("BERE 1.000", Scalar("select denumire_articol || ' ' || cantitate from comenzi_detalii where id_comanda = 2 and id > 22"));
         }
 
         [Fact]

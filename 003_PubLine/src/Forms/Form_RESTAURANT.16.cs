@@ -353,6 +353,9 @@ namespace PubLine.Forms
         /// </summary>
         private void comenziDetaliiTransfer_BindingSource_PositionChanged(object sender, EventArgs e)
         {
+            // Mono reports the lines loaded for the chosen order while its position is still
+            // before them; reading Current then would throw and keep the lines from the grid.
+            if (comenziDetaliiTransfer_BindingSource.Position < 0) return;
             DataRowView currentRow = comenziDetaliiTransfer_BindingSource.Current as DataRowView;
             if (currentRow == null) return;
 
