@@ -268,7 +268,10 @@ namespace ControlLibrary2005.UserControls
         {
             if (CurrentState != AMSGridViewState.Add && CurrentState != AMSGridViewState.Edit)
                 return;
-            dataGrid?.EndEdit();
+            // A typed value the grid cannot take (a time without its colon) keeps the row in edit,
+            // so no save reloads the list under the open cell.
+            if (dataGrid != null && !dataGrid.EndEdit())
+                return;
             DataRowView row = editedRow ?? Binding?.Current as DataRowView;
             ButtonClickEventArgs validating = new ButtonClickEventArgs(CurrentOperation, CurrentState, row);
             ValidatingRow?.Invoke(validating);

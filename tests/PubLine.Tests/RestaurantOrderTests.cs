@@ -159,6 +159,29 @@ namespace PubLine.Tests
 
                 Assert.Equal("POPESCU ION", Scalar("select denumire_client from mese_rezervari").ToString());
                 Assert.Equal(DateTime.Today.AddDays(1).AddHours(20), (DateTime)Scalar("select data_i from mese_rezervari"));
+
+                // Typed in the grid: a client, then a departure without its colon, and Salvez.
+                using (var popup = new Form())
+                {
+                    popup.Controls.Add(rezervari);
+                    popup.Show();
+                    var grid = Field<DataGridView>(rezervari, "extendedDataGridView_Rezervari");
+                    lista.Position = 21;
+                    Click(ams, "Modific");
+                    grid.CurrentCell = grid.Rows[21].Cells["denumireClientDataGridViewTextBoxColumn"];
+                    grid.EditingControl.Text = "IONESCU";
+                    grid.CurrentCell = grid.Rows[21].Cells["datasfDataGridViewTextBoxColumn"];
+                    grid.EditingControl.Text = "1100";
+                    Click(ams, "Salvez");
+
+                    // The hour is not taken and the row stays in edit; the list keeps its rows.
+                    Assert.True(grid.IsCurrentCellInEditMode);
+                    Assert.Equal(lista.Count, grid.Rows.Count);
+                    Click(ams, "Renunt");
+                    grid.CurrentCell = grid.Rows[3].Cells["denumireClientDataGridViewTextBoxColumn"];
+                    Assert.Equal(1, Convert.ToInt32(Scalar("select count(*) from mese_rezervari")));
+                    popup.Controls.Remove(rezervari);
+                }
             }
         }
 
@@ -179,6 +202,8 @@ namespace PubLine.Tests
         }
 
         private static void Click(object target, string handler) => Call(target, handler, null, EventArgs.Empty);
+
+        private static void Click(ToolStrip bar, string text) => bar.Items.Cast<ToolStripItem>().First(i => i.Text == text).PerformClick();
 
         [Fact]
         public void ARoomServiceListShowsOnlyCheckedInGuestsAndFiltersByRoom()
