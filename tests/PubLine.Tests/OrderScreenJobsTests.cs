@@ -100,22 +100,30 @@ namespace PubLine.Tests
         [Fact]
         public void J31_CtrlF6OnAPaidOrderReprintsItsReceiptOnTheRegister()
         {
-            Platita(1, true);
             using (var vendor = new FiscalVendor(dir))
             {
                 string journal = vendor.Journal;
-                var form = Masa(1, 1, StareComanda.I);
+                var form = Masa(1, 1);
+                // A message box of the screen closed before (the first kitchen ticket shows some): under Mono
+                // the focus does not come back into the screen. Then paid in cash with plain Accept.
+                BaseLine.Forms.Form_MessageBox.Show("Comanda a fost trimisa.", System.Drawing.SystemIcons.Information);
+                Click(form, "vistaButton_Incasare_Click");
+                Click(form, "vistaButton_AcceptIncasare_Click");
+                Assert.Equal("I", Scalar("select stare_comanda from comenzi where id = 1"));
+                // The keys reach the screen again once the payment panel is gone.
+                Assert.True(form.ContainsFocus);
+
                 // The key as the window receives it: Mono's MDI would take Ctrl+F6 for the next child.
-                var msg = new Message();
-                var args = new object[] { msg, Keys.Control | Keys.F6 };
-                Assert.True((bool)typeof(Form_RESTAURANT).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args));
+                var ctrlF6 = typeof(Form_RESTAURANT).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic);
+                Assert.True((bool)ctrlF6.Invoke(form, new object[] { new Message(), Keys.Control | Keys.F6 }));
+                for (int i = 0; i < 100 && (!File.Exists(journal) || !File.ReadAllText(journal).Contains("TOTAL")); i++) Thread.Sleep(100);
+                Assert.Equal("1", Scalar("select b_tiparit from comenzi where id = 1"));
+                ctrlF6.Invoke(form, new object[] { new Message(), Keys.Control | Keys.F6 });
 
                 Assert.Contains(mesaje, m => m.Contains("Doriti sa-l retipariti?"));
-                for (int i = 0; i < 100 && (!File.Exists(journal) || !File.ReadAllText(journal).Contains("TOTAL")); i++) Thread.Sleep(100);
                 string bon = File.ReadAllText(journal);
                 Assert.Contains("ITEM BERE | qty 2.000 | price 10.00", bon);
                 Assert.Contains("TOTAL 26.00", bon);
-                Assert.Equal("I", Scalar("select stare_comanda from comenzi where id = 1"));
             }
         }
 

@@ -196,6 +196,9 @@ namespace PubLine.Forms
                         break;
                 }
             }
+            // Under Mono the keys reach no control once the focused one is hidden with its panel:
+            // the order screen takes the focus back, so its shortcuts (Ctrl+F6) still reach it.
+            if( !ContainsFocus ) Focus();
         }
         
         private void vistaButton_IstoricMasa_Click( object sender, EventArgs e )
