@@ -104,22 +104,30 @@ namespace PubLine.Tests
         [Fact]
         public void J31_CtrlF6OnAPaidOrderReprintsItsReceiptOnTheRegister()
         {
-            Platita(1, true);
             using (var vendor = new FiscalVendor(dir))
             {
                 string journal = vendor.Journal;
-                var form = Masa(1, 1, StareComanda.I);
+                var form = Masa(1, 1);
+                // A message box of the screen closed before (the first kitchen ticket shows some): under Mono
+                // the focus does not come back into the screen. Then paid in cash with plain Accept.
+                BaseLine.Forms.Form_MessageBox.Show("Comanda a fost trimisa.", System.Drawing.SystemIcons.Information);
+                Click(form, "vistaButton_Incasare_Click");
+                Click(form, "vistaButton_AcceptIncasare_Click");
+                Assert.Equal("I", Scalar("select stare_comanda from comenzi where id = 1"));
+                // The keys reach the screen again once the payment panel is gone.
+                Assert.True(form.ContainsFocus);
+
                 // The key as the window receives it: Mono's MDI would take Ctrl+F6 for the next child.
-                var msg = new Message();
-                var args = new object[] { msg, Keys.Control | Keys.F6 };
-                Assert.True((bool)typeof(Form_RESTAURANT).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args));
+                var ctrlF6 = typeof(Form_RESTAURANT).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic);
+                Assert.True((bool)ctrlF6.Invoke(form, new object[] { new Message(), Keys.Control | Keys.F6 }));
+                for (int i = 0; i < 100 && (!File.Exists(journal) || !File.ReadAllText(journal).Contains("TOTAL")); i++) Thread.Sleep(100);
+                Assert.Equal("1", Scalar("select b_tiparit from comenzi where id = 1"));
+                ctrlF6.Invoke(form, new object[] { new Message(), Keys.Control | Keys.F6 });
 
                 Assert.Contains(mesaje, m => m.Contains("Doriti sa-l retipariti?"));
-                for (int i = 0; i < 100 && (!File.Exists(journal) || !File.ReadAllText(journal).Contains("TOTAL")); i++) Thread.Sleep(100);
                 string bon = File.ReadAllText(journal);
                 Assert.Contains("ITEM BERE | qty 2.000 | price 10.00", bon);
                 Assert.Contains("TOTAL 26.00", bon);
-                Assert.Equal("I", Scalar("select stare_comanda from comenzi where id = 1"));
             }
         }
 
@@ -148,9 +156,19 @@ namespace PubLine.Tests
         [Fact]
         public void J36_ThePaidOrdersInvoiceIsGeneratedInSaga()
         {
-            Platita(1, true);
+            db.Execute("insert into articole (cod, denumire, um, tip, den_tip, cod_grupa, tva, pret, pret_tva, cod_bare, stoc, cod_gestiune, denumire_gestiune, cont_ven, nestocat) " +
+                       "values ('100', 'CAFEA', 'BUC', '01', 'Marfuri', '01', 19, 8.4034, 10, 5941234567890, 50, 'BAR', 'BAR', '707', 1)");
             globalShare.firmaSaga = db.Firma();
-            var form = Masa(1, 1, StareComanda.I);
+            var form = Masa(1, 1);
+            // A coffee added on the screen, sent, served and paid in cash there.
+            Field<RichTextBox>(form, "richTextBox_Cauta").Text = "5941234567890";
+            Call(form, "CautaArticol");
+            var detalii = Field<PubLine.Datasets.DS_Data>(form, "ds_data").COMENZI_DETALII;
+            Field<List<PubLine.Datasets.DS_Data.COMENZI_DETALIIRow>>(form, "articoleComanda").AddRange(detalii.Where(r => r.COMANDAT == 0));
+            Call(form, "ValideazaComanda", false, null);
+            Click(form, "vistaButton_ComandaServita_Click");
+            Call(form, "IncasareRapidaComanda");
+            Assert.Equal("I", Scalar("select stare_comanda from comenzi where id = 1"));
 
             // The client panel, which holds the invoice button, opens on a paid order.
             Assert.True(Field<Control>(form, "vistaButton_Client").Enabled);
@@ -222,14 +240,17 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J38_ItemsMovedToAnotherTableMakeANewOrderThere()
+        public void J38_ItemsMovedToAnotherTableJoinItsOpenOrder()
         {
+            Comanda(2, 2);
             var form = Masa(1, 1);
             Click(form, "toolStripMenuItem_TransferaProduse_Click");
             Click(form, "vistaButton_AlegeAltaMasaTransfer_Click");
             Click(form, "radioBtnLocatie_Click", Field<FlowLayoutPanel>(form, "flowLayoutPanel_Locatii").Controls.Cast<Control>().Single(b => b.Text == "TERASA"));
             var masa2 = Field<FlowLayoutPanel>(form, "flowLayoutPanel_LocatieDetalii").Controls.OfType<VistaButtonMasa>().Single(b => b.Masa.Cod == 2);
             Click(form, "radioBtnMasa_Click", masa2);
+            // The table's open order, its lines read into the grid beside.
+            Field<FlowLayoutPanel>(form, "flowLayoutPanel_ComenziTransfer").Controls.OfType<ControlLibrary2005.RadioButtons.VistaRadioButton>().Single(b => b.Tag.ToString() == "2").PerformClick();
             var detalii = Field<BindingSource>(form, "comenziDetaliiBindingSource");
             detalii.Position = detalii.Find("id", 11);
             Field<TextBox>(form, "txt_CantitateTransfer").Text = "1";
@@ -239,9 +260,8 @@ namespace PubLine.Tests
 
             Assert.Empty(mesaje);
             Assert.Equal(16m, Convert.ToDecimal(db.Scalar("select total from comenzi where id = 1")));
-            object nou = db.Scalar("select id from comenzi where cod_masa = 2");
-            Assert.Equal(10m, Convert.ToDecimal(db.Scalar("select total from comenzi where id = " + nou)));
-            Assert.Equal("BERE 1.000", Scalar("select denumire_articol || ' ' || cantitate from comenzi_detalii where id_comanda = " + nou));
+            Assert.Equal(36m, Convert.ToDecimal(db.Scalar("select total from comenzi where id = 2")));
+            Assert.Equal("BERE 1.000", Scalar("select denumire_articol || ' ' || cantitate from comenzi_detalii where id_comanda = 2 and id > 22"));
         }
 
         [Fact]
@@ -307,13 +327,17 @@ namespace PubLine.Tests
         public void J44_TheSyncIconShowsTheArticlesTheDatabaseNowHolds()
         {
             // On a workstation the icon syncs nothing itself: it reads the articles the server brought from SAGA.
+            string articol = "insert into articole (cod, denumire, um, tip, den_tip, cod_grupa, tva, pret, pret_tva, stoc, cod_gestiune, denumire_gestiune, cont_ven, nestocat) " +
+                             "values ('{0}', '{1}', 'BUC', '01', 'Marfuri', '01', 19, 8.4034, 10, 50, 'BAR', 'BAR', '707', 0)";
+            db.Execute(string.Format(articol, "00001", "APA PLATA"));
             var form = Masa(1, 1);
-            db.Execute("insert into articole (cod, denumire, um, tip, den_tip, cod_grupa, tva, pret, pret_tva, stoc, cod_gestiune, denumire_gestiune, cont_ven, nestocat) " +
-                       "values ('00002', 'CAFEA ESPRESSO', 'BUC', '01', 'Marfuri', '01', 19, 8.4034, 10, 50, 'BAR', 'BAR', '707', 0)");
+            db.Execute(string.Format(articol, "00002", "CAFEA ESPRESSO"));
 
             Click(form, "vistaButton_SincronizeazaArticole_Click");
 
-            Assert.Contains(Field<FlowLayoutPanel>(form, "flowLayoutPanel_Articole").Controls.OfType<BaseLine.Classes.VistaButtonArticol>(), b => b.Text.Contains("CAFEA ESPRESSO"));
+            var tiles = Field<FlowLayoutPanel>(form, "flowLayoutPanel_Articole").Controls.OfType<BaseLine.Classes.VistaButtonArticol>().ToList();
+            Assert.Single(tiles, b => b.Text.Contains("CAFEA ESPRESSO"));
+            Assert.Single(tiles, b => b.Text.Contains("APA PLATA"));
         }
 
         private static IEnumerable<Control> AllControls(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(AllControls(c)));
