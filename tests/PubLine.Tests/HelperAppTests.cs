@@ -101,11 +101,7 @@ namespace PubLine.Tests
                 {
                     Application.DoEvents();
                     Thread.Sleep(50);
-                    var log = new DataTable("Events");
-                    log.Columns.Add("type"); log.Columns.Add("status"); log.Columns.Add("date", typeof(DateTime)); log.Columns.Add("description");
-                    try { log.ReadXml(PubLineHelperApp.Classes.global.LogPathForToday); }
-                    catch (Exception) { continue; }
-                    entry = log.Rows.Cast<DataRow>().FirstOrDefault(r => r["type"].ToString() == type && (DateTime)r["date"] >= start);
+                    entry = Logged(type);
                 }
                 Assert.NotNull(entry);
                 return entry;
@@ -122,6 +118,16 @@ namespace PubLine.Tests
             typeof(PubLineHelperApp.Forms.Form_MAIN).GetMethod("Form_MAIN_FormClosing", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(helper, new object[] { helper, new FormClosingEventArgs(CloseReason.ApplicationExitCall, false) });
             helper.Dispose();
+        }
+
+        /// <summary>The helper's log entry of that type written since the test began, if any.</summary>
+        private DataRow Logged(string type)
+        {
+            var log = new DataTable("Events");
+            log.Columns.Add("type"); log.Columns.Add("status"); log.Columns.Add("date", typeof(DateTime)); log.Columns.Add("description");
+            try { log.ReadXml(PubLineHelperApp.Classes.global.LogPathForToday); }
+            catch (Exception) { return null; }
+            return log.Rows.Cast<DataRow>().FirstOrDefault(r => r["type"].ToString() == type && (DateTime)r["date"] >= start);
         }
 
         /// <summary>The text of the page the default printer received since the test began and that holds all the expected words.</summary>
@@ -178,6 +184,55 @@ namespace PubLine.Tests
             Assert.Contains("Cafea", page);
             Assert.Contains("BUCATARIE", page);
             Assert.Equal(0, Convert.ToInt32(db.Scalar("SELECT CPRINT_REQUEST FROM COMENZI WHERE ID = 1")));
+        }
+
+        [Fact]
+        public void WithNoLayoutYetTheHelpersDesignerSavesTheKitchenTicket()
+        {
+            db.Execute("DELETE FROM RAPOARTE_SETARI");
+            DataRow entry = null;
+            SynchronizationContext loop = null;
+            System.Threading.Timer wake = null;
+            // The helper as its exe starts it. Its window stays hidden, and Mono fires no timer of a loop whose
+            // window is not loaded: the user acts when the loop is idle, woken every 200 ms. The order is sent
+            // to the kitchen; the user answers the helper's message and presses "Salvez" in the designer it opens.
+            EventHandler user = (s, e) =>
+            {
+                if (loop == null)
+                {
+                    loop = SynchronizationContext.Current;
+                    wake = new System.Threading.Timer(_ => loop.Post(__ => { }, null), null, 200, 200);
+                    db.Execute("UPDATE COMENZI_DETALII SET CPRINT_REQUEST = 1 WHERE ID_COMANDA = 1");
+                    db.Execute("UPDATE COMENZI SET CPRINT_REQUEST = 1 WHERE ID = 1");
+                }
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
+                {
+                    if (form is BaseLine.Forms.Form_MessageBox)
+                    {
+                        messages.Add(string.Join(" ", form.Controls.Find("label_Message", true).Select(c => c.Text)));
+                        form.DialogResult = DialogResult.OK;
+                    }
+                    if (form is BaseLine.Forms.Form_ConfigurareRapoarte)
+                        Reflect.Call(form, "vistaButton_SalveazaSetari_Click", null, EventArgs.Empty);
+                }
+                if ((entry = Logged("comanda ferma")) != null || DateTime.Now > start.AddSeconds(60))
+                {
+                    // Mono ends the loop on a message to its window, which a window never shown has not made yet.
+                    PubLineHelperApp.Classes.global.frmMain.Handle.ToString();
+                    Application.ExitThread();
+                }
+            };
+            Application.Idle += user;
+            string cwd = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = dir; // where its start-up shortcut is written
+            try { typeof(PubLineHelperApp.Forms.Form_MAIN).Assembly.GetType("PubLineHelperApp.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { new string[0] }); }
+            finally { Environment.CurrentDirectory = cwd; Application.Idle -= user; wake?.Dispose(); Exit(PubLineHelperApp.Classes.global.frmMain); }
+
+            Assert.Equal("succes", entry?["status"]);
+            Assert.True(Convert.ToInt32(db.Scalar("SELECT COUNT(*) FROM RAPOARTE_SETARI WHERE REPORT_TYPE = 'Comanda'")) > 0);
+            Assert.Contains("Pizza", Printed(start, "BUCATARIE", "Cafea", "Pizza"));
+            Assert.StartsWith("A aparut o eroare la tiparirea raportului.", messages.Single());
+            messages.Clear();
         }
 
         [Fact]

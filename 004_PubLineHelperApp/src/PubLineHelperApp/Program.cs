@@ -26,6 +26,7 @@ namespace PubLineHelperApp {
 
 			globalShare.SetSkin();
 			globalShare.ProductName = "PubLineHelperApp";
+			globalShare.Product = PRODUCT.PubLine;
 
 			// Set before the main window opens, so its formatting uses these rules: 1234.5 formats
 			// as "1 234.5". Only the current thread's culture changes.
