@@ -352,12 +352,32 @@ namespace ControlLibrary2015
         }
 
         /// <summary>
-        /// Answers whether the maker's internet services can be used. The stand-in has none to reach,
-        /// so it says no unless the program or a test sets <see cref="InternetCheck"/>.
+        /// Answers whether the maker's internet services can be used: whether the site that
+        /// IXMEREN_CLOUD_SITE_URL names (here the CloudApi stand-in) answers within 3 seconds, with
+        /// any HTTP status. With no site named there is none to reach.
         /// </summary>
-        public static bool IsConnectedToInternet() => InternetCheck?.Invoke() ?? false;
-
-        public static Func<bool> InternetCheck { get; set; }
+        public static bool IsConnectedToInternet()
+        {
+            string site = Environment.GetEnvironmentVariable("IXMEREN_CLOUD_SITE_URL");
+            if (string.IsNullOrEmpty(site))
+                return false;
+            try
+            {
+                var request = System.Net.WebRequest.Create(site);
+                request.Timeout = 3000;
+                using (request.GetResponse())
+                    return true;
+            }
+            catch (System.Net.WebException ex)
+            {
+                ex.Response?.Close();
+                return ex.Status == System.Net.WebExceptionStatus.ProtocolError;
+            }
+            catch (UriFormatException)
+            {
+                return false;
+            }
+        }
 
         /// <summary>The program folder, without a trailing separator.</summary>
         public static string GetExePath()

@@ -191,6 +191,43 @@ namespace PubLine.Tests
         }
 
         /// <summary>
+        /// BL-7: with the update check on, the first sign-in asks the update site (the CloudApi
+        /// stand-in that IXMEREN_CLOUD_SITE_URL names) and lists its newer version of the program.
+        /// </summary>
+        [Fact]
+        public void TheFirstSignInOffersTheUpdateSitesNewerVersions()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "publine-updates-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            var site = BackOfficeTests.UpdateSite(folder, 18392, "P|98.0.0.0|2026-11-02|Rapoarte noi");
+            BaseLine.Properties.Settings.Default.CheckForUpdateAtStartup = true;
+            var versiuni = new List<string>();
+            try
+            {
+                Create();
+                using (var window = new ProgramWindow(main))
+                {
+                    window.Steps.Enqueue(f =>
+                    {
+                        versiuni.AddRange(Reflect.Field<DataGridView>(f, "dataGridView_Versiuni").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + " " + r.Cells[2].Value));
+                        f.Close();
+                    });
+                    main.Show();
+                    globalShare.LogOff();
+                    Wait(() => UserAuthentication.AuthenticationStatus == AuthenticationStatus.LoggedIn);
+                }
+                Assert.Equal(new[] { "98.0.0.0 Rapoarte noi" }, versiuni);
+            }
+            finally
+            {
+                BaseLine.Properties.Settings.Default.CheckForUpdateAtStartup = false;
+                Environment.SetEnvironmentVariable("IXMEREN_CLOUD_SITE_URL", null);
+                site.Kill();
+                Directory.Delete(folder, true);
+            }
+        }
+
+        /// <summary>
         /// J5: from ADMIN's tables screen its log-off button signs a waiter in; the tables screen
         /// closes once the dialog has, and the waiter gets the main menu.
         /// </summary>
