@@ -61,7 +61,7 @@ namespace PubLine.Tests
             bar.Items.Cast<ToolStripItem>().First(i => i.Text == text).PerformClick();
 
         /// <summary>Puts the value in the cell of the grid's last row through the grid's edit (as typed or chosen).</summary>
-        private static void Edit(DataGridView grid, string column, object value)
+        internal static void Edit(DataGridView grid, string column, object value)
         {
             grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells[column];
             grid.BeginEdit(true);

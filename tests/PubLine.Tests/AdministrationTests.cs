@@ -11,6 +11,7 @@ using ControlLibrary2005.UserControls;
 using MessageBox2015 = ControlLibrary2015.Forms.Form_MessageBox;
 using Xunit;
 using static PubLine.Tests.Reflect;
+using static PubLine.Tests.AdminScreenTests;
 
 namespace PubLine.Tests
 {
@@ -125,7 +126,8 @@ namespace PubLine.Tests
             var bar = Field<AMSControlEx>(form, "amsControlEx1");
             var grid = Field<DataGridView>(form, "extendedDataGridView1");
             Click(bar, "Adaug");
-            Type(grid, ("DENUMIRE", "Ticket Restaurant"), ("VALOARE", 15.5m));
+            Edit(grid, "dENUMIREDataGridViewTextBoxColumn", "Ticket Restaurant");
+            Edit(grid, "vALOARENOMINALADataGridViewTextBoxColumn", "15.5");
             Click(bar, "Salvez");
             Assert.Equal("Ticket Restaurant|15.50", db.Scalar("select denumire || '|' || valoare from tichete where id = 1"));
         }
@@ -145,9 +147,14 @@ namespace PubLine.Tests
 
             string cod = db.Scalar("select cod from mese where denumire = 'Masa J75'").ToString();
             var waiters = Show(new PubLine.Forms.Form_MeseOspatari(cod));
-            var admin = Field<BindingSource>(waiters, "oSPATARIBindingSource").List.Cast<DataRowView>().Single(r => r["USERNAME"].ToString() == "ADMIN");
-            admin["use"] = 1;
-            admin.EndEdit();
+            // ADMIN's tick clicked in the grid.
+            var grid = Field<DataGridView>(waiters, "extendedDataGridView1");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["uSERNAMEDataGridViewTextBoxColumn"].Value.ToString() == "ADMIN").Cells["Column1"];
+            grid.BeginEdit(true);
+            ((IDataGridViewEditingCell)grid.CurrentCell).EditingCellFormattedValue = true;
+            grid.NotifyCurrentCellDirty(true);
+            // Accept clicked: the grid loses the focus first.
+            waiters.ActiveControl = Field<Control>(waiters, "vistaButton_Accept");
             Call(waiters, "vistaButton_Accept_Click", null, EventArgs.Empty);
             Assert.Equal(cod + "|0", db.Scalar("select list(cod_masa || '|' || cod_ospatar) from mese_ospatari"));
         }
@@ -250,7 +257,7 @@ namespace PubLine.Tests
             var form = Show(new PubLine.Forms.Form_Meniuri());
             var menus = Field<AMSControlEx>(form, "amsControlEx_Meniuri");
             Click(menus, "Adaug");
-            Type(Field<DataGridView>(form, "extendedDataGridView_Meniuri"), ("denumire", "Meniul zilei"));
+            Edit(Field<DataGridView>(form, "extendedDataGridView_Meniuri"), "denumireDataGridViewTextBoxColumn", "Meniul zilei");
             Click(menus, "Salvez");
             var lines = Field<AMSControlEx>(form, "amsControlEx_MeniuriDetalii");
             Click(lines, "Adaug");
@@ -266,8 +273,10 @@ namespace PubLine.Tests
             db.Execute("insert into clienti(cod, denumire) values ('C82', 'CLIENT J82')");
             var form = Show(new PubLine.Forms.Form_BlackList());
             var bar = Field<AMSControlEx>(form, "draderexControlEx_BlackList");
+            var grid = Field<DataGridView>(form, "extendedDataGridView_BlackList");
             Click(bar, "Adaug");
-            Type(Field<DataGridView>(form, "extendedDataGridView_BlackList"), ("COD", "C82"), ("INF_SUPL", "neplata"));
+            Edit(grid, "cODDataGridViewTextBoxColumn", "C82");
+            Edit(grid, "iNFSUPLDataGridViewTextBoxColumn", "neplata");
             Click(bar, "Salvez");
             Assert.Empty(errors);
             Assert.Equal("C82|neplata", db.Scalar("select cod || '|' || inf_supl from clienti_black_list"));

@@ -140,6 +140,10 @@ namespace BaseLine.Datasets
             public TICHETEDataTable()
             {
                 TableName = "TICHETE";
+                // Bound to the grid's columns when the form is built, before the rows are read.
+                Columns.Add("ID", typeof(int));
+                Columns.Add("DENUMIRE", typeof(string));
+                Columns.Add("VALOARE", typeof(decimal));
             }
 
             public int Count => Rows.Count;

@@ -206,6 +206,11 @@ namespace PubLine.Datasets
             public meniuriDataTable()
             {
                 TableName = "meniuri";
+                // Bound to the grid's columns when the form is built, before the rows are read.
+                Columns.Add("id", typeof(int));
+                Columns.Add("denumire", typeof(string));
+                Columns.Add("discount", typeof(decimal));
+                Columns.Add("pret_tva", typeof(decimal));
             }
 
             public int Count => Rows.Count;
@@ -305,6 +310,9 @@ namespace PubLine.Datasets
             public CLIENTI_BLACK_LISTDataTable()
             {
                 TableName = "CLIENTI_BLACK_LIST";
+                // Bound to the grid's columns when the form is built, before the rows are read.
+                Columns.Add("COD", typeof(string));
+                Columns.Add("INF_SUPL", typeof(string));
             }
 
             public int Count => Rows.Count;
@@ -321,6 +329,8 @@ namespace PubLine.Datasets
                 Columns.Add("COD", typeof(int));
                 Columns.Add("USERNAME", typeof(string));
                 Columns.Add("NUME", typeof(string));
+                // The tick of the waiters' grid for a table (Form_MeseOspatari), bound before the rows are read.
+                Columns.Add("use", typeof(int));
             }
 
             public int Count => Rows.Count;
