@@ -265,6 +265,9 @@ namespace PubLine.Tests
             Click(lines, "Salvez");
             Assert.Empty(errors);
             Assert.Equal("Meniul zilei|A80|G80|1.000|10.90", db.Scalar("select m.denumire || '|' || d.cod_articol || '|' || d.cod_gestiune || '|' || d.cantitate || '|' || m.pret_tva from meniuri m join meniuri_detalii d on d.id_meniu = m.id"));
+            // Opened again, the screen shows the menu saved and its line.
+            form = Show(new PubLine.Forms.Form_Meniuri());
+            Assert.Single(Field<BindingSource>(form, "meniuridetaliiBindingSource").List);
         }
 
         [Fact]

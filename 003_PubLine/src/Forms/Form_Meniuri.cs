@@ -30,9 +30,11 @@ namespace PubLine.Forms
 		private void CitesteDetaliiMeniu()
 		{
 			// Clearing first leaves only the current menu's lines in the table. CalculeazaPret
-			// sums every row of meniuri_detalii, so it depends on this.
+			// sums every row of meniuri_detalii, so it depends on this. While the menus are read
+			// the list has no position yet (Mono refuses Current then); the lines are read when
+			// the position is set.
 			ds_data.meniuri_detalii.Clear();
-			if (meniuriBindingSource.Current is DataRowView dr)
+			if (meniuriBindingSource.Position >= 0 && meniuriBindingSource.Current is DataRowView dr)
 				ds_data.meniuri_detalii.Merge(globalShare.CitesteDetaliiMeniu(dr["id"].ToString()));
 		}
 
