@@ -227,7 +227,8 @@ namespace ControlLibrary2005.UserControls
 
         /// <summary>
         /// Deletes the current row after the confirmation and raises SaveData with the deleted row
-        /// (its values are then read from the original version); a cancelled save restores it.
+        /// (its values are then read from the original version); a cancelled save restores it, a
+        /// save that went through takes it out of its table.
         /// </summary>
         public void DeleteRow()
         {
@@ -258,12 +259,17 @@ namespace ControlLibrary2005.UserControls
                 save.Cancel = true;
                 ShowError(ex);
             }
-            if (save.Cancel && row.RowState == DataRowState.Deleted)
-                row.RejectChanges();
+            if (row.RowState == DataRowState.Deleted)
+            {
+                if (save.Cancel)
+                    row.RejectChanges();
+                else
+                    row.AcceptChanges();
+            }
             SetState(AMSGridViewState.BrowseGrid, AMSGridViewOperation.None);
         }
 
-        /// <summary>Validates and saves the edited row; on a cancelled save the row stays in edit.</summary>
+        /// <summary>Validates and saves the edited row; on a cancelled save the row stays in edit, else its changes are accepted.</summary>
         public void SaveRow()
         {
             if (CurrentState != AMSGridViewState.Add && CurrentState != AMSGridViewState.Edit)
@@ -293,6 +299,10 @@ namespace ControlLibrary2005.UserControls
             if (row != null && row.Row.RowState != DataRowState.Detached || row?.IsNew == true)
                 row.EndEdit();
             Binding?.EndEdit();
+            // The saved row is as the database holds it: a row added in this sitting is then
+            // edited and deleted like a row that was read.
+            if (row != null && (row.Row.RowState == DataRowState.Added || row.Row.RowState == DataRowState.Modified))
+                row.Row.AcceptChanges();
             editedRow = null;
             SetState(AMSGridViewState.BrowseGrid, AMSGridViewOperation.None);
         }

@@ -62,7 +62,7 @@ namespace ControlLibrary2015.UserControlsOld
     /// (Cancel drops the row), then the bar is in edit mode.</item>
     /// <item>Edit: GridButtonClick(Edit, Edit, current row); unless cancelled the row is edited.</item>
     /// <item>Delete: GridButtonClick(Delete); then the question (CustomDeleteMessage replaces it; Cancel means no);
-    /// then the row is deleted and SaveData(Delete, Delete, row) writes it (read the Original version); Cancel restores it.</item>
+    /// then SaveData(Delete, Delete, row) writes it while the row is unchanged; unless cancelled the row is then deleted.</item>
     /// <item>Save: ValidatingRow(Accept) (Cancel keeps editing), the edit is ended, SaveData(Accept, Adding|Edit, row);
     /// Cancel keeps editing, otherwise the row's changes are accepted and the bar goes back to View.</item>
     /// <item>Cancel: GridButtonClick(Cancel) (Cancel keeps editing), then the changes are rejected.</item>
@@ -221,14 +221,14 @@ namespace ControlLibrary2015.UserControlsOld
                 return;
             }
             DataRow dataRow = row.Row;
-            row.Delete();
+            // The row is written while it can still be read (the caller reads it after accepting
+            // its table's changes); it leaves the grid only once the save went through.
             var save = new SaveDataEventArgs { Operatie = AMSGridViewOperation.Delete, Type = AMSGridViewState.Delete, Data = row };
             SaveData?.Invoke(save);
-            if (dataRow.RowState == DataRowState.Detached)
+            if (save.Cancel || dataRow.RowState == DataRowState.Detached)
                 return;
-            if (save.Cancel)
-                dataRow.RejectChanges();
-            else
+            dataRow.Delete();
+            if (dataRow.RowState != DataRowState.Detached)
                 dataRow.AcceptChanges();
         }
 

@@ -117,6 +117,12 @@ namespace PubLine.Tests
             Assert.Equal("Ana Pop|#" + ControlLibrary2015.EncryptionHelper.EncryptStringAES("1234", secret),
                 db.Scalar("select nume || '|' || parola from ospatari where username = 'ana'"));
             Assert.Equal("toolStripMenuItem_Configurare 1 0,toolStripMenuItem_Ospatari 1 1,toolStripMenuItem_Mese 1 1,toolStripMenuItem_Tichete 1 1,toolStripMenuItem_ConfigurareRapoarte 1 1", db.Scalar("select list(trim(d.meniu) || ' ' || d.acces || ' ' || d.adauga) from ospatari_drepturi d join ospatari o on o.cod = d.cod_ospatar where o.username = 'ana'"));
+            // Deleted from the tool bar (the question answered Da).
+            var users = Field<DataGridView>(form, "extendedDataGridView_Ospatari");
+            users.CurrentCell = users.Rows.Cast<DataGridViewRow>().Single(r => ((DataRowView)r.DataBoundItem)["USERNAME"].Equals("ana")).Cells["usernameColumn"];
+            Click(bar, "Sterge");
+            Assert.Empty(errors);
+            Assert.Equal(0L, db.Scalar("select count(*) from ospatari where username = 'ana'"));
         }
 
         [Fact]
@@ -191,6 +197,11 @@ namespace PubLine.Tests
             Click(bar, "Salvez");
             Assert.Contains(messages, m => m.Trim() == "Completati numele");
             Assert.Equal(1L, db.Scalar("select count(*) from locatii where nume = 'Terasa J77'"));
+            // The area added in this sitting is deleted (the question answered Da).
+            Click(bar, "Renunt");
+            Click(bar, "Sterg");
+            Assert.Empty(errors);
+            Assert.Equal(0L, db.Scalar("select count(*) from locatii where nume = 'Terasa J77'"));
         }
 
         [Fact]
