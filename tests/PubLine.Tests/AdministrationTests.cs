@@ -34,7 +34,8 @@ namespace PubLine.Tests
 
         private void Answer(object sender, EventArgs e)
         {
-            foreach (var box in Application.OpenForms.OfType<BaseLine.Forms.Form_MessageBox>().Where(f => f.Visible).ToList())
+            // The project's message box, and Mono's for the tool bar's own question.
+            foreach (var box in Application.OpenForms.OfType<Form>().Where(f => f.Visible && (f is BaseLine.Forms.Form_MessageBox || f.GetType().Name == "MessageBoxForm")).ToList())
             {
                 messages.Add(string.Join(" ", Controls(box).OfType<Label>().Select(l => l.Text)));
                 box.DialogResult = DialogResult.Yes;
@@ -312,6 +313,10 @@ namespace PubLine.Tests
             Click(bar, "Salvez");
             Assert.Empty(errors);
             Assert.Equal("CLIENT NOU", db.Scalar("select denumire from clienti"));
+            // Deleted from the tool bar (the question answered Yes).
+            Click(bar, "Sterg");
+            Assert.Empty(errors);
+            Assert.Equal(0L, db.Scalar("select count(*) from clienti"));
         }
     }
 }

@@ -45,7 +45,16 @@ namespace BaseLine.Forms
         }
 
 		private void amsControlEx_Clienti_SaveData(ControlLibrary2005.UserControls.SaveDataEventArgs e)
-		{ if (!BaseLine.Classes.Client.UpdateClient(e.Data.Row, (ControlLibrary2015.UserControlsOld.AMSGridViewState)e.Type))
+		{ if (e.Type == ControlLibrary2005.UserControls.AMSGridViewState.Delete)
+			{ // A deleted client leaves the program's list, which this screen shows (SAGA keeps it).
+				FirebirdSql.Data.FirebirdClient.FbCommand myCommand = new FirebirdSql.Data.FirebirdClient.FbCommand("DELETE FROM clienti WHERE cod=@cod", BaseLine.Classes.globalShare.GetDataConnectionServer());
+				myCommand.Parameters.Add("@cod", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar).Value = e.Data.Row["cod", DataRowVersion.Original];
+				CommonFunctions.OpenConnection(myCommand.Connection);
+				myCommand.ExecuteNonQuery();
+				CommonFunctions.CloseConnection(myCommand.Connection);
+				return;
+			}
+			if (!BaseLine.Classes.Client.UpdateClient(e.Data.Row, (ControlLibrary2015.UserControlsOld.AMSGridViewState)e.Type))
 			{ return;
 			}
 
