@@ -170,17 +170,18 @@ namespace PubLine.Tests
         public void J76_TableMapAddsATableBelowTheOthersAndSavesMovedTiles()
         {
             db.Execute("insert into locatii(cod, nume, tip) values (21, 'Terasa', 0)");
-            db.Execute("insert into mese(cod, denumire, nr_scaune, cod_locatie, x, y, width, height) values (60, 'Masa 60', 4, 21, 0, 60, 100, 80)");
+            // Saved as the Mese screen saves it, with no size.
+            db.Execute("insert into mese(cod, denumire, nr_scaune, cod_locatie, x, y) values (60, 'Masa 60', 4, 21, 0, 60)");
             var form = Show(new PubLine.Forms.Form_MesePozitii());
             Field<FlowLayoutPanel>(form, "flowLayoutPanel_Locatii").Controls.Cast<RadioButton>().Single(b => b.Tag.Equals(21)).PerformClick();
             Call(form, "vistaButton_AdaugaMasa_Click", null, EventArgs.Empty);
-            // The new table: named after its code, x = code + 10, below the lowest tile (60 + 80).
-            Assert.Equal(1L, db.Scalar("select count(*) from mese where cod_locatie = 21 and cod <> 60 and denumire = 'Masa ' || cod and x = cod + 10 and y = 140"));
+            // The new table: named after its code, x = code + 10, below the lowest tile (60 + 60).
+            Assert.Equal(1L, db.Scalar("select count(*) from mese where cod_locatie = 21 and cod <> 60 and denumire = 'Masa ' || cod and x = cod + 10 and y = 120"));
             var tile = Field<Panel>(form, "panel_Mese").Controls.OfType<PubLine.UserControls.VistaButtonMasa>().Single(b => b.Masa.Cod == 60);
             tile.Location = new System.Drawing.Point(200, 30);
             Call(form, "vistaButton1_Click", null, EventArgs.Empty);
             Assert.Empty(messages);
-            Assert.Equal("200|30|100|80", db.Scalar("select x || '|' || y || '|' || width || '|' || height from mese where cod = 60"));
+            Assert.Equal("200|30|150|60", db.Scalar("select x || '|' || y || '|' || width || '|' || height from mese where cod = 60"));
         }
 
         [Fact]
