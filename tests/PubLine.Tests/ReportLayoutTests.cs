@@ -117,6 +117,12 @@ namespace PubLine.Tests
             // The ticket's detail fields read the order lines, its header fields the report's parameters.
             Assert.Equal("denumire_articol", db.Scalar("select datasource from rapoarte_setari where report_type = 'Comanda' and upper(field_name) = 'DENUMIREARTICOL_VALOARE'").ToString().Trim());
             Assert.Equal("ospatar", db.Scalar("select datasource from rapoarte_setari where report_type = 'NotaPlata' and field_name = 'ospatar_valoare'").ToString().Trim());
+            // Opened again on the saved ticket layout, its base model can't be deleted.
+            var form = Keep(new Form_ConfigurareRapoarte());
+            form.Show();
+            Application.DoEvents();
+            Call(form, "btn_StergeRaport_Click", null, EventArgs.Empty);
+            Assert.Equal(new[] { "Nu puteti sterge acest model de raport." }, messages);
         }
 
         [Fact]

@@ -12,7 +12,7 @@ namespace BaseLine.Classes.Rapoarte
     /// </summary>
     public class CustomReportComandaFerma : CustomReport
     {
-        public CustomReportComandaFerma() : base(ReportType.Comanda, "Raport comanda")
+        public CustomReportComandaFerma() : base(ReportType.Comanda, "Comanda")
         {
             Parameters.Add("gestiune", "");
             Parameters.Add("masa", "");
