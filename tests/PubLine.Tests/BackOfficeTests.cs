@@ -156,7 +156,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J85_ConfigurationSavesTheConfigRowTheRegisterAndTheScale()
+        public void J85_ConfigurationSavesTheConfigRowTheRegisterAndTheScaleAndShowsThemAgain()
         {
             string settingsFile = Path.Combine(Application.StartupPath, "..", "Settings", Environment.MachineName, "setari_case.xml");
             BaseCashRegister.LoadSettings();
@@ -183,6 +183,11 @@ namespace PubLine.Tests
                 Assert.Equal(Path.Combine(dir, "Bonuri"), globalShare.CasaMarcat.Cale);
                 Assert.Equal("3", globalShare.CasaMarcat.NumarCasa);
                 Assert.Equal("CAS", globalShare.CantarElectronic.CodCantar);
+
+                // Opened again and accepted, it keeps the register saved.
+                form = Show(new Form_Configurare());
+                Click(form, "vistaButton_Accept_Click");
+                Assert.Equal("DatecsPrinter", globalShare.CasaMarcat.ClassName);
             }
             finally
             {

@@ -52,6 +52,8 @@ namespace BaseLine.Forms
             cbo_CasaMarcat.DisplayMember = "Nume";
             cbo_CasaMarcat.ValueMember = "ClassName";
             cbo_CasaMarcat.DataSource = _caseMarcat;
+            BaseCashRegister casaAleasa = _caseMarcat.FirstOrDefault(c => c.ClassName == setari.CasaMarcat);
+            if (casaAleasa != null) cbo_CasaMarcat.SelectedItem = casaAleasa;
 
             // Without a database connection only the connection settings can be changed.
             try
@@ -100,12 +102,6 @@ namespace BaseLine.Forms
                 string nume = col.ColumnName.ToUpper();
                 if (nume == "ID" || nume == "VERSIUNE")
                 {
-                    continue;
-                }
-                if (nume == "CASA_MARCAT")
-                {
-                    BaseCashRegister casa = _caseMarcat.FirstOrDefault(c => c.ClassName == row[col].ToString().Trim());
-                    if (casa != null) cbo_CasaMarcat.SelectedItem = casa;
                     continue;
                 }
 
