@@ -184,13 +184,17 @@ namespace PubLine.Tests
                 Assert.Equal("3", globalShare.CasaMarcat.NumarCasa);
                 Assert.Equal("CAS", globalShare.CantarElectronic.CodCantar);
 
-                // Opened again and accepted, it keeps the register saved.
+                // Opened again, it shows the register saved and the SAGA link mode as a number (3 is WEB).
                 form = Show(new Form_Configurare());
+                Field<Dictionary<string, Control>>(form, "_campuriConfig")["IS_FB"].Text = "3";
                 Click(form, "vistaButton_Accept_Click");
+                Assert.Equal("3", db.Scalar("select is_fb from config where id = 1").ToString());
                 Assert.Equal("DatecsPrinter", globalShare.CasaMarcat.ClassName);
             }
             finally
             {
+                db.Execute("update config set is_fb = 1 where id = 1");
+                ConfigGlobal.Load();
                 File.Delete(settingsFile);
                 BaseCashRegister.LoadSettings();
                 ControlLibrary2015.PortableSettingsProvider.SettingsFolder = null;

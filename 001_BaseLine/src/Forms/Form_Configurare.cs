@@ -81,7 +81,7 @@ namespace BaseLine.Forms
 
         /// <summary>
         /// One field for every CONFIG column but the id and the version: a check box for the 0/1
-        /// options, a text box for the rest.
+        /// options, a text box for the rest and for the SAGA link mode (IS_FB).
         /// </summary>
         private void IncarcaConfig()
         {
@@ -106,7 +106,13 @@ namespace BaseLine.Forms
                 }
 
                 Control camp;
-                if (col.DataType == typeof(short))
+                if (nume == "IS_FB")
+                {
+                    // The SAGA link mode (-1 to 3, 3 the WEB link) where its option stood, after its name.
+                    camp = new TextBox { Left = 100, Width = 40, Text = row[col].ToString().Trim() };
+                    flowLayoutPanel_Optiuni.Controls.Add(new Panel { Width = 200, Height = camp.Height, Controls = { new Label { Text = col.ColumnName.ToLower(), AutoSize = true, Top = 3 }, camp } });
+                }
+                else if (col.DataType == typeof(short))
                 {
                     camp = new CheckBox { Text = col.ColumnName.ToLower(), AutoSize = true, Checked = !(row[col] is DBNull) && Convert.ToInt16(row[col]) == 1 };
                     flowLayoutPanel_Optiuni.Controls.Add(camp);
