@@ -654,6 +654,13 @@ namespace ControlLibrary2015.Datagrids
 
     public class DataGridViewComboBoxExEditingControl : DataGridViewComboBoxEditingControl
     {
+        /// <summary>The item chosen reaches the cell and its row before the form's handlers read the row.</summary>
+        protected override void OnSelectionChangeCommitted(EventArgs e)
+        {
+            EditingControlDataGridView?.NotifyCurrentCellDirty(true);
+            EditingControlDataGridView?.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            base.OnSelectionChangeCommitted(e);
+        }
     }
 
     /// <summary>Combo box column with a grid that describes its drop-down (columns, look).</summary>

@@ -58,7 +58,7 @@ namespace ControlLibrary2015.UserControlsOld
     /// <summary>
     /// Add / edit / delete / save / cancel tool bar bound to a grid (DATAGRID) and its BindingSource.
     /// <list type="bullet">
-    /// <item>Add: a row is added to the binding source, GridButtonClick(Add, Adding, row) lets the caller fill defaults
+    /// <item>Add: a row is added to the binding source and made current, GridButtonClick(Add, Adding, row) lets the caller fill defaults
     /// (Cancel drops the row), then the bar is in edit mode.</item>
     /// <item>Edit: GridButtonClick(Edit, Edit, current row); unless cancelled the row is edited.</item>
     /// <item>Delete: GridButtonClick(Delete); then the question (CustomDeleteMessage replaces it; Cancel means no);
@@ -177,13 +177,22 @@ namespace ControlLibrary2015.UserControlsOld
             var row = Source.AddNew() as DataRowView;
             if (row == null)
                 return;
+            // The caller fills the new row as the current one, where AddNew leaves it on Windows (Mono's
+            // stays on the row before); the bar is adding meanwhile, and the controls bound to the
+            // source show the row once it is filled.
+            CurrentState = AMSGridViewState.Adding;
+            Source.SuspendBinding();
+            Source.Position = Source.IndexOf(row);
             var e = new ButtonClickEventArgs { Operatie = AMSGridViewOperation.Add, Type = AMSGridViewState.Adding, Data = row };
             GridButtonClick?.Invoke(e);
+            Source.ResumeBinding();
             if (e.Cancel)
             {
                 Source.CancelEdit();
+                CurrentState = AMSGridViewState.View;
                 return;
             }
+            Source.ResetBindings(false);
             SetState(AMSGridViewState.Adding, row);
         }
 

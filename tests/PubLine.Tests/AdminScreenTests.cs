@@ -73,20 +73,29 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J74_TheRoleChosenInTheTipComboIsSaved()
+        public void J74_TheRoleChosenInTheTipComboIsSavedWithItsRights()
         {
             var form = Show(new Form_ConfigurareOspatari());
             var bar = Field<ControlLibrary2015.UserControlsOld.AMSControlEx_Old>(form, "amsControlEx_Operatori");
             var grid = Field<DataGridView>(form, "extendedDataGridView_Ospatari");
             Click(bar, "Adauga");
-            Edit(grid, "Column_TipUtilizator", "Ospatar");
+            // The new row is Custom: its rights are open to change.
+            Assert.True(Field<Control>(form, "tabPagePanel_DrepturiPubLine").Controls.Cast<Control>().All(c => c.Enabled));
+            // Ospatar picked in the cell's drop-down (Mono's combo raises SelectionChangeCommitted on the pick).
+            grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells["Column_TipUtilizator"];
+            grid.BeginEdit(true);
+            var combo = (ComboBox)grid.EditingControl;
+            combo.SelectedValue = "Ospatar";
+            Call(combo, "OnSelectionChangeCommitted", EventArgs.Empty);
             Edit(grid, "usernameColumn", "dan");
             Edit(grid, "nUMEDataGridViewTextBoxColumn", "Dan Ion");
             Field<TextBox>(form, "txt_ParolaNoua").Text = "4321";
             Field<TextBox>(form, "txt_RepetaParola").Text = "4321";
             Click(bar, "Salveaza");
             Assert.Empty(messages);
-            Assert.Equal("Dan Ion|Ospatar", db.Scalar("select nume || '|' || tip from ospatari where username = 'dan'"));
+            // The waiter's defaults and menu: no Configurare > Ospatari.
+            Assert.Equal("Dan Ion|Ospatar|1|0|0", db.Scalar("select o.nume || '|' || o.tip || '|' || o.auto_logoff_on_exit_table || '|' || o.discount_adaos || '|' || " +
+                "(select count(*) from ospatari_drepturi d where d.cod_ospatar = o.cod and d.acces = 1) from ospatari o where o.username = 'dan'"));
         }
 
         [Fact]
