@@ -58,11 +58,11 @@ namespace ControlLibrary2015.UserControlsOld
     /// <summary>
     /// Add / edit / delete / save / cancel tool bar bound to a grid (DATAGRID) and its BindingSource.
     /// <list type="bullet">
-    /// <item>Add: a row is added to the binding source, GridButtonClick(Add, Adding, row) lets the caller fill defaults
+    /// <item>Add: a row is added to the binding source and made current, GridButtonClick(Add, Adding, row) lets the caller fill defaults
     /// (Cancel drops the row), then the bar is in edit mode.</item>
     /// <item>Edit: GridButtonClick(Edit, Edit, current row); unless cancelled the row is edited.</item>
     /// <item>Delete: GridButtonClick(Delete); then the question (CustomDeleteMessage replaces it; Cancel means no);
-    /// then the row is deleted and SaveData(Delete, Delete, row) writes it (read the Original version); Cancel restores it.</item>
+    /// then SaveData(Delete, Delete, row) writes it while the row is unchanged; unless cancelled the row is then deleted.</item>
     /// <item>Save: ValidatingRow(Accept) (Cancel keeps editing), the edit is ended, SaveData(Accept, Adding|Edit, row);
     /// Cancel keeps editing, otherwise the row's changes are accepted and the bar goes back to View.</item>
     /// <item>Cancel: GridButtonClick(Cancel) (Cancel keeps editing), then the changes are rejected.</item>
@@ -177,13 +177,22 @@ namespace ControlLibrary2015.UserControlsOld
             var row = Source.AddNew() as DataRowView;
             if (row == null)
                 return;
+            // The caller fills the new row as the current one, where AddNew leaves it on Windows (Mono's
+            // stays on the row before); the bar is adding meanwhile, and the controls bound to the
+            // source show the row once it is filled.
+            CurrentState = AMSGridViewState.Adding;
+            Source.SuspendBinding();
+            Source.Position = Source.IndexOf(row);
             var e = new ButtonClickEventArgs { Operatie = AMSGridViewOperation.Add, Type = AMSGridViewState.Adding, Data = row };
             GridButtonClick?.Invoke(e);
+            Source.ResumeBinding();
             if (e.Cancel)
             {
                 Source.CancelEdit();
+                CurrentState = AMSGridViewState.View;
                 return;
             }
+            Source.ResetBindings(false);
             SetState(AMSGridViewState.Adding, row);
         }
 
@@ -221,14 +230,14 @@ namespace ControlLibrary2015.UserControlsOld
                 return;
             }
             DataRow dataRow = row.Row;
-            row.Delete();
+            // The row is written while it can still be read (the caller reads it after accepting
+            // its table's changes); it leaves the grid only once the save went through.
             var save = new SaveDataEventArgs { Operatie = AMSGridViewOperation.Delete, Type = AMSGridViewState.Delete, Data = row };
             SaveData?.Invoke(save);
-            if (dataRow.RowState == DataRowState.Detached)
+            if (save.Cancel || dataRow.RowState == DataRowState.Detached)
                 return;
-            if (save.Cancel)
-                dataRow.RejectChanges();
-            else
+            dataRow.Delete();
+            if (dataRow.RowState != DataRowState.Detached)
                 dataRow.AcceptChanges();
         }
 

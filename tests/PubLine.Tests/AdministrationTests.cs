@@ -11,6 +11,7 @@ using ControlLibrary2005.UserControls;
 using MessageBox2015 = ControlLibrary2015.Forms.Form_MessageBox;
 using Xunit;
 using static PubLine.Tests.Reflect;
+using static PubLine.Tests.AdminScreenTests;
 
 namespace PubLine.Tests
 {
@@ -33,7 +34,8 @@ namespace PubLine.Tests
 
         private void Answer(object sender, EventArgs e)
         {
-            foreach (var box in Application.OpenForms.OfType<BaseLine.Forms.Form_MessageBox>().Where(f => f.Visible).ToList())
+            // The project's message box, and Mono's for the tool bar's own question.
+            foreach (var box in Application.OpenForms.OfType<Form>().Where(f => f.Visible && (f is BaseLine.Forms.Form_MessageBox || f.GetType().Name == "MessageBoxForm")).ToList())
             {
                 messages.Add(string.Join(" ", Controls(box).OfType<Label>().Select(l => l.Text)));
                 box.DialogResult = DialogResult.Yes;
@@ -116,6 +118,12 @@ namespace PubLine.Tests
             Assert.Equal("Ana Pop|#" + ControlLibrary2015.EncryptionHelper.EncryptStringAES("1234", secret),
                 db.Scalar("select nume || '|' || parola from ospatari where username = 'ana'"));
             Assert.Equal("toolStripMenuItem_Configurare 1 0,toolStripMenuItem_Ospatari 1 1,toolStripMenuItem_Mese 1 1,toolStripMenuItem_Tichete 1 1,toolStripMenuItem_ConfigurareRapoarte 1 1", db.Scalar("select list(trim(d.meniu) || ' ' || d.acces || ' ' || d.adauga) from ospatari_drepturi d join ospatari o on o.cod = d.cod_ospatar where o.username = 'ana'"));
+            // Deleted from the tool bar (the question answered Da).
+            var users = Field<DataGridView>(form, "extendedDataGridView_Ospatari");
+            users.CurrentCell = users.Rows.Cast<DataGridViewRow>().Single(r => ((DataRowView)r.DataBoundItem)["USERNAME"].Equals("ana")).Cells["usernameColumn"];
+            Click(bar, "Sterge");
+            Assert.Empty(errors);
+            Assert.Equal(0L, db.Scalar("select count(*) from ospatari where username = 'ana'"));
         }
 
         [Fact]
@@ -125,7 +133,8 @@ namespace PubLine.Tests
             var bar = Field<AMSControlEx>(form, "amsControlEx1");
             var grid = Field<DataGridView>(form, "extendedDataGridView1");
             Click(bar, "Adaug");
-            Type(grid, ("DENUMIRE", "Ticket Restaurant"), ("VALOARE", 15.5m));
+            Edit(grid, "dENUMIREDataGridViewTextBoxColumn", "Ticket Restaurant");
+            Edit(grid, "vALOARENOMINALADataGridViewTextBoxColumn", "15.5");
             Click(bar, "Salvez");
             Assert.Equal("Ticket Restaurant|15.50", db.Scalar("select denumire || '|' || valoare from tichete where id = 1"));
         }
@@ -145,9 +154,14 @@ namespace PubLine.Tests
 
             string cod = db.Scalar("select cod from mese where denumire = 'Masa J75'").ToString();
             var waiters = Show(new PubLine.Forms.Form_MeseOspatari(cod));
-            var admin = Field<BindingSource>(waiters, "oSPATARIBindingSource").List.Cast<DataRowView>().Single(r => r["USERNAME"].ToString() == "ADMIN");
-            admin["use"] = 1;
-            admin.EndEdit();
+            // ADMIN's tick clicked in the grid.
+            var grid = Field<DataGridView>(waiters, "extendedDataGridView1");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["uSERNAMEDataGridViewTextBoxColumn"].Value.ToString() == "ADMIN").Cells["Column1"];
+            grid.BeginEdit(true);
+            ((IDataGridViewEditingCell)grid.CurrentCell).EditingCellFormattedValue = true;
+            grid.NotifyCurrentCellDirty(true);
+            // Accept clicked: the grid loses the focus first.
+            waiters.ActiveControl = Field<Control>(waiters, "vistaButton_Accept");
             Call(waiters, "vistaButton_Accept_Click", null, EventArgs.Empty);
             Assert.Equal(cod + "|0", db.Scalar("select list(cod_masa || '|' || cod_ospatar) from mese_ospatari"));
         }
@@ -156,17 +170,18 @@ namespace PubLine.Tests
         public void J76_TableMapAddsATableBelowTheOthersAndSavesMovedTiles()
         {
             db.Execute("insert into locatii(cod, nume, tip) values (21, 'Terasa', 0)");
-            db.Execute("insert into mese(cod, denumire, nr_scaune, cod_locatie, x, y, width, height) values (60, 'Masa 60', 4, 21, 0, 60, 100, 80)");
+            // Saved as the Mese screen saves it, with no size.
+            db.Execute("insert into mese(cod, denumire, nr_scaune, cod_locatie, x, y) values (60, 'Masa 60', 4, 21, 0, 60)");
             var form = Show(new PubLine.Forms.Form_MesePozitii());
             Field<FlowLayoutPanel>(form, "flowLayoutPanel_Locatii").Controls.Cast<RadioButton>().Single(b => b.Tag.Equals(21)).PerformClick();
             Call(form, "vistaButton_AdaugaMasa_Click", null, EventArgs.Empty);
-            // The new table: named after its code, x = code + 10, below the lowest tile (60 + 80).
-            Assert.Equal(1L, db.Scalar("select count(*) from mese where cod_locatie = 21 and cod <> 60 and denumire = 'Masa ' || cod and x = cod + 10 and y = 140"));
+            // The new table: named after its code, x = code + 10, below the lowest tile (60 + 60).
+            Assert.Equal(1L, db.Scalar("select count(*) from mese where cod_locatie = 21 and cod <> 60 and denumire = 'Masa ' || cod and x = cod + 10 and y = 120"));
             var tile = Field<Panel>(form, "panel_Mese").Controls.OfType<PubLine.UserControls.VistaButtonMasa>().Single(b => b.Masa.Cod == 60);
             tile.Location = new System.Drawing.Point(200, 30);
             Call(form, "vistaButton1_Click", null, EventArgs.Empty);
             Assert.Empty(messages);
-            Assert.Equal("200|30|100|80", db.Scalar("select x || '|' || y || '|' || width || '|' || height from mese where cod = 60"));
+            Assert.Equal("200|30|150|60", db.Scalar("select x || '|' || y || '|' || width || '|' || height from mese where cod = 60"));
         }
 
         [Fact]
@@ -184,6 +199,11 @@ namespace PubLine.Tests
             Click(bar, "Salvez");
             Assert.Contains(messages, m => m.Trim() == "Completati numele");
             Assert.Equal(1L, db.Scalar("select count(*) from locatii where nume = 'Terasa J77'"));
+            // The area added in this sitting is deleted (the question answered Da).
+            Click(bar, "Renunt");
+            Click(bar, "Sterg");
+            Assert.Empty(errors);
+            Assert.Equal(0L, db.Scalar("select count(*) from locatii where nume = 'Terasa J77'"));
         }
 
         [Fact]
@@ -250,7 +270,7 @@ namespace PubLine.Tests
             var form = Show(new PubLine.Forms.Form_Meniuri());
             var menus = Field<AMSControlEx>(form, "amsControlEx_Meniuri");
             Click(menus, "Adaug");
-            Type(Field<DataGridView>(form, "extendedDataGridView_Meniuri"), ("denumire", "Meniul zilei"));
+            Edit(Field<DataGridView>(form, "extendedDataGridView_Meniuri"), "denumireDataGridViewTextBoxColumn", "Meniul zilei");
             Click(menus, "Salvez");
             var lines = Field<AMSControlEx>(form, "amsControlEx_MeniuriDetalii");
             Click(lines, "Adaug");
@@ -258,6 +278,9 @@ namespace PubLine.Tests
             Click(lines, "Salvez");
             Assert.Empty(errors);
             Assert.Equal("Meniul zilei|A80|G80|1.000|10.90", db.Scalar("select m.denumire || '|' || d.cod_articol || '|' || d.cod_gestiune || '|' || d.cantitate || '|' || m.pret_tva from meniuri m join meniuri_detalii d on d.id_meniu = m.id"));
+            // Opened again, the screen shows the menu saved and its line.
+            form = Show(new PubLine.Forms.Form_Meniuri());
+            Assert.Single(Field<BindingSource>(form, "meniuridetaliiBindingSource").List);
         }
 
         [Fact]
@@ -266,8 +289,10 @@ namespace PubLine.Tests
             db.Execute("insert into clienti(cod, denumire) values ('C82', 'CLIENT J82')");
             var form = Show(new PubLine.Forms.Form_BlackList());
             var bar = Field<AMSControlEx>(form, "draderexControlEx_BlackList");
+            var grid = Field<DataGridView>(form, "extendedDataGridView_BlackList");
             Click(bar, "Adaug");
-            Type(Field<DataGridView>(form, "extendedDataGridView_BlackList"), ("COD", "C82"), ("INF_SUPL", "neplata"));
+            Edit(grid, "cODDataGridViewTextBoxColumn", "C82");
+            Edit(grid, "iNFSUPLDataGridViewTextBoxColumn", "neplata");
             Click(bar, "Salvez");
             Assert.Empty(errors);
             Assert.Equal("C82|neplata", db.Scalar("select cod || '|' || inf_supl from clienti_black_list"));
@@ -289,6 +314,10 @@ namespace PubLine.Tests
             Click(bar, "Salvez");
             Assert.Empty(errors);
             Assert.Equal("CLIENT NOU", db.Scalar("select denumire from clienti"));
+            // Deleted from the tool bar (the question answered Yes).
+            Click(bar, "Sterg");
+            Assert.Empty(errors);
+            Assert.Equal(0L, db.Scalar("select count(*) from clienti"));
         }
     }
 }

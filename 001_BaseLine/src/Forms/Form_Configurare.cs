@@ -53,6 +53,8 @@ namespace BaseLine.Forms
             cbo_CasaMarcat.DisplayMember = "Nume";
             cbo_CasaMarcat.ValueMember = "ClassName";
             cbo_CasaMarcat.DataSource = _caseMarcat;
+            BaseCashRegister casaAleasa = _caseMarcat.FirstOrDefault(c => c.ClassName == setari.CasaMarcat);
+            if (casaAleasa != null) cbo_CasaMarcat.SelectedItem = casaAleasa;
 
             // Without a database connection only the connection settings can be changed.
             try
@@ -80,7 +82,7 @@ namespace BaseLine.Forms
 
         /// <summary>
         /// One field for every CONFIG column but the id and the version: a check box for the 0/1
-        /// options, a text box for the rest.
+        /// options, a text box for the rest and for the SAGA link mode (IS_FB).
         /// </summary>
         private void IncarcaConfig()
         {
@@ -103,15 +105,15 @@ namespace BaseLine.Forms
                 {
                     continue;
                 }
-                if (nume == "CASA_MARCAT")
-                {
-                    BaseCashRegister casa = _caseMarcat.FirstOrDefault(c => c.ClassName == row[col].ToString().Trim());
-                    if (casa != null) cbo_CasaMarcat.SelectedItem = casa;
-                    continue;
-                }
 
                 Control camp;
-                if (col.DataType == typeof(short))
+                if (nume == "IS_FB")
+                {
+                    // The SAGA link mode (-1 to 3, 3 the WEB link) where its option stood, after its name.
+                    camp = new TextBox { Left = 100, Width = 40, Text = row[col].ToString().Trim() };
+                    flowLayoutPanel_Optiuni.Controls.Add(new Panel { Width = 200, Height = camp.Height, Controls = { new Label { Text = col.ColumnName.ToLower(), AutoSize = true, Top = 3 }, camp } });
+                }
+                else if (col.DataType == typeof(short))
                 {
                     camp = new CheckBox { Text = col.ColumnName.ToLower(), AutoSize = true, Checked = !(row[col] is DBNull) && Convert.ToInt16(row[col]) == 1 };
                     flowLayoutPanel_Optiuni.Controls.Add(camp);
