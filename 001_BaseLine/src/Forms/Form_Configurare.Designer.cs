@@ -186,6 +186,7 @@ namespace BaseLine.Forms
             // cbo_CasaMarcat
             // 
             this.cbo_CasaMarcat.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbo_CasaMarcat.MaxDropDownItems = 20;
             this.cbo_CasaMarcat.SelectedIndexChanged += new System.EventHandler(this.cbo_CasaMarcat_SelectedIndexChanged);
             this.cbo_CasaMarcat.Location = new System.Drawing.Point(150, 10);
             this.cbo_CasaMarcat.Size = new System.Drawing.Size(300, 21);
