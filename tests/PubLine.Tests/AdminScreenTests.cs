@@ -93,8 +93,8 @@ namespace PubLine.Tests
             Field<TextBox>(form, "txt_RepetaParola").Text = "4321";
             Click(bar, "Salveaza");
             Assert.Empty(messages);
-            // The waiter's defaults and menu: no Configurare > Ospatari.
-            Assert.Equal("Dan Ion|Ospatar|1|0|0", db.Scalar("select o.nume || '|' || o.tip || '|' || o.auto_logoff_on_exit_table || '|' || o.discount_adaos || '|' || " +
+            // The waiter's defaults (he starts in restaurant mode) and menu: no Configurare > Ospatari.
+            Assert.Equal("Dan Ion|Ospatar|1|1|0|0", db.Scalar("select o.nume || '|' || o.tip || '|' || o.start_restaurant || '|' || o.auto_logoff_on_exit_table || '|' || o.discount_adaos || '|' || " +
                 "(select count(*) from ospatari_drepturi d where d.cod_ospatar = o.cod and d.acces = 1) from ospatari o where o.username = 'dan'"));
         }
 

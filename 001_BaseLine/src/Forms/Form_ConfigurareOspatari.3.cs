@@ -498,6 +498,10 @@ namespace BaseLine.Forms
                     break;
             }
 
+            // The start mode of the type shows on its options, which Salveaza reads.
+            radioButton_Normal.Checked = true;
+            radioButton_Restaurant.Checked = Functions.ParseBoolObject(drv["start_restaurant"]);
+            radioButton_Livrari.Checked = Functions.ParseBoolObject(drv["start_livrari"]);
             RefreshDrepturi();
         }
 
