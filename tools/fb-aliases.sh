@@ -24,3 +24,5 @@ done
 echo "$OUT/TestBin\\..\\Data\\data.fdb = $OUT/TestData/data.fdb"
 echo "$OUT/TestBin\\..\\FreeTab\\freetab.fdb = $OUT/FreeTab/freetab.fdb"
 saga_alias "$OUT/TestData/Saga/CONT_BAZA.FDB" "$OUT/TestData/Saga/CONT_BAZA.FDB"
+# The SAGA stand-in as setup builds it (its own security database, as its copies).
+saga_alias "$OUT/SagaSeed/CONT_BAZA.FDB" "$OUT/SagaSeed/CONT_BAZA.FDB"

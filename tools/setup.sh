@@ -48,13 +48,17 @@ build_db() { # sql fdb charset
 }
 build_db "$ROOT/001_BaseLine/Database/clona.sql" "$ROOT/out/Clona/clona.fdb" WIN1252
 build_db "$ROOT/001_BaseLine/Database/freetab.sql" "$ROOT/out/FreeTab/freetab.fdb" WIN1252
-# The SAGA stand-in database (its own security database holds the user the code sends).
-SAGA_SQL="$ROOT/stubs/SagaDatabase/saga.sql" SAGA_FDB="$ROOT/out/Saga/CONT_BAZA.FDB"
-if [ ! -f "$SAGA_FDB" ] || [ "$SAGA_SQL" -nt "$SAGA_FDB" ]; then
-  mkdir -p "$(dirname "$SAGA_FDB")"; rm -f "$SAGA_FDB"
-  { echo "CREATE DATABASE '$SAGA_FDB' USER 'SYSDBA' PAGE_SIZE 16384 DEFAULT CHARACTER SET WIN1252;"
+# The SAGA stand-in database (its own security database holds the user the code sends), built as
+# out/SagaSeed; the program works on its copy out/Saga, and the tests copy the seed.
+SAGA_SQL="$ROOT/stubs/SagaDatabase/saga.sql" SAGA_SEED="$ROOT/out/SagaSeed/CONT_BAZA.FDB" SAGA_FDB="$ROOT/out/Saga/CONT_BAZA.FDB"
+if [ ! -f "$SAGA_SEED" ] || [ "$SAGA_SQL" -nt "$SAGA_SEED" ]; then
+  mkdir -p "$(dirname "$SAGA_SEED")"; rm -f "$SAGA_SEED"
+  { echo "CREATE DATABASE '$SAGA_SEED' USER 'SYSDBA' PAGE_SIZE 16384 DEFAULT CHARACTER SET WIN1252;"
     echo "CREATE USER SYSDBA PASSWORD 'mastersaga' USING PLUGIN Srp; COMMIT;"
     cat "$SAGA_SQL"; } | isql-fb -q -b -ch WIN1252 >/dev/null
+fi
+if [ ! -f "$SAGA_FDB" ] || [ "$SAGA_SEED" -nt "$SAGA_FDB" ]; then
+  mkdir -p "$(dirname "$SAGA_FDB")"; cp "$SAGA_SEED" "$SAGA_FDB"
 fi
 mkdir -p "$ROOT/out/Bin" "$ROOT/out/Settings/$(hostname)"
 

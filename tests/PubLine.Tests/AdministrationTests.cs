@@ -304,7 +304,7 @@ namespace PubLine.Tests
             // The SAGA firm the program signs into (a copy of the stand-in's database).
             string saga = System.IO.Path.Combine(TestDatabase.Root, "out", "TestData", "Saga");
             System.IO.Directory.CreateDirectory(saga);
-            System.IO.File.Copy(System.IO.Path.Combine(TestDatabase.Root, "out", "Saga", "CONT_BAZA.FDB"), System.IO.Path.Combine(saga, "CONT_BAZA.FDB"), true);
+            System.IO.File.Copy(System.IO.Path.Combine(TestDatabase.Root, "out", "SagaSeed", "CONT_BAZA.FDB"), System.IO.Path.Combine(saga, "CONT_BAZA.FDB"), true);
             ConfigGlobal.Load();
             globalShare.firmaSaga = new BaseLine.Classes.SAGA.FirmaSAGA("", 1, "127.0.0.1/3060:" + saga);
             var form = Show(new Form_Terti());

@@ -72,7 +72,7 @@ namespace PubLine.Tests
             FbConnection.ClearAllPools();
             string folder = Path.Combine(TestDatabase.Root, "out", "TestData", "Saga");
             Directory.CreateDirectory(folder);
-            File.Copy(Path.Combine(TestDatabase.Root, "out", "Saga", "CONT_BAZA.FDB"), Path.Combine(folder, "CONT_BAZA.FDB"), true);
+            File.Copy(Path.Combine(TestDatabase.Root, "out", "SagaSeed", "CONT_BAZA.FDB"), Path.Combine(folder, "CONT_BAZA.FDB"), true);
             return folder;
         });
 

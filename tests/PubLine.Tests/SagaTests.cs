@@ -17,7 +17,7 @@ namespace PubLine.Tests
 {
     /// <summary>
     /// The fresh PubLine database, and a copy of the SAGA stand-in (stubs/SagaDatabase, built by
-    /// setup as out/Saga/CONT_BAZA.FDB) as the firm the program works with, reached the way the
+    /// setup as out/SagaSeed/CONT_BAZA.FDB) as the firm the program works with, reached the way the
     /// CONFIG row names it (IS_FB 1, "server/port:folder"), under the culture the program sets.
     /// </summary>
     public class SagaDatabase : TestDatabase
@@ -29,7 +29,7 @@ namespace PubLine.Tests
         {
             Directory.CreateDirectory(SagaFolder);
             File.Delete(Path.Combine(SagaFolder, "CONT_BAZA.FDB"));
-            File.Copy(Path.Combine(Root, "out", "Saga", "CONT_BAZA.FDB"), Path.Combine(SagaFolder, "CONT_BAZA.FDB"), true);
+            File.Copy(Path.Combine(Root, "out", "SagaSeed", "CONT_BAZA.FDB"), Path.Combine(SagaFolder, "CONT_BAZA.FDB"), true);
             UseForProgram();
             var ro = new CultureInfo("ro-RO");
             ro.NumberFormat.NumberDecimalSeparator = ".";
@@ -231,7 +231,7 @@ namespace PubLine.Tests
             string web = Path.Combine(TestDatabase.Root, "out", "TestData", "SagaWeb");
             Directory.CreateDirectory(web);
             File.Delete(Path.Combine(web, "CONT_BAZA.FDB"));
-            File.Copy(Path.Combine(TestDatabase.Root, "out", "Saga", "CONT_BAZA.FDB"), Path.Combine(web, "CONT_BAZA.FDB"), true);
+            File.Copy(Path.Combine(TestDatabase.Root, "out", "SagaSeed", "CONT_BAZA.FDB"), Path.Combine(web, "CONT_BAZA.FDB"), true);
             string key = Path.Combine(TestDatabase.Root, "out", "ssh", "publine.key");
             var firma = new FirmaSAGA("", 3, key + ":RO12345678:sysdba:mastersaga");
             try
