@@ -69,6 +69,10 @@ namespace ControlLibrary2005.ComboBoxes
                 // The drop-down is a window of its own: the grid binds its rows in the form's context.
                 DataGridViewCombobox.BindingContext = BindingContext;
             }
+            // Mono counts hidden columns' widths when it works out whether a clicked column shows
+            // whole, and otherwise scrolls the grid under the mouse, so the click misses the button.
+            foreach (DataGridViewColumn column in DataGridViewCombobox.Columns)
+                if (!column.Visible) column.Width = column.MinimumWidth;
             popup.Size = popup.Items[0].Size = new Size(Math.Max(Width, DropDownWidth), DataGridViewCombobox.Height);
             popup.Show(this, new Point(0, Height));
             DataGridViewCombobox.Focus();
