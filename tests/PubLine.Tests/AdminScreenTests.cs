@@ -57,9 +57,6 @@ namespace PubLine.Tests
             return form;
         }
 
-        private static void Click(ToolStrip bar, string text) =>
-            bar.Items.Cast<ToolStripItem>().First(i => i.Text == text).PerformClick();
-
         /// <summary>Puts the value in the cell of the grid's last row through the grid's edit (as typed or chosen).</summary>
         internal static void Edit(DataGridView grid, string column, object value)
         {

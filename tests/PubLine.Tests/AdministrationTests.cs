@@ -88,7 +88,7 @@ namespace PubLine.Tests
         }
 
         /// <summary>Clicks the tool bar button with this caption (Adaug, Modific, Sterg, Salvez).</summary>
-        private static void Click(ToolStrip bar, string text) =>
+        internal static void Click(ToolStrip bar, string text) =>
             bar.Items.Cast<ToolStripItem>().First(i => i.Text == text).PerformClick();
 
         /// <summary>

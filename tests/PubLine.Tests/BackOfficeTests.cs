@@ -98,25 +98,6 @@ namespace PubLine.Tests
         private static void Click(object owner, string handler) =>
             owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, new object[] { owner, EventArgs.Empty });
 
-        /// <summary>
-        /// The update site (the CloudApi stand-in) publishing these versions ("program|version|date|description")
-        /// from the folder, named by IXMEREN_CLOUD_SITE_URL; it listens when this returns.
-        /// </summary>
-        internal static Process UpdateSite(string folder, int port, params string[] versiuni)
-        {
-            File.WriteAllLines(Path.Combine(folder, "versiuni.txt"), versiuni);
-            var site = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(TestDatabase.Root, "out", "Stubs", "CloudApi.exe") + "\" --port " + port + " --data \"" + folder + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
-            Environment.SetEnvironmentVariable("IXMEREN_CLOUD_SITE_URL", "http://127.0.0.1:" + port + "/");
-            for (int i = 0; i < 50 && !Listening(port); i++) Thread.Sleep(100);
-            return site;
-        }
-
-        private static bool Listening(int port)
-        {
-            try { using (new System.Net.Sockets.TcpClient("127.0.0.1", port)) return true; }
-            catch (System.Net.Sockets.SocketException) { return false; }
-        }
-
         /// <summary>Prints the report form the screen opened (its "Tipareste" button) and returns the report text.</summary>
         private string PrintOpenReport()
         {
@@ -367,19 +348,15 @@ namespace PubLine.Tests
         [Fact]
         public void J91_UpdatesListTheNewerVersionsOfTheUpdateSite()
         {
-            var site = UpdateSite(dir, 18391, "P|98.0.0.0|2026-11-02|Rapoarte noi", "P|0.0.0.1|2010-01-01|Prima versiune", "M|99.0.0.0|2026-11-03|Alt program");
-            try
+            // The update site (the CloudApi stand-in, named by IXMEREN_CLOUD_SITE_URL) publishes these versions.
+            using (var site = new CloudApiServer())
             {
+                File.WriteAllLines(Path.Combine(site.DataFolder, "versiuni.txt"), new[] { "P|98.0.0.0|2026-11-02|Rapoarte noi", "P|0.0.0.1|2010-01-01|Prima versiune", "M|99.0.0.0|2026-11-03|Alt program" });
                 globalShare.Product = BaseLine.Classes.PRODUCT.PubLine;
                 globalShare.ShowUpdates(Show(new Form()));
 
                 Assert.Empty(messages);
                 Assert.Equal(new[] { "98.0.0.0 Rapoarte noi" }, updates);
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable("IXMEREN_CLOUD_SITE_URL", null);
-                site.Kill();
             }
         }
 

@@ -197,9 +197,8 @@ namespace PubLine.Tests
         [Fact]
         public void TheFirstSignInOffersTheUpdateSitesNewerVersions()
         {
-            string folder = Path.Combine(Path.GetTempPath(), "publine-updates-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(folder);
-            var site = BackOfficeTests.UpdateSite(folder, 18392, "P|98.0.0.0|2026-11-02|Rapoarte noi");
+            var site = new CloudApiServer();
+            File.WriteAllLines(Path.Combine(site.DataFolder, "versiuni.txt"), new[] { "P|98.0.0.0|2026-11-02|Rapoarte noi" });
             BaseLine.Properties.Settings.Default.CheckForUpdateAtStartup = true;
             var versiuni = new List<string>();
             try
@@ -221,9 +220,7 @@ namespace PubLine.Tests
             finally
             {
                 BaseLine.Properties.Settings.Default.CheckForUpdateAtStartup = false;
-                Environment.SetEnvironmentVariable("IXMEREN_CLOUD_SITE_URL", null);
-                site.Kill();
-                Directory.Delete(folder, true);
+                site.Dispose();
             }
         }
 

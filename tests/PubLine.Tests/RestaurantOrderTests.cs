@@ -167,17 +167,17 @@ namespace PubLine.Tests
                     popup.Show();
                     var grid = Field<DataGridView>(rezervari, "extendedDataGridView_Rezervari");
                     lista.Position = 21;
-                    Click(ams, "Modific");
+                    AdministrationTests.Click(ams, "Modific");
                     grid.CurrentCell = grid.Rows[21].Cells["denumireClientDataGridViewTextBoxColumn"];
                     grid.EditingControl.Text = "IONESCU";
                     grid.CurrentCell = grid.Rows[21].Cells["datasfDataGridViewTextBoxColumn"];
                     grid.EditingControl.Text = "1100";
-                    Click(ams, "Salvez");
+                    AdministrationTests.Click(ams, "Salvez");
 
                     // The hour is not taken and the row stays in edit; the list keeps its rows.
                     Assert.True(grid.IsCurrentCellInEditMode);
                     Assert.Equal(lista.Count, grid.Rows.Count);
-                    Click(ams, "Renunt");
+                    AdministrationTests.Click(ams, "Renunt");
                     grid.CurrentCell = grid.Rows[3].Cells["denumireClientDataGridViewTextBoxColumn"];
                     Assert.Equal(1, Convert.ToInt32(Scalar("select count(*) from mese_rezervari")));
                     popup.Controls.Remove(rezervari);
@@ -202,8 +202,6 @@ namespace PubLine.Tests
         }
 
         private static void Click(object target, string handler) => Call(target, handler, null, EventArgs.Empty);
-
-        private static void Click(ToolStrip bar, string text) => bar.Items.Cast<ToolStripItem>().First(i => i.Text == text).PerformClick();
 
         [Fact]
         public void ARoomServiceListShowsOnlyCheckedInGuestsAndFiltersByRoom()
