@@ -34,6 +34,9 @@ namespace PubLine.Tests
             db.UseForProgram();
             db.Execute("update or insert into locatii (cod, nume, tip) values (1, 'Salon', 0)");
             db.Execute("update or insert into mese (cod, denumire, nr_scaune, cod_locatie) values (1, 'Masa 1', 4, 1)");
+            // The database is at the running program's version (the test runner's): the update that
+            // the main window's Shown makes before it signs in has no migration to make.
+            db.Execute("update config set versiune = @p0", globalShare.VersiuneProgram.ToString());
             Application.ThreadException += OnThreadException;
             answer.Tick += (s, e) =>
             {
@@ -92,9 +95,7 @@ namespace PubLine.Tests
         {
             Create();
             main.Show();
-            // What Form_MAIN's Shown does after the database update (that update writes its marker
-            // files beside the test runner's exe, which is not the program's folder).
-            globalShare.LogOff();
+            // Form_MAIN's Shown updates the database and signs in.
             Wait(() => UserAuthentication.AuthenticationStatus == AuthenticationStatus.LoggedIn);
         }
 
@@ -212,7 +213,6 @@ namespace PubLine.Tests
                         f.Close();
                     });
                     main.Show();
-                    globalShare.LogOff();
                     Wait(() => UserAuthentication.AuthenticationStatus == AuthenticationStatus.LoggedIn);
                 }
                 Assert.Equal(new[] { "98.0.0.0 Rapoarte noi" }, versiuni);
