@@ -103,9 +103,9 @@ namespace BaseLine.Classes.Cantare
 
                 weight = GetWeightFromString(data, defaultWeight);
 
-                // Parsed with the current culture, while GetWeightFromString always returns "." as
+                // Parsed with the invariant culture, since GetWeightFromString always returns "." as
                 // the decimal separator.
-                return decimal.Parse(weight);
+                return decimal.Parse(weight, NumberStyles.Number, CultureInfo.InvariantCulture);
             }
             catch (Exception ex)
             {
@@ -246,7 +246,7 @@ namespace BaseLine.Classes.Cantare
                 }
             }
 
-            return defaultWeight.ToString("N3");
+            return defaultWeight.ToString("N3", CultureInfo.InvariantCulture);
         }
 
         public override string ToString()
