@@ -3,6 +3,7 @@ using ControlLibrary2015.Forms;
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.IO.Ports;
 using System.Linq;
 using System.Text;
@@ -125,9 +126,9 @@ namespace BaseLine.Classes.Cantare
                 if (this.SP.IsOpen)
                     this.SP.Close();
 
-                // Parsed with the current culture; the "." set above needs a culture that uses "."
-                // as the decimal separator.
-                greutate = decimal.Parse(aux.Replace("?", ""));
+                // Parsed with the invariant culture, which uses "." as the decimal separator, as
+                // set above.
+                greutate = decimal.Parse(aux.Replace("?", ""), CultureInfo.InvariantCulture);
             }
             catch (Exception ex)
             {
