@@ -35,7 +35,7 @@ namespace BaseLine.Classes.Cantare
             }
 
             string data = string.Empty;
-            string tempData = defaultWeight.ToString("N3");
+            string tempData = defaultWeight.ToString("N3", MyCultureInfo);
             string tempdatb = string.Empty;
             try
             {
@@ -55,6 +55,7 @@ namespace BaseLine.Classes.Cantare
                     byte readByte;
                     DateTime dtInceput = DateTime.Now;
                     bool cantareste = false;
+                    tempData = string.Empty;
                     // Ends on byte 3 or after 5 seconds, checked between bytes. A silent scale
                     // makes ReadByte throw after TimeOut ms.
                     while ((readByte = (byte)SP.ReadByte()) != (byte)3 && (DateTime.Now - dtInceput).TotalSeconds < 5)
@@ -66,7 +67,7 @@ namespace BaseLine.Classes.Cantare
                             decimal brutWeight = 1;
                             // TryParse sets brutWeight to 0 on failure, so an unreadable value
                             // returns 0 after the message.
-                            if (!decimal.TryParse(tempData, out brutWeight))
+                            if (!decimal.TryParse(tempData, System.Globalization.NumberStyles.Any, MyCultureInfo, out brutWeight))
                             {
                                 Forms.Form_MessageBox.Show("Cantitatea nu a putut fi citita.");
                             }
@@ -106,9 +107,9 @@ namespace BaseLine.Classes.Cantare
                         }
                     }
                 }
-                // If no record starts with "0", the formatted default is parsed. Parsing uses the
-                // current culture.
-                return decimal.Parse(tempData);
+                // If no record starts with "0", the formatted default is parsed. Parsing uses
+                // MyCultureInfo.
+                return decimal.Parse(tempData, System.Globalization.NumberStyles.Any, MyCultureInfo);
             }
             catch (Exception ex)
             {
