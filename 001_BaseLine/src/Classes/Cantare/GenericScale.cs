@@ -58,13 +58,14 @@ namespace BaseLine.Classes.Cantare
                     byte readByte;
                     DateTime dtInceput = DateTime.Now;
                     bool cantareste = false;
+                    tempData = "";
                     // Stops on byte 3 or after 5 seconds. The time is only checked between bytes;
                     // a silent scale makes ReadByte throw TimeoutException after TimeOut ms, which
                     // the catch handles.
                     while ((readByte = (byte)SP.ReadByte()) != (byte)3 && (DateTime.Now - dtInceput).TotalSeconds < 5)
                     {
-                        // The default text is cleared so it does not prefix the digits. Any other
-                        // default text stays in front of them.
+                        // The default text is cleared before the loop so it does not prefix the
+                        // digits.
                         if (tempData == "0.000") tempData = "";
                         tempdatb = Encoding.ASCII.GetString(new byte[] { readByte }).ToLower();
                         // Bytes are lower-cased first, so '@', 't'/'T' and 'u'/'U' all end the
