@@ -54,6 +54,7 @@ namespace BaseLine.Classes.Cantare
                 {
                     case Protocol_NCI:
                         {
+                            tempData = string.Empty;
                             // The count of 3 must match the three bytes of "W\r\n".
                             SP.Write(Encoding.ASCII.GetBytes("W\r\n"), 0, 3);
 
