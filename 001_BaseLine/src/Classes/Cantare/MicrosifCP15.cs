@@ -54,8 +54,8 @@ namespace BaseLine.Classes.Cantare
                 return decimal.Zero;
             }
 
-            // A line starting with neither sign returns one, not zero.
-            return decimal.One;
+            // A line starting with neither sign returns zero.
+            return decimal.Zero;
         }
         public override string ReadBruteData()
         {
