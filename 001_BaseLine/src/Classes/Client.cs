@@ -400,7 +400,7 @@ namespace BaseLine.Classes
                     drvClient["tara"].ToString().Trim();
                 DbTypesCustom
                     .AddParameter(cli, "@cb_card", EDbCustomTypes.Numeric).Value =
-                    drvClient["cb_card"].ToString().Trim();
+                    (string.IsNullOrEmpty(drvClient["cb_card"].ToString().Trim()) ? 0 : drvClient["cb_card"]);
                 DbTypesCustom
                     .AddParameter(cli, "@grupa", EDbCustomTypes.VarChar).Value =
                     drvClient["grupa"].ToString().Trim();
@@ -492,11 +492,23 @@ namespace BaseLine.Classes
                 //Eroarea IsUniqueness se refera la existenta contului deja in conturi
                 if (!exception.Message.ToLower().Contains(@"uniqueness"))
                 {
-                    // Any other error rolls the code back to "-1" and aborts. At that point the
-                    // customer row has already been written to the accounting database.
+                    // Any other error aborts. The customer row already written to the accounting
+                    // database is removed, and only then is the code rolled back to "-1".
                     if (newClient)
                     {
-                        drvClient["cod"] = "-1";
+                        try
+                        {
+                            cli.Parameters.Clear();
+                            cli.CommandText = globalShare.firmaSaga.IsFb >= 1
+                                ? "DELETE FROM clienti WHERE cod=@cod"
+                                : "DELETE FROM clienti WHERE cod=?";
+                            DbTypesCustom.AddParameter(cli, "@cod", EDbCustomTypes.VarChar).Value = drvClient["cod"];
+                            cli.ExecuteNonQuery();
+                            drvClient["cod"] = "-1";
+                        }
+                        catch (Exception)
+                        {
+                        }
                     }
                     Form_MessageBox.Show(exception.Message, "Creare client", ESVGImage.ERROR);
                     return false;
@@ -528,11 +540,11 @@ namespace BaseLine.Classes
             fbCommand.Parameters.Add("@banca", FbDbType.VarChar).Value = drvClient["banca"];
             fbCommand.Parameters.Add("@cont_banca", FbDbType.VarChar).Value = drvClient["cont_banca"];
             fbCommand.Parameters.Add("@filiala", FbDbType.VarChar).Value = drvClient["filiala"];
-            fbCommand.Parameters.Add("@delegat", FbDbType.Numeric).Value = drvClient["delegat"];
-            fbCommand.Parameters.Add("@bi_serie", FbDbType.Numeric).Value = drvClient["bi_serie"];
-            fbCommand.Parameters.Add("@bi_numar", FbDbType.Numeric).Value = drvClient["bi_numar"];
-            fbCommand.Parameters.Add("@bi_pol", FbDbType.Numeric).Value = drvClient["bi_pol"];
-            fbCommand.Parameters.Add("@masina", FbDbType.Numeric).Value = drvClient["masina"];
+            fbCommand.Parameters.Add("@delegat", FbDbType.VarChar).Value = drvClient["delegat"];
+            fbCommand.Parameters.Add("@bi_serie", FbDbType.VarChar).Value = drvClient["bi_serie"];
+            fbCommand.Parameters.Add("@bi_numar", FbDbType.VarChar).Value = drvClient["bi_numar"];
+            fbCommand.Parameters.Add("@bi_pol", FbDbType.VarChar).Value = drvClient["bi_pol"];
+            fbCommand.Parameters.Add("@masina", FbDbType.VarChar).Value = drvClient["masina"];
             fbCommand.Parameters.Add("@inf_supl", FbDbType.VarChar).Value = drvClient["inf_supl"];
             fbCommand.Parameters.Add("@cod_agent", FbDbType.VarChar).Value = drvClient["cod_agent"];
             fbCommand.Parameters.Add("@denumire_agent", FbDbType.VarChar).Value = drvClient["denumire_agent"];
