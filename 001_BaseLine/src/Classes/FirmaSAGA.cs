@@ -338,6 +338,10 @@ namespace BaseLine.Classes
             // SetAdded turns the first row into an INSERT. Only that first row is marked, and an
             // empty table throws on Rows[0]; here the caller's catch absorbs that.
             modifiedCConf.Rows[0].SetAdded();
+            firmaCommand.CommandText = "DELETE FROM c_conf";
+            CommonFunctions.OpenConnection(firmaCommand.Connection);
+            firmaCommand.ExecuteNonQuery();
+            CommonFunctions.CloseConnection(firmaCommand.Connection);
             da.Update(modifiedCConf);
         }
 
