@@ -557,12 +557,12 @@ namespace BaseLine.Classes.Rapoarte
                             }
                         }
 
-                        // After a split section finishes, the next section starts at the top of
-                        // the page; otherwise the offset advances by the height of the section
+                        // After a split section finishes, the next section starts below its
+                        // remaining part; otherwise the offset advances by the height of the section
                         // just printed.
                         if (TopOffSet < 0)
                         {
-                            TopOffSet = 0;
+                            TopOffSet = this._lastPrintedSectionHeight;
                         }
                         else
                         {
@@ -674,9 +674,8 @@ namespace BaseLine.Classes.Rapoarte
             rField.Brush = this._sectionSettings[rField.SectionType][rField.SectionName].Brush;
             rField.PrintHeight = rField.Height;
 
-            // _printFieldEventArgs here holds the section-level args, so a section cancel also
-            // skips loading the value.
-            if (!this._printFieldEventArgs.Cancel)
+            // A suppressed (cancelled) section also skips loading the value.
+            if (!this._sectionSettings[rField.SectionType][rField.SectionName].Supress)
             {
                 switch (rField.ReportFieldKind)
                 {
@@ -811,13 +810,6 @@ namespace BaseLine.Classes.Rapoarte
                         if (!Functions.IsNullOrEmpty(rField.Text))
                         {
                             _printEventArgs.Graphics.DrawString(rField.Text, rField.Font, rField.Brush, rect, rField.StringFormat);
-                        }
-                        else
-                        {
-                            // An empty text field resets the recorded section height to 0; if it
-                            // is the last field in a section, TopOffSet does not advance for that
-                            // section.
-                            _lastPrintedSectionHeight = 0;
                         }
 
                         break;
