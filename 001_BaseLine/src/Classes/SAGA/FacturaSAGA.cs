@@ -2237,6 +2237,7 @@ namespace BaseLine.Classes.SAGA
             catch
             {
                 commandUpdateComenzi.Transaction?.Rollback();
+                return false;
             }
             finally
             {
@@ -2415,8 +2416,7 @@ namespace BaseLine.Classes.SAGA
                 }
 
                 // Unstocked items are written off through their recipe, whatever it contains; with
-                // an empty recipe nothing is written and the source rows are not stamped, because
-                // of the continue below.
+                // an empty recipe nothing is written, but the source rows are still stamped.
                 if (articol.Nestocat)
                 {
                     cantitateObiect = GetBrut(articol);
@@ -2452,10 +2452,6 @@ namespace BaseLine.Classes.SAGA
                             return false;
                         }
                     }
-
-                    // This continue skips the stamping loop, so the source rows of recipe items
-                    // keep their old tip_descarcare and nr_descarcare.
-                    continue;
                 }
                 else
                 {
@@ -2557,6 +2553,7 @@ namespace BaseLine.Classes.SAGA
             catch
             {
                 commandUpdateComenzi.Transaction?.Rollback();
+                return false;
             }
             finally
             {
