@@ -376,14 +376,14 @@ namespace BaseLine.Classes.SAGA
                     }
                     else
                     {
-                        // This reassigns command, so the c_conf query below runs against the VFP
-                        // shared folder connection rather than the firm database.
-                        command = new OleDbCommand("", vfp_saga_data_conn);
-                        command.CommandText = "SELECT cod,nume,cod_fiscal,reg_com FROM firme WHERE cod='" + EscapeSqlText(codDefirma) + "'";
+                        // A separate command is used here, so the c_conf query below runs against
+                        // the firm database rather than the VFP shared folder connection.
+                        DbCommand firmeCommand = new OleDbCommand("", vfp_saga_data_conn);
+                        firmeCommand.CommandText = "SELECT cod,nume,cod_fiscal,reg_com FROM firme WHERE cod='" + EscapeSqlText(codDefirma) + "'";
 
-                        ControlLibrary2015.Functions.OpenConnection(command.Connection);
-                        dtDateFirma.Load(command.ExecuteReader());
-                        ControlLibrary2015.Functions.CloseConnection(command.Connection);
+                        ControlLibrary2015.Functions.OpenConnection(firmeCommand.Connection);
+                        dtDateFirma.Load(firmeCommand.ExecuteReader());
+                        ControlLibrary2015.Functions.CloseConnection(firmeCommand.Connection);
                         UpdateConfigLocal(dtDateFirma);
                     }
                 }
@@ -961,9 +961,9 @@ namespace BaseLine.Classes.SAGA
             int length_nr_iesire = 0;
             if (serieFactura != string.Empty)
             {
-                // Every occurrence of the series text is removed, not just the leading one, so a
-                // series that also appears inside the number changes the parsed tail.
-                id_iesire = id_iesire.ToString().Replace(serieFactura, "").Trim();
+                // Only the leading series text is removed, so a series that also appears inside
+                // the number leaves the parsed tail intact.
+                if (id_iesire.ToString().StartsWith(serieFactura, StringComparison.Ordinal)) { id_iesire = id_iesire.ToString().Substring(serieFactura.Length).Trim(); }
             }
 
             // The stored number is split into a leading non-digit prefix and the numeric tail from
