@@ -1417,7 +1417,7 @@ namespace BaseLine.Classes.SAGA
             {
                 // PROTOCOL and SERVICII_INCLUSE payments produce no accounting note. Any payment
                 // with no mapped transfer account is also skipped silently.
-                switch (incasare.ModalitatePlata)
+                switch (incasare.ModalitatePlata.Trim().ToUpperInvariant())
                 {
                     case "PROTOCOL":
 

@@ -22,7 +22,7 @@ namespace BaseLine.Classes.SAGA
             {
                 string textToReturn = string.Empty;
                 var modalitatiSpeciale = new List<string>() { "SERVICII_INCLUSE", "PROTOCOL" };
-                var modalitate = ModalitatePlata;
+                var modalitate = ModalitatePlata.Trim().ToUpperInvariant();
                 // These methods never carry an account, even when a matching method is configured.
                 if (modalitatiSpeciale.Contains(modalitate))
                 {
