@@ -85,7 +85,7 @@ namespace BaseLine.Classes
                 {
                     // Fractional quantities get three decimals, e.g. 1.5 shows "1.500"; whole ones
                     // none.
-                    if (decimal.Remainder(Articol.Cantitate, 1) > 0)
+                    if (decimal.Remainder(Articol.Cantitate, 1) != 0)
                         e.Graphics.DrawString(Articol.Cantitate.ToString("N3"), Font, brush, rectBold, sf);
                     else
                         e.Graphics.DrawString(Articol.Cantitate.ToString("N0"), Font, brush, rectBold, sf);

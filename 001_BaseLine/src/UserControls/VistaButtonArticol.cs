@@ -55,7 +55,7 @@ namespace BaseLine.UserControls
 			// is drawn in red. A fractional part picks N3, so 2.5 shows as "2.500" and 3 as "3".
 			if ( Articol.Cantitate != 0)
 				using ( Brush brush = new SolidBrush( Articol.Cantitate <= 0 ? Color.Red : this.ForeColor ) )
-					if( decimal.Remainder(Articol.Cantitate, 1)>0)
+					if( decimal.Remainder(Articol.Cantitate, 1)!=0)
 						e.Graphics.DrawString( Articol.Cantitate.ToString( "N3" ), this.Font, brush, r, sf );
 					else
 						e.Graphics.DrawString(Articol.Cantitate.ToString("N0"), this.Font, brush, r, sf);
