@@ -95,7 +95,7 @@ namespace BaseLine.Classes
                 {
                     // Fractional quantities use three decimals, e.g. 1.5 shows as 1.500; whole
                     // ones show as 2.
-                    if (decimal.Remainder(this.Articol.Cantitate, decimal.One) > 0)
+                    if (decimal.Remainder(this.Articol.Cantitate, decimal.One) != 0)
                     {
                         e.Graphics.DrawString
                             (this.Articol.Cantitate.ToString("N3"),
