@@ -1430,6 +1430,7 @@ WHERE
                     updateVanzatori |= forceSync;
                     updateConturi |= forceSync;
                     updateCategorii |= forceSync;
+                    updateGestiuni |= forceSync;
 
                     if (updateArticole || updateArticoleGrupe || updatePredari || updateClienti || updateGestiuni || updateVanzatori || updateConturi || updateCategorii || forceSync || deleteAllBeforeSync)
                     {
