@@ -39,14 +39,15 @@ namespace BaseLine.DATABASES
             // index 0 as long as no group has an empty code, which the query filters out.
             Functions.LoadUsingDataAdapter(dtGrupeToate, cmdArticole, LoadOption.Upsert);
 
+            var nrDirecte = dtGrupeToate.ToDictionary(ag => ag, ag => ag.nr_articole);
             foreach (DataRow drArticolGrupa in dtGrupeToate.Rows)
             {
                 // Adds the direct counts of every descendant group, e.g. "1" with 2 items and
                 // "1.1" with 3 and "1.1.2" with 4 gives "1" a total of 9, since counts are summed
                 // from the database values before parents are updated in row order.
-                int? nrUnitati = dtGrupeToate.Where(artGr => artGr["cod"].ToString().Trim().StartsWith(drArticolGrupa["cod"].ToString().Trim() + ".")).DefaultIfEmpty().Sum(a => a?.nr_articole);
-                // Each parent therefore also counts items of subgroups; a subgroup visited earlier
-                // already holds its own subtotal, so row order affects the totals.
+                int? nrUnitati = dtGrupeToate.Where(artGr => artGr["cod"].ToString().Trim().StartsWith(drArticolGrupa["cod"].ToString().Trim() + ".")).DefaultIfEmpty().Sum(a => a == null ? (int?)null : nrDirecte[a]);
+                // Each parent therefore also counts items of subgroups; the direct counts are kept
+                // aside, so row order does not affect the totals.
                 drArticolGrupa["nr_articole"] = decimal.Parse(drArticolGrupa["nr_articole"].ToString()) + nrUnitati;
             }
 
@@ -63,9 +64,9 @@ namespace BaseLine.DATABASES
             // remaining groups.
             dtGrupeToate.AcceptChanges();
 
-            // The "all" row gets the sum over every remaining row, including rolled-up parents, so
-            // nested items can be counted more than once.
-            dtGrupeToate.Rows[0]["nr_articole"] = dtGrupeToate.Sum(ag => ag.nr_articole);
+            // The "all" row gets the sum of the direct counts of every remaining row, so nested
+            // items are counted once.
+            dtGrupeToate.Rows[0]["nr_articole"] = dtGrupeToate.Sum(ag => nrDirecte[ag]);
             return dtGrupeToate;
         }
 
