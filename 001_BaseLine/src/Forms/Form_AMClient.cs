@@ -266,6 +266,11 @@ namespace BaseLine.Forms
                     RefreshLocalitati();
                     bs_Clienti.ResetBindings(true);
                 }
+                else
+                {
+                    drvClient["cod_fiscal"] = txt_CodFiscal.Text;
+                    drvClient.EndEdit();
+                }
             }
             else
             {
