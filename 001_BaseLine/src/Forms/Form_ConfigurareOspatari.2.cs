@@ -31,7 +31,7 @@ namespace BaseLine.Forms
           e.Data["cod_bare"] = c.ToString();
         }
       }
-      if (e.Type == AMSGridViewState.Edit || e.Type == AMSGridViewState.New)
+      if (e.Type == AMSGridViewState.Edit || (e.Type == AMSGridViewState.New && txt_CardAcces.Text != string.Empty))
       {
         e.Data["cod_bare"] = txt_CardAcces.Text;
       }
@@ -164,6 +164,8 @@ namespace BaseLine.Forms
       }
 
       
+      if (e.Operatie != AMSGridViewOperation.Delete)
+      {
       /*
        * SALVARE ACCES GESTIUNI
        */
@@ -253,6 +255,7 @@ namespace BaseLine.Forms
       /*
        * END SALVARE ACCES MESA
        */
+      }
       if ((int)globalShare.currentUser.Tip != 0)
       {
         txt_ParolaVeche.Visible = true;
