@@ -36,7 +36,7 @@ namespace BaseLine.Forms
 
                 var dtSubGrupe1 = ds_Data.ARTICOLE_GRUPE.Where(delegate (DS_Data.ARTICOLE_GRUPERow grupa)
                 {
-                    return grupa.COD.StartsWith(drGrupa["cod"].ToString().Trim() + ".") & !grupa.COD.Replace(drGrupa["cod"].ToString().Trim() + ".", "").Contains(".");
+                    return grupa.COD.StartsWith(drGrupa["cod"].ToString().Trim() + ".") && !grupa.COD.Substring((drGrupa["cod"].ToString().Trim() + ".").Length).Contains(".");
                 }).ToArray();
 
                 AddNodesGrupe(tnSubGrupa, dtSubGrupe1);

@@ -1522,7 +1522,7 @@ namespace BaseLine.Forms
             // Direct children only. With codParent "01", code "01.02" qualifies, but "01.02.03"
             // does not (its remainder "02.03" still has a dot) and neither does "010". At the top
             // level only codes without a dot qualify.
-            foreach (var drSubGrupa in dtGrupe.AsEnumerable().Where(drGrupa => (codParent.IsNullOrEmpty() ? true : drGrupa["cod"].ToString().StartsWith(codParent + ".")) && !(!codParent.IsNullOrEmpty() ? drGrupa["cod"].ToString().Trim().Replace(codParent + ".", "") : drGrupa["cod"].ToString()).Contains(".")).OrderBy(a => a["denumire"].ToString()))
+            foreach (var drSubGrupa in dtGrupe.AsEnumerable().Where(drGrupa => (codParent.IsNullOrEmpty() ? true : drGrupa["cod"].ToString().StartsWith(codParent + ".")) && !(!codParent.IsNullOrEmpty() ? drGrupa["cod"].ToString().Trim().Substring(codParent.Length + 1) : drGrupa["cod"].ToString()).Contains(".")).OrderBy(a => a["denumire"].ToString()))
             {
                 if (drSubGrupa["prioritate"].ToString().Replace(".", "").IsNumeric())
                 {
