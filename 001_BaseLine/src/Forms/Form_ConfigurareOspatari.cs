@@ -195,14 +195,18 @@ namespace BaseLine.Forms
                     else
                     {
                         System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(16, 16);
-                        Graphics g = Graphics.FromImage(bmp);
-                        g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
-                        Image image = Functions.ImageFromByte(val);
-                        if (image != null)
+                        using (Graphics g = Graphics.FromImage(bmp))
+                        using (Image image = Functions.ImageFromByte(val))
                         {
-                            g.DrawImage(image, 0, 0, 16, 16);
-                            e.Value = bmp;
+                            g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+                            if (image != null)
+                            {
+                                g.DrawImage(image, 0, 0, 16, 16);
+                                e.Value = bmp;
+                            }
                         }
+                        if (!ReferenceEquals(e.Value, bmp))
+                            bmp.Dispose();
                     }
                 }
             }
@@ -359,6 +363,13 @@ namespace BaseLine.Forms
                 {
                     e.Cancel = true;
                     Form_MessageBox.Show( "Completati numele utilizatorului.", globalShare.messageBoxTitle, Form_MessageBox.MessageBoxButtons.OK, ESVGImage.Warning);
+                    return;
+                }
+
+                if (txt_ParolaNoua.Text != txt_RepetaParola.Text)
+                {
+                    e.Cancel = true;
+                    Form_MessageBox.Show( "Parola noua si parola repetata nu coincid.", globalShare.messageBoxTitle, Form_MessageBox.MessageBoxButtons.OK, ESVGImage.Warning);
                     return;
                 }
 
