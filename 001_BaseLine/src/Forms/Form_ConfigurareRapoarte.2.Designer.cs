@@ -701,7 +701,7 @@ namespace BaseLine.Forms
             this.reper7.Location = new System.Drawing.Point(96, 212);
             this.reper7.Margin = new System.Windows.Forms.Padding(1);
             this.reper7.Name = "reper7";
-            this.reper7.ReportFieldKind = ControlLibrary2015.CrystalReports.ReportFieldKind.DataHeader;
+            this.reper7.ReportFieldKind = ControlLibrary2015.CrystalReports.ReportFieldKind.TextHeader;
             this.reper7.Size = new System.Drawing.Size(75, 18);
             this.reper7.TabIndex = 11;
             this.reper7.Text = "Cantitate";
