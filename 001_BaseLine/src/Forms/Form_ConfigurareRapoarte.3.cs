@@ -17,6 +17,7 @@ namespace BaseLine.Forms
 {
     public partial class Form_ConfigurareRapoarte : ControlLibrary2015.Forms.Form_BaseEx
     {
+        private bool _setariSalvate;
 
         void ConfigureFormControls(ReportType raport, Control.ControlCollection controls)
         {
@@ -295,6 +296,10 @@ namespace BaseLine.Forms
         {
             // ReportType.None saves every report in rapoarte.
             SalveazaSetari(ReportType.None);
+            if (!_setariSalvate)
+            {
+                return;
+            }
             // The shared cached settings are emptied so their next use reloads them from the
             // database; the reports stay the ones their callers hold.
             foreach (var raport in globalShare.RapoarteSetari.Values) raport.DtSetari.Clear();
@@ -303,6 +308,7 @@ namespace BaseLine.Forms
 
         void SalveazaSetari(ReportType reportType)
         {
+            _setariSalvate = false;
             // Which of Eticheta or Comanda is synchronised depends on the product; NotaPlata and
             // FacturaCustom are always synchronised.
             switch (globalShare.Product)
@@ -476,6 +482,7 @@ namespace BaseLine.Forms
                 }
 
                 trans.Commit();
+                _setariSalvate = true;
 
 
             }
