@@ -64,6 +64,7 @@ namespace BaseLine.Forms
                         var data = new byte[81920];
                         while ((read = stream.Read(data, 0, data.Length)) > 0)
                         {
+                            if (backgroundWorker_Download.CancellationPending) { e.Cancel = true; break; }
                             fileStream.Write(data, 0, read);
                             totaldownloadedsize = totaldownloadedsize + read;
                             // Math.Min keeps the value at 100 or below if more bytes arrive than
@@ -84,12 +85,14 @@ namespace BaseLine.Forms
         private void backgroundWorker_Download_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
             // BackgroundWorker raises this on the UI thread, so the bar can be set directly.
+            if (IsDisposed) return;
             progressBar_Download.Value = e.ProgressPercentage;
             progressBar_Download.Refresh();
         }
 
         private void backgroundWorker_Download_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (IsDisposed) return;
             Thread.Sleep(1000);
             // An exception thrown in DoWork arrives here in e.Error. The message includes the URL
             // so the user can fetch the file by hand.
@@ -112,6 +115,7 @@ namespace BaseLine.Forms
         private void vistaButton_Renunt_Click(object sender, EventArgs e)
         {
             // Setting DialogResult closes the dialog when it is shown modally.
+            if (backgroundWorker_Download.IsBusy) backgroundWorker_Download.CancelAsync();
             DialogResult = DialogResult.Cancel;
         }
 
