@@ -650,7 +650,7 @@ namespace BaseLine.Forms
             this.Column_UP.HeaderText = "";
             this.Column_UP.Name = "Column_UP";
             this.Column_UP.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.Column_UP.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            this.Column_UP.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.Column_UP.Text = "sus";
             this.Column_UP.UseColumnTextForButtonValue = true;
             this.Column_UP.Width = 40;
