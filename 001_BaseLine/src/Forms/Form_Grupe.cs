@@ -261,8 +261,8 @@ namespace BaseLine.Forms
                             drvGrupa["prioritate"] = prioritateGrupaNoua + drvGrupa["prioritate"].ToString().Substring(prioritateGrupaSelectata.Length).Trim();
                             drvGrupa.EndEdit();
                             // Each row is written at once, with no transaction. A failure partway
-                            // leaves the database partly reordered, because UpdatePrioritate
-                            // ignores errors.
+                            // leaves the database partly reordered; the move then stops and the
+                            // list is reloaded from the database.
                             UpdatePrioritate(drvGrupa);
                             continue;
                         }
@@ -293,6 +293,12 @@ namespace BaseLine.Forms
                     Rectangle screenRectangle = extendedDataGridView_Grupe.GetCellDisplayRectangle(extendedDataGridView_Grupe.CurrentCell.ColumnIndex, extendedDataGridView_Grupe.CurrentCell.RowIndex, true);
                     screenRectangle = extendedDataGridView_Grupe.RectangleToScreen(screenRectangle);
                     Cursor.Position = new System.Drawing.Point(screenRectangle.X + (screenRectangle.Width / 2), screenRectangle.Y + (screenRectangle.Height / 2));
+                }
+                catch (FbException ex)
+                {
+                    Form_MessageBox.Show(ex.Message, ESVGImage.Error);
+                    CitesteNomenclatoare();
+                    return;
                 }
                 catch (Exception)
                 {
@@ -366,7 +372,7 @@ namespace BaseLine.Forms
             }
             catch (Exception)
             {
-                return;
+                throw;
             }
             finally
             {
