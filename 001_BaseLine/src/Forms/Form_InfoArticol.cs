@@ -234,8 +234,9 @@ namespace BaseLine.Forms
 				// Adding stoc_tmp back restores the stock before the temporary quantity. Example:
 				// stock 10 and stoc_tmp 3 give a query stoc of 7, so this label shows 10 and the
 				// program stock shows 7.
-				this.lbl_StocSaga.Text = (decimal.Parse(dataRow["stoc"].ToString()) + decimal.Parse(dataRow["stoc_tmp"].ToString())).ToString("N3");
-				this.lbl_StocTmp.Text = decimal.Parse(dataRow["stoc_tmp"].ToString()).ToString("N3");
+				decimal stocTmp = Functions.IsNullOrDBNull(dataRow["stoc_tmp"]) ? 0m : decimal.Parse(dataRow["stoc_tmp"].ToString());
+				this.lbl_StocSaga.Text = (decimal.Parse(dataRow["stoc"].ToString()) + stocTmp).ToString("N3");
+				this.lbl_StocTmp.Text = stocTmp.ToString("N3");
 				this.lbl_StocProgram.Text = decimal.Parse(dataRow["stoc"].ToString()).ToString("N3") + " " + this._articol.Um.ToString();
 				// Zero or negative program stock is shown in red.
 				if (decimal.Parse(dataRow["stoc"].ToString()) <= 0m)
