@@ -102,7 +102,7 @@ namespace BaseLine.Forms
             {
                 // The +1 rounds the fractional measure up. Example: label 109 high with 10/10
                 // padding leaves 89; a text 120.4 high gives 121 + 45 + 20 = 186.
-                this.Height = (int)(textSize.Height + 1) + tableLayoutPanel_Butoane.Height + label_Message.Padding.Top + label_Message.Padding.Bottom;
+                this.ClientSize = new Size(this.ClientSize.Width, (int)(textSize.Height + 1) + tableLayoutPanel_Butoane.Height + label_Message.Padding.Top + label_Message.Padding.Bottom);
             }
             //verificam daca trebuie marit fereastra in latime
             if (textSize.Width > label_Message.Width - label_Message.Padding.Left - label_Message.Padding.Right)
