@@ -27,8 +27,8 @@ namespace BaseLine.Forms
                     e.Data["cod_bare"] = ean13Object.ToString();
                 }
             }
-            if (e.Type == AMSGridViewState.AddLinie ||
-                e.Type == AMSGridViewState.ModifyLinie)
+            if (e.Type == AMSGridViewState.ModifyLinie ||
+                (e.Type == AMSGridViewState.AddLinie && this.txt_CardAcces.Text != string.Empty))
             {
                 e.Data["cod_bare"] = this.txt_CardAcces.Text;
             }
@@ -146,6 +146,9 @@ namespace BaseLine.Forms
 
                 SalveazaDrepturiMeniu(this.treeView1.Nodes, fbCommand, e.Data);
             }
+
+            if (e.Type == AMSGridViewState.DeleteLinie)
+                return;
 
             //Salveaza gestiunile
             fbCommand.Parameters.Clear();
