@@ -42,7 +42,7 @@ namespace BaseLine.Forms
                 var drGrupe = ds_Data.ARTICOLE_GRUPE.Where(delegate (DS_Data.ARTICOLE_GRUPERow grupa)
                     {
                         var cod = drGrupa["cod"].ToString().Trim();
-                        return grupa.COD.StartsWith(cod + ".") && !grupa.COD.Replace((cod + "."), "").Contains(".");
+                        return grupa.COD.StartsWith(cod + ".") && !grupa.COD.Substring(cod.Length + 1).Contains(".");
                     }
                 ).ToArray<DataRow>();
 
@@ -314,6 +314,7 @@ namespace BaseLine.Forms
             drv["VINDE_ARTICOL"] = 1;
             drv["ANULEAZA_ARTICOL"] = 1;
             drv["ANULEAZA_COMANDA"] = 1;
+            drv["ANULEAZA_COMANDA_INCASATA"] = 0;
             drv["DISCOUNT_ADAOS"] = 1;
             drv["BON_FISCAL"] = 1;
             drv["GENEREAZA_FACTURA"] = 1;
@@ -336,6 +337,7 @@ namespace BaseLine.Forms
             drv["VINDE_ARTICOL"] = 1;
             drv["ANULEAZA_ARTICOL"] = 0;
             drv["ANULEAZA_COMANDA"] = 0;
+            drv["ANULEAZA_COMANDA_INCASATA"] = 0;
             drv["DISCOUNT_ADAOS"] = 0;
             drv["BON_FISCAL"] = 1;
             drv["GENEREAZA_FACTURA"] = 0;
