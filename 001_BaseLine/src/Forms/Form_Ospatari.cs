@@ -351,16 +351,21 @@ namespace BaseLine.Forms
                     else
                     {
                         var tmpImage = new Bitmap(16, 16);
-                        var g = Graphics.FromImage(tmpImage);
-                        g.InterpolationMode = InterpolationMode.HighQualityBicubic;
-                        var image = CommonFunctions.ImageFromByte(imageByte);
-                        // If the bytes cannot be turned into an image, e.Value is left as the raw
-                        // value. Any exception thrown while formatting is swallowed so the grid
-                        // keeps drawing.
-                        if (image != null)
+                        using (var g = Graphics.FromImage(tmpImage))
                         {
-                            g.DrawImage(image, 0, 0, 16, 16);
-                            e.Value = tmpImage;
+                            g.InterpolationMode = InterpolationMode.HighQualityBicubic;
+                            var image = CommonFunctions.ImageFromByte(imageByte);
+                            // If the bytes cannot be turned into an image, e.Value is left as the raw
+                            // value. Any exception thrown while formatting is swallowed so the grid
+                            // keeps drawing.
+                            if (image != null)
+                            {
+                                using (image)
+                                    g.DrawImage(image, 0, 0, 16, 16);
+                                e.Value = tmpImage;
+                            }
+                            else
+                                tmpImage.Dispose();
                         }
                     }
                 }
