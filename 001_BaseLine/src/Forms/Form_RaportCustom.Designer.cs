@@ -44,7 +44,8 @@ namespace BaseLine.Forms
         private void cbo_ModeleRaport_SelectionChangeCommitted(object sender, EventArgs e)
         {
             _raport.DtSetari.Clear();
-            _raport.PrinterName = cbo_Imprimanta.SelectedValue.ToString();
+            if (cbo_Imprimanta.SelectedValue != null)
+                _raport.PrinterName = cbo_Imprimanta.SelectedValue.ToString();
 
             _raport.LoadSettings(cbo_ModeleRaport.SelectedValue.ToString());
             printPreviewControlEx1.Raport = _raport;
