@@ -328,9 +328,9 @@ namespace BaseLine.Forms
             cmd.CommandText = @"SELECT crd.* from camere_rezervari_detalii crd 
                                         inner join camere_rezervari cr on crd.id_rezervare=cr.id 
                                         left join 
-                                            (select ri1.id_rezervare,max(ri1.data) as data_incasare 
+                                            (select ri1.id_rezervare,min(ri1.data) as data_incasare 
                                             from rezervari_incasari ri1 group by ri1.id_rezervare
-                                            ) ri on ri.id_rezervare=cr.id
+                                            ) ri on ri.id_rezervare=IIF(coalesce(cr.id_grup,0)=0,cr.id,cr.id_grup)
                                 WHERE " + cond + " AND crd.tip!='P' AND crd.tip!='S' order by crd.id";
 
             ControlLibrary2015.Functions.OpenConnection(cmd.Connection);
