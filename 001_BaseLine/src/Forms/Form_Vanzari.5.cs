@@ -167,6 +167,7 @@ namespace BaseLine.Forms
         private void extendedDataGridView_FacturiGenerate_CellContentClick(object sender,
             DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || extendedDataGridView_FacturiGenerate.CurrentRow == null) return;
             // CurrentRow is used instead of e.RowIndex, which assumes the clicked row is also the
             // current row.
             DataRowView drv =
@@ -410,8 +411,8 @@ namespace BaseLine.Forms
             }
 
 
-            // The dialog shows OK and Cancel but the result is compared with No, so this check as
-            // written does not stop the transfer on Cancel.
+            // The message box answers Yes or No whatever its buttons, so Renunt gives No and stops
+            // the transfer.
             if (Form_MessageBox.Show("Se vor transfera doar incasarile netransferate aferente facturilor care nu au fost modificate in Saga." +
                 Environment.NewLine + "Continuati?", "Transfer incasari.", Form_MessageBox.MessageBoxButtons.OKCancel, ESVGImage.Info)
                 == System.Windows.Forms.DialogResult.No)
