@@ -52,9 +52,9 @@ namespace BaseLine.Settings
                             return FbServerType.Embedded;
                         }
 
-                        // Compares version digits joined into one number, e.g. 2.5.2.26074 becomes
-                        // 25226074, which passes.
-                        if (int.Parse(System.Diagnostics.FileVersionInfo.GetVersionInfo(imagePath).ProductVersion.Replace(".", "")) < 25026074)
+                        // Compares the product version against 2.5.0.26074, e.g. 2.5.2.26074
+                        // passes.
+                        if (new Version(System.Diagnostics.FileVersionInfo.GetVersionInfo(imagePath).ProductVersion) < new Version(2, 5, 0, 26074))
                         {
                             globalShare.forceEmbedded = true;
                             return FbServerType.Embedded;
