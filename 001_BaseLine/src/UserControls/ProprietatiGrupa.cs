@@ -88,6 +88,7 @@ namespace BaseLine.UserControls
             }
             else
             {
+                _setariButon = ConfigGlobal.SetariGeneraleGrupa;
                 colorPickerComboBox_ButtonColor.SelectedColor = _setariButon.ButtonColor;
                 colorPickerComboBox_ForeColor.SelectedColor = _setariButon.ForeColor;
             }
@@ -183,7 +184,7 @@ namespace BaseLine.UserControls
             else
             {
                 sourceString = richTextBoxEx_CautaImagine.Text.Trim();
-                cmd.CommandText = "SELECT nume,imagine FROM IMAGINI WHERE nume like @nume";
+                cmd.CommandText = "SELECT nume,imagine FROM IMAGINI WHERE lower(nume) like @nume";
                 cmd.Parameters.Add("@nume", FbDbType.VarChar).Value = "%" + sourceString.ToLower() + "%";
             }
 
@@ -263,15 +264,21 @@ namespace BaseLine.UserControls
                 }
                 if (panel_Font.Visible)
                 {
-                    // Style text such as "Bold, Italic" parses to the combined flags. The size box
-                    // must hold a number that float.Parse accepts in the current culture.
-                    Font _font = new Font(comboBox_Font.SelectedValue.ToString(), float.Parse(txt_MarimeFont.Text), (FontStyle)Enum.Parse(typeof(FontStyle), cbo_FontStyle.SelectedItem.ToString()), GraphicsUnit.Point);
-                    PreviewButton.Font = _font;
+                    // Style text such as "Bold, Italic" parses to the combined flags. The font is
+                    // applied only when the size box holds a number in the current culture.
+                    float marimeFont;
+                    if (float.TryParse(txt_MarimeFont.Text, out marimeFont))
+                    {
+                        Font _font = new Font(comboBox_Font.SelectedValue.ToString(), marimeFont, (FontStyle)Enum.Parse(typeof(FontStyle), cbo_FontStyle.SelectedItem.ToString()), GraphicsUnit.Point);
+                        PreviewButton.Font = _font;
+                    }
                 }
                 if (panel_Dimensiune.Visible)
                 {
-                    // Both size boxes must hold integers, otherwise int.Parse throws.
-                    PreviewButton.Size = new Size(int.Parse(txt_Latime.Text), int.Parse(txt_Inaltime.Text));
+                    // The size is applied only when both size boxes hold integers.
+                    int latime, inaltime;
+                    if (int.TryParse(txt_Latime.Text, out latime) && int.TryParse(txt_Inaltime.Text, out inaltime))
+                        PreviewButton.Size = new Size(latime, inaltime);
                 }
                 PreviewButton.Invalidate();
             }
