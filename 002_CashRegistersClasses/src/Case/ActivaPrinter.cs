@@ -190,7 +190,7 @@ namespace CashRegisters.Classes.Case
             if (TotalDiscountIncludingStorno != 0)
             {
                 // Discount
-                string discount = VFP.PADL((Math.Abs(TotalDiscountIncludingStorno) * 100).ToString("N0").Replace(" ", ""), 8, '0');
+                string discount = VFP.PADL((Math.Abs(TotalDiscountIncludingStorno) * 100).ToString("N0", nfi).Replace(" ", ""), 8, '0');
                 sb.Append("RM-$s");
                 sb.Append(discount);
                 sb.Append("2");
@@ -224,7 +224,7 @@ namespace CashRegisters.Classes.Case
                 sb.Append("RQ");
                 sb.Append(incasare.MetodaIncasare.Indice);
                 sb.Append(VFP.PADR(incasare.MetodaIncasare.Denumire, 10, ' '));
-                sb.Append(VFP.PADL((incasare.Suma * 100).ToString("N0").Replace(" ", ""), 8, '0'));
+                sb.Append(VFP.PADL((incasare.Suma * 100).ToString("N0", nfi).Replace(" ", ""), 8, '0'));
                 sb.Append("2");
                 sb.AppendLine();
             }
@@ -259,11 +259,11 @@ namespace CashRegisters.Classes.Case
             {
                 string Nume = articol.Denumire.Trim();
                 decimal Pret = articol.PretTVA;
-                string Cantitate = VFP.PADL((articol.Cantitate * 1000).ToString("N0").Replace(" ", ""), 9, '0');
+                string Cantitate = VFP.PADL((articol.Cantitate * 1000).ToString("F0", CultureInfo.InvariantCulture).Replace(" ", ""), 9, '0');
                 string indiceTVA = BindingListCoteTVA.Where(a => a.TVA == articol.TVA).DefaultIfEmpty(new CotaTVA(0, "0")).Single().Indice;
                 if (Nume.StartsWith("DISCOUNT"))
                 {
-                    string discount = VFP.PADL((Math.Abs(articol.Total) * 100).ToString("N0").Replace(" ", ""), 8, '0');
+                    string discount = VFP.PADL((Math.Abs(articol.Total) * 100).ToString("F0", CultureInfo.InvariantCulture).Replace(" ", ""), 8, '0');
                     sb.Append("-");
                     sb.Append(discount);
                     sb.Append("2");
@@ -273,7 +273,7 @@ namespace CashRegisters.Classes.Case
                 else
                     if (Nume == "ADAOS")
                     {
-                        string discount = VFP.PADL((Math.Abs(articol.Total) * 100).ToString("N0").Replace(" ", ""), 8, '0');
+                        string discount = VFP.PADL((Math.Abs(articol.Total) * 100).ToString("F0", CultureInfo.InvariantCulture).Replace(" ", ""), 8, '0');
                         sb.Append("+");
                         sb.Append(discount);
                         sb.Append("2");
@@ -300,7 +300,7 @@ namespace CashRegisters.Classes.Case
                         Nume = VFP.PADR(Nume, 24, ' ');
                         sb.Append("*");
                         sb.Append(Nume);
-                        sb.Append(VFP.PADL((Pret * 100).ToString("N0").Replace(" ", ""), 8, '0'));
+                        sb.Append(VFP.PADL((Pret * 100).ToString("F0", CultureInfo.InvariantCulture).Replace(" ", ""), 8, '0'));
                         sb.Append("2");
                         sb.Append(Cantitate);
                         sb.Append(indiceTVA);
@@ -357,7 +357,7 @@ namespace CashRegisters.Classes.Case
                 sb.Append("RQ");
                 sb.Append(incasare.MetodaIncasare.Indice);
                 sb.Append(VFP.PADR(incasare.MetodaIncasare.Denumire, 10, ' '));
-                sb.Append(VFP.PADL((incasare.Suma * 100).ToString("N0").Replace(" ", ""), 8, '0'));
+                sb.Append(VFP.PADL((incasare.Suma * 100).ToString("F0", CultureInfo.InvariantCulture).Replace(" ", ""), 8, '0'));
                 sb.Append("2");
                 sb.AppendLine();
                 sumaDejaIncasata += incasare.Suma;
@@ -430,7 +430,7 @@ namespace CashRegisters.Classes.Case
                                                        .Single().Indice;
             // The amount is in hundredths, padded to 8 characters; 100.00 becomes "00010000".
             sb.AppendLine("RI+"
-                        + VFP.PADL((suma * 100).ToString("N0").Replace(" ", ""), 8, '0')
+                        + VFP.PADL((suma * 100).ToString("F0", CultureInfo.InvariantCulture).Replace(" ", ""), 8, '0')
                         + "2  Cash"
                         + indInDB);
             sb.AppendLine("T000001000" + indInDB + "   lei");
@@ -449,7 +449,7 @@ namespace CashRegisters.Classes.Case
                                                        .DefaultIfEmpty(new ModalitatePlata("NUMERAR", "0", true, "", ""))
                                                        .Single().Indice;
             sb.AppendLine("RI-"
-                        + VFP.PADL((suma * 100).ToString("N0").Replace(" ", ""), 8, '0')
+                        + VFP.PADL((suma * 100).ToString("F0", CultureInfo.InvariantCulture).Replace(" ", ""), 8, '0')
                         + "2  Cash"
                         + indInDB);
             sb.AppendLine("T000001000" + indInDB + "   lei");
