@@ -468,10 +468,13 @@ namespace CashRegisters.Classes.Case
                 // The destination is the configured folder, resolved to a full path; a missing
                 // folder or a failed write comes back as a failed TaskResult, not an exception.
                 String dstPath = System.IO.Path.GetFullPath(Cale) + "\\";
-                // The name uses a 12-hour "hh" clock and whole seconds, so two sends of the same
-                // kind within one second, or twelve hours apart, get the same name and the copy
-                // overwrites the earlier file.
-                System.IO.File.Copy(tmpFile, dstPath + fileNameMask + "_" + DateTime.Now.ToString("hh_mm_ss") + ".txt", true);
+                // The name uses a 12-hour "hh" clock and whole seconds; when a file with that name
+                // is still pending, a counter is added so the earlier file is kept.
+                String stamp = DateTime.Now.ToString("hh_mm_ss");
+                String dstFile = dstPath + fileNameMask + "_" + stamp + ".txt";
+                for (int n = 1; System.IO.File.Exists(dstFile); n++)
+                    dstFile = dstPath + fileNameMask + "_" + stamp + "_" + n + ".txt";
+                System.IO.File.Copy(tmpFile, dstFile, false);
             }
             catch (Exception e) { return new TaskResult(Functions.GetFullErrorMessage(e, true)); }
             return new TaskResult(true);

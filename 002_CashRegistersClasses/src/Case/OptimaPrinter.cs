@@ -447,8 +447,8 @@ namespace CashRegisters.Classes.Case
 
         /// <summary>
         /// The file is written next to the executable and then copied into the driver folder
-        /// (Cale). The seconds-resolution timestamp means two jobs of the same kind in one second
-        /// overwrite each other.
+        /// (Cale). The name has a seconds-resolution timestamp; when a file with that name is still
+        /// pending, a counter is added so the earlier file is kept.
         /// </summary>
         private TaskResult SendToPrinter(string comenzi, string fileNameMask)
         {
@@ -457,7 +457,11 @@ namespace CashRegisters.Classes.Case
                 var tempPath = Application.StartupPath + "\\optima.txt";
                 File.WriteAllText(tempPath, comenzi);
                 var directoryPath = Path.GetFullPath(Cale) + "\\";
-                File.Copy(tempPath, directoryPath + fileNameMask + "_" + DateTime.Now.ToString("HH_mm_ss") + ".txt", true);
+                var stamp = DateTime.Now.ToString("HH_mm_ss");
+                var dstFile = directoryPath + fileNameMask + "_" + stamp + ".txt";
+                for (int n = 1; File.Exists(dstFile); n++)
+                    dstFile = directoryPath + fileNameMask + "_" + stamp + "_" + n + ".txt";
+                File.Copy(tempPath, dstFile, false);
             }
             catch (Exception ex)
             {

@@ -302,10 +302,13 @@ namespace CashRegisters.Classes.Case
         File.WriteAllText(fileName, comenzi);
 
         var cale = Path.GetFullPath(Cale) + "\\";
-        // The 12-hour "hh" format without seconds fractions means two commands of the same kind in
-        // the same second, or 12 hours apart, share a name; the overwrite flag then replaces the
-        // earlier file.
-        File.Copy(fileName, cale + fileNameMask + "_" + DateTime.Now.ToString("hh_mm_ss") + ".txt", true);
+        // The name uses a 12-hour "hh" clock and whole seconds; when a file with that name is still
+        // pending, a counter is added so the earlier file is kept.
+        var stamp = DateTime.Now.ToString("hh_mm_ss");
+        var dstFile = cale + fileNameMask + "_" + stamp + ".txt";
+        for (int n = 1; File.Exists(dstFile); n++)
+          dstFile = cale + fileNameMask + "_" + stamp + "_" + n + ".txt";
+        File.Copy(fileName, dstFile, false);
       }
       catch (Exception e)
       {
