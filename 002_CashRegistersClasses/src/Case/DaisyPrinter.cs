@@ -83,8 +83,8 @@ namespace CashRegisters.Classes.Case
             string tip_tva;
             // The discount is sent as a whole-number percent of the pre-discount total. For
             // example, a total of 90 with a discount of -10 gives 10*100/100 = "10". If TotalBon
-            // equals the discount, this divides by zero and throws outside the try block.
-            string total_disc = Math.Abs(TotalDiscountIncludingStorno * 100 / (TotalBon - TotalDiscountIncludingStorno)).ToString("N0", f).Replace(" ", "");
+            // equals the discount, no percent can be computed and "0" is used.
+            string total_disc = (TotalBon - TotalDiscountIncludingStorno) == 0 ? "0" : Math.Abs(TotalDiscountIncludingStorno * 100 / (TotalBon - TotalDiscountIncludingStorno)).ToString("N0", f).Replace(" ", "");
 
             var comenzi = new StringBuilder();
 

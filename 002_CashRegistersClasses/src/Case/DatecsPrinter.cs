@@ -228,8 +228,8 @@ namespace CashRegisters.Classes.Case
                 {
                     // Percentage discount is taken from the total before discount. Example:
                     // TotalBon 90 with discount -10 gives 10 * 100 / 100 = 10.00. If TotalBon
-                    // equals the discount, this divides by zero.
-                    string discountStr = (Math.Abs(TotalDiscountIncludingStorno) * 100 / (TotalBon - TotalDiscountIncludingStorno)).ToString("N2").Replace(" ", "");
+                    // equals the discount, no percent can be computed and 0 is used.
+                    string discountStr = ((TotalBon - TotalDiscountIncludingStorno) == 0 ? 0 : Math.Abs(TotalDiscountIncludingStorno) * 100 / (TotalBon - TotalDiscountIncludingStorno)).ToString("N2").Replace(" ", "");
                     sb.AppendLine("C," + NumarCasa + ",______,_,__;1;" + discountStr + ";;;;"); //Discont global procentual
                 }
             }
@@ -491,9 +491,9 @@ namespace CashRegisters.Classes.Case
                 }
                 else
                 {
-                    // Same percentage formula as the FPrint path, with the same divide-by-zero
-                    // case when TotalBon equals the discount.
-                    string discountStr = (Math.Abs(TotalDiscount) * 100 / (TotalBon - TotalDiscount)).ToString("N2", nf);
+                    // Same percentage formula as the FPrint path, with 0 used when TotalBon
+                    // equals the discount.
+                    string discountStr = ((TotalBon - TotalDiscount) == 0 ? 0 : Math.Abs(TotalDiscount) * 100 / (TotalBon - TotalDiscount)).ToString("N2", nf);
                     sb.AppendLine("C," + NumarCasa + ",______,_,__;1;" + discountStr + ";;;;"); //Discont global procentual
                 }
             }

@@ -106,8 +106,8 @@ namespace CashRegisters.Classes.Drivere
                 {
                     // Percentage is taken against the total before discount: with TotalBon 90 and
                     // TotalDiscount -10, the result is 10 * 100 / 100 = 10.00. A TotalBon equal to
-                    // TotalDiscount would divide by zero.
-                    var procentDiscount = (Math.Abs(CasaMarcat.TotalDiscount) * 100/(CasaMarcat.TotalBon-CasaMarcat.TotalDiscount)).ToString("N2", nfi);
+                    // TotalDiscount leaves no percent to compute, and 0 is used.
+                    var procentDiscount = ((CasaMarcat.TotalBon-CasaMarcat.TotalDiscount) == 0 ? 0 : Math.Abs(CasaMarcat.TotalDiscount) * 100/(CasaMarcat.TotalBon-CasaMarcat.TotalDiscount)).ToString("N2", nfi);
                     rezM.AppendLine("C," + CasaMarcat.NumarCasa + ",______,_,__;1;" + procentDiscount + ";;;;");
                 }
             }
