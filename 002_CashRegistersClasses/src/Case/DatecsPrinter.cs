@@ -522,9 +522,10 @@ namespace CashRegisters.Classes.Case
             {
                 sb.Append("T," + NumarCasa + ",______,_,__;");
                 sb.Append(plata.MetodaIncasare.Indice + ";"); //Indicele modalitatii de plata
-                // Payment amounts are scaled the same way as item prices.
+                // Payment amounts are scaled as in the FPrint path and take the invariant format
+                // of the item prices.
                 decimal suma = plata.Suma * (decimal)Math.Pow(10, 2 - NumarZecimale);
-                sb.Append(VFP.LEFT(suma.ToString("N" + NumarZecimale.ToString()), 7 + (int)(Math.Pow(2, NumarZecimale))).Replace(" ", "") + ";");
+                sb.Append(VFP.LEFT(suma.ToString("N" + NumarZecimale.ToString(), nf), 7 + (int)(Math.Pow(2, NumarZecimale))) + ";");
                 sb.AppendLine(";;;");
             }
 
