@@ -88,7 +88,7 @@ namespace PubLine.Tests
         [InlineData("CustomPrinter", "", true, "online_bon_*.txt", "1;Cafea;1;01;2;750;20000;0;1\n1;Pizza;1;01;1;3000;10000;0;1\n2;3;------------------------------------------\n5;2000;3;1;0\n5;0;1;1;0\n")]
         [InlineData("DaisyPrinter", "", true, "bon.txt", "S,1,______,_,__;Cafea;7,50;2,000;1;1;2;0;0;\nS,1,______,_,__;Pizza;30,00;1,000;1;1;1;0;0;\nT,1,______,_,__;3;20,00;;;;\nT,1,______,_,__;0;25,00;;;;\nT,1,______,_,__;;;;;;\n")]
         [InlineData("DatecsPrinter", "", true, "bon_*.txt", "S^Cafea^750^2000^buc^2^1\nS^Pizza^3000^1000^buc^1^1\nP^3^2000\nP^0^2500\n")]
-        [InlineData("ElkaPrinter", "", true, "elka_bon.txt", "0,1,\"Cafea       \",750,2000,2,1,+0000\n0,1,\"Pizza       \",3000,1000,1,1,+0000\n2,20000,2500")]
+        [InlineData("ElkaPrinter", "", true, "elka_bon.txt", "0,1,\"Cafea       \",750,2000,2,1,+0000\n0,1,\"Pizza       \",3000,1000,1,1,+0000\n2,2000\n0,2500\n")]
         [InlineData("EltradePrinter", "", true, "eltrade_*.bon", "0002Cafea       00000750000020002\n0003Pizza       00003000000010001\n#E320.00\n#E0\n")]
         [InlineData("EuroPrinter", "", false, "euro.txt", "1;Cafea;1;1;2;750;2000;0\n1;Pizza;1;1;1;3000;1000;0\n5;2000;3;0;0\n5;2500;0;0;0\n")]
         [InlineData("IncotexPrinter", "", true, "incotex.txt", "R_TRP \"Cafea\"2.000buc*7.50V2\nR_TRP \"Pizza\"1.000buc*30.00V1\nR_STT P\nR_PM3 20.00\nR_PM0\n")]

@@ -159,9 +159,10 @@ namespace CashRegisters.Classes.Case
                 if (sumaIncasari < TotalBon) {
                     if (incasare.Suma > 0) {
                         pret = (incasare.Suma * (decimal)Math.Pow(10, NumarZecimale)).ToString("N0", nrFormat);
-                        // No line break is appended here, so multiple payments end up on one line.
+                        // Each payment is sent on its own line.
                         comenzi.Append(incasare.MetodaIncasare.Indice);
                         comenzi.Append("," + VFP.LEFT(pret, 15));
+                        comenzi.AppendLine();
                         sumaIncasari += incasare.Suma;
                     }
                 } else {
@@ -297,7 +298,7 @@ namespace CashRegisters.Classes.Case
                 File.Copy(tempFile, elkaBon, true);
 
                 if (!RezidentMode) {
-                    ProcessStartInfo StartInfo = new ProcessStartInfo(Path.GetFullPath(Cale), "elka_bon.inp");
+                    ProcessStartInfo StartInfo = new ProcessStartInfo(Path.GetFullPath(Cale), Path.GetFileName(elkaBon));
                     StartInfo.UseShellExecute = false;
                     StartInfo.WorkingDirectory = elkaFolder;
                     // The driver is started without waiting for it, so success only means the file
