@@ -264,7 +264,7 @@ namespace CashRegisters.Classes.Case
                     if (incasareCasaMarcat.MetodaIncasare.Denumire == "NUMERAR" && (!AfiseazaRest || AchitatIntegral))
                         comenzi.AppendLine("R_PM" + incasareCasaMarcat.MetodaIncasare.Indice);
                     else
-                        comenzi.AppendLine("R_PM" + incasareCasaMarcat.MetodaIncasare.Indice + " " + VFP.LEFT(incasareCasaMarcat.Suma.ToString("N2"), 9));
+                        comenzi.AppendLine("R_PM" + incasareCasaMarcat.MetodaIncasare.Indice + " " + VFP.LEFT(incasareCasaMarcat.Suma.ToString("N2", nfi), 9));
 
                     sumaIncasari += incasareCasaMarcat.Suma;
                 }
