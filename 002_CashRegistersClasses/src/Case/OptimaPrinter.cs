@@ -516,7 +516,7 @@ namespace CashRegisters.Classes.Case
             if (original.Length >= totalLength)
                 return LEFT(original, totalLength);
             if (original.Length + text.Length > totalLength)
-                text = LEFT(text, original.Length + text.Length - totalLength);
+                text = LEFT(text, totalLength - original.Length);
             var result = LEFT(original + PADR(" ", totalLength - original.Length - text.Length, ' ') + text, totalLength);
             return result;
         }
