@@ -128,22 +128,23 @@ namespace CashRegisters.Classes.Case
             decimal tickete = 0;
             decimal card = 0;
             decimal numerar = 0;
-            // Only one amount is kept per method, and a repeated method overwrites the previous
-            // one. CEC and modern methods fall to default and are never sent.
+            // Amounts are summed per method. CEC and modern methods fall to default and are sent
+            // with the card amount.
             foreach (var plata in this.Incasari.Where(a => a.Suma > 0).OrderBy(a => a.MetodaIncasare.AcceptaRest).ThenBy(b => b.MetodaIncasare.Denumire == "NUMERAR" ? "ZZZZZZZZZZZ" : b.MetodaIncasare.Denumire))
             {
                 switch (plata.MetodaIncasare.Denumire)
                 {
                     case "BONURI":
-                        tickete = plata.Suma;
+                        tickete += plata.Suma;
                         break;
                     case "CARD":
-                        card = plata.Suma;
+                        card += plata.Suma;
                         break;
                     case "NUMERAR":
-                        numerar = plata.Suma;
+                        numerar += plata.Suma;
                         break;
                     default:
+                        card += plata.Suma;
                         break;
                 }
             }
@@ -162,9 +163,8 @@ namespace CashRegisters.Classes.Case
                 File.WriteAllText(tempPath, textForPrinter.ToString());
                 string drumFisier = Path.GetDirectoryName(Path.GetFullPath(Cale)) + "\\";
                 File.Copy(tempPath, drumFisier + "data_in.txt", true);
-                // There is no space between "RT=0" and the path, so the path is glued to that
-                // argument as written.
-                ProcessStartInfo startInfo = new ProcessStartInfo(Path.GetFullPath(Cale), "CP=1 RT=0" + tempPath);
+                // The path follows "RT=0" as a separate argument.
+                ProcessStartInfo startInfo = new ProcessStartInfo(Path.GetFullPath(Cale), "CP=1 RT=0 " + tempPath);
                 startInfo.WorkingDirectory = drumFisier;
                 Process.Start(startInfo);
             }
