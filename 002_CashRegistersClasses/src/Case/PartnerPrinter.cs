@@ -223,9 +223,8 @@ namespace CashRegisters.Classes.Case
                     }
                     else
                     {
-                        // Append without a line break, so consecutive T payments end up on one
-                        // line separated only by ";;".
-                        sb.Append("T" +
+                        // Each T payment is written on its own line.
+                        sb.AppendLine("T" +
                                 ";" + incasare.MetodaIncasare.Indice +
                                 ";" + VFP.LEFT(incasare.Suma.ToString("N2", numberFormatInfo), 15) +
                                 ";;");
@@ -320,8 +319,8 @@ namespace CashRegisters.Classes.Case
                 if (totalUsi < TotalBon)
                 {
                     // Every payment is sent with its own amount in hundredths, cash included, and
-                    // lines are appended without line breaks.
-                    sb.Append("P;" + incasare.MetodaIncasare.Indice + ";" + (incasare.Suma * 100).ToString("N0", numberFormatInfo) + ";");
+                    // each payment is written on its own line.
+                    sb.AppendLine("P;" + incasare.MetodaIncasare.Indice + ";" + (incasare.Suma * 100).ToString("N0", numberFormatInfo) + ";");
                     totalUsi += incasare.Suma;
                 }
                 else
