@@ -157,6 +157,7 @@ namespace CashRegisters.Classes.Case
                 {
                     sb.AppendLine("P;" + VFP.LEFT(incasareCasaMarcat.Suma.ToString("N2", format), 15) + ";" + incasareCasaMarcat.MetodaIncasare.Indice + ";");
                 }
+                incasat += incasareCasaMarcat.Suma;
             }
 
             return SendToPrinter(sb.ToString(), "data_in");
