@@ -4,6 +4,7 @@ using System.Linq;
 using System.Text;
 using System.ComponentModel;
 using System.IO;
+using System.Globalization;
 using ControlLibrary2015;
 
 namespace CashRegisters.Classes.Case
@@ -149,7 +150,7 @@ namespace CashRegisters.Classes.Case
                 // width. The spaces that some cultures use as group separators are stripped out
                 // first.
                 cantitate = VFP.PADL(articol.Cantitate.ToString("N3").Replace(" ", ""), 8, '0');
-                pret = VFP.PADL((articol.PretTVA * 100m).ToString("N0").Replace(" ", ""), int.Parse(setari["PRET"]), '0');
+                pret = VFP.PADL((articol.PretTVA * 100m).ToString("F0", CultureInfo.InvariantCulture).Replace(" ", ""), int.Parse(setari["PRET"]), '0');
                 // Unlike the other model, an unknown VAT rate falls back to index "01" here.
                 tva = BindingListCoteTVA.Where(a => a.TVA == articol.TVA).DefaultIfEmpty(new CotaTVA(0, "01")).Single().Indice;
 
@@ -158,7 +159,7 @@ namespace CashRegisters.Classes.Case
 
             if (TotalDiscountIncludingStorno != 0m)
             {
-                sb.AppendLine(setari["CHREDAS"] + VFP.PADL((Math.Abs(TotalDiscountIncludingStorno) * 100m).ToString("N0").Replace(" ", ""), 8, '0'));
+                sb.AppendLine(setari["CHREDAS"] + VFP.PADL((Math.Abs(TotalDiscountIncludingStorno) * 100m).ToString("F0", CultureInfo.InvariantCulture).Replace(" ", ""), 8, '0'));
             }
 
             // Free text is split into chunks of 17 characters, each printed on its own CHLINE
@@ -219,7 +220,7 @@ namespace CashRegisters.Classes.Case
                     default: return new TaskResult("Nu recunosc modalitatea de plata.");
                 }
 
-                sb.AppendLine(chPlata + VFP.PADL((incasareCasaMarcat.Suma * 100m).ToString("N0").Replace(" ", ""), 8, '0'));
+                sb.AppendLine(chPlata + VFP.PADL((incasareCasaMarcat.Suma * 100m).ToString("F0", CultureInfo.InvariantCulture).Replace(" ", ""), 8, '0'));
             }
 
 
