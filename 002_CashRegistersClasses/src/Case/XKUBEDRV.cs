@@ -119,12 +119,17 @@ namespace CashRegisters.Classes.Case
         string modalitateBoanuri = BindingListModalitatiPlata.Where(a => a.Denumire == ModalitatiPlata.BONURI).DefaultIfEmpty(new ModalitatePlata(ModalitatiPlata.BONURI, "3")).Single().Indice;
         comanda.AppendLine("5;" + (Bonuri * 100).ToString("N0", nfi).LEFT(9) + ";" + modalitateBoanuri + ";1;0");
       }
-      // Card and cash lines are only sent while earlier payments leave part of TotalBon uncovered;
-      // cheque amounts only count toward that check and are never printed.
+      // Card, cheque and cash lines are only sent while earlier payments leave part of TotalBon
+      // uncovered.
       if ((Bonuri < TotalBon) && (Card > 0))
       {
         string modalitateCard = BindingListModalitatiPlata.Where(a => a.Denumire == ModalitatiPlata.CARD).DefaultIfEmpty(new ModalitatePlata(ModalitatiPlata.CARD, "2")).Single().Indice;
         comanda.AppendLine("5;" + (Card * 100).ToString("N0", nfi).LEFT(9) + ";" + modalitateCard + ";1;0");
+      }
+      if ((Bonuri + Card < TotalBon) && (Cec > 0))
+      {
+        string modalitateCec = BindingListModalitatiPlata.Where(a => a.Denumire == ModalitatiPlata.CEC).DefaultIfEmpty(new ModalitatePlata(ModalitatiPlata.CEC, "2")).Single().Indice;
+        comanda.AppendLine("5;" + (Cec * 100).ToString("N0", nfi).LEFT(9) + ";" + modalitateCec + ";1;0");
       }
       if ((Bonuri + Card + Cec < TotalBon) && (Cash > 0))
       {
