@@ -65,7 +65,7 @@ namespace CashRegisters.Forms
             task = Task.Factory.StartNew(() => POSResponse = Worker(this, _sumaCard, cancelationTokenSource))
                 .ContinueWith((t) =>
                 {
-                    if (task.IsCanceled) return;
+                    if (cancelationTokenSource.IsCancellationRequested || IsDisposed || !Visible) return;
                     if (t.Exception != null)
                     {
                         MessageBoxEx.Show(t.Exception.Message, SystemIcons.Error);
