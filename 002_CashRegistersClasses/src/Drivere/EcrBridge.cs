@@ -11,8 +11,8 @@ namespace CashRegisters.Classes.Drivere
         public EcrBridge()
         {
             // Replaces the format set by the base constructor, so amounts here use the defaults of
-            // a new NumberFormatInfo.
-            nfi = new System.Globalization.NumberFormatInfo();
+            // a new NumberFormatInfo, without group separators.
+            nfi = new System.Globalization.NumberFormatInfo { NumberGroupSeparator = "" };
         }
 
         /// <summary>
