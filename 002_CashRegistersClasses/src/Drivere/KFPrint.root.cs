@@ -62,9 +62,8 @@ namespace CashRegisters.Classes.Drivere
             if (CasaMarcat.TotalDiscountIncludingStorno != decimal.Zero)
             {
                 returText.AppendLine("T," + CasaMarcat.NumarCasa + ",______,_,__;4;;;;;");
-                // The discount value is cut to 5 characters after formatting, so 100.00 becomes
-                // "100.0".
-                var suma = Math.Abs(CasaMarcat.TotalDiscountIncludingStorno).ToString("N2", nfi).LEFT(5);
+                // The discount value is sent whole, formatted with two decimals.
+                var suma = Math.Abs(CasaMarcat.TotalDiscountIncludingStorno).ToString("N2", nfi);
                 returText.AppendLine("C," + CasaMarcat.NumarCasa+ ",______,_,__;3;" + suma + ";;;;");
             }
 
