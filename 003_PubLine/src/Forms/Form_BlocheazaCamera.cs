@@ -98,9 +98,9 @@ namespace PubLine.Forms
                 DateTime dataI = DateTime.Parse(e.Data["data_i"].ToString());
                 DateTime dataSF = DateTime.Parse(e.Data["data_sf"].ToString()).Date.AddHours(23).AddMinutes(59).AddSeconds(59);
                 FbCommand command = new FbCommand("", globalShare.GetDataConnectionServer());
-                // Finds bookings whose arrival or departure falls inside the blocked period, both
+                // Finds bookings whose stay overlaps the blocked period in any way, both
                 // bounds inclusive.
-                command.CommandText = "SELECT * FROM camere_rezervari WHERE ((data_sosire between @data_sosire and @data_plecare) or (data_plecare between @data_sosire and @data_plecare)) and cod_camera=@cod_camera";
+                command.CommandText = "SELECT * FROM camere_rezervari WHERE (data_sosire <= @data_plecare and data_plecare >= @data_sosire) and cod_camera=@cod_camera";
                 command.Parameters.Add("@data_sosire", FbDbType.TimeStamp).Value = dataI;
                 command.Parameters.Add("@data_plecare", FbDbType.TimeStamp).Value = dataSF;
                 command.Parameters.Add("@cod_camera", FbDbType.Integer).Value = _codCamera;
