@@ -82,9 +82,9 @@ namespace PubLine.Forms
             DateTime data_i, data_sf;
             data_i = complexDateTime1.DataInceput;
             data_sf = complexDateTime1.DataSfarsit;
-            // When the departure combo holds anything but "-1", the printed period becomes the
+            // When the arrival combo holds anything but "-1", the printed period becomes the
             // single date chosen in the arrival combo.
-            if (multiColumnComboboxEx_DataPlecare.SelectedValue.ToString() != "-1")
+            if (multiColumnComboboxEx_DataSosire.SelectedValue.ToString() != "-1")
             {
                 data_i = DateTime.Parse(multiColumnComboboxEx_DataSosire.SelectedValue.ToString());
                 data_sf = data_i;
