@@ -271,7 +271,7 @@ namespace PubLine.Forms
             // dataDataGridViewTextBoxColumn
             // 
             this.dataDataGridViewTextBoxColumn.DataPropertyName = "data";
-            dataGridViewCellStyle6.Format = "dd.MM.yyyy hh:mm:ss";
+            dataGridViewCellStyle6.Format = "dd.MM.yyyy HH:mm:ss";
             dataGridViewCellStyle6.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.dataDataGridViewTextBoxColumn.DefaultCellStyle = dataGridViewCellStyle6;
             this.dataDataGridViewTextBoxColumn.HeaderText = "Data";

@@ -182,33 +182,33 @@ namespace PubLine.UserControls
                     switch (_masa.StareMasa)
                     {
                         case StareMasa.Libera:
-                            e.Graphics.DrawString("Libera  " + Masa.DataComanda.ToString("hh:mm:ss"), _fontInfo, this.Checked ? Brushes.WhiteSmoke : Brushes.DarkGreen, 5F, _top + 16F);
+                            e.Graphics.DrawString("Libera  " + Masa.DataComanda.ToString("HH:mm:ss"), _fontInfo, this.Checked ? Brushes.WhiteSmoke : Brushes.DarkGreen, 5F, _top + 16F);
                             break;
                         case StareMasa.Ocupata:
-                            e.Graphics.DrawString("Ocupata              " + Masa.DataComanda.ToString("hh:mm:ss"), _fontInfo, this.Checked ? Brushes.WhiteSmoke : Brushes.IndianRed, 5F, _top + 16F);
+                            e.Graphics.DrawString("Ocupata              " + Masa.DataComanda.ToString("HH:mm:ss"), _fontInfo, this.Checked ? Brushes.WhiteSmoke : Brushes.IndianRed, 5F, _top + 16F);
                             break;
                         case StareMasa.ComandaInAsteptare:
-                            e.Graphics.DrawString("In asteptare         " + Masa.DataAsteptare.ToString("hh:mm:ss"), _fontInfo, this.Checked ? Brushes.WhiteSmoke : Brushes.IndianRed, 5F, _top + 16F);
+                            e.Graphics.DrawString("In asteptare         " + Masa.DataAsteptare.ToString("HH:mm:ss"), _fontInfo, this.Checked ? Brushes.WhiteSmoke : Brushes.IndianRed, 5F, _top + 16F);
                             break;
                         case StareMasa.ComandaFerma:
-                            e.Graphics.DrawString("Comanda ferma  " + Masa.DataComandaFerma.ToString("hh:mm:ss"), _fontInfo, this.Checked ? Brushes.WhiteSmoke : Brushes.SteelBlue, 5F, _top + 16F);
+                            e.Graphics.DrawString("Comanda ferma  " + Masa.DataComandaFerma.ToString("HH:mm:ss"), _fontInfo, this.Checked ? Brushes.WhiteSmoke : Brushes.SteelBlue, 5F, _top + 16F);
                             break;
                         // Two states at once take two rows, at offsets 16 and 28 below the name.
                         case StareMasa.ComandaInAsteptare | StareMasa.ComandaFerma:
-                            e.Graphics.DrawString("Comanda ferma  " + Masa.DataComandaFerma.ToString("hh:mm:ss"), _fontInfo, this.Checked ? Brushes.WhiteSmoke : Brushes.SteelBlue, 5F, _top + 16F);
-                            e.Graphics.DrawString("In asteptare         " + Masa.DataAsteptare.ToString("hh:mm:ss"), _fontInfo, this.Checked ? Brushes.WhiteSmoke : Brushes.IndianRed, 5F, _top + 28F);
+                            e.Graphics.DrawString("Comanda ferma  " + Masa.DataComandaFerma.ToString("HH:mm:ss"), _fontInfo, this.Checked ? Brushes.WhiteSmoke : Brushes.SteelBlue, 5F, _top + 16F);
+                            e.Graphics.DrawString("In asteptare         " + Masa.DataAsteptare.ToString("HH:mm:ss"), _fontInfo, this.Checked ? Brushes.WhiteSmoke : Brushes.IndianRed, 5F, _top + 28F);
                             break;
                         case StareMasa.ComandaServita:
                         case StareMasa.ComandaServita | StareMasa.ComandaFerma:
-                            e.Graphics.DrawString("Comanda servita  " + Masa.DataComandaServita.ToString("hh:mm:ss"), _fontInfo, this.Checked ? Brushes.WhiteSmoke : Brushes.SeaGreen, 5F, _top + 16F);
+                            e.Graphics.DrawString("Comanda servita  " + Masa.DataComandaServita.ToString("HH:mm:ss"), _fontInfo, this.Checked ? Brushes.WhiteSmoke : Brushes.SeaGreen, 5F, _top + 16F);
                             // The firm-order time gets its own row only when it is later than the
                             // served time.
                             if (Masa.DataComandaFerma > Masa.DataComandaServita)
-                                e.Graphics.DrawString("Comanda ferma    " + Masa.DataComandaFerma.ToString("hh:mm:ss"), _fontInfo, this.Checked ? Brushes.WhiteSmoke : Brushes.SteelBlue, 5F, _top + 28F);
+                                e.Graphics.DrawString("Comanda ferma    " + Masa.DataComandaFerma.ToString("HH:mm:ss"), _fontInfo, this.Checked ? Brushes.WhiteSmoke : Brushes.SteelBlue, 5F, _top + 28F);
                             break;
                         case StareMasa.ComandaInAsteptare | StareMasa.ComandaServita:
-                            e.Graphics.DrawString("Comanda servita  " + Masa.DataComandaServita.ToString("hh:mm:ss"), _fontInfo, this.Checked ? Brushes.WhiteSmoke : Brushes.SeaGreen, 5F, _top + 16F);
-                            e.Graphics.DrawString("In asteptare           " + Masa.DataAsteptare.ToString("hh:mm:ss"), _fontInfo, this.Checked ? Brushes.WhiteSmoke : Brushes.IndianRed, 5F, _top + 28F);
+                            e.Graphics.DrawString("Comanda servita  " + Masa.DataComandaServita.ToString("HH:mm:ss"), _fontInfo, this.Checked ? Brushes.WhiteSmoke : Brushes.SeaGreen, 5F, _top + 16F);
+                            e.Graphics.DrawString("In asteptare           " + Masa.DataAsteptare.ToString("HH:mm:ss"), _fontInfo, this.Checked ? Brushes.WhiteSmoke : Brushes.IndianRed, 5F, _top + 28F);
                             break;
                     }
                 }
