@@ -266,7 +266,7 @@ FROM comenzi c LEFT JOIN clienti cl on cl.cod=c.cod_client WHERE cod_masa=0 and 
 
         private void extendedDataGridView_Livrari_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex == livreazaDataGridViewButtonColumn.Index)
+            if (e.ColumnIndex == livreazaDataGridViewButtonColumn.Index && e.RowIndex >= 0)
             {
                 // This reads the current row of the binding source, not e.RowIndex. It relies on
                 // the click having made this row current.
@@ -349,8 +349,7 @@ FROM comenzi c LEFT JOIN clienti cl on cl.cod=c.cod_client WHERE cod_masa=0 and 
         /// <summary>
         /// The grid row is updated and committed first, so the status shows at once without a
         /// reload. The UPDATE then sets preluata = 1, which makes the next read report "In curs de
-        /// livrare". The courier name is taken from the agent list's current row, so this assumes
-        /// that list is positioned on the chosen agent.
+        /// livrare". The courier name is looked up in the agent list by the chosen agent code.
         /// </summary>
         private void LivreazaComanda()
         {
@@ -365,7 +364,8 @@ FROM comenzi c LEFT JOIN clienti cl on cl.cod=c.cod_client WHERE cod_masa=0 and 
 
             drwv["data"] = DateTime.Now;
             drwv["stare"] = "In curs de livrare";
-            drwv["denumire_agent"] = (agentiBindingSource.Current as DataRowView)["denumire"].ToString().Trim();
+            DataRow agent = ds_Data.AGENTI.Rows.Cast<DataRow>().FirstOrDefault(a => a["cod"].ToString().Trim() == drwv["cod_agent"].ToString().Trim());
+            drwv["denumire_agent"] = agent != null ? agent["denumire"].ToString().Trim() : string.Empty;
             drwv.EndEdit();
             FbCommand cmd = new FbCommand("", globalShare.GetDataConnectionServer());
             cmd.CommandText = "UPDATE comenzi SET preluata=1,data_preluare=@data_preluare,cod_agent=@cod_agent,denumire_agent=@denumire_agent WHERE id=@id";
