@@ -138,13 +138,17 @@ namespace PubLine.Forms
                         // Stored pictures of any size are drawn scaled into a 16x16 thumbnail. If
                         // ImageFromByte returns null or throws, e.Value is left unchanged.
                         System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(16, 16);
-                        System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(bitmap);
-                        g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
-                        System.Drawing.Image img = ControlLibrary2005.Functions.CommonFunctions.ImageFromByte(cellValue);
-                        if (img != null)
+                        using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(bitmap))
+                        using (System.Drawing.Image img = ControlLibrary2005.Functions.CommonFunctions.ImageFromByte(cellValue))
                         {
-                            g.DrawImage(img, 0, 0, 16, 16);
-                            e.Value = bitmap;
+                            g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+                            if (img != null)
+                            {
+                                g.DrawImage(img, 0, 0, 16, 16);
+                                e.Value = bitmap;
+                            }
+                            else
+                                bitmap.Dispose();
                         }
                      }
                 }
