@@ -113,6 +113,8 @@ namespace PubLine.Forms
 			{
 				Form_MessageBox.Show(ex.Message);
 				cmdSave.Connection.CloseConnection();
+				e.Cancel = true;
+				return;
 			}
 			ds_data.AcceptChanges();
 			CitesteDetaliiMeniu();
