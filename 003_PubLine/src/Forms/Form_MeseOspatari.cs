@@ -44,6 +44,8 @@ namespace PubLine.Forms
             CommonFunctions.OpenConnection(_cmd.Connection);
             FbTransaction _trans = _cmd.Connection.BeginTransaction();
             _cmd.Transaction = _trans;
+            try
+            {
             // All old assignments are deleted and the ticked ones reinserted; only the commit
             // below makes the replacement visible.
             _cmd.CommandText = @"delete from mese_ospatari where cod_masa=@codMasa";
@@ -66,6 +68,12 @@ namespace PubLine.Forms
             }
 
             _trans.Commit();_trans=null;
+            }
+            finally
+            {
+                if (_trans != null) _trans.Rollback();
+                CommonFunctions.CloseConnection(_cmd.Connection);
+            }
             DialogResult = DialogResult.OK;
             Close();
 
