@@ -298,8 +298,8 @@ namespace PubLine.Forms
                     cmd.Parameters["@cod_locatie"].Value = vb.Masa.CodLocatie;
                     // Position is clamped to at least 0 and size to at least 20. For example, a
                     // table dragged to (-12, 30) at width 8 is stored as (0, 30) with width 20.
-                    cmd.Parameters["@x"].Value = Math.Max(vb.Location.X, 0);
-                    cmd.Parameters["@y"].Value = Math.Max(vb.Location.Y, 0);
+                    cmd.Parameters["@x"].Value = Math.Max(vb.Location.X - panel_Mese.AutoScrollPosition.X, 0);
+                    cmd.Parameters["@y"].Value = Math.Max(vb.Location.Y - panel_Mese.AutoScrollPosition.Y, 0);
                     cmd.Parameters["@width"].Value = Math.Max(vb.Width, 20);
                     cmd.Parameters["@height"].Value = Math.Max(vb.Height, 20);
                     cmd.Parameters["@font"].Value = ControlLibrary2015.Functions.FontConverter.ToString(vb.Font);
@@ -362,7 +362,7 @@ namespace PubLine.Forms
             int yNou = Math.Max(ds_data.MESE
                                                .Where(d => d.RowState != DataRowState.Deleted)
                                                .Where(masa => masa["COD_LOCATIE"].ToString() == codLocatie.ToString())
-                                               .Select(masa => int.Parse(masa["Y"].ToString()) + int.Parse(masa["HEIGHT"].ToString()))
+                                               .Select(masa => int.Parse(masa["Y"].ToString()) + (masa["HEIGHT"] == DBNull.Value ? 60 : int.Parse(masa["HEIGHT"].ToString())))
                                                .DefaultIfEmpty(0)
                                                .Max(), 0);
 
@@ -419,6 +419,7 @@ namespace PubLine.Forms
             // Both codes match the inserted row, so a later save updates that row.
             vb.Masa.Cod = codNou;
             vb.Masa.CodUpdate = codNou;
+            vb.Masa.Denumire = "Masa " + codNou.ToString();
             vb.Masa.CodLocatie = int.Parse(radioBtnLocatieCurenta.Tag.ToString());
             vb.Tag = codNou;
             vb.Text =  vb.Masa.Denumire;
