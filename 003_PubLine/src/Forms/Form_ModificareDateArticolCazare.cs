@@ -572,12 +572,6 @@ namespace PubLine.Forms
                 articolRezervareResult.NrAdulti = int.Parse(txt_NrAdulti.Text.Trim());
                 articolRezervareResult.NrCopii = int.Parse(txt_NrCopii.Text.Trim());
 
-                // Pret and PretTva are copied from Valoare and Total before the tourist-tax branch
-                // below reassigns those, so for a tax line they carry the values from the last
-                // RefreshCalcule or the constructor, not the edited text boxes.
-                articolRezervareResult.ArticolSaga.Pret = articolRezervareResult.Valoare;
-                articolRezervareResult.ArticolSaga.PretTva = articolRezervareResult.Total;
-
                 articolRezervareResult.Cantitate = 1;
 
                 // SelectedItem is null when no meal plan is selected; for a Tarif line that makes
@@ -599,6 +593,11 @@ namespace PubLine.Forms
                     articolRezervareResult.ValoareTva = decimal.Parse(txt_ValoareTvaTaxaHoteliera.Text);
                     articolRezervareResult.Total = decimal.Parse(txt_TotalTaxaHoteliera.Text);
                 }
+
+                // Pret and PretTva are copied from Valoare and Total after the tourist-tax branch
+                // above, so for a tax line they carry the edited text box values.
+                articolRezervareResult.ArticolSaga.Pret = articolRezervareResult.Valoare;
+                articolRezervareResult.ArticolSaga.PretTva = articolRezervareResult.Total;
 
                 // Always read from txt_TotalTaxa, which only RefreshCalcule fills for Tarif lines;
                 // for any other type it keeps its designer text, which must parse as a decimal.
