@@ -263,6 +263,8 @@ namespace PubLine.Forms
 
             dS_Data.COMENZI.EndLoadData();
             dS_Data.COMENZI_DETALII.EndLoadData();
+            dS_Data.COMENZI.AcceptChanges();
+            dS_Data.COMENZI_DETALII.AcceptChanges();
 
             extendedDataGridView_Produse.ResumeLayout();
             cOMENZIBindingSource.ResumeBinding();
