@@ -32,7 +32,7 @@ namespace PubLine.Forms
            dtGrupe = GetSubGrupe(codParinte);
 
             flowLayoutPanel_Grupe.SuspendLayout();
-            flowLayoutPanel_Grupe.Controls.Clear();
+            GolesteSiElibereaza(flowLayoutPanel_Grupe);
 
             if (_currentDisplayMode == DisplayModes.NormalMode)
             {
@@ -242,6 +242,20 @@ namespace PubLine.Forms
             else
             {
                 customTabControl_GrupeGestiuni.TabPages.Remove(customTabPage_Grupe);
+            }
+        }
+
+        private static void GolesteSiElibereaza(Control panel)
+        {
+            for (int k = panel.Controls.Count - 1; k >= 0; --k)
+            {
+                Control c = panel.Controls[k];
+                Font f = c.Font;
+                panel.Controls.RemoveAt(k);
+                if (!(c is System.Windows.Forms.Label) && f != null && !ReferenceEquals(f, panel.Font)
+                    && !ReferenceEquals(f, ConfigGlobal.GroupUserSettings.Font))
+                    f.Dispose();
+                c.Dispose();
             }
         }
 
