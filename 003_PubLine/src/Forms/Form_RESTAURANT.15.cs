@@ -83,7 +83,7 @@ namespace PubLine.Forms
                      (articolComandaTransfer.COD_GESTIUNE == drArticolComandaInitiala["cod_gestiune"].ToString()) &&
                      (articolComandaTransfer.ID_MENIU.ToString() == drArticolComandaInitiala["id_meniu"].ToString()) &&
                      (articolComandaTransfer.ID_GRUP_MENIU.ToString() == drArticolComandaInitiala["id_grup_meniu"].ToString()) &&
-                     (articolComandaTransfer["SPECIFICATII"] != DBNull.Value && articolComandaTransfer.SPECIFICATII.Trim() == string.Empty) &&
+                     (articolComandaTransfer["SPECIFICATII"] != DBNull.Value && articolComandaTransfer.SPECIFICATII.Trim() == string.Empty && drArticolComandaInitiala["specificatii"].ToString().Trim() == string.Empty) &&
                      (isRA || articolComandaTransfer.PRET_TVA == decimal.Parse(drArticolComandaInitiala["pret_tva"].ToString())) &&
                      (articolComandaTransfer.COMANDAT.ParseBoolObject() == drArticolComandaInitiala["comandat"].ParseBoolObject()) &&
                      (articolComandaTransfer.SERVIT.ParseBoolObject() == drArticolComandaInitiala["servit"].ParseBoolObject()) &&
@@ -91,7 +91,7 @@ namespace PubLine.Forms
                 if (drArticolTransfer == null)
                 {
                     // Capped at the line quantity, as an extra guard after the check above.
-                    cantitateTransferata = isRA ? -1 : Math.Min(Math.Abs(cantitateInitiala), Math.Abs(cantitatePropusaTransfer));
+                    cantitateTransferata = isRA ? -1 : Math.Sign(cantitateInitiala) * Math.Min(Math.Abs(cantitateInitiala), Math.Abs(cantitatePropusaTransfer));
                     drArticolTransfer = dsComandaTransfer.COMENZI_DETALII.NewCOMENZI_DETALIIRow();
                     // The new row keeps the source id, so a later move of the same line finds it
                     // by id and adds to it.
@@ -137,7 +137,7 @@ namespace PubLine.Forms
                 }
                 else
                 {
-                    cantitateTransferata = isRA ? -1 : Math.Min(Math.Abs(cantitateInitiala), Math.Abs(cantitatePropusaTransfer));
+                    cantitateTransferata = isRA ? -1 : Math.Sign(cantitateInitiala) * Math.Min(Math.Abs(cantitateInitiala), Math.Abs(cantitatePropusaTransfer));
                     // Quantities add up for ordinary items; discount lines stay at -1 and instead
                     // gain the moved price share below.
                     drArticolTransfer["cantitate"] = isRA ? -1 : cantitateTransferata + decimal.Parse(drArticolTransfer["cantitate"].ToString());
@@ -208,11 +208,11 @@ namespace PubLine.Forms
             }
             catch (Exception exception)
             {
-                // On an error the message is shown, but true is still returned, and any edits made
-                // before the failure are not rolled back.
+                // On an error the message is shown and false is returned; any edits made before
+                // the failure are not rolled back.
                 Form_MessageBox.Show(exception.Message,SystemIcons.Error);
             }
-            return true;
+            return false;
         }
 
         /// <summary>
