@@ -553,7 +553,7 @@ namespace PubLine.Forms
                 DataRowView drvRezervare = camereRezervariBindingSource.Current as DataRowView;
                 // When the table code is -2 and the selected booking has id 0, there is nothing to
                 // link, so nothing is changed.
-                if (_masa.Cod == -2 && int.Parse(drvRezervare["id"].ToString().Trim()) == 0)
+                if (_masa.Cod == -2 && drvRezervare != null && int.Parse(drvRezervare["id"].ToString().Trim()) == 0)
                 {
                     return;
                 }
