@@ -376,6 +376,9 @@ namespace PubLine.Forms
 					// The existing discount is scaled to the group's current number of menus. For
 					// example, a total of -10 for 1 menu becomes 30 for 3 menus, and is passed as
 					// a positive amount.
+					if (pretGrupArticolComanda == null)
+						return;
+
 					decimal pretAnulat = Math.Abs(decimal.Parse(discountInComanda["total"].ToString()) / (int.Parse(discountInComanda["nr_meniuri"].ToString())) * pretGrupArticolComanda.NR_MENIURI);
 
 					if (pretGrupArticolComanda != null)
