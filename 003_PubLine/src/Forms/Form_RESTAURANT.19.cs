@@ -143,9 +143,9 @@ namespace PubLine.Forms
 					form_MessageBox.vistaButton_Accept.ButtonColor = Color.Red;
 					DialogResult dialogResult = form_MessageBox.ShowDialog();
 					form_MessageBox.Dispose();
-					// Only an explicit No cancels the delete. Any other result, including a dialog
-					// closed some other way, goes on with the delete.
-					if (dialogResult != DialogResult.No)
+					// A No, or a dialog closed without a choice, cancels the delete. Any other
+					// result goes on with the delete.
+					if (dialogResult != DialogResult.No && dialogResult != DialogResult.Cancel)
 					{
 						FbCommand fbCommand = new FbCommand("", globalShare.GetDataConnectionServer());
 						fbCommand.CommandText = "DELETE FROM camere_rezervari_detalii WHERE id=@id";
@@ -258,15 +258,15 @@ namespace PubLine.Forms
 			{
 				try
 				{
-					// The totals are recalculated straight after the line is added and again
-					// through the later steps. Any exception from these steps is shown to the user
+					// The totals are recalculated after the line is added and the later steps
+					// have run. Any exception from these steps is shown to the user
 					// and not passed on.
 					AdaugaTarifLaRezervare(form_ModificareDateArticolCazare.ArticolRezervare);
-					ActualizeazaValoriRezervare();
 					ActualizeazaDateTimeRezervare();
 					ActualizeazaPacheteMasa(form_ModificareDateArticolCazare.ArticolRezervare);
 					ActualizeazaServiciiTarifPentruArticolRezervare(form_ModificareDateArticolCazare.ArticolRezervare);
 					ActualizeazaTaxaHoteliera();
+					ActualizeazaValoriRezervare();
 					RefreshInformatiiCazare();
 				}
 				catch (Exception ex)
