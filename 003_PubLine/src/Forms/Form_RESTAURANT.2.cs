@@ -183,7 +183,7 @@ namespace PubLine.Forms
             cmd.Parameters.AddWithValue("@cod_ospatar", globalShare.currentUser.Cod);
             // The literal 0000000001.000 gives every loaded article a default quantity of 1 with
             // three decimals, so a button press adds one unit.
-            cmd.CommandText = "SELECT a.cod,TRIM(a.denumire) as denumire,a.um,a.tva,a.pret,a.pret_tva,a.tip,a.den_tip,a.cont_ven,a.cont_che, a.cod_gestiune, a.denumire_gestiune, (a.stoc-a.stoc_tmp) as stoc, 0000000001.000 as cantitate,a.cod_grupa as cod_grupa,a.cod_bare as cod_bare,a.aprovizionabil as aprovizionabil,a.produs as produs,a.nestocat as nestocat,a.brut as brut,a.categorie as categorie,coalesce(ag.basecolor,'') as basecolor,coalesce(ag.buttoncolor,'') as buttoncolor,coalesce(ag.bordercolor,'') as bordercolor,a.stoc_tmp" +
+            cmd.CommandText = "SELECT a.cod,TRIM(a.denumire) as denumire,a.um,a.tva,a.pret,a.pret_tva,a.tip,a.den_tip,a.cont_ven,a.cont_che, a.cod_gestiune, a.denumire_gestiune, (a.stoc-coalesce(a.stoc_tmp,0)) as stoc, 0000000001.000 as cantitate,a.cod_grupa as cod_grupa,a.cod_bare as cod_bare,a.aprovizionabil as aprovizionabil,a.produs as produs,a.nestocat as nestocat,a.brut as brut,a.categorie as categorie,coalesce(ag.basecolor,'') as basecolor,coalesce(ag.buttoncolor,'') as buttoncolor,coalesce(ag.bordercolor,'') as bordercolor,a.stoc_tmp" +
                 " FROM articole a LEFT JOIN ospatari_gestiuni og on a.cod_gestiune = og.cod_gestiune AND og.cod_ospatar=@cod_ospatar" +
                 " LEFT JOIN ospatari_grupe ogr on a.cod_grupa = ogr.cod_grupa AND ogr.cod_ospatar=@cod_ospatar" +
                 " LEFT JOIN articole_grupe ag on ag.cod=a.cod_grupa" + filter + " ORDER BY a.denumire";
