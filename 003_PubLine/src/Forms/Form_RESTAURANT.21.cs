@@ -102,7 +102,7 @@ namespace PubLine.Forms
                 decimal stoc;
                 // If the result cannot be parsed, stock stays 0, so any positive quantity is
                 // refused.
-                decimal.TryParse(objStoc.ToString(), out stoc);
+                decimal.TryParse(Convert.ToString(objStoc), out stoc);
                 articol.Stoc = stoc;
                 if (articol.Stoc - articol.Cantitate < 0)
                 {
@@ -211,6 +211,13 @@ namespace PubLine.Forms
                 }
             }
             if (articol.Pret_TVA == 0) { return; }
+            articolRezervare.ArticolSaga.Pret = articol.Pret;
+            articolRezervare.ArticolSaga.PretTva = articol.Pret_TVA;
+            articolRezervare.ArticolSaga.TVA = articol.Tva;
+            articolRezervare.Cantitate = articol.Cantitate;
+            articolRezervare.Valoare = Math.Round(articol.Pret * articol.Cantitate, 2, MidpointRounding.AwayFromZero);
+            articolRezervare.ValoareTva = Math.Round(articolRezervare.Valoare * articol.Tva / 100M, 2, MidpointRounding.AwayFromZero);
+            articolRezervare.Total = Math.Round(articol.Pret_TVA * articol.Cantitate, 2, MidpointRounding.AwayFromZero);
             
             articolRezervare.ArticolSaga.CodGestiune = articol.CodGestiune;
             articolRezervare.ArticolSaga.DenumireGestiune = articol.DenumireGestiune;
