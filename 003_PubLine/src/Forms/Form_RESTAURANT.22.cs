@@ -69,6 +69,7 @@ namespace PubLine.Forms
                                 articolRezervare.Tarif.Denumire.StartsWith("DISCOUNT CLIENT") ||
                                                         articolRezervare.Tarif.Denumire.StartsWith("DISCOUNT MENIU") ||
                                                         articolRezervare.Tarif.Denumire == "ADAOS";
+            bool antetNou = btnRezervareCurenta.Rezervare.ID == -1;
 
             FbCommand myCommand = new FbCommand("", globalShare.GetDataConnectionServer()); 
             try
@@ -280,6 +281,8 @@ namespace PubLine.Forms
                 // This removes the detail row added to the dataset above. A header inserted in
                 // this call is rolled back with the transaction.
                 ds_Hotel.RejectChanges();
+                if (antetNou)
+                    btnRezervareCurenta.Rezervare.ID = -1;
                 if (myCommand.Transaction != null)
                 {
                     try
