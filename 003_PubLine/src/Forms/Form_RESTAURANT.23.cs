@@ -84,9 +84,10 @@ namespace PubLine.Forms
            
 
             rpt.Database.Tables["CAMERE_REZERVARI"].SetDataSource(dt_rezervari);
-            // Lines of type H and DISCOUNT are left off the voucher. CopyToDataTable throws when
-            // no row remains, so a reservation with no other lines cannot be shown.
-            rpt.Database.Tables["CAMERE_REZERVARI_DETALII"].SetDataSource(dt_detaliirezervari.Select("tip<>'H' and denumire_tarif<>'DISCOUNT'").CopyToDataTable());
+            // Lines of type H and DISCOUNT are left off the voucher. When no row remains, an
+            // empty table with the same columns is used.
+            DataRow[] randuriVoucher = dt_detaliirezervari.Select("tip<>'H' and denumire_tarif<>'DISCOUNT'");
+            rpt.Database.Tables["CAMERE_REZERVARI_DETALII"].SetDataSource(randuriVoucher.Length > 0 ? randuriVoucher.CopyToDataTable() : dt_detaliirezervari.Clone());
             
             rpt.Subreports["TuristiCamera"].Database.Tables["CLIENTI"].SetDataSource(dtClientiCazare);
 
@@ -190,9 +191,10 @@ namespace PubLine.Forms
 
             rpt.Database.Tables["facturi_grupuri"].SetDataSource(ds_facturi_grup);
             rpt.Database.Tables["facturi"].SetDataSource(ds_facturi);
-            // Invoice lines are sorted by id; CopyToDataTable throws when the reservation has no
-            // invoice lines.
-            rpt.Database.Tables["facturi_detalii"].SetDataSource(ds_facturi_detalii.Select("", "id asc").CopyToDataTable());
+            // Invoice lines are sorted by id; an empty table with the same columns is used when
+            // the reservation has no invoice lines.
+            DataRow[] randuriFactura = ds_facturi_detalii.Select("", "id asc");
+            rpt.Database.Tables["facturi_detalii"].SetDataSource(randuriFactura.Length > 0 ? randuriFactura.CopyToDataTable() : ds_facturi_detalii.Clone());
             rpt.Database.Tables["CLIENTI"].SetDataSource(ds_data.CLIENTI);
             rpt.Database.Tables["JUDETE"].SetDataSource(ds_data.JUDETE);
 
