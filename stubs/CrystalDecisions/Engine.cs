@@ -129,6 +129,11 @@ namespace CrystalDecisions.CrystalReports.Engine
         {
             PlainTextReport.Write(this, filename, null);
         }
+
+        /// <summary>Nothing is held open between renderings; nothing to close.</summary>
+        public void Close()
+        {
+        }
     }
 
     public class ReportClass : ReportDocument

@@ -31,6 +31,11 @@ namespace PubLine.Forms
                         {
                             rpt = (page.Controls[0] as CrystalReportViewerEx).ReportSource as
                                                                                CrystalDecisions.CrystalReports.Engine.ReportDocument;
+                            if (rpt != null)
+                            {
+                                rpt.Close();
+                                rpt.Dispose();
+                            }
                         }
                 }
                 // Clearing the tabs takes away every report viewer, including the invoice settings
@@ -80,7 +85,7 @@ namespace PubLine.Forms
                 return;
             }
             // Discount lines return here, before the type A styling below is applied.
-            if (rowView["denumire_tarif"].ToString().StartsWith("DISCOUNT"))
+            if (rowView == null || rowView["denumire_tarif"].ToString().StartsWith("DISCOUNT"))
             {
                 return;
             }
@@ -526,6 +531,7 @@ namespace PubLine.Forms
             CommonFunctions.OpenConnection(cmd.Connection);
             cmd.ExecuteNonQuery();
             CommonFunctions.CloseConnection(cmd.Connection);
+            btnRezervareCurenta.Rezervare.IDGrup = 0;
 
             // ToList takes a copy, so buttons can be removed from Controls while looping. Only the
             // current reservation's button stays.
