@@ -260,11 +260,11 @@ namespace PubLine.Forms
                         articol.Sum(p => p.TOTAL),
                         articol.Key.CONT_VEN,
                         articol.Key.CONT_CHE,
-                        articol.Min(p => p["DATA_ADAUGARE"]),
+                        MinData(articol, p => p["DATA_ADAUGARE"]),
                         1,
-                        articol.Min(p => (p["DATA_COMANDA"] == System.DBNull.Value) ? p["DATA_ADAUGARE"] : p["DATA_COMANDA"]),
+                        MinData(articol, p => (p["DATA_COMANDA"] == System.DBNull.Value) ? p["DATA_ADAUGARE"] : p["DATA_COMANDA"]),
                         1,
-                        articol.Min(p => p["DATA_SERVIRE"]),
+                        MinData(articol, p => p["DATA_SERVIRE"]),
                         0,
                         DBNull.Value,
                         string.Empty,
@@ -376,6 +376,12 @@ namespace PubLine.Forms
             {
                 Form_MessageBox.Show("Atentie!!! Suma din nota de plata este negativa!", globalShare.messageBoxTitle, Form_MessageBox.MessageBoxButtons.OK, SystemIcons.Error.ToBitmap());
             }
+        }
+
+        private static object MinData(IEnumerable<DataRow> rows, Func<DataRow, object> selector)
+        {
+            List<object> valori = rows.Select(selector).Where(v => v != null && v != DBNull.Value).ToList();
+            return valori.Count == 0 ? (object)DBNull.Value : valori.Min();
         }
 
         private int GetReportHeight(global::CrystalDecisions.CrystalReports.Engine.ReportClass report)
