@@ -292,11 +292,11 @@ namespace PubLine.Forms
 				fbCmd.Connection.OpenConnection();
 				fbCmd.Transaction = fbCmd.Connection.BeginTransaction();
 				fbCmd.CommandText = "UPDATE comenzi_detalii SET denumire_articol=@denumire_articol,um=@um,cod_gestiune=@cod_gestiune,denumire_gestiune=@denumire_gestiune,cont_ven=@cont_ven,categorie=@categorie,tva=@tva,pret=@pret,pret_tva=@pret_tva,cantitate=@cantitate,valoare=@valoare,valoare_tva=@valoare_tva,total=@total,nr_meniuri=@nr_meniuri WHERE id=@id" ;
-				fbCmd.Parameters.Add("@denumire_articol", FbDbType.Integer).Value = drArticol["denumire_articol"];
-				fbCmd.Parameters.Add("@um", FbDbType.Integer).Value = drArticol["um"];
-				fbCmd.Parameters.Add("@cod_gestiune", FbDbType.Integer).Value = drArticol["cod_gestiune"];
-				fbCmd.Parameters.Add("@denumire_gestiune", FbDbType.Integer).Value = drArticol["denumire_gestiune"];
-				fbCmd.Parameters.Add("@cont_ven", FbDbType.Integer).Value = drArticol["cont_ven"];
+				fbCmd.Parameters.Add("@denumire_articol", FbDbType.VarChar).Value = drArticol["denumire_articol"];
+				fbCmd.Parameters.Add("@um", FbDbType.VarChar).Value = drArticol["um"];
+				fbCmd.Parameters.Add("@cod_gestiune", FbDbType.VarChar).Value = drArticol["cod_gestiune"];
+				fbCmd.Parameters.Add("@denumire_gestiune", FbDbType.VarChar).Value = drArticol["denumire_gestiune"];
+				fbCmd.Parameters.Add("@cont_ven", FbDbType.VarChar).Value = drArticol["cont_ven"];
 				fbCmd.Parameters.Add("@categorie", FbDbType.VarChar).Value = drArticol["categorie"];
 				fbCmd.Parameters.Add("@tva", FbDbType.Integer).Value = drArticol["tva"];
 				fbCmd.Parameters.Add("@pret", FbDbType.Numeric).Value = drArticol["pret"];
@@ -431,9 +431,9 @@ namespace PubLine.Forms
 			{
 				if(incasareRow["mod_plata"].ToString().Trim() == CashRegisters.Classes.Case.ModalitatiPlata.NUMERAR.ToString())
 				{
-					// Cash is capped at the total so that change is not counted as takings. A
-					// total of 80 paid with 100 in cash records 80.
-					bancnote = Math.Min(TOTALPLATA(), decimal.Parse(incasareRow["valoare"].ToString())) ;
+					// Cash is capped at what remains of the total after the other payments so that
+					// change is not counted as takings. A total of 80 paid with 100 in cash records 80.
+					bancnote = Math.Min(TOTALPLATA() - ds_Tables.incasari.Where(incasare => incasare["mod_plata"].ToString().Trim() != CashRegisters.Classes.Case.ModalitatiPlata.NUMERAR.ToString()).Select(incasare => incasare.valoare).DefaultIfEmpty(0).Sum(), decimal.Parse(incasareRow["valoare"].ToString())) ;
 				}
 				else if(incasareRow["mod_plata"].ToString().Trim() == CashRegisters.Classes.Case.ModalitatiPlata.CARD.ToString())
 				{
