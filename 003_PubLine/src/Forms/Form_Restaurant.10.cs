@@ -203,14 +203,13 @@ namespace PubLine.Forms
         
         private void vistaButton_IstoricMasa_Click( object sender, EventArgs e )
         {
-            // The user who authenticates here is checked for AccesIstoricAltiOspatari, not
-            // AccesIstoricMasa.
+            // The user who authenticates here must also have AccesIstoricMasa.
             if( !globalShare.currentUser.AccesIstoricMasa )
             {
                 Form_Autentificare form_autentificare = new Form_Autentificare( true, "Vizualizare istoric" );
                 if( form_autentificare.ShowDialog( this ) == DialogResult.OK )
                 {
-                    if( !form_autentificare.SelectedUser.AccesIstoricAltiOspatari )
+                    if( !form_autentificare.SelectedUser.AccesIstoricMasa )
                     {
                         form_autentificare.Dispose();
                         Form_MessageBox.Show( "Nu aveti drepturi suficiente pentru aceasta operatie!", SystemIcons.Error );
