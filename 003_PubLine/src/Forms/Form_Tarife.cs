@@ -165,6 +165,7 @@ namespace PubLine.Forms
             {
                 Form_MessageBox.Show(ex.Message);
                 this.ds_Hotel.CAMERE_TIPURI.RejectChanges();
+                return;
             }
             finally
             {
@@ -243,9 +244,9 @@ namespace PubLine.Forms
             this.ReadTarife();
         }
         /// <summary>
-        /// Persists one rate edit. The article fields are taken from the current position of
-        /// articoleBindingSource, which the article column's drop-down grid is bound to, not from
-        /// the edited row. The room-type code also comes from the current room type.
+        /// Persists one rate edit. The article fields are taken from the articoleBindingSource
+        /// entry whose code matches the edited row's article code. The room-type code comes from
+        /// the current room type.
         /// </summary>
         private void amsControlEx_Tarife_SaveData(ControlLibrary2005.UserControls.SaveDataEventArgs e)
         {
@@ -257,14 +258,18 @@ namespace PubLine.Forms
             }
             else
             {
-                // Both binding sources are dereferenced without a null check, so a current article
-                // and a current room type are required here.
-                DataRowView dataRowView = this.articoleBindingSource.Current as DataRowView;
-                e.Data["cod_articol"] = dataRowView["cod"];
-                e.Data["denumire_articol"] = dataRowView["denumire"];
-                e.Data["denumire_tip"] = dataRowView["den_tip"];
-                e.Data["um"] = dataRowView["um"];
-                e.Data["cont_ven"] = dataRowView["cont_ven"];
+                // The room-type binding source is dereferenced without a null check, so a current
+                // room type is required here.
+                int num = this.articoleBindingSource.Find("COD", e.Data["cod_articol"]);
+                if (num >= 0)
+                {
+                    DataRowView dataRowView = this.articoleBindingSource[num] as DataRowView;
+                    e.Data["cod_articol"] = dataRowView["cod"];
+                    e.Data["denumire_articol"] = dataRowView["denumire"];
+                    e.Data["denumire_tip"] = dataRowView["den_tip"];
+                    e.Data["um"] = dataRowView["um"];
+                    e.Data["cont_ven"] = dataRowView["cont_ven"];
+                }
                 DataRowView dataRowView2 = this.camereTipuriBindingSource.Current as DataRowView;
                 fbCommand.CommandText = "UPDATE OR INSERT INTO tarife(cod,cod_tip_camera,denumire,zi,data_i,data_sf,pret_camera,pret_persoana,pret_extra_adult,pret_copil,nr_nopti,cod_articol,denumire_articol,cod_gestiune,denumire_gestiune,denumire_tip,um,cont_ven,cod_pachet_masa) VALUES(@cod,@cod_tip_camera,@denumire,@zi,@data_i,@data_sf,@pret_camera,@pret_persoana,@pret_extra_adult,@pret_copil,@nr_nopti,@cod_articol,@denumire_articol,@cod_gestiune,@denumire_gestiune,@denumire_tip,@um,@cont_ven,@cod_pachet_masa) MATCHING(cod)";
                 fbCommand.Parameters.Add("@cod", FbDbType.Integer).Value = e.Data.Row["cod"];
@@ -335,9 +340,8 @@ namespace PubLine.Forms
                 e.Data["zi"] = "Nu conteaza";
                 // DateTime.MinValue.Date is 01.01.0001, used as an open start of validity.
                 e.Data["data_i"] = DateTime.MinValue.Date;
-                // Builds "31.12." plus the current year, day first. It parses correctly only under
-                // a culture that reads day.month.year.
-                e.Data["data_sf"] = DateTime.Parse("31.12." + DateTime.Now.Year);
+                // 31 December of the current year.
+                e.Data["data_sf"] = new DateTime(DateTime.Now.Year, 12, 31);
                 e.Data["pret_camera"] = 0;
                 e.Data["pret_persoana"] = 0;
                 e.Data["pret_extra_adult"] = 0;
