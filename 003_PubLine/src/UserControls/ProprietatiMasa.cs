@@ -255,8 +255,8 @@ namespace PubLine.UserControls
             msg.vistaButton_Accept.ButtonColor = Color.Red;
             DialogResult dRes = msg.ShowDialog();
             msg.Dispose();
-            // Only an explicit No cancels; any other result goes on to delete.
-            if (dRes == DialogResult.No)
+            // Only an explicit Yes goes on to delete; any other result cancels.
+            if (dRes != DialogResult.Yes)
             {
                 popup.Show();
                 return;
@@ -272,12 +272,13 @@ namespace PubLine.UserControls
                 // The database row is deleted first. Any later failure is swallowed, and the
                 // connection is still closed.
                 cmd.ExecuteNonQuery();
-                (_vistaButtonMasa.FindForm() as PubLine.Forms.Form_MesePozitii).dh.RemoveControl(_vistaButtonMasa);
+                PubLine.Forms.Form_MesePozitii formMese = _vistaButtonMasa.FindForm() as PubLine.Forms.Form_MesePozitii;
+                formMese.dh.RemoveControl(_vistaButtonMasa);
                 _vistaButtonMasa.Parent.Controls.Remove(_vistaButtonMasa);
                 _vistaButtonMasa.Row.Delete();
                 _vistaButtonMasa.Row.EndEdit();
-                (_vistaButtonMasa.FindForm() as PubLine.Forms.Form_MesePozitii)._saveNedeed = false;
-                (_vistaButtonMasa.FindForm() as PubLine.Forms.Form_MesePozitii).ds_data.AcceptChanges();
+                formMese._saveNedeed = false;
+                formMese.ds_data.AcceptChanges();
             }
             catch { }
             finally
