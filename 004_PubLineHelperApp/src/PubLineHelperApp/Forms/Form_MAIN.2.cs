@@ -376,6 +376,7 @@ namespace PublineHelperApp.Forms
             // The fiscal register is used only when it has a non-empty Cale and is configured as
             // the default bill printer. If TiparesteNota returns false, the bill falls through to
             // the report printer.
+            bool notaTiparitaPeCasa = false;
             if (casaMarcat != null && casaMarcat.Cale != string.Empty && casaMarcat.ClassName == ConfigGlobal.ImprimantaImplicitaNotaPlata)
             {
                 // The register always receives the uncumulated rows, whatever
@@ -388,14 +389,15 @@ namespace PublineHelperApp.Forms
                                          "")
                 == true)
                 {
-                    // A successful fiscal print returns here, before nprint_request is cleared.
-                    return;
+                    // A successful fiscal print skips the report printer.
+                    notaTiparitaPeCasa = true;
                 }
             }
 
             string printerName = ConfigGlobal.ImprimantaImplicitaNotaPlata;
             customReport.PrinterName = printerName;
-            customReport.PrintDocument.Print();
+            if (!notaTiparitaPeCasa)
+                customReport.PrintDocument.Print();
 
             // Only the order of the first row has its nprint_request cleared.
             FbCommand updateNotaPlataRequest = new FbCommand("UPDATE comenzi SET nprint_request=0 WHERE id=@id",
