@@ -409,7 +409,7 @@ namespace PubLineHelperApp.Forms
                     if (comenziDetalii.Count == 0)
                     {
                         AppendLog("bon fiscal", "Nu am gasit inregistrari pentru a tipari bonul fiscal pentru comanda " + drComanda["nr_comanda"].ToString() + " / " + Convert.ToDateTime(drComanda["data_comanda"]).ToString("dd.MM.yyyy HH:mm:ss"), Color.Red);
-                        return;
+                        continue;
                     }
 
                     // Loads this order's lines into the register before the receipt is printed.
@@ -594,7 +594,7 @@ namespace PubLineHelperApp.Forms
                 //check if we're appending to a new day's log file 
                 if (currentLogFile != Classes.global.LogPathForToday)
                 {
-                    dt = LoadLog(Classes.global.LogPathForToday);
+                    dt = dtLog = LoadLog(Classes.global.LogPathForToday);
                 }
 
                 // With today's file missing, the rows in memory belong to another or deleted file.
