@@ -180,6 +180,24 @@ namespace PubLine.Tests
             Assert.Equal(1L, db.SagaScalar("select count(*) from iesiri where cod = '00002'"));
         }
 
+        /// <summary>A series that also shows inside the number, like a year "25", is cut only in front.</summary>
+        [Fact]
+        public void TheNextNumberOfASeriesFoundInsideTheNumberFollowsTheLast()
+        {
+            var firma = db.Firma();
+            using (var c = firma.GetDataBaseConnection())
+            {
+                c.Open();
+                var cmd = c.CreateCommand();
+                cmd.CommandText = "delete from iesiri";
+                cmd.ExecuteNonQuery();
+                cmd.CommandText = "insert into iesiri (id_iesire, nr_iesire, cod, data, tip) values (50, '250025', '00001', '2025-03-01', '')";
+                cmd.ExecuteNonQuery();
+            }
+
+            Assert.Equal("250026", firma.GetNrIesire("", true, null, null, new DateTime(2025, 3, 14), "25"));
+        }
+
         /// <summary>
         /// The payments of an invoice go to the cash register's account of their payment mode; a
         /// client account in 5xxx makes a receipt ("B"), whose payments are not transferred.
