@@ -96,6 +96,24 @@ namespace PubLine.Tests
         }
 
         [Fact]
+        public void J74_AWaiterAddedWithoutAnAccessCardGetsTheGeneratedBarcode()
+        {
+            var form = Show(new Form_ConfigurareOspatari());
+            var bar = Field<ControlLibrary2015.UserControlsOld.AMSControlEx_Old>(form, "amsControlEx_Operatori");
+            var grid = Field<DataGridView>(form, "extendedDataGridView_Ospatari");
+            Click(bar, "Adauga");
+            Edit(grid, "usernameColumn", "ion");
+            Edit(grid, "nUMEDataGridViewTextBoxColumn", "Ion Pop");
+            Field<TextBox>(form, "txt_ParolaNoua").Text = "5678";
+            Field<TextBox>(form, "txt_RepetaParola").Text = "5678";
+            Click(bar, "Salveaza");
+            Assert.Empty(messages);
+            string cod = db.Scalar("select cod from ospatari where username = 'ion'").ToString();
+            Assert.Equal(new ControlLibrary2015.Barcodes.Ean13("594", "0001", cod.PadLeft(5, '0')).ToString(),
+                db.Scalar("select cod_bare from ospatari where username = 'ion'"));
+        }
+
+        [Fact]
         public void J81_TheRoomTypeNameTypedInTheGridIsSaved()
         {
             // A room type saved before: the grid lists it and a second one is added beside it.
