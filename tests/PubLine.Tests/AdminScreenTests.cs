@@ -114,6 +114,17 @@ namespace PubLine.Tests
         }
 
         [Fact]
+        public void J74_TheGroupAccessTreeShowsEachSubgroupOnce()
+        {
+            db.Execute("insert into articole_grupe (cod, denumire, prioritate) values ('01', 'BAUTURI', '0001')");
+            db.Execute("insert into articole_grupe (cod, denumire, prioritate) values ('01.01', 'BERI', '0001.0001')");
+            db.Execute("insert into articole_grupe (cod, denumire, prioritate) values ('01.01.01', 'BERI LA STICLA', '0001.0001.0001')");
+            var form = Show(new Form_ConfigurareOspatari());
+            IEnumerable<TreeNode> All(TreeNodeCollection nodes) => nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(All(n.Nodes)));
+            Assert.Single(All(Field<TreeView>(form, "treeView_AccesGrupe").Nodes), n => (string)n.Tag == "01.01.01");
+        }
+
+        [Fact]
         public void J81_TheRoomTypeNameTypedInTheGridIsSaved()
         {
             // A room type saved before: the grid lists it and a second one is added beside it.
