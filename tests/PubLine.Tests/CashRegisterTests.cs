@@ -125,6 +125,28 @@ namespace PubLine.Tests
         }
 
         [Fact]
+        public void EcrBridgeAmountsOverAThousandHaveNoGroupSeparator()
+        {
+            var register = Register("ActivaPrinter", "EcrBridge", true);
+            register.Articole[1].PretTVA = 1500m;
+            register.Articole[1].Total = 1500m;
+
+            Assert.True(register.TiparesteBon().Success);
+            Assert.Contains("I;Pizza;1.000;1500.00;3;buc\n", CommandFile("bon_*.txt"));
+        }
+
+        [Fact]
+        public void SamsungLeavesOutPaymentsOnceTheTotalIsCovered()
+        {
+            var register = Register("SamsungPrinter", "", true);
+            register.Incasari[0].Suma = 45m;
+            register.Incasari[1].Suma = 10m;
+
+            Assert.True(register.TiparesteBon().Success);
+            Assert.Equal("V;Cafea;7.50;2.000;2;\nV;Pizza;30.00;1.000;1;\nP;45.00;3;\n", CommandFile("data_in.txt"));
+        }
+
+        [Fact]
         public void ReceiptIsRefusedWithoutTotalOrPath()
         {
             var register = Register("DatecsPrinter", "", true);
