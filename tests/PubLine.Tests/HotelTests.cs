@@ -369,6 +369,42 @@ namespace PubLine.Tests
         }
 
         [Fact]
+        public void TheKitchenMonitorKeepsRefreshingOnceItsLastLineIsServed()
+        {
+            db.Execute("delete from comenzi_detalii");
+            db.Execute("delete from comenzi");
+            db.Execute("insert into comenzi (id, nr_comanda, nr_factura, data_comanda, valoare, valoare_tva, total, cod_ospatar, cod_masa, stare_comanda, cod_client, denumire_client, id_rezervare) " +
+                       "values (1, 1, '', current_timestamp, 30, 0, 30, 0, -2, 'D', 'C1', 'Ion Popescu', 1)");
+            db.Execute("insert into comenzi_detalii (id, id_comanda, cod_gestiune, denumire_gestiune, cod_articol, denumire_articol, denumire_tip, um, tva, cantitate, pret, pret_tva, valoare, valoare_tva, total, " +
+                       "cont_ven, cont_che, specificatii, id_meniu, id_grup_meniu, nr_meniuri, comandat, anulat, servit, preparat, data_comanda) values (1, 1, 'BUC', 'BUCATARIE', 'P1', 'Pizza', 'Produs', 'BUC', 9, 1, " +
+                       "27.52, 30, 27.52, 2.48, 30, '707', '', '', -1, -1, 0, 1, 0, 0, 0, current_timestamp)");
+            var monitor = new Form_MonitorizareComenzi();
+            forme.Add(monitor);
+            try
+            {
+                monitor.Show();
+                System.Threading.Thread.Sleep(500);
+                Application.DoEvents();
+                // The server's notices are stopped, so only the refreshes below run.
+                Field<FirebirdSql.Data.FirebirdClient.FbRemoteEvent>(monitor, "fbEvent").CancelEvents();
+                db.Execute("update comenzi_detalii set servit = 1 where id = 1");
+
+                Call(monitor, "ActualizeazaDate");
+                Call(monitor, "ActualizeazaDate");
+
+                Assert.Equal(0, Field<DataGridView>(monitor, "extendedDataGridView_Produse").Rows.Count);
+            }
+            finally
+            {
+                monitor.Close();
+                Field<FirebirdSql.Data.FirebirdClient.FbRemoteEvent>(monitor, "fbEvent").Dispose();
+                // The order is on reservation 1, which the next tests open.
+                db.Execute("delete from comenzi_detalii");
+                db.Execute("delete from comenzi");
+            }
+        }
+
+        [Fact]
         public void MovingTheReservationToAnotherRoomOfTheSameFloor()
         {
             db.Execute("update camere_rezervari set cod_client = 'C1', denumire_client = 'Ion Popescu', checked_in = 1 where id = 1");
