@@ -232,6 +232,23 @@ namespace PubLine.Tests
             Assert.Equal("In curs de livrare", livrare["stare"].ToString());
         }
 
+        [Fact]
+        public void TheCourierTakingADeliveryIsStoredByItsName()
+        {
+            db.Execute("insert into agenti (cod, denumire) values ('A1', 'CURIER UNU')");
+            Comanda(db, 3, 0);
+            db.Execute("update comenzi_detalii set servit = 0 where id_comanda = 3");
+            var form = new Form_Livrari();
+            forme.Add(form);
+            form.Show();
+            var livrare = (DataRowView)Field<BindingSource>(form, "livrariBindingSource").Current;
+
+            livrare["cod_agent"] = "A1";
+            Call(form, "LivreazaComanda");
+
+            Assert.Equal("CURIER UNU", Scalar("select denumire_agent from comenzi where id = 3"));
+        }
+
         public void Dispose()
         {
             raspuns.Dispose();
