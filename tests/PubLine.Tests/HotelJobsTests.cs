@@ -148,6 +148,37 @@ namespace PubLine.Tests
         }
 
         [Fact]
+        public void AZeroPriceArticleGetsThePriceTypedInItsDialogOnTheReservation()
+        {
+            db.Execute("update or insert into gestiuni_setari (cod_gestiune, denumire_gestiune, imprimanta) values ('BAR', 'BAR', '') matching (cod_gestiune)");
+            db.Execute("insert into articole (cod, denumire, um, tip, den_tip, cod_grupa, tva, pret, pret_tva, stoc, cod_gestiune, denumire_gestiune, cont_ven, nestocat) " +
+                       "values ('300', 'VIN LA PAHAR', 'BUC', '01', 'Marfuri', '01', 19, 0, 0, 10, 'BAR', 'BAR', '707', 0)");
+            db.Execute("update camere_rezervari set checked_in = 1 where id = 1");
+            Form_RESTAURANT form = Open(1);
+            Call(form, "vistaRadioButton_ServiciiCazare_Click", null, EventArgs.Empty);
+            VistaButtonArticol vin = Field<FlowLayoutPanel>(form, "flowLayoutPanel_Articole").Controls.OfType<VistaButtonArticol>().Single(b => b.Articol.Denumire == "VIN LA PAHAR");
+            typeof(Form_RESTAURANT).GetProperty("SelectedArticol", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, vin);
+            Field<TextBox>(form, "txt_Cantitate").Text = "1";
+            // The line dialog is modal: the price is typed and accepted once it shows.
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var dialog = Application.OpenForms.OfType<BaseLine.Forms.Form_ModificaArticol>().FirstOrDefault(f => f.Visible);
+                if (dialog == null) return;
+                timer.Stop();
+                dialog.txt_PretTva.Text = "12";
+                Call(dialog, "vistaButton_Accept_Click", null, EventArgs.Empty);
+            };
+            timer.Start();
+
+            Call(form, "vistaButton_AdaugaLaComanda_Click", null, EventArgs.Empty);
+            timer.Dispose();
+
+            Assert.Equal(12m, Convert.ToDecimal(Value("select total from camere_rezervari_detalii where id_rezervare = 1 and tip = 'A'")));
+            Assert.Equal(412m, Convert.ToDecimal(Value("select total from camere_rezervari where id = 1")));
+        }
+
+        [Fact]
         public void J33_ARoomServiceOrderMadeOnTheScreenIsClosedOnTheGuestsIncludedMeals()
         {
             db.Execute("update camere_rezervari set checked_in = 1 where id = 1");
