@@ -191,6 +191,19 @@ namespace PubLine.Tests
         }
 
         [Fact]
+        public void ClosingTheDeleteQuestionWithoutAnAnswerKeepsTheStayLine()
+        {
+            Form_RESTAURANT form = Open(1);
+            AddStay(form, "2");
+            raspunsCasuta = DialogResult.Cancel;
+
+            Call(form, "vistaButton_StergeCazareMic_Click", null, EventArgs.Empty);
+
+            Assert.Contains(mesaje, m => m.Contains("stergeti acest articol"));
+            Assert.Equal(1, Convert.ToInt32(Value("select count(*) from camere_rezervari_detalii where id_rezervare = 1")));
+        }
+
+        [Fact]
         public void CheckInNeedsTheClientThenMarksTheReservation()
         {
             Form_RESTAURANT form = Open(1);
