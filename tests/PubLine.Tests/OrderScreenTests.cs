@@ -103,6 +103,22 @@ namespace PubLine.Tests
         }
 
         [Fact]
+        public void ALineWithSpecificationsMovesAsALineOfItsOwn()
+        {
+            AddLine(3, "BERE", 1, 10m, 11.9m);
+            db.Execute("update comenzi_detalii set cod_articol = '1', specificatii = 'FARA SPUMA' where id = 3");
+            Call("DeschideComanda", 1);
+            SetField("btnComandaTransfer", new VistaRadioButton { Tag = "-1" });
+
+            MutaInTransfer(1, "1");
+            MutaInTransfer(3, "1");
+
+            var mutate = Field<DataSet>("ds_Transfer").Tables["COMENZI_DETALII"].Rows.Cast<DataRow>().ToList();
+            Assert.Equal(2, mutate.Count);
+            Assert.Contains(mutate, r => r["specificatii"].ToString().Trim() == "FARA SPUMA" && (decimal)r["cantitate"] == 1m);
+        }
+
+        [Fact]
         public void AcceptingATransferOfEveryLineOpensTheNewOrderAndCancelsTheEmptiedOne()
         {
             SetField("btnComandaTransfer", new VistaRadioButton { Tag = "-1" });
