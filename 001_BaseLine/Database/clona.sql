@@ -541,7 +541,7 @@ CREATE TABLE BUG_CATEGORII (
     CONSTRAINT PK_BUG_CATEGORII PRIMARY KEY (COD)
 );
 
-/* Lookup tables read from data.fdb (Form_RESTAURANT.2.cs, Form_Terti.cs);
+/* Lookup tables read from data.fdb (Form_RESTAURANT.DataLoading.cs, Form_Terti.cs);
    freetab.fdb has its own copies (see the end of this file). */
 CREATE TABLE JUDETE (
     COD      VARCHAR(5) NOT NULL,
