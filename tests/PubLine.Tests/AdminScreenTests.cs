@@ -70,7 +70,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J74_TheRoleChosenInTheTipComboIsSavedWithItsRights()
+        public void TheRoleChosenInTheTipComboIsSavedWithItsRights()
         {
             var form = Show(new Form_ConfigurareOspatari());
             var bar = Field<ControlLibrary2015.UserControlsOld.AMSControlEx_Old>(form, "amsControlEx_Operatori");
@@ -96,7 +96,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J74_AWaiterAddedWithoutAnAccessCardGetsTheGeneratedBarcode()
+        public void AWaiterAddedWithoutAnAccessCardGetsTheGeneratedBarcode()
         {
             var form = Show(new Form_ConfigurareOspatari());
             var bar = Field<ControlLibrary2015.UserControlsOld.AMSControlEx_Old>(form, "amsControlEx_Operatori");
@@ -114,7 +114,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J74_TheGroupAccessTreeShowsEachSubgroupOnce()
+        public void TheGroupAccessTreeShowsEachSubgroupOnce()
         {
             db.Execute("insert into articole_grupe (cod, denumire, prioritate) values ('01', 'BAUTURI', '0001')");
             db.Execute("insert into articole_grupe (cod, denumire, prioritate) values ('01.01', 'BERI', '0001.0001')");
@@ -125,7 +125,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J81_TheRoomTypeNameTypedInTheGridIsSaved()
+        public void TheRoomTypeNameTypedInTheGridIsSaved()
         {
             // A room type saved before: the grid lists it and a second one is added beside it.
             db.Execute("insert into camere_tipuri (cod, denumire, nr_persoane) values (1, 'Single', 1)");

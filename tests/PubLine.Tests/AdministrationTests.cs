@@ -104,7 +104,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J74_WaiterIsAddedWithAnEncryptedPasswordAndMenuRights()
+        public void WaiterIsAddedWithAnEncryptedPasswordAndMenuRights()
         {
             var form = Show(new Form_ConfigurareOspatari());
             var bar = Field<ControlLibrary2015.UserControlsOld.AMSControlEx_Old>(form, "amsControlEx_Operatori");
@@ -127,7 +127,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J83_MealVoucherTypeIsAddedFromTheTichetesScreen()
+        public void MealVoucherTypeIsAddedFromTheTichetesScreen()
         {
             var form = Show(new Form_Tichete());
             var bar = Field<AMSControlEx>(form, "amsControlEx1");
@@ -140,7 +140,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J75_TableIsAddedInItsAreaAndGetsItsWaiters()
+        public void TableIsAddedInItsAreaAndGetsItsWaiters()
         {
             db.Execute("insert into locatii(cod, nume, tip) values (11, 'Salon', 0)");
             db.Execute("insert into mese(cod, denumire, nr_scaune, cod_locatie, x, y) values (70, 'Bar', 2, 11, 0, 120)");
@@ -167,7 +167,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J76_TableMapAddsATableBelowTheOthersAndSavesMovedTiles()
+        public void TableMapAddsATableBelowTheOthersAndSavesMovedTiles()
         {
             db.Execute("insert into locatii(cod, nume, tip) values (21, 'Terasa', 0)");
             // Saved as the Mese screen saves it, with no size.
@@ -185,7 +185,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J77_ServiceAreaIsAddedAndAnEmptyNameIsRefusedOnEdit()
+        public void ServiceAreaIsAddedAndAnEmptyNameIsRefusedOnEdit()
         {
             var form = Show(new PubLine.Forms.Form_Locatii(0));
             var bar = Field<AMSControlEx>(form, "amsControlEx1");
@@ -207,7 +207,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J79_ArticleGroupGetsTheManagementUnitChosen()
+        public void ArticleGroupGetsTheManagementUnitChosen()
         {
             db.Execute("insert into gestiuni_setari(cod_gestiune, denumire_gestiune) values ('G79', 'Bar')");
             db.Execute("insert into articole_grupe(cod, denumire, prioritate) values ('1', 'Bauturi', '0001')");
@@ -221,7 +221,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J79_KitchenNoteTypedForAGroupIsSavedAndOffered()
+        public void KitchenNoteTypedForAGroupIsSavedAndOffered()
         {
             var form = Show(new PubLine.Forms.Form_Specificatii("02", "MANCARE"));
             var grid = Field<DataGridView>(form, "extendedDataGridView_Specificatii");
@@ -234,7 +234,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J78_KitchenPrinterChosenForAManagementUnitIsSaved()
+        public void KitchenPrinterChosenForAManagementUnitIsSaved()
         {
             db.Execute("insert into gestiuni_setari(cod_gestiune, denumire_gestiune) values ('G78', 'Bucatarie')");
             var form = Show(new PubLine.Forms.Form_Gestiuni());
@@ -251,7 +251,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J81_RoomTypeIsAddedWithItsStandardRate()
+        public void RoomTypeIsAddedWithItsStandardRate()
         {
             var form = Show(new PubLine.Forms.Form_Tarife());
             var bar = Field<AMSControlEx>(form, "amsControlEx_TipuriCamere");
@@ -263,7 +263,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J80_MenuIsSavedAndGetsAComponentLine()
+        public void MenuIsSavedAndGetsAComponentLine()
         {
             db.Execute("insert into gestiuni_setari(cod_gestiune, denumire_gestiune) values ('G80', 'Bucatarie')");
             db.Execute("insert into articole(cod, denumire, um, tva, pret, pret_tva, cod_gestiune, denumire_gestiune, stoc) values ('A80', 'Ciorba', 'buc', 9, 10, 10.9, 'G80', 'Bucatarie', 5)");
@@ -284,7 +284,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J82_ClientIsPutOnTheBlackList()
+        public void ClientIsPutOnTheBlackList()
         {
             db.Execute("insert into clienti(cod, denumire) values ('C82', 'CLIENT J82')");
             var form = Show(new PubLine.Forms.Form_BlackList());
@@ -299,7 +299,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J82_ClientIsAddedFromTheClientsScreen()
+        public void ClientIsAddedFromTheClientsScreen()
         {
             // The SAGA firm the program signs into (a copy of the stand-in's database).
             string saga = System.IO.Path.Combine(TestDatabase.Root, "out", "TestData", "Saga");

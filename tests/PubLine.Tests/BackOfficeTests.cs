@@ -108,7 +108,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J88_CashCountSheetSplitsTheDaysTakingsAndPrints()
+        public void CashCountSheetSplitsTheDaysTakingsAndPrints()
         {
             DateTime ziua = DateTime.Today.AddDays(-3);
             db.Execute("insert into comenzi_incasari (id, id_comanda, data, mod_plata, valoare) values (881, 881, current_date - 3 + time '10:00:00', 'NUMERAR', 237.50)");
@@ -142,7 +142,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J89_RegisterPrintsXAndZReportsAndMovesCashThroughTheVendorProgram()
+        public void RegisterPrintsXAndZReportsAndMovesCashThroughTheVendorProgram()
         {
             using (var vendor = new FiscalVendor(dir))
             {
@@ -174,7 +174,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J85_ConfigurationSavesTheConfigRowTheRegisterAndTheScaleAndShowsThemAgain()
+        public void ConfigurationSavesTheConfigRowTheRegisterAndTheScaleAndShowsThemAgain()
         {
             string settingsFile = Path.Combine(Application.StartupPath, "..", "Settings", Environment.MachineName, "setari_case.xml");
             BaseCashRegister.LoadSettings();
@@ -221,7 +221,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J86_SalesSituationPrintsTheArticlesOfThePeriod()
+        public void SalesSituationPrintsTheArticlesOfThePeriod()
         {
             db.Execute("insert into comenzi (id, nr_comanda, data_comanda, stare_comanda, cod_masa, cod_ospatar, total) values (861, 17, dateadd(-2 hour to current_timestamp), 'I', 1, 0, 45)");
             db.Execute("insert into comenzi_detalii (id, id_comanda, cod_gestiune, denumire_gestiune, cod_articol, denumire_articol, um, tva, cantitate, pret, total, anulat) values (8611, 861, '0001', 'BAR', 'A1', 'Cafea', 'buc', 9, 2, 7.5, 15, 0)");
@@ -244,7 +244,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J90_ClientSynchronisationBringsTheSagaClients()
+        public void ClientSynchronisationBringsTheSagaClients()
         {
             var form = Show(new Form_Terti());
             Click(form, "toolStripButton_SincronizareClienti_Click");
@@ -255,7 +255,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J86_SalesSituationGridShowsTheLinesOfThePeriod()
+        public void SalesSituationGridShowsTheLinesOfThePeriod()
         {
             db.Execute("insert into comenzi (id, nr_comanda, data_comanda, stare_comanda, cod_masa, cod_ospatar, total) values (863, 20, dateadd(-1 hour to current_timestamp), 'I', 1, 0, 12)");
             db.Execute("insert into comenzi_detalii (id, id_comanda, cod_gestiune, denumire_gestiune, cod_articol, denumire_articol, um, tva, cantitate, pret, total, anulat) values (8631, 863, '0001', 'BAR', 'C1', 'Ceai', 'buc', 9, 2, 6, 12, 0)");
@@ -273,7 +273,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J86_TakingsByPaymentMethodPrintForAllWaiters()
+        public void TakingsByPaymentMethodPrintForAllWaiters()
         {
             db.Execute("insert into comenzi (id, nr_comanda, data_comanda, stare_comanda, cod_masa, cod_ospatar, total) values (862, 19, dateadd(-1 hour to current_timestamp), 'I', 1, 0, 45)");
             db.Execute("insert into comenzi_incasari (id, id_comanda, data, cod_ospatar, mod_plata, valoare) values (862, 862, dateadd(-1 hour to current_timestamp), 0, 'CARD', 45)");
@@ -290,7 +290,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J87_SalesScreenGroupsTheDaysOrdersIntoInvoicesAndTransfersOnlyFromTheServer()
+        public void SalesScreenGroupsTheDaysOrdersIntoInvoicesAndTransfersOnlyFromTheServer()
         {
             db.Execute("insert into comenzi (id, nr_comanda, data_comanda, stare_comanda, cod_masa, cod_ospatar, cod_client, denumire_client, cont_client, tip_doc, valoare, valoare_tva, total) " +
                        "values (871, 18, current_timestamp, 'I', 1, 0, '00002', 'EXEMPLU DISTRIBUTIE SRL', '4111.00002', 'F', 41.28, 3.72, 45)");
@@ -311,7 +311,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J91_AboutShowsTheServerAndTheDatabaseToTheAdministrator()
+        public void AboutShowsTheServerAndTheDatabaseToTheAdministrator()
         {
             var form = Show(new Form_Despre(new System.Drawing.Bitmap(10, 10)));
 
@@ -321,7 +321,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J91_OldOrdersAreDeletedOnlyAfterTodaysBackup()
+        public void OldOrdersAreDeletedOnlyAfterTodaysBackup()
         {
             db.Execute("insert into comenzi (id, nr_comanda, data_comanda, stare_comanda, cod_masa, cod_ospatar, total) values (911, 19, current_timestamp, 'A', 1, 0, 0)");
             db.Execute("insert into comenzi_detalii (id, id_comanda, cod_articol, denumire_articol, denumire_tip, cont_ven, cont_che, categorie, cantitate, anulat) values (9111, 911, 'A1', 'Cafea', 'Marfa', '707', '607', '', 1, 1)");
@@ -346,7 +346,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J91_UpdatesListTheNewerVersionsOfTheUpdateSite()
+        public void UpdatesListTheNewerVersionsOfTheUpdateSite()
         {
             // The update site (the CloudApi stand-in, named by IXMEREN_CLOUD_SITE_URL) publishes these versions.
             using (var site = new CloudApiServer())

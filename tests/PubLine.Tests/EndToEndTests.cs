@@ -23,7 +23,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J24_TheTicketsTheWaiterSeesInThePreviewGoToTheirPrinters()
+        public void TheTicketsTheWaiterSeesInThePreviewGoToTheirPrinters()
         {
             using (var layouts = new ReportLayoutTests(db))
             {
@@ -50,7 +50,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J53_TheOccupancyGridShowsTheTileOfAReservationInItsDays()
+        public void TheOccupancyGridShowsTheTileOfAReservationInItsDays()
         {
             using (new HotelTests(db))
             {
@@ -70,7 +70,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J74_TheNewWaitersRowTakesInputWhenTheUserMovesOntoIt()
+        public void TheNewWaitersRowTakesInputWhenTheUserMovesOntoIt()
         {
             using (var admin = new AdministrationTests(db))
             {

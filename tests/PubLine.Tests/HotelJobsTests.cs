@@ -179,7 +179,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J33_ARoomServiceOrderMadeOnTheScreenIsClosedOnTheGuestsIncludedMeals()
+        public void ARoomServiceOrderMadeOnTheScreenIsClosedOnTheGuestsIncludedMeals()
         {
             db.Execute("update camere_rezervari set checked_in = 1 where id = 1");
             db.Execute("insert into camere_rezervari_detalii (id, id_rezervare, id_rezervari_detalii, tip, cantitate, total) values (10, 1, 1, 'P', 4, 100)");

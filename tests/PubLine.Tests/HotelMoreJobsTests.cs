@@ -43,7 +43,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J59_TheHolderAndAGuestAreSavedOnTheReservation()
+        public void TheHolderAndAGuestAreSavedOnTheReservation()
         {
             Form_RESTAURANT form = hotel.Open(2);
             Call(form, "vistaButton_ClientCazare_Click", null, EventArgs.Empty);
@@ -70,7 +70,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J71_ARoomServiceOrderIsOpenedOnTheReservationForItsClient()
+        public void ARoomServiceOrderIsOpenedOnTheReservationForItsClient()
         {
             // The guest of another stay of room 101, checked in, whose reservation is switched to on the screen of reservation 1.
             db.Execute("insert into camere_rezervari (id, id_grup, cod_camera, denumire_camera, cod_ospatar, data_rezervare, data_sosire, data_plecare, cod_client, denumire_client, cont_client, " +
@@ -101,7 +101,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J67_TheVoucherIsPrintedWithTheStayAndTheGuests()
+        public void TheVoucherIsPrintedWithTheStayAndTheGuests()
         {
             string reports = Path.Combine(Path.GetTempPath(), "publine-voucher-" + Guid.NewGuid().ToString("N"));
             Environment.SetEnvironmentVariable("PUBLINE_REPORT_OUT", reports);
@@ -124,7 +124,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J52_TheFreeRoomsListLeavesOutTheConfirmedRoom()
+        public void TheFreeRoomsListLeavesOutTheConfirmedRoom()
         {
             string reports = Path.Combine(Path.GetTempPath(), "publine-lista-" + Guid.NewGuid().ToString("N"));
             Environment.SetEnvironmentVariable("PUBLINE_REPORT_OUT", reports);
@@ -151,7 +151,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J42_APastReservationOfTheRoomIsReopenedFromItsHistory()
+        public void APastReservationOfTheRoomIsReopenedFromItsHistory()
         {
             db.Execute("insert into camere_rezervari (id, id_grup, cod_camera, denumire_camera, cod_ospatar, data_rezervare, data_sosire, data_plecare, cod_client, denumire_client, cont_client, " +
                        "checked_in, checked_out, b_tiparit, anulat, confirmata, valoare, valoare_tva, total) values (3, 0, 101, 'Camera 101', 0, @p0, @p0, @p1, 'C1', 'Ion Popescu', '4111.C1', 1, 1, 0, 0, 1, 250, 0, 250)",

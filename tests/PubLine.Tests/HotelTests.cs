@@ -135,7 +135,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J55_TheFirstReservationOfAnEmptyHotelIsMadeFromAnEmptyDayOfTheGrid()
+        public void TheFirstReservationOfAnEmptyHotelIsMadeFromAnEmptyDayOfTheGrid()
         {
             db.Execute("delete from camere_rezervari_detalii");
             db.Execute("delete from camere_rezervari");
@@ -281,7 +281,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J64_PayingTheStayPartlyInCashAndPartlyByCardStoresBoth()
+        public void PayingTheStayPartlyInCashAndPartlyByCardStoresBoth()
         {
             db.Execute("update camere_rezervari set cod_client = 'C1', denumire_client = 'Ion Popescu', cont_client = '4111.C1' where id = 1");
             Form_RESTAURANT form = Open(1);

@@ -117,7 +117,7 @@ namespace PubLine.Tests
             Wait(() => Child<Form_AlegeMasa>() != null);
             Assert.Equal(Mode.RESTAURANT, global._currentMode);
             Assert.False(main.mainMenuStrip.Visible);
-            // J10: an order opened on Masa 1 at another terminal shows on the map (database event).
+            // An order opened on Masa 1 at another terminal shows on the map (database event).
             Form_AlegeMasa harta = Child<Form_AlegeMasa>();
             Control salon = Reflect.Field<FlowLayoutPanel>(harta, "flowLayoutPanel_Locatii").Controls.Cast<Control>().Single(b => b.Text == "Salon");
             Reflect.Call(harta, "radioBtnLocatie_Click", salon, EventArgs.Empty);
@@ -149,7 +149,7 @@ namespace PubLine.Tests
         }
 
         /// <summary>
-        /// J3: settings that point at a server folder holding no database (workstation mode) start
+        /// Settings that point at a server folder holding no database (workstation mode) start
         /// on the configuration instead of ending the program; with the right folder typed there the
         /// sign-in dialog follows, and ADMIN (empty password) signs in.
         /// </summary>
@@ -225,7 +225,7 @@ namespace PubLine.Tests
         }
 
         /// <summary>
-        /// J5: from ADMIN's tables screen its log-off button signs a waiter in; the tables screen
+        /// From ADMIN's tables screen its log-off button signs a waiter in; the tables screen
         /// closes once the dialog has, and the waiter gets the main menu.
         /// </summary>
         [Fact]

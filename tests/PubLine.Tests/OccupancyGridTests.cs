@@ -6,7 +6,7 @@ using Xunit;
 
 namespace PubLine.Tests
 {
-    /// <summary>The occupancy grid as the user opens it (J51).</summary>
+    /// <summary>The occupancy grid as the user opens it.</summary>
     public class OccupancyGridTests : IClassFixture<TestDatabase>
     {
         private readonly TestDatabase db;
@@ -17,7 +17,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J51_TheGridOpensOnToday()
+        public void TheGridOpensOnToday()
         {
             using (new HotelTests(db))
             using (var form = new Form_Cazari { Width = 900 })

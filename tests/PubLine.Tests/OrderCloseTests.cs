@@ -146,7 +146,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J40_TheOrderIsHandedToTheWaiterWhosePasswordIsTypedAndWhoServesTheTable()
+        public void TheOrderIsHandedToTheWaiterWhosePasswordIsTypedAndWhoServesTheTable()
         {
             db.Execute("delete from mese_ospatari");
             db.Execute("delete from ospatari where cod = 5");
@@ -166,7 +166,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J43_LeavingTheTableWithUnsentLinesValidatesThemWithoutPrinting()
+        public void LeavingTheTableWithUnsentLinesValidatesThemWithoutPrinting()
         {
             db.Execute("update comenzi_detalii set comandat = 0, servit = 0 where id_comanda = 1");
             var form = Masa(1, 1);

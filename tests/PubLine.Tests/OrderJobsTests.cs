@@ -85,7 +85,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J46_ALoyaltyCardWithNoOpenDeliveryStartsANewDeliveryForItsClient()
+        public void ALoyaltyCardWithNoOpenDeliveryStartsANewDeliveryForItsClient()
         {
             db.Execute("insert into clienti (cod, denumire, cod_fiscal, analitic, discount, adresa, cb_card) values ('00002', 'EXEMPLU SRL', 'RO87654321', '4111.00002', 0, 'Str. Lunga 5', 777)");
             var livrari = Livrari();
@@ -103,7 +103,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J49_ADeliveryOnItsWayIsMarkedDeliveredOnlyOnceACourierTookIt()
+        public void ADeliveryOnItsWayIsMarkedDeliveredOnlyOnceACourierTookIt()
         {
             db.Execute("insert into agenti (cod, denumire) values ('A1', 'CURIER UNU')");
             Comanda(db, 3, 0);
@@ -121,7 +121,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J49_ANewDeliveryNoCourierTookIsRefusedAsDelivered()
+        public void ANewDeliveryNoCourierTookIsRefusedAsDelivered()
         {
             db.Execute("insert into agenti (cod, denumire) values ('A1', 'CURIER UNU')");
             Click(Livrari(), "vistaButton_ComandaNoua_Click");
@@ -138,7 +138,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J50_ADeliveredDeliveryIsCashedInFromItsRow()
+        public void ADeliveredDeliveryIsCashedInFromItsRow()
         {
             db.Execute("insert into agenti (cod, denumire) values ('A1', 'CURIER UNU')");
             Comanda(db, 3, 0);
@@ -159,7 +159,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J37_ANewOrderOnTheSameTableIsSavedBesideTheOpenOneAndTheStripSwitchesBack()
+        public void ANewOrderOnTheSameTableIsSavedBesideTheOpenOneAndTheStripSwitchesBack()
         {
             Comanda(db, 1, 1);
             var form = new Form_RESTAURANT(new Masa { Cod = 1, IdComanda = 1, StareComanda = StareComanda.D, CodLocatie = 1, DenumireLocatie = "TERASA" });
@@ -181,7 +181,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J45_TheDeliveriesListShowsOnlyDeliveriesAndTheSearchFiltersByAddress()
+        public void TheDeliveriesListShowsOnlyDeliveriesAndTheSearchFiltersByAddress()
         {
             Comanda(db, 3, 0);
             Comanda(db, 4, 0);

@@ -102,7 +102,7 @@ namespace PubLine.Tests
         private string Scalar(string sql) => db.Scalar(sql)?.ToString().Trim();
 
         [Fact]
-        public void J31_CtrlF6OnAPaidOrderReprintsItsReceiptOnTheRegister()
+        public void CtrlF6OnAPaidOrderReprintsItsReceiptOnTheRegister()
         {
             using (var vendor = new FiscalVendor(dir))
             {
@@ -132,7 +132,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J35_ChargingTheOrderToARoomPutsItOnTheCheckedInStay()
+        public void ChargingTheOrderToARoomPutsItOnTheCheckedInStay()
         {
             db.Execute("insert into locatii (cod, nume, tip) values (2, 'Etaj 1', 1)");
             db.Execute("insert into camere_tipuri (cod, denumire, nr_persoane) values (1, 'Dubla', 2)");
@@ -154,7 +154,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J36_ThePaidOrdersInvoiceIsGeneratedInSaga()
+        public void ThePaidOrdersInvoiceIsGeneratedInSaga()
         {
             db.Execute("insert into articole (cod, denumire, um, tip, den_tip, cod_grupa, tva, pret, pret_tva, cod_bare, stoc, cod_gestiune, denumire_gestiune, cont_ven, nestocat) " +
                        "values ('100', 'CAFEA', 'BUC', '01', 'Marfuri', '01', 19, 8.4034, 10, 5941234567890, 50, 'BAR', 'BAR', '707', 1)");
@@ -185,7 +185,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J66_TheCheckedOutStaysInvoiceIsGeneratedInSagaAndMarksTheReservation()
+        public void TheCheckedOutStaysInvoiceIsGeneratedInSagaAndMarksTheReservation()
         {
             db.Execute("delete from camere_rezervari_detalii");
             db.Execute("insert into camere_tipuri (cod, denumire, nr_persoane) values (1, 'Dubla', 2)");
@@ -210,7 +210,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J29_AClientAddedOnTheOrderScreenIsFilledFromAnafAndSaved()
+        public void AClientAddedOnTheOrderScreenIsFilledFromAnafAndSaved()
         {
             ControlLibrary2015.ANAF.MFinante.DataFile = Path.Combine(TestDatabase.Root, "stubs", "ControlLibrary2015", "anaf.xml");
             globalShare.firmaSaga = db.Firma();
@@ -240,7 +240,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J38_ItemsMovedToAnotherTableJoinItsOpenOrder()
+        public void ItemsMovedToAnotherTableJoinItsOpenOrder()
         {
             Comanda(2, 2);
             var form = Masa(1, 1);
@@ -265,7 +265,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J39_TheWholeOrderMovesToTheChosenTable()
+        public void TheWholeOrderMovesToTheChosenTable()
         {
             var form = Masa(1, 1);
             Click(form, "toolStripMenuItem_TransferaComanda_Click");
@@ -279,7 +279,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J44_ArticleInfoShowsTheTappedArticle()
+        public void ArticleInfoShowsTheTappedArticle()
         {
             db.Execute("insert into articole_grupe (cod, denumire, prioritate) values ('01', 'BAUTURI', '0001')");
             db.Execute("insert into articole (cod, denumire, um, tip, den_tip, cod_grupa, tva, pret, pret_tva, stoc, cod_gestiune, denumire_gestiune, cont_ven, nestocat) " +
@@ -306,7 +306,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J44_OnScreenKeyboardTypesIntoTheFocusedBox()
+        public void OnScreenKeyboardTypesIntoTheFocusedBox()
         {
             var form = Masa(1, 1);
             Click(form, "vistaButton_Tastatura_Click");
@@ -324,7 +324,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J44_TheSyncIconShowsTheArticlesTheDatabaseNowHolds()
+        public void TheSyncIconShowsTheArticlesTheDatabaseNowHolds()
         {
             // On a workstation the icon syncs nothing itself: it reads the articles the server brought from SAGA.
             string articol = "insert into articole (cod, denumire, um, tip, den_tip, cod_grupa, tva, pret, pret_tva, stoc, cod_gestiune, denumire_gestiune, cont_ven, nestocat) " +
@@ -343,7 +343,7 @@ namespace PubLine.Tests
         private static IEnumerable<Control> AllControls(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(AllControls(c)));
 
         [Fact]
-        public void J48_TheCourierChosenInTheRowsComboIsStoredByItsCode()
+        public void TheCourierChosenInTheRowsComboIsStoredByItsCode()
         {
             db.Execute("insert into agenti (cod, denumire) values ('A1', 'CURIER UNU')");
             db.Execute("insert into agenti (cod, denumire) values ('A2', 'CURIER DOI')");

@@ -17,9 +17,9 @@ using static PubLine.Tests.Reflect;
 namespace PubLine.Tests
 {
     /// <summary>
-    /// The report layouts (J84) as "Configurare rapoarte" saves them, and what prints from them: the
-    /// kitchen ticket (J24) and the bill (J27) from the order screen, drawn by the program and printed
-    /// on the default CUPS queue (cups-pdf, ~/PDF), and the hotel proforma (J66) through the Crystal
+    /// The report layouts as "Configurare rapoarte" saves them, and what prints from them: the
+    /// kitchen ticket and the bill from the order screen, drawn by the program and printed
+    /// on the default CUPS queue (cups-pdf, ~/PDF), and the hotel proforma through the Crystal
     /// stand-in ($PUBLINE_REPORT_OUT).
     /// </summary>
     public class ReportLayoutTests : IClassFixture<TestDatabase>, IDisposable
@@ -107,7 +107,7 @@ namespace PubLine.Tests
         private string Printed(params string[] expected) => HelperAppTests.Printed(start, expected);
 
         [Fact]
-        public void J84_SavingTheDesignerStoresTheTicketBillAndInvoiceLayouts()
+        public void SavingTheDesignerStoresTheTicketBillAndInvoiceLayouts()
         {
             SaveLayouts();
 
@@ -126,7 +126,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J24_TheKitchenTicketOfEachUnitIsPrintedAndTheLinesAreOrdered()
+        public void TheKitchenTicketOfEachUnitIsPrintedAndTheLinesAreOrdered()
         {
             SaveLayouts();
             Form_RESTAURANT form = OpenOrder(0, 0);
@@ -144,7 +144,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J24_WithNoLayoutYetTheTicketOpensAfterTheDesignerIsSaved()
+        public void WithNoLayoutYetTheTicketOpensAfterTheDesignerIsSaved()
         {
             db.Execute("delete from rapoarte_setari");
             Form_RESTAURANT form = OpenOrder(0, 0);
@@ -173,7 +173,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J27_TheBillListsTheServedLinesWithTheirTotalAndMarksThemPrinted()
+        public void TheBillListsTheServedLinesWithTheirTotalAndMarksThemPrinted()
         {
             // No bill printer chosen in Configurare program yet: the default printer takes the bill.
             BaseLine.Properties.Settings.Default.ImprimantaImplicita_NotaPlata = "";
@@ -192,7 +192,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J66_TheProformaOfTheStayIsPrintedWithTheReservationNumber()
+        public void TheProformaOfTheStayIsPrintedWithTheReservationNumber()
         {
             SaveLayouts();
             db.Execute("insert into clienti (cod, denumire, cod_fiscal, analitic) values ('C1', 'Ion Popescu', '1234', '4111.C1')");

@@ -51,7 +51,7 @@ namespace PubLine.Tests
             owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, new object[] { owner, EventArgs.Empty });
 
         [Fact]
-        public void J86_SalesScreenShowsTheLinesOfTheOrderChosen()
+        public void SalesScreenShowsTheLinesOfTheOrderChosen()
         {
             db.Execute("insert into comenzi (id, nr_comanda, data_comanda, stare_comanda, cod_masa, cod_ospatar, total) values (861, 1, current_timestamp, 'I', 1, 0, 10)");
             db.Execute("insert into comenzi (id, nr_comanda, data_comanda, stare_comanda, cod_masa, cod_ospatar, total) values (862, 2, current_timestamp, 'I', 1, 0, 14)");
@@ -70,7 +70,7 @@ namespace PubLine.Tests
             Assert.Equal(new[] { "Ceai" }, linii.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["dENUMIREARTICOLDataGridViewTextBoxColumn"].FormattedValue));
         }
         [Fact]
-        public void J87_InvoiceLinesDialogShowsTheArticlesOfTheInvoice()
+        public void InvoiceLinesDialogShowsTheArticlesOfTheInvoice()
         {
             db.Execute("insert into comenzi (id, nr_comanda, data_comanda, stare_comanda, cod_masa, cod_ospatar, cod_client, denumire_client, cont_client, tip_doc, valoare, valoare_tva, total) " +
                        "values (873, 3, current_timestamp, 'I', 1, 0, '00002', 'EXEMPLU DISTRIBUTIE SRL', '4111.00002', 'F', 41.28, 3.72, 45)");
@@ -89,7 +89,7 @@ namespace PubLine.Tests
             Assert.Matches(@"\|45(\.0+)?\|", valori[0].Replace(",", "."));
         }
         [Fact]
-        public void J84_NewReportModelIsNamedInItsDialogAndSaved()
+        public void NewReportModelIsNamedInItsDialogAndSaved()
         {
             var form = Show(new Form_ConfigurareRapoarte());
             // The name dialog is modal: typed into and accepted once it shows.
@@ -111,7 +111,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void J76_TableDisplaySettingsAreSavedAndUsedForNewTables()
+        public void TableDisplaySettingsAreSavedAndUsedForNewTables()
         {
             var form = Show(new PubLine.Forms.Form_ConfigurareMese());
             var campuri = Field<Dictionary<string, Control>>(form, "_campuri");
@@ -124,7 +124,7 @@ namespace PubLine.Tests
             Assert.Equal(new System.Drawing.Size(120, 90), PubLine.Classes.ConfigRestaurant.UserSettings.Size);
         }
         [Fact]
-        public void J20_AZeroPriceArticleGetsThePriceTypedInTheLineDialog()
+        public void AZeroPriceArticleGetsThePriceTypedInTheLineDialog()
         {
             db.Execute("insert into locatii (cod, nume, tip) values (20, 'SALON', 0)");
             db.Execute("insert into mese (cod, nr_scaune, cod_locatie, denumire, x, y, width, height) values (20, 4, 20, 'MASA 20', 20, 20, 120, 100)");

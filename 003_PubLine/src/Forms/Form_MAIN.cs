@@ -237,7 +237,7 @@ namespace PubLine.Forms
         private void toolStripMenuItem_Grupe_Click(object sender, EventArgs e)
         {
             Form_Grupe frm = new Form_Grupe();
-            // The "Specificatii" button of a top-level group's row: the kitchen notes it offers (J23).
+            // The "Specificatii" button of a top-level group's row: the kitchen notes it offers.
             DataGridView grid = (DataGridView)frm.Controls.Find("extendedDataGridView_Grupe", true)[0];
             grid.CellClick += (s, a) =>
             {
