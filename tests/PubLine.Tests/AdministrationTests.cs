@@ -16,7 +16,7 @@ using static PubLine.Tests.AdminScreenTests;
 namespace PubLine.Tests
 {
     /// <summary>
-    /// The administration screens (jobs 74 to 84), driven as the user does under Xvfb: the form is
+    /// The administration screens, driven as the user does under Xvfb: the form is
     /// shown, its grid rows and controls are filled, its tool bar buttons and handlers are run, and
     /// the rows it saves are read back from the program's database. The ADMIN user is signed in.
     /// </summary>
@@ -147,12 +147,12 @@ namespace PubLine.Tests
             var form = Show(new PubLine.Forms.Form_Mese());
             var bar = Field<AMSControlEx>(form, "amsControlEx1");
             Click(bar, "Adaug");
-            Type(Field<DataGridView>(form, "extendedDataGridView_Mese"), ("DENUMIRE", "Masa J75"), ("NR_SCAUNE", (short)4), ("COD_LOCATIE", 11));
+            Type(Field<DataGridView>(form, "extendedDataGridView_Mese"), ("DENUMIRE", "Masa Test"), ("NR_SCAUNE", (short)4), ("COD_LOCATIE", 11));
             Click(bar, "Salvez");
             // Below the lowest table of its area.
-            Assert.Equal("4|11|0|180", db.Scalar("select nr_scaune || '|' || cod_locatie || '|' || x || '|' || y from mese where denumire = 'Masa J75'"));
+            Assert.Equal("4|11|0|180", db.Scalar("select nr_scaune || '|' || cod_locatie || '|' || x || '|' || y from mese where denumire = 'Masa Test'"));
 
-            string cod = db.Scalar("select cod from mese where denumire = 'Masa J75'").ToString();
+            string cod = db.Scalar("select cod from mese where denumire = 'Masa Test'").ToString();
             var waiters = Show(new PubLine.Forms.Form_MeseOspatari(cod));
             // ADMIN's tick clicked in the grid.
             var grid = Field<DataGridView>(waiters, "extendedDataGridView1");
@@ -191,19 +191,19 @@ namespace PubLine.Tests
             var bar = Field<AMSControlEx>(form, "amsControlEx1");
             var grid = Field<DataGridView>(form, "extendedDataGridView1");
             Click(bar, "Adaug");
-            Type(grid, ("NUME", "Terasa J77"));
+            Type(grid, ("NUME", "Terasa Test"));
             Click(bar, "Salvez");
-            Assert.Equal(1L, db.Scalar("select count(*) from locatii where nume = 'Terasa J77' and tip = 0"));
+            Assert.Equal(1L, db.Scalar("select count(*) from locatii where nume = 'Terasa Test' and tip = 0"));
             Click(bar, "Modific");
             Type(grid, ("NUME", ""));
             Click(bar, "Salvez");
             Assert.Contains(messages, m => m.Trim() == "Completati numele");
-            Assert.Equal(1L, db.Scalar("select count(*) from locatii where nume = 'Terasa J77'"));
+            Assert.Equal(1L, db.Scalar("select count(*) from locatii where nume = 'Terasa Test'"));
             // The area added in this sitting is deleted (the question answered Da).
             Click(bar, "Renunt");
             Click(bar, "Sterg");
             Assert.Empty(errors);
-            Assert.Equal(0L, db.Scalar("select count(*) from locatii where nume = 'Terasa J77'"));
+            Assert.Equal(0L, db.Scalar("select count(*) from locatii where nume = 'Terasa Test'"));
         }
 
         [Fact]
@@ -286,7 +286,7 @@ namespace PubLine.Tests
         [Fact]
         public void ClientIsPutOnTheBlackList()
         {
-            db.Execute("insert into clienti(cod, denumire) values ('C82', 'CLIENT J82')");
+            db.Execute("insert into clienti(cod, denumire) values ('C82', 'CLIENT TEST')");
             var form = Show(new PubLine.Forms.Form_BlackList());
             var bar = Field<AMSControlEx>(form, "draderexControlEx_BlackList");
             var grid = Field<DataGridView>(form, "extendedDataGridView_BlackList");

@@ -18,7 +18,7 @@ using static PubLine.Tests.Reflect;
 namespace PubLine.Tests
 {
     /// <summary>
-    /// The back-office screens (jobs 85 to 91) driven as the user does under Xvfb: the form is
+    /// The back-office screens driven as the user does under Xvfb: the form is
     /// shown with the program pointed at a fresh database, its controls are set, the handlers its
     /// buttons run are invoked, and the rows, files, register journal or printed report are read
     /// back. The ADMIN user is signed in; the SAGA firm is a fresh copy of the SAGA stand-in.

@@ -150,7 +150,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void HA5_ClosingTheLogWindowOnlyHidesIt()
+        public void ClosingTheLogWindowOnlyHidesIt()
         {
             var helper = new PubLineHelperApp.Forms.Form_MAIN();
             try

@@ -157,7 +157,7 @@ namespace PubLine.Tests
         public void AnUnreachableDatabaseAtStartOffersTheConfiguration()
         {
             string folder = BaseLine.Properties.Settings.Default.DataBaseServerPath;
-            string settings = Path.Combine(Path.GetTempPath(), "publine-j3-" + Guid.NewGuid().ToString("N"));
+            string settings = Path.Combine(Path.GetTempPath(), "publine-settings-" + Guid.NewGuid().ToString("N"));
             string casaFile = Path.Combine(Application.StartupPath, "..", "Settings", Environment.MachineName, "setari_case.xml");
             Directory.CreateDirectory(settings);
             ControlLibrary2015.PortableSettingsProvider.SettingsFolder = settings;
