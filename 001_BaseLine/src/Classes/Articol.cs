@@ -294,7 +294,7 @@ namespace BaseLine.Classes
                     a.Specificatii = dataRow["specificatii"].ToString().Trim();
                 }
                 // The Develop edition skips the menu columns, which its rows need not contain.
-                if ((int)globalShare.Product == (int)PRODUCT.Develop)
+                if (globalShare.Product == PRODUCT.Develop)
                 {
                     a.IdMeniu = -1;
                     a.IdGrupMeniu = -1;
@@ -350,8 +350,8 @@ namespace BaseLine.Classes
 
             this.Um = formModificaArticol.UM;
             this.Cantitate = formModificaArticol.Cantitate;
-            // The dialog's TVA is truncated to a whole number.
-            this.Tva = (int)formModificaArticol.TVA;
+            // The dialog's TVA is a whole number.
+            this.Tva = formModificaArticol.TVA;
             this.Pret = formModificaArticol.Pret;
             this.Pret_TVA = formModificaArticol.PretTVA;            
             formModificaArticol.Dispose();

@@ -256,7 +256,7 @@ namespace BaseLine.Forms
        * END SALVARE ACCES MESA
        */
       }
-      if ((int)globalShare.currentUser.Tip != 0)
+      if (globalShare.currentUser.Tip != TipUser.Administrator)
       {
         txt_ParolaVeche.Visible = true;
         lbl_ParolaVeche.Visible = true;

@@ -201,7 +201,7 @@ namespace CashRegisters.Classes.Case
                         comenzi.Append("5");
                         // Unlike item prices, the payment amount is not rounded before formatting;
                         // "N0" rounds whatever fraction is left.
-                        string suma = ((decimal)incasare.Suma * (decimal)Math.Pow(10, NumarZecimale)).ToString("N0", numberFormat);
+                        string suma = (incasare.Suma * (decimal)Math.Pow(10, NumarZecimale)).ToString("N0", numberFormat);
                         comenzi.Append(";" + suma.LEFT(8));
                         comenzi.Append(";" + incasare.MetodaIncasare.Indice);
                         comenzi.AppendLine(";0" + ";0");
