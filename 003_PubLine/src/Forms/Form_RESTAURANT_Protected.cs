@@ -554,10 +554,7 @@ namespace PubLine.Forms
             nrMaxProdusePeRand = 0;
             while ((currentWidth + 2 + minimumWidthProdus) < controlToDisplay.Width)
             {
-                // Each pass reserves a fixed 142 px slot plus a 2 px gap, while the loop test uses
-                // minimumWidthProdus, so the count only matches the slot width when
-                // minimumWidthProdus is 142.
-                currentWidth += 142 + 2;
+                currentWidth += minimumWidthProdus + 2;
                 nrMaxProdusePeRand++;
             }
             // At least one column is forced so the width division below never divides by zero,
