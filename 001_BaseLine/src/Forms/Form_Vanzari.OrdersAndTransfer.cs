@@ -151,10 +151,10 @@ namespace BaseLine.Forms
 				Form_MessageBox.Show("Alegeti " + string.Join(" si ", lstProblemes) + " din ecranul Administrare/Configurare program, pagina \"Transfer date\".", ESVGImage.Excl);
 				if (globalShare.currentUser.Tip == TipUser.Administrator)
 				{
-					Form_Configurare srch = new Form_Configurare();
-					srch.SingleTabToShow = srch.tabPagePanel_SetariTransferDate;
-					srch.ShowDialog(this);
-					srch.Dispose();
+					Form_Configurare formConfigurare = new Form_Configurare();
+					formConfigurare.SingleTabToShow = formConfigurare.tabPagePanel_SetariTransferDate;
+					formConfigurare.ShowDialog(this);
+					formConfigurare.Dispose();
 				}
 				ActualizeazaFacturi();
 				return false;
@@ -440,9 +440,9 @@ namespace BaseLine.Forms
 			}
 			else if (e.ColumnIndex == Column_Componenta.Index)
 			{
-				Form_ComponentaIesire srch = new Form_ComponentaIesire(facturiBindingSource.Current as FacturaSAGA);
-				srch.ShowDialog(this);
-				srch.Dispose();
+				Form_ComponentaIesire formComponentaIesire = new Form_ComponentaIesire(facturiBindingSource.Current as FacturaSAGA);
+				formComponentaIesire.ShowDialog(this);
+				formComponentaIesire.Dispose();
 			}
 			else if (e.ColumnIndex == Column_Incasari.Index)
 			{
@@ -452,9 +452,9 @@ namespace BaseLine.Forms
 					Form_MessageBox.Show("Nu exista incasari de transferat.", ESVGImage.Info);
 					return;
 				}
-				Form_ComponentaIncasari srch2 = new Form_ComponentaIncasari(factura);
-				srch2.ShowDialog(this);
-				srch2.Dispose();
+				Form_ComponentaIncasari formComponentaIncasari = new Form_ComponentaIncasari(factura);
+				formComponentaIncasari.ShowDialog(this);
+				formComponentaIncasari.Dispose();
 			}
 		}
 		private void extendedDataGridView_Iesiri_RequestCustomColor(CustomColorEventArgs e)

@@ -461,16 +461,16 @@ FROM comenzi c LEFT JOIN clienti cl on cl.cod=c.cod_client WHERE cod_masa=0 and 
                         this.DeschideLivrare(int.Parse(rows[0]["id"].ToString()), rows[0]["cod_client"].ToString(), rows[0]["denumire_client"].ToString());
                         return;
                     }
-                    bool _esteDeschisa = true;
+                    bool _niciunaDeschisa = true;
                     foreach (DataRowView drwv in livrariBindingSource)
                     {
                         if (drwv["stare_comanda"].ToString().Trim() == "D")
                         {
-                            _esteDeschisa = false;
+                            _niciunaDeschisa = false;
                             break;
                         }
                     }
-                    if (_esteDeschisa)
+                    if (_niciunaDeschisa)
                     {
                         this.DeschideLivrareNoua();
                         return;
