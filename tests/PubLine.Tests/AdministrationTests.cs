@@ -296,6 +296,9 @@ namespace PubLine.Tests
             Click(bar, "Salvez");
             Assert.Empty(errors);
             Assert.Equal("C82|neplata", db.Scalar("select cod || '|' || inf_supl from clienti_black_list"));
+            // The clients screen's test starts with no client.
+            db.Execute("delete from clienti_black_list");
+            db.Execute("delete from clienti where cod = 'C82'");
         }
 
         [Fact]

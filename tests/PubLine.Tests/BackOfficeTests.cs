@@ -233,6 +233,9 @@ namespace PubLine.Tests
             ControlLibrary2015.ANAF.MFinante.DataFile = Path.Combine(TestDatabase.Root, "stubs", "ControlLibrary2015", "anaf.xml");
             try { Click(form, "toolStripMenuItem_SituatieComenziCumulataPeArticole_Click"); }
             finally { ControlLibrary2015.ANAF.MFinante.DataFile = null; }
+            // The day's sales screen of the other tests lists only their own orders.
+            db.Execute("delete from comenzi_detalii where id_comanda = 861");
+            db.Execute("delete from comenzi where id = 861");
 
             string report = PrintOpenReport();
             Assert.Contains("denumireFirma: FIRMA DE TEST SRL", report);

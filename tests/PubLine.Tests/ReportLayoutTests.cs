@@ -55,6 +55,8 @@ namespace PubLine.Tests
             BaseLine.Properties.Settings.Default.ImprimantaImplicita_NotaPlata = new System.Drawing.Printing.PrinterSettings().PrinterName;
             globalShare.currentUser = new User(TipUser.Administrator) { Cod = "0", UserName = "ADMIN", Denumire = "Administrator" };
             globalShare.RapoarteSetari = null;
+            // As at the program's start: a designer another test left open turned it off.
+            BaseLine.Classes.Rapoarte.CustomReport.ShowConfigWindowsOnError = true;
         }
 
         public void Dispose()
