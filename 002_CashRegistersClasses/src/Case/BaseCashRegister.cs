@@ -734,6 +734,18 @@ namespace CashRegisters.Classes.Case
                 yield return str.Substring(i, Math.Min(maxChunkSize, str.Length - i));
         }
 
+        /// <summary>
+        /// The command file folder + fileNameMask_stamp.txt; while a file with that name is still
+        /// pending, a counter is added so the earlier file is kept.
+        /// </summary>
+        protected static string GetFreeFileName(string folder, string fileNameMask, string stamp)
+        {
+            string file = folder + fileNameMask + "_" + stamp + ".txt";
+            for (int n = 1; File.Exists(file); n++)
+                file = folder + fileNameMask + "_" + stamp + "_" + n + ".txt";
+            return file;
+        }
+
         #region FUNCTII SI PROPRIETATI STATIC
 
         internal static string GetLocalSettingsDirectory()

@@ -470,11 +470,7 @@ namespace CashRegisters.Classes.Case
                 String dstPath = System.IO.Path.GetFullPath(Cale) + "\\";
                 // The name uses a 12-hour "hh" clock and whole seconds; when a file with that name
                 // is still pending, a counter is added so the earlier file is kept.
-                String stamp = DateTime.Now.ToString("hh_mm_ss");
-                String dstFile = dstPath + fileNameMask + "_" + stamp + ".txt";
-                for (int n = 1; System.IO.File.Exists(dstFile); n++)
-                    dstFile = dstPath + fileNameMask + "_" + stamp + "_" + n + ".txt";
-                System.IO.File.Copy(tmpFile, dstFile, false);
+                System.IO.File.Copy(tmpFile, GetFreeFileName(dstPath, fileNameMask, DateTime.Now.ToString("hh_mm_ss")), false);
             }
             catch (Exception e) { return new TaskResult(Functions.GetFullErrorMessage(e, true)); }
             return new TaskResult(true);

@@ -457,11 +457,7 @@ namespace CashRegisters.Classes.Case
                 var tempPath = Application.StartupPath + "\\optima.txt";
                 File.WriteAllText(tempPath, comenzi);
                 var directoryPath = Path.GetFullPath(Cale) + "\\";
-                var stamp = DateTime.Now.ToString("HH_mm_ss");
-                var dstFile = directoryPath + fileNameMask + "_" + stamp + ".txt";
-                for (int n = 1; File.Exists(dstFile); n++)
-                    dstFile = directoryPath + fileNameMask + "_" + stamp + "_" + n + ".txt";
-                File.Copy(tempPath, dstFile, false);
+                File.Copy(tempPath, GetFreeFileName(directoryPath, fileNameMask, DateTime.Now.ToString("HH_mm_ss")), false);
             }
             catch (Exception ex)
             {

@@ -309,11 +309,7 @@ namespace CashRegisters.Classes.Case
         var cale = Path.GetFullPath(Cale) + "\\";
         // The name uses a 12-hour "hh" clock and whole seconds; when a file with that name is still
         // pending, a counter is added so the earlier file is kept.
-        var stamp = DateTime.Now.ToString("hh_mm_ss");
-        var dstFile = cale + fileNameMask + "_" + stamp + ".txt";
-        for (int n = 1; File.Exists(dstFile); n++)
-          dstFile = cale + fileNameMask + "_" + stamp + "_" + n + ".txt";
-        File.Copy(fileName, dstFile, false);
+        File.Copy(fileName, GetFreeFileName(cale, fileNameMask, DateTime.Now.ToString("hh_mm_ss")), false);
       }
       catch (Exception e)
       {
