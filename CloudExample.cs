@@ -1,7 +1,7 @@
 // Example of the IxmeRen.Cloud library's calls (Firme, Bilant), as the README shows how to run it:
 //   CloudExample.exe <instance> <cod fiscal> <email> <password> <database file>
-// It uploads the database file, backs it up, lists the backups, downloads and restores the newest
-// one, updates the balance-sheet formulas, and then calls once with a wrong password.
+// It uploads the database file, backs it up, lists the backups, downloads the newest one and
+// restores from the download, updates the balance-sheet formulas, and then calls once with a wrong password.
 using System;
 using System.IO;
 using System.Linq;
@@ -27,7 +27,7 @@ internal static class CloudExample
         var download = Firme.DownloadBackup(instanta, codFiscal, utilizator, parola, backupFile, destination);
         Console.WriteLine("DownloadBackup: " + download.Success + " " + (download.Success ? destination + ", " + new FileInfo(destination).Length + " bytes" : download.Message));
 
-        var restore = Firme.RestoreDatabase(instanta, codFiscal, utilizator, parola, backupFile);
+        var restore = Firme.RestoreDatabase(instanta, codFiscal, utilizator, parola, destination);
         Console.WriteLine("RestoreDatabase: " + restore.Success + " " + restore.Message);
 
         var credentials = new APICredentials { InstanceID = instanta, CodFiscal = codFiscal, Email = utilizator, Parola = parola };

@@ -209,10 +209,10 @@ namespace CloudApi
                 case "Firme/RestoreDatabase":
                     {
                         if (request.HttpMethod != "POST") break;
-                        var latest = new DirectoryInfo(backups).GetFiles("*.fbk").OrderByDescending(f => f.Name).FirstOrDefault();
-                        if (latest == null) { Send(response, 200, Json(false, "Nu exista salvari pentru firma " + codFiscal + ".")); return; }
-                        File.Copy(latest.FullName, database, true);
-                        Send(response, 200, Json(true, "Baza de date a fost restaurata din " + latest.Name + "."));
+                        var file = ReadMultipartFile(request, "fisier", out string fileName);
+                        if (file == null) { Send(response, 400, Json(false, "Fisierul lipseste din cerere.")); return; }
+                        File.WriteAllBytes(database, file);
+                        Send(response, 200, Json(true, "Baza de date a fost restaurata din " + fileName + "."));
                         return;
                     }
                 case "Firme/GetBackupList":

@@ -87,12 +87,13 @@ namespace PubLine.Tests
             var download = Firme.DownloadBackup(CloudApiServer.Instance, CloudApiServer.Firma, CloudApiServer.Email, CloudApiServer.Password, saved.FileName, destination);
             Assert.True(download.Success, download.Message);
             Assert.Equal(File.ReadAllBytes(file), File.ReadAllBytes(destination));
-            File.Delete(destination);
 
+            // The restore sends the given backup file.
             File.WriteAllBytes(Stored(CloudApiServer.Firma, "CONT_BAZA.FDB"), new byte[] { 9 });
-            var restore = Firme.RestoreDatabase(CloudApiServer.Instance, CloudApiServer.Firma, CloudApiServer.Email, CloudApiServer.Password, saved.FileName);
+            var restore = Firme.RestoreDatabase(CloudApiServer.Instance, CloudApiServer.Firma, CloudApiServer.Email, CloudApiServer.Password, destination);
             Assert.True(restore.Success, restore.Message);
             Assert.Equal(File.ReadAllBytes(file), File.ReadAllBytes(Stored(CloudApiServer.Firma, "CONT_BAZA.FDB")));
+            File.Delete(destination);
         }
 
         [Fact]
@@ -100,7 +101,6 @@ namespace PubLine.Tests
         {
             // The server's message comes back for a company without a database or backups.
             Assert.Equal("Firma nu are baza de date incarcata.", Firme.BackupDatabase(CloudApiServer.Instance, CloudApiServer.FirmaGoala, CloudApiServer.Email, CloudApiServer.Password).Message);
-            Assert.Equal("Nu exista salvari pentru firma " + CloudApiServer.FirmaGoala + ".", Firme.RestoreDatabase(CloudApiServer.Instance, CloudApiServer.FirmaGoala, CloudApiServer.Email, CloudApiServer.Password, "").Message);
             var download = Firme.DownloadBackup(CloudApiServer.Instance, CloudApiServer.FirmaGoala, CloudApiServer.Email, CloudApiServer.Password, "lipsa.fbk", file + ".fbk");
             Assert.False(download.Success);
             Assert.Equal("Salvarea lipsa.fbk nu exista.", download.Message);
@@ -109,6 +109,7 @@ namespace PubLine.Tests
 
             // A missing local file is found only after the job information was fetched.
             Assert.Equal("Fisierul nu exista!", Firme.UploadFirma(CloudApiServer.Instance, CloudApiServer.Firma, CloudApiServer.Email, CloudApiServer.Password, file + ".lipsa").Message);
+            Assert.Equal("Fisierul nu exista!", Firme.RestoreDatabase(CloudApiServer.Instance, CloudApiServer.Firma, CloudApiServer.Email, CloudApiServer.Password, file + ".lipsa").Message);
             // Wrong credentials stop at GetJobInfo; the e-mail is sent lower-case.
             var refused = Firme.UploadFirma(CloudApiServer.Instance, CloudApiServer.Firma, CloudApiServer.Email, "gresita", file);
             Assert.False(refused.Success);

@@ -87,6 +87,17 @@ namespace IxmeRen.Cloud.API
                 return new TaskResponse() { Message = ret.Message };
             }
 
+            FileInfo fi = new FileInfo(fisier);
+            if (!fi.Exists)
+            {
+                return new TaskResponse() { Message = "Fisierul nu exista!" };
+            }
+            // The backup to restore from goes as UploadFirma's database does, under the form field "fisier".
+            MultipartFormDataContent multiContent = new MultipartFormDataContent("----MyGreatBoundary");
+            ByteArrayContent file_content = new ByteArrayContent(File.ReadAllBytes(fi.FullName));
+            file_content.Headers.Add("Content-Type", "application/octet-stream");
+            multiContent.Add(file_content, "fisier", fi.Name);
+            ret.HttpRequestMessage.Content = multiContent;
 
             return APIHelper.CallAPI<object>(ret.HttpRequestMessage, "Restore baza de date.");
         }
