@@ -397,7 +397,7 @@ namespace BaseLine.Forms
             if (e.KeyCode == Keys.Return)
             {
                 var drOsp = ospatariBindingSource.Current as DataRowView;
-                if (this.txt_ParolaVeche.Text == drOsp["parola"].ToString())
+                if ("#" + ControlLibrary2015.EncryptionHelper.EncryptStringAES(this.txt_ParolaVeche.Text.Trim().ToLower(), globalShare.passSecret) == drOsp["parola"].ToString())
                 {
                     txt_ParolaNoua.ReadOnly = false;
                     txt_RepetaParola.ReadOnly = false;
@@ -425,7 +425,7 @@ namespace BaseLine.Forms
                     {
                         amsControlEx_Operatori.StartEdit();                        
                     }
-                    drOsp["parola"] = txt_RepetaParola.Text;
+                    drOsp["parola"] = "#" + ControlLibrary2015.EncryptionHelper.EncryptStringAES(txt_RepetaParola.Text.Trim().ToLower(), globalShare.passSecret);
                 }
             }
         }
