@@ -114,6 +114,19 @@ namespace PubLine.Tests
         }
 
         [Fact]
+        public void IncotexSuccesMSendsTheUnitIndex()
+        {
+            BaseCashRegister.CashRegisters.Single(r => r.ClassName == "IncotexPrinter").CodModel = "SuccesM";
+            var register = Register("IncotexPrinter", "", true);
+
+            Assert.True(register.TiparesteBon().Success);
+            // The pieces ("buc") go as the model's unit index 10.
+            string bon = CommandFile("online.txt");
+            Assert.Contains("\n1;Cafea;10;", bon);
+            Assert.Contains("\n1;Pizza;10;", bon);
+        }
+
+        [Fact]
         public void ReceiptDiscountGoesOutOnceAfterTheItems()
         {
             var register = Register("DatecsPrinter", "", true);

@@ -60,6 +60,7 @@ namespace CashRegisters.Classes.Case
                         PoateScoateSume = true;
                         PoateTipariRaportX = true;
                         InitModalitatiPlata();
+                        InitUnitatiMasura();
                         break;
                     case "SuccesM7":
                         _useText = true;
@@ -520,7 +521,7 @@ namespace CashRegisters.Classes.Case
                 // An unknown unit falls back to index "1".
                 unitate_marsuta = BindingListUnitatiMasura.Where(a => a.Denumire == articol.UnitateMasura).DefaultIfEmpty(new UnitateMasura("", "1")).Single().Indice;
 
-                comenzi.AppendLine("1;" + denumire + ";" + articol.UnitateMasura + ";" + indice_tva + ";" + pret + ";" + cantitate);
+                comenzi.AppendLine("1;" + denumire + ";" + unitate_marsuta + ";" + indice_tva + ";" + pret + ";" + cantitate);
             }
 
 
