@@ -114,6 +114,16 @@ namespace PubLine.Tests
         }
 
         [Fact]
+        public void Chd3010tBuyerLinesStandEachOnItsOwnLine()
+        {
+            var register = Register("CHDPrinter", "", false);
+            register.Client = new ClientCasaMarcat { Denumire = "Firma Test", CodFiscal = "RO12345674" };
+
+            Assert.True(register.TiparesteBon().Success);
+            Assert.StartsWith(":*******************\n:FIRMA TEST\n:CUI RO12345674\n:*******************\nSale: DeptNr = 1; Name = \"Cafea\"", CommandFile("data_in.txt"));
+        }
+
+        [Fact]
         public void IncotexSuccesMSendsTheUnitIndex()
         {
             BaseCashRegister.CashRegisters.Single(r => r.ClassName == "IncotexPrinter").CodModel = "SuccesM";

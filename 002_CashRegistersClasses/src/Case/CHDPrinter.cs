@@ -267,15 +267,13 @@ namespace CashRegisters.Classes.Case
 
             if (UseText && Client != null && Functions.IsCFValid(Client.CodFiscal))
             {
-                // Unlike the lines above, these use Append, so the buyer text has no line breaks
-                // between its parts.
-                comenzi.Append(":" + VFP.LEFT("*************************************************************", 19));
+                comenzi.AppendLine(":" + VFP.LEFT("*************************************************************", 19));
 
                 if (Client.Denumire.Trim() != string.Empty)
-                    comenzi.Append(":" + VFP.LEFT(Client.Denumire.Trim().ToUpper(), 19));
+                    comenzi.AppendLine(":" + VFP.LEFT(Client.Denumire.Trim().ToUpper(), 19));
 
-                comenzi.Append(":CUI " + Client.CodFiscal.Trim().ToUpper());
-                comenzi.Append(":" + VFP.LEFT("*************************************************************", 19));
+                comenzi.AppendLine(":CUI " + Client.CodFiscal.Trim().ToUpper());
+                comenzi.AppendLine(":" + VFP.LEFT("*************************************************************", 19));
             }
 
             foreach (var b in Articole)
