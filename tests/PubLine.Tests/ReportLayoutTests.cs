@@ -194,6 +194,18 @@ namespace PubLine.Tests
         }
 
         [Fact]
+        public void TheBillLayoutReadWithNoReportComesBackToTheCaller()
+        {
+            SaveLayouts();
+            var args = new object[] { null };
+
+            typeof(global).GetMethod("CitesteSetariRaportNota").Invoke(null, args);
+
+            Assert.Empty(messages);
+            Assert.IsType<BaseLine.CommonReports.Raport_Nota>(args[0]);
+        }
+
+        [Fact]
         public void TheProformaOfTheStayIsPrintedWithTheReservationNumber()
         {
             SaveLayouts();

@@ -253,9 +253,10 @@ namespace PubLine.Classes
         }
 
         /// <summary>
-        /// Same as the order layout, for the bill report, without writing a local file.
+        /// Same as the order layout, for the bill report, without writing a local file: the new
+        /// report is handed back in rptNota.
         /// </summary>
-        public static void CitesteSetariRaportNota(CrystalDecisions.CrystalReports.Engine.ReportClass rptNota)
+        public static void CitesteSetariRaportNota(ref CrystalDecisions.CrystalReports.Engine.ReportClass rptNota)
         {
 
             if (rptNota != null)
