@@ -101,6 +101,22 @@ namespace PubLine.Tests
         }
 
         [Fact]
+        public void SyncWhoseSagaDatabaseDoesNotAnswerIsCancelledAndNotStamped()
+        {
+            // The firm's folder holds no CONT_BAZA.FDB: the connection test fails.
+            globalShare.firmaSaga = new FirmaSAGA("", 1, "127.0.0.1/3060:" + Path.Combine(db.SagaFolder, "lipsa"));
+            DateTime lastSync = BaseLine.Properties.Settings.Default.LastSyncSaga;
+            var constructor = typeof(Form_SincronizareDate).GetConstructors(BindingFlags.Instance | BindingFlags.NonPublic).Single(c => c.GetParameters().Length == 11);
+            using (var window = new ProgramWindow())
+            using (var sync = (Form)constructor.Invoke(new object[] { false, true, true, true, true, true, true, true, true, true, true }))
+            {
+                Assert.Equal(DialogResult.Cancel, sync.ShowDialog(window.Form));
+                Assert.NotEmpty(window.Messages);
+            }
+            Assert.Equal(lastSync, BaseLine.Properties.Settings.Default.LastSyncSaga);
+        }
+
+        [Fact]
         public void SyncWithoutASagaFirmIsCancelled()
         {
             // On the server (not a workstation) with no SAGA firm configured.

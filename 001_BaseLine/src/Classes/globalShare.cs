@@ -1335,7 +1335,7 @@ WHERE
         /// <summary>
         /// Sincronizeaza anumite tabele din firma SAGA cu baza de date din Baseline
         /// </summary>
-        /// <returns>OK daca sincronizarea s-a realizat sau a esuat</returns>
+        /// <returns>OK daca sincronizarea s-a realizat sau nu a fost nevoie de ea, Cancel daca a esuat</returns>
         public static DialogResult SincronizeazaDateSaga(bool forceSync,bool deleteAllBeforeSync = false)
         {
             DialogResult result = DialogResult.OK;

@@ -95,8 +95,9 @@ namespace BaseLine.Forms
             //Conectiune SAGA
             DbConnection conn = globalShare.firmaSaga.GetDataBaseConnection();
 
-            // Without a source connection the run ends before any step, with no message.
-            if (conn == null) return;
+            // Without a source connection the run ends before any step, cancelled, with no
+            // message.
+            if (conn == null) { e.Cancel = true; return; }
 
             Exception exConn = globalShare.TestConnection(conn);
             if (exConn != null)
@@ -106,6 +107,7 @@ namespace BaseLine.Forms
                 {
                     Form_MessageBox.Show("A aparut o eroare la sincronizarea datelor. Incercati mai tarziu." + Environment.NewLine + exConn.GetFullErrorMessage(true), ESVGImage.ERROR);
                 }));
+                e.Cancel = true;
                 return;
             }
 
@@ -1602,6 +1604,13 @@ namespace BaseLine.Forms
             if (e.Error != null)
             {
                 Form_MessageBox.Show("Asigurati-va ca aveti ultima versiune a programelor " + globalShare.ProductName + " si Saga." + Environment.NewLine + e.Error.GetFullErrorMessage(true), "Eroare la preluarea datelor din SAGA.", Form_MessageBox.MessageBoxButtons.OK, ESVGImage.ERROR);
+                this.DialogResult = DialogResult.Cancel;
+                return;
+            }
+            // A section that failed set e.Cancel: the sync is not stamped as done and no
+            // terminal is told to reload.
+            if (e.Cancelled)
+            {
                 this.DialogResult = DialogResult.Cancel;
                 return;
             }
