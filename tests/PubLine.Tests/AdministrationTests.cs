@@ -322,5 +322,18 @@ namespace PubLine.Tests
             Assert.Empty(errors);
             Assert.Equal(0L, db.Scalar("select count(*) from clienti"));
         }
+
+        [Fact]
+        public void WithTheSagaFirmUnreachableANewClientRowOpensWithoutACode()
+        {
+            // The firm's folder holds no CONT_BAZA.FDB.
+            ConfigGlobal.Load();
+            globalShare.firmaSaga = new BaseLine.Classes.SAGA.FirmaSAGA("", 1, "127.0.0.1/3060:" + System.IO.Path.Combine(TestDatabase.Root, "out", "TestData", "SagaLipsa"));
+            var form = Show(new Form_Terti());
+            Click(Field<AMSControlEx>(form, "amsControlEx_Clienti"), "Adaug");
+            Assert.Empty(errors);
+            // The connection's failure is shown; the new row's code comes at the save.
+            Assert.Contains(messages, m => m.StartsWith("ConnectionString:"));
+        }
     }
 }

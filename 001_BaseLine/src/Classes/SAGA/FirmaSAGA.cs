@@ -850,9 +850,10 @@ namespace BaseLine.Classes.SAGA
             DbCommand command;
             if (dbConn is null)
             {
-                // This throws a NullReferenceException when no connection can be made, because
-                // GetDataBaseConnection returns null on failure.
-                command = GetDataBaseConnection().CreateCommand();
+                // GetDataBaseConnection returns null when no connection can be made (and says why);
+                // no ID is taken then, -1 as on a document that has none yet.
+                command = GetDataBaseConnection()?.CreateCommand();
+                if (command == null) { return -1; }
             }
             else
             {
@@ -893,7 +894,8 @@ namespace BaseLine.Classes.SAGA
             DbCommand command;
             if (dbConn is null)
             {
-                command = GetDataBaseConnection().CreateCommand();
+                command = GetDataBaseConnection()?.CreateCommand();
+                if (command == null) { return string.Empty; }
             }
             else
             {
@@ -1002,7 +1004,8 @@ namespace BaseLine.Classes.SAGA
             DbCommand command;
             if (dbConn is null)
             {
-                command = GetDataBaseConnection().CreateCommand();
+                command = GetDataBaseConnection()?.CreateCommand();
+                if (command == null) { return string.Empty; }
             }
             else
             {
@@ -1087,7 +1090,8 @@ namespace BaseLine.Classes.SAGA
 
         public string GetNextCodSaga(string indice_filiala, string camp, string tabela, int lungime = 5, bool closeConnection = true)
         {
-            DbCommand command = GetDataBaseConnection().CreateCommand();
+            DbCommand command = GetDataBaseConnection()?.CreateCommand();
+            if (command == null) { return string.Empty; }
             if (IsFb >= 1)
             {
                 if (ControlLibrary2015.Functions.IsNullOrEmpty(indice_filiala))
