@@ -149,5 +149,24 @@ namespace PubLine.Tests
 
             Assert.Equal("VIN LA PAHAR|12.0000|12.00", db.Scalar("select d.denumire_articol || '|' || d.pret_tva || '|' || d.total from comenzi_detalii d join comenzi c on c.id = d.id_comanda where c.cod_masa = 20"));
         }
+
+        [Fact]
+        public void ALineDialogCancelledLeavesTheArticleAsItWas()
+        {
+            var articol = new Articol("301", "VIN FIERT") { Um = "BUC", CodGestiune = "BAR", DenumireGestiune = "BAR" };
+            using (var window = new ProgramWindow())
+            {
+                // The unit and price are typed, then the dialog is left with Renunt.
+                window.Steps.Enqueue(dialog =>
+                {
+                    Field<TextBox>(dialog, "txt_UM").Text = "L";
+                    Field<TextBox>(dialog, "txt_PretTva").Text = "12";
+                    dialog.DialogResult = DialogResult.Cancel;
+                });
+                Assert.Equal(DialogResult.Cancel, articol.QueryUserForData());
+            }
+
+            Assert.Equal("BUC|BAR|0", articol.Um + "|" + articol.CodGestiune + "|" + articol.Pret_TVA);
+        }
     }
 }

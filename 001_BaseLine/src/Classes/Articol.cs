@@ -335,25 +335,28 @@ namespace BaseLine.Classes
         }
 
         /// <summary>
-        /// Copies the dialog's values back whatever the result, so even a cancelled dialog
-        /// overwrites the item's fields.
+        /// Copies the dialog's values back when it is accepted; a cancelled dialog leaves the
+        /// item's fields as they were.
         /// </summary>
         public DialogResult QueryUserForData()
         {            
             Form_ModificaArticol formModificaArticol = new Form_ModificaArticol(this);
             DialogResult dialogResult = formModificaArticol.ShowDialog(globalShare.MainForm);
-            this.CodGestiune = formModificaArticol.DrvGestiune["cod_gestiune"].ToString();
-            // An empty warehouse code also clears the name, so the two never disagree.
-            if (this.CodGestiune == string.Empty)
-                this.DenumireGestiune = string.Empty;
-            else this.DenumireGestiune = formModificaArticol.DrvGestiune["denumire_gestiune"].ToString();
+            if (dialogResult == DialogResult.OK)
+            {
+                this.CodGestiune = formModificaArticol.DrvGestiune["cod_gestiune"].ToString();
+                // An empty warehouse code also clears the name, so the two never disagree.
+                if (this.CodGestiune == string.Empty)
+                    this.DenumireGestiune = string.Empty;
+                else this.DenumireGestiune = formModificaArticol.DrvGestiune["denumire_gestiune"].ToString();
 
-            this.Um = formModificaArticol.UM;
-            this.Cantitate = formModificaArticol.Cantitate;
-            // The dialog's TVA is a whole number.
-            this.Tva = formModificaArticol.TVA;
-            this.Pret = formModificaArticol.Pret;
-            this.Pret_TVA = formModificaArticol.PretTVA;            
+                this.Um = formModificaArticol.UM;
+                this.Cantitate = formModificaArticol.Cantitate;
+                // The dialog's TVA is a whole number.
+                this.Tva = formModificaArticol.TVA;
+                this.Pret = formModificaArticol.Pret;
+                this.Pret_TVA = formModificaArticol.PretTVA;            
+            }
             formModificaArticol.Dispose();
             return dialogResult;
         }
