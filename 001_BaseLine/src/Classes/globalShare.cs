@@ -1454,7 +1454,7 @@ WHERE
         /// <summary>
         /// Sincronizeaza anumite tabele cu baza de date
         /// </summary>
-        /// <returns>OK daca sincronizarea s-a realizat sau a esuat</returns>
+        /// <returns>OK daca sincronizarea s-a realizat, Cancel daca a fost anulata sau a esuat</returns>
         internal static DialogResult SincronizeazaDateWorkStation(bool preiaDateInitiale)
         {
             Form_SincronizareDate frmSync = new Form_SincronizareDate(true, preiaDateInitiale);

@@ -1655,9 +1655,11 @@ namespace BaseLine.Forms
 
         private void backgroundWorker_SincronizareWorkStation_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (e.Cancelled)
+            // A cancelled run carries no error, and a run that threw is not marked cancelled:
+            // both end with Cancel, the one that threw with its message.
+            if (e.Cancelled || e.Error != null)
             {
-                Form_MessageBox.Show(e.Error.Message, globalShare.messageBoxTitle);
+                if (e.Error != null) Form_MessageBox.Show(e.Error.Message, globalShare.messageBoxTitle);
                 DialogResult = DialogResult.Cancel;
                 return;
             }
