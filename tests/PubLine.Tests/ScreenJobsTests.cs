@@ -168,5 +168,19 @@ namespace PubLine.Tests
 
             Assert.Equal("BUC|BAR|0", articol.Um + "|" + articol.CodGestiune + "|" + articol.Pret_TVA);
         }
+
+        [Fact]
+        public void AButtonColourChosenIsKeptWhenTheFontIsUnderlined()
+        {
+            // Underline is no item of the style box, which opens without a selection.
+            var setari = new SetariButon { FontStyle = System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline };
+            var proprietati = new BaseLine.UserControls.ProprietatiButon(new ControlLibrary2015.Buttons.VistaButton(), setari);
+            Show(new Form()).Controls.Add(proprietati);
+            Field<ControlLibrary2015.ComboBoxes.ComboBoxColorPicker>(proprietati, "colorPickerComboBox_ButtonColor").SelectedColor = System.Drawing.Color.Crimson;
+            Call(proprietati, "comboBox_Font_SelectionChangeCommitted", null, EventArgs.Empty);
+
+            Assert.Equal(System.Drawing.Color.Crimson.ToArgb(), setari.ButtonColor.ToArgb());
+            Assert.Equal(System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline, setari.FontStyle);
+        }
     }
 }

@@ -158,9 +158,11 @@ namespace BaseLine.UserControls
                 // skips the remaining fields and the save, but fields already assigned keep their
                 // new values.
                 _setariButon.FontSize = float.Parse(txt_MarimeFont.Text);
-                // Enum.Parse accepts the comma-separated "Bold, Italic" item.
+                // Enum.Parse accepts the comma-separated "Bold, Italic" item. A style the box
+                // does not list (Underline, Strikeout) leaves it without a selection, and the
+                // stored style is kept.
                 _setariButon.FontStyle = (FontStyle)Enum.Parse(typeof(FontStyle),
-                    cbo_FontStyle.SelectedItem.ToString());
+                    cbo_FontStyle.SelectedItem?.ToString() ?? _setariButon.FontStyle.ToString());
                 _setariButon.Size = new Size(int.Parse(txt_Latime.Text), int.Parse(txt_Inaltime.Text));
                 _setariButon.ButtonColor = colorPickerComboBox_ButtonColor.SelectedColor;
                 _setariButon.ForeColor = colorPickerComboBox_ForeColor.SelectedColor;
