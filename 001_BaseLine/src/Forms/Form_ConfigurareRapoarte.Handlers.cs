@@ -241,9 +241,9 @@ namespace BaseLine.Forms
             if (e.TabPage == tabPagePanel_ComandaFerma && _currentReport != ReportType.Comanda)
             {
                 tabPagePanel_Preview.TabText = "Preview " + e.TabPage.Text.ToLower();
-                // The printer is selected before _currentReport changes; the resulting
-                // SelectedValueChanged handler writes the name back into the target report, whose
-                // PrinterName it came from.
+                // The printer box is set from code before _currentReport changes; its handler
+                // (SelectionChangeCommitted) runs only on the user's choice, so no report's
+                // printer is written here.
                 cbo_Imprimante.SelectedValue = rapoarte[ReportType.Comanda].PrinterName;
                 _currentReport = ReportType.Comanda;
                 chk_ShowFieldPrintArea.Checked = rapoarte[_currentReport].PrintBordersAroundFields;
