@@ -431,5 +431,21 @@ namespace PubLine.Tests
             Assert.Equal(102, Convert.ToInt32(Value("select cod_camera from camere_rezervari where id = 1")));
             Assert.Equal("Camera 102", Value("select denumire_camera from camere_rezervari where id = 1").ToString());
         }
+
+        [Fact]
+        public void ARoomBookedOverTheWholeStayIsShownTaken()
+        {
+            // Room 102: a stay from yesterday to three days on, over all of reservation 1's nights.
+            foreach (var (id, sosire, plecare) in new[] { (2, -0.5, 3.5) })
+                db.Execute("insert into camere_rezervari (id, id_grup, cod_camera, denumire_camera, cod_ospatar, data_rezervare, data_sosire, data_plecare, cod_client, denumire_client, cont_client, " +
+                           "checked_in, checked_out, b_tiparit, anulat, confirmata) values (@p0, 0, 102, 'Camera 102', 0, current_timestamp, @p1, @p2, " +
+                           "'', '', '', 0, 0, 0, 0, 0)", id, DateTime.Today.AddDays(sosire), DateTime.Today.AddDays(plecare));
+            Form_RESTAURANT form = Open(1);
+
+            Call(form, "toolStripMenuItem_TransferaRezervare_Click", null, EventArgs.Empty);
+            VistaButtonRezervare camera = Field<FlowLayoutPanel>(form, "flowLayoutPanel_LocatieDetalii").Controls.OfType<VistaButtonRezervare>().Single(b => b.Rezervare.Camera.Cod == 102);
+
+            Assert.Equal(2, camera.Rezervare.ID);
+        }
     }
 }
