@@ -435,8 +435,9 @@ namespace PubLine.Tests
         [Fact]
         public void ARoomBookedOverTheWholeStayIsShownTaken()
         {
-            // Room 102: a stay from yesterday to three days on, over all of reservation 1's nights.
-            foreach (var (id, sosire, plecare) in new[] { (2, -0.5, 3.5) })
+            // Room 102: a stay from yesterday to three days on, over all of reservation 1's nights,
+            // and a later one, booked after it, next month.
+            foreach (var (id, sosire, plecare) in new[] { (2, -0.5, 3.5), (3, 30.5, 32.5) })
                 db.Execute("insert into camere_rezervari (id, id_grup, cod_camera, denumire_camera, cod_ospatar, data_rezervare, data_sosire, data_plecare, cod_client, denumire_client, cont_client, " +
                            "checked_in, checked_out, b_tiparit, anulat, confirmata) values (@p0, 0, 102, 'Camera 102', 0, current_timestamp, @p1, @p2, " +
                            "'', '', '', 0, 0, 0, 0, 0)", id, DateTime.Today.AddDays(sosire), DateTime.Today.AddDays(plecare));
