@@ -433,7 +433,7 @@ namespace PubLine.Tests
         }
 
         [Fact]
-        public void ARoomBookedOverTheWholeStayIsShownTaken()
+        public void ARoomBookedOverTheWholeStayIsShownTakenAndTheMoveThereIsRefused()
         {
             // Room 102: a stay from yesterday to three days on, over all of reservation 1's nights,
             // and a later one, booked after it, next month.
@@ -445,8 +445,12 @@ namespace PubLine.Tests
 
             Call(form, "toolStripMenuItem_TransferaRezervare_Click", null, EventArgs.Empty);
             VistaButtonRezervare camera = Field<FlowLayoutPanel>(form, "flowLayoutPanel_LocatieDetalii").Controls.OfType<VistaButtonRezervare>().Single(b => b.Rezervare.Camera.Cod == 102);
-
             Assert.Equal(2, camera.Rezervare.ID);
+            Call(form, "btnRezervareTransfer_Click", camera, EventArgs.Empty);
+            Call(form, "vistaButton_AcceptTransferRezervare_Click", null, EventArgs.Empty);
+
+            Assert.Contains(mesaje, m => m.Contains("Camera aleasa este ocupata"));
+            Assert.Equal(101, Convert.ToInt32(Value("select cod_camera from camere_rezervari where id = 1")));
         }
     }
 }

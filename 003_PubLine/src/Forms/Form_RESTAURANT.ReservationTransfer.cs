@@ -92,7 +92,7 @@ namespace PubLine.Forms
         }
         /// <summary>
         /// Moves the current booking to the selected room. It is refused when no room is selected,
-        /// the booking is cancelled, or check-out is done.
+        /// the booking is cancelled, check-out is done, or the room holds a booking over its dates.
         /// </summary>
         private void vistaButton_AcceptTransferRezervare_Click(object sender, EventArgs e)
         {
@@ -109,6 +109,12 @@ namespace PubLine.Forms
             if (btnRezervareCurenta.Rezervare.CheckedOut)
             {
                 Form_MessageBox.Show("A fost facut check-out!", SystemIcons.Error);
+                return;
+            }
+            // The room's button carries a booking (id other than -1) only when it overlaps this stay.
+            if (btnCameraTransfer.Rezervare.ID != -1)
+            {
+                Form_MessageBox.Show("Camera aleasa este ocupata in perioada rezervarii!", SystemIcons.Error);
                 return;
             }
             // A different room type means a different rate plan. The move goes ahead only if the
