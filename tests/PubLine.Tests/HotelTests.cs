@@ -280,8 +280,11 @@ namespace PubLine.Tests
             Assert.Equal(0, Convert.ToInt32(Value("select anulat from camere_rezervari where id = 1")));
         }
 
-        [Fact]
-        public void PayingTheStayPartlyInCashAndPartlyByCardStoresBoth()
+        /// <summary>
+        /// Checks in reservation 1 with a stay of 400 and accepts its payment with these amounts
+        /// typed on the lines of the payment grid.
+        /// </summary>
+        private void PayStay(params (string modPlata, string suma)[] sume)
         {
             db.Execute("update camere_rezervari set cod_client = 'C1', denumire_client = 'Ion Popescu', cont_client = '4111.C1' where id = 1");
             Form_RESTAURANT form = Open(1);
@@ -291,21 +294,39 @@ namespace PubLine.Tests
             form.Show();
 
             Call(form, "vistaButton_IncasareCazare_Click", null, EventArgs.Empty);
-            // 300 typed on the cash line and 100 on the card line of the payment grid.
             var incasari = Field<DataGridView>(form, "extendedDataGridView_Incasari");
-            foreach (var suma in new[] { ("NUMERAR", "300"), ("CARD", "100") })
+            foreach (var suma in sume)
             {
-                incasari.CurrentCell = incasari.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["mODPLATADataGridViewTextBoxColumn"].Value.ToString() == suma.Item1).Cells["vALOAREDataGridViewTextBoxColumn"];
+                incasari.CurrentCell = incasari.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["mODPLATADataGridViewTextBoxColumn"].Value.ToString() == suma.modPlata).Cells["vALOAREDataGridViewTextBoxColumn"];
                 incasari.BeginEdit(true);
-                incasari.EditingControl.Text = suma.Item2;
+                incasari.EditingControl.Text = suma.suma;
                 incasari.EndEdit();
             }
             Call(form, "vistaButton_AcceptIncasare_Click", null, EventArgs.Empty);
+        }
+
+        [Fact]
+        public void PayingTheStayPartlyInCashAndPartlyByCardStoresBoth()
+        {
+            // 300 typed on the cash line and 100 on the card line of the payment grid.
+            PayStay(("NUMERAR", "300"), ("CARD", "100"));
 
             Assert.Empty(mesaje);
             Assert.Equal(2, Convert.ToInt32(Value("select count(*) from rezervari_incasari where id_rezervare = 1")));
             Assert.Equal(300m, Convert.ToDecimal(Value("select valoare from rezervari_incasari where id_rezervare = 1 and mod_plata = 'NUMERAR'")));
             Assert.Equal(100m, Convert.ToDecimal(Value("select valoare from rezervari_incasari where id_rezervare = 1 and mod_plata = 'CARD'")));
+        }
+
+        [Fact]
+        public void PayingTheStayPartlyByChequeStoresInCashOnlyWhatIsLeft()
+        {
+            // 100 by cheque, and 350 handed over in cash for the 300 left: 50 goes back as change.
+            PayStay(("NUMERAR", "350"), ("CEC", "100"));
+
+            Assert.Empty(mesaje);
+            Assert.Equal(300m, Convert.ToDecimal(Value("select valoare from rezervari_incasari where id_rezervare = 1 and mod_plata = 'NUMERAR'")));
+            Assert.Equal(350m, Convert.ToDecimal(Value("select incasat from rezervari_incasari where id_rezervare = 1 and mod_plata = 'NUMERAR'")));
+            Assert.Equal(100m, Convert.ToDecimal(Value("select valoare from rezervari_incasari where id_rezervare = 1 and mod_plata = 'CEC'")));
         }
 
         [Fact]
