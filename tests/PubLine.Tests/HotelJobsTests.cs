@@ -148,6 +148,25 @@ namespace PubLine.Tests
         }
 
         [Fact]
+        public void ServicesPaidInCashAfterTheStayWasPaidInCashAreTakenOnlyOnce()
+        {
+            // The stay's 400 was taken in cash; 12 of services went on the reservation afterwards.
+            db.Execute("update camere_rezervari set checked_in = 1, valoare = 412, total = 412 where id = 1");
+            db.Execute("insert into camere_rezervari_detalii (id, id_rezervare, id_rezervari_detalii, tip, denumire_tarif, cantitate, valoare, valoare_tva, total) values (10, 1, 1, 'A', 'APA PLATA', 2, 12, 0, 12)");
+            db.Execute("insert into rezervari_incasari (id, id_rezervare, data, cod_ospatar, cod_camera, mod_plata, valoare, explicatie, incasat) values (1, 1, current_timestamp, 0, 101, 'NUMERAR', 400, '', 400)");
+            Form_RESTAURANT form = Open(1);
+            form.Show();
+
+            // The payment grid's new cash line comes with the 12 left to pay.
+            Call(form, "vistaButton_IncasareCazare_Click", null, EventArgs.Empty);
+            Call(form, "vistaButton_AcceptIncasare_Click", null, EventArgs.Empty);
+
+            Assert.Empty(mesaje);
+            Assert.Equal(12m, Convert.ToDecimal(Value("select valoare from rezervari_incasari where id_rezervare = 1 and id <> 1")));
+            Assert.Equal(412m, Convert.ToDecimal(Value("select sum(valoare) from rezervari_incasari where id_rezervare = 1")));
+        }
+
+        [Fact]
         public void AZeroPriceArticleGetsThePriceTypedInItsDialogOnTheReservation()
         {
             db.Execute("update or insert into gestiuni_setari (cod_gestiune, denumire_gestiune, imprimanta) values ('BAR', 'BAR', '') matching (cod_gestiune)");

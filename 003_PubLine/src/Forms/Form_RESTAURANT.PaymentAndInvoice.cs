@@ -111,8 +111,9 @@ namespace PubLine.Forms
                             // 100, card 50 and vouchers 30 give cash 20. The cash row keeps its
                             // typed amount as "incasat", the money handed over, so that has to be
                             // read before "valoare" is overwritten. With 50 typed, incasat stays
-                            // 50 and valoare becomes 20. When nothing remains, incasat is 0.
-                            numerar = Math.Max(totalPlata - ds_Tables.incasari.Where(incasare => incasare.mod_plata.Trim() != ModalitatiPlata.NUMERAR.ToString()).Select(incasare => incasare.valoare).DefaultIfEmpty(0).Sum(), 0);
+                            // 50 and valoare becomes 20. When nothing remains, incasat is 0. Cash
+                            // taken by an earlier payment (a saved line) is one of the other lines.
+                            numerar = Math.Max(totalPlata - ds_Tables.incasari.Where(incasare => incasare.id > 0 || incasare.mod_plata.Trim() != ModalitatiPlata.NUMERAR.ToString()).Select(incasare => incasare.valoare).DefaultIfEmpty(0).Sum(), 0);
                             dr["incasat"] = numerar > 0 ? dr["valoare"] : 0;
                             dr["valoare"] = numerar;
                         }
