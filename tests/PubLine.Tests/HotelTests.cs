@@ -179,6 +179,28 @@ namespace PubLine.Tests
         }
 
         [Fact]
+        public void CancellingTheStayDialogLeavesTheRateAsItWas()
+        {
+            Form_RESTAURANT form = Open(1);
+            VistaButtonTarif manual = Field<FlowLayoutPanel>(form, "flowLayoutPanel_TarifeCazare").Controls.OfType<VistaButtonTarif>().First(t => t.Tarif.Denumire == "TARIF MANUAL");
+            // 150 typed as the room price of the manual rate, then Renunt.
+            dialog = f =>
+            {
+                if (f is Form_ModificareDateArticolCazare)
+                {
+                    Field<TextBox>(f, "txt_PretCamera").Text = "150";
+                    Field<Button>(f, "vistaButton_Renunt").PerformClick();
+                }
+            };
+
+            Call(form, "vistaButtonTarif_Click", manual, EventArgs.Empty);
+            dialog = f => { };
+
+            Assert.Equal(0m, manual.Tarif.PretCamera);
+            Assert.Equal(0, Convert.ToInt32(Value("select count(*) from camere_rezervari_detalii where id_rezervare = 1")));
+        }
+
+        [Fact]
         public void DeletingTheStayLineAfterConfirmationRemovesIt()
         {
             Form_RESTAURANT form = Open(1);
@@ -399,6 +421,9 @@ namespace PubLine.Tests
                 // Closing cancels the events but keeps their connection; the next test class copies
                 // a fresh database over this file, so it is let go here.
                 Field<FirebirdSql.Data.FirebirdClient.FbRemoteEvent>(monitor, "fbEvent").Dispose();
+                // The order is on reservation 1, which the next tests open.
+                db.Execute("delete from comenzi_detalii");
+                db.Execute("delete from comenzi");
             }
         }
 

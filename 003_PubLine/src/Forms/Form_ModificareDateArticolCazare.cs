@@ -167,9 +167,9 @@ namespace PubLine.Forms
             InitializeComponent();
             lbl_InfoTaxaHoteliera.Text = ConfigCazare.TaxaInclusaInTarif ? "taxa hoteliera este inclusa in tarif" : "taxa hoteliera NU este inclusa in tarif";
             _articolRezervare = articolRezervare;
-            // The result starts as a field-by-field copy of the incoming line; Tarif, Camera and
-            // ArticolSaga are assigned by reference, so later changes to
-            // articolRezervareResult.Tarif also show up on the original line's Tarif.
+            // The result starts as a field-by-field copy of the incoming line. The rate is copied
+            // too, so the prices and meal plan edited here reach the caller only through
+            // ArticolRezervare after Accept; Camera and ArticolSaga are assigned by reference.
             articolRezervareResult.ID = _articolRezervare.ID;
             articolRezervareResult.ID_Rezervare = _articolRezervare.ID_Rezervare;
             articolRezervareResult.ID_RezervariDetalii = _articolRezervare.ID_RezervariDetalii;
@@ -179,7 +179,10 @@ namespace PubLine.Forms
             articolRezervareResult.NrAdulti = _articolRezervare.NrAdulti;
             articolRezervareResult.NrCopii = _articolRezervare.NrCopii;
             articolRezervareResult.Tip = _articolRezervare.Tip;
-            articolRezervareResult.Tarif = _articolRezervare.Tarif;
+            Tarif tarif = _articolRezervare.Tarif;
+            articolRezervareResult.Tarif = new Tarif { Cod = tarif.Cod, Denumire = tarif.Denumire, InformatiiSuplimentare = tarif.InformatiiSuplimentare,
+                DataInceput = tarif.DataInceput, DataSfarsit = tarif.DataSfarsit, PretCamera = tarif.PretCamera, PretPersoana = tarif.PretPersoana,
+                PretExtraAdult = tarif.PretExtraAdult, PretCopil = tarif.PretCopil, NrNopti = tarif.NrNopti, PachetMasa = tarif.PachetMasa, ArticolSaga = tarif.ArticolSaga };
             articolRezervareResult.Camera = _articolRezervare.Camera;
             articolRezervareResult.ArticolSaga = _articolRezervare.ArticolSaga;
             articolRezervareResult.TaxaHoteliera = _articolRezervare.TaxaHoteliera;
