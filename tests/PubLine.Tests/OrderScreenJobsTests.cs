@@ -132,6 +132,22 @@ namespace PubLine.Tests
         }
 
         [Fact]
+        public void TheCloseBoxDoesNotCashInTheOrder()
+        {
+            using (var vendor = new FiscalVendor(dir))
+            {
+                var form = Masa(1, 1);
+                // The close box (or Alt+F4) as Windows sends it to the window: WM_SYSCOMMAND with SC_CLOSE.
+                Call(form, "WndProc", Message.Create(form.Handle, 0x0112, (IntPtr)0xF060, IntPtr.Zero));
+                Application.DoEvents();
+
+                Assert.Equal("D", Scalar("select stare_comanda from comenzi where id = 1"));
+                Assert.Equal("0", Scalar("select count(*) from comenzi_incasari"));
+                Assert.False(File.Exists(vendor.Journal) && File.ReadAllText(vendor.Journal).Contains("TOTAL"));
+            }
+        }
+
+        [Fact]
         public void ChargingTheOrderToARoomPutsItOnTheCheckedInStay()
         {
             db.Execute("insert into locatii (cod, nume, tip) values (2, 'Etaj 1', 1)");

@@ -395,16 +395,16 @@ namespace PubLine.Forms
         }
 
         /// <summary>
-        /// Every WM_SYSCOMMAND message is swallowed here and turned into a Ctrl+F6 key press, so it
-        /// never reaches the base window procedure. Because of this the system menu, minimize,
-        /// maximize and Alt+F4 do not act on this window; each of them starts the cash-in shortcut
-        /// instead.
+        /// The WM_SYSCOMMAND that an MDI child gets for Ctrl+F6 (SC_NEXTWINDOW) is turned into a
+        /// Ctrl+F6 key press here and goes no further. Every other system command (the system menu,
+        /// minimize, maximize, the close box, Alt+F4) reaches the base window procedure.
         /// </summary>
         protected override void WndProc(ref Message m)
         {
             int WM_SYSCOMMAND = 0x0112;
+            int SC_NEXTWINDOW = 0xF040;
 
-            if (m.Msg == WM_SYSCOMMAND)
+            if (m.Msg == WM_SYSCOMMAND && ((int)m.WParam & 0xFFF0) == SC_NEXTWINDOW)
             {
                 // Raising the key event this way sends it through the same Ctrl+F6 branch of
                 // Form_Restaurant_KeyDown as a real key press: accept the open payment and print
