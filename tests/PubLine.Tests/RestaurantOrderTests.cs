@@ -233,6 +233,42 @@ namespace PubLine.Tests
         }
 
         [Fact]
+        public void AnOrderChangeRefreshesTheRoomServiceListShownOnTheMap()
+        {
+            db.Execute("insert into camere (cod, denumire, cod_tip, cod_locatie) values (11, 'CAMERA 11', NULL, NULL)");
+            db.Execute("insert into camere_rezervari (id, cod_camera, denumire_client, anulat, checked_in, checked_out) values (1, 11, 'IONESCU', 0, 1, 0)");
+            var harta = new Form_AlegeMasa();
+            try
+            {
+                harta.Show();
+                // The ROOM SERVICE area (code -2) chosen on the map.
+                SetField(harta, "codLocatie", "-2");
+                Call(harta, "AfiseazaRoomService");
+                var lista = Field<BindingSource>(harta, "roomServiceBindingSource");
+                Assert.Equal(-1, Convert.ToInt32(((DataRowView)lista[0])["id_comanda"]));
+
+                // A room-service order taken for the stay at another terminal (database event).
+                db.Execute("insert into comenzi (id, nr_comanda, data_comanda, stare_comanda, cod_masa, id_rezervare, cod_ospatar, total) values (5, 1, current_timestamp, 'D', -2, 1, 0, 0)");
+                DateTime end = DateTime.Now.AddSeconds(20);
+                while (Convert.ToInt32(((DataRowView)lista[0])["id_comanda"]) != 5 && DateTime.Now < end)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(20);
+                }
+
+                Assert.Equal(5, Convert.ToInt32(((DataRowView)lista[0])["id_comanda"]));
+                Assert.True(Field<Panel>(harta, "panel_RoomService").Visible);
+                Assert.False(Field<Panel>(harta, "panel_Mese").Visible);
+            }
+            finally
+            {
+                harta.Close();
+                db.Execute("delete from camere_rezervari");
+                db.Execute("delete from camere");
+            }
+        }
+
+        [Fact]
         public void AGroupShowsOnlyItsArticles()
         {
             OpenTable();

@@ -502,9 +502,12 @@ namespace PubLine.Forms
 
         void fbEvent_RemoteEventCounts(object sender, FbRemoteEventCountsEventArgs e)
         {
-            // Any change signalled as comenzi_detalii_changed reloads the tables of the area kept
-            // in codLocatie and denumireLocatie.
-            this.AfiseazaMese(codLocatie, denumireLocatie);
+            // Any change signalled as comenzi_detalii_changed reloads the area kept in codLocatie
+            // and denumireLocatie: the room-service list for code -2, otherwise its tables.
+            if (codLocatie == "-2")
+                AfiseazaRoomService();
+            else
+                this.AfiseazaMese(codLocatie, denumireLocatie);
         }
 
         #endregion
