@@ -113,7 +113,7 @@ namespace PubLine.Forms
                             // read before "valoare" is overwritten. With 50 typed, incasat stays
                             // 50 and valoare becomes 20. When nothing remains, incasat is 0. Cash
                             // taken by an earlier payment (a saved line) is one of the other lines.
-                            numerar = Math.Max(totalPlata - ds_Tables.incasari.Where(incasare => incasare.id > 0 || incasare.mod_plata.Trim() != ModalitatiPlata.NUMERAR.ToString()).Select(incasare => incasare.valoare).DefaultIfEmpty(0).Sum(), 0);
+                            numerar = Math.Max(totalPlata - ds_Tables.incasari.Where(incasare => incasare.id > 0 || incasare.mod_plata.Trim() != ModalitatiPlata.NUMERAR.ToString()).Sum(incasare => incasare.valoare), 0);
                             dr["incasat"] = numerar > 0 ? dr["valoare"] : 0;
                             dr["valoare"] = numerar;
                         }
