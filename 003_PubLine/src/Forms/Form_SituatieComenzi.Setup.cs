@@ -437,8 +437,9 @@ namespace PubLine.Forms
 
             // This runs after the list is filled and SelectedIndex is set, so that grid row 0
             // exists. Row 0 is the "Toate modalitatile" entry; italic blue sets it apart from real
-            // payment methods. The new font is built from the cell's current font.
-            multiColumnComboboxEx_ModalitatiPlata.DataGridViewCombobox.Rows[0].Cells["Column_DenumireModalitatePlata"].Style.Font = new Font(multiColumnComboboxEx_ModalitatiPlata.DataGridViewCombobox.Rows[0].Cells["Column_DenumireModalitatePlata"].Style.Font, FontStyle.Italic);
+            // payment methods. The new font is built from the font the cell shows (its inherited
+            // style: the cell has no font of its own).
+            multiColumnComboboxEx_ModalitatiPlata.DataGridViewCombobox.Rows[0].Cells["Column_DenumireModalitatePlata"].Style.Font = new Font(multiColumnComboboxEx_ModalitatiPlata.DataGridViewCombobox.Rows[0].Cells["Column_DenumireModalitatePlata"].InheritedStyle.Font, FontStyle.Italic);
             multiColumnComboboxEx_ModalitatiPlata.DataGridViewCombobox.Rows[0].Cells["Column_DenumireModalitatePlata"].Style.ForeColor = Color.Blue;
 
         }
