@@ -116,6 +116,36 @@ namespace PubLine.Tests
             Assert.Equal(lastSync, BaseLine.Properties.Settings.Default.LastSyncSaga);
         }
 
+        /// <summary>
+        /// A SAGA table the sync cannot read (a column missing): the rows already here stay, the
+        /// run is cancelled and the error is shown.
+        /// </summary>
+        [Theory]
+        [InlineData("art_ante", "den_gest", "articole_retete", "cod_articol", 7)]
+        [InlineData("vanzator", "masina", "agenti", "cod", 8)]
+        public void SyncOfATableSagaCannotGiveKeepsItsRowsAndSaysSo(string sursa, string coloana, string tabela, string cod, int sectiune)
+        {
+            globalShare.firmaSaga = db.Firma();
+            db.Execute("delete from " + tabela);
+            db.Execute("insert into " + tabela + " (" + cod + ") values ('VECHI')");
+            db.SagaScalar("alter table " + sursa + " alter column " + coloana + " to lipsa");
+            var constructor = typeof(Form_SincronizareDate).GetConstructors(BindingFlags.Instance | BindingFlags.NonPublic).Single(c => c.GetParameters().Length == 11);
+            try
+            {
+                using (var window = new ProgramWindow())
+                using (var sync = (Form)constructor.Invoke(Enumerable.Range(0, 11).Select(i => (object)(i == sectiune)).ToArray()))
+                {
+                    Assert.Equal(DialogResult.Cancel, sync.ShowDialog(window.Form));
+                    Assert.NotEmpty(window.Messages);
+                }
+            }
+            finally
+            {
+                db.SagaScalar("alter table " + sursa + " alter column lipsa to " + coloana);
+            }
+            Assert.Equal("VECHI", db.Scalar("select list(" + cod + ") from " + tabela));
+        }
+
         [Fact]
         public void SyncWithoutASagaFirmIsCancelled()
         {

@@ -80,10 +80,10 @@ namespace BaseLine.Forms
 
         #region Sincronizare Saga
         /// <summary>
-        /// Runs each enabled section in turn, each with its own delete, load and insert against the
+        /// Runs each enabled section in turn, each with its own load, delete and insert against the
         /// point-of-sale database, then refreshes the index statistics. A failing section sets
-        /// e.Cancel. Most sections then rethrow; some return early, which skips every later
-        /// section.
+        /// e.Cancel. Most sections then rethrow, which skips every later section and shows the
+        /// error; the group section shows its error itself and the run goes on.
         /// </summary>
         private void backgroundWorker_SincronizareDate_DoWork(object sender, DoWorkEventArgs e)
         {
@@ -288,22 +288,15 @@ namespace BaseLine.Forms
                 DS_Saga.art_anteDataTable dt_art_ante = new DS_Saga.art_anteDataTable();
                 try
                 {
-                    fbCommand.Connection.OpenConnection();
-                    // This delete runs without a transaction and is not undone if the load or the
-                    // inserts below fail, leaving articole_retete empty.
-                    fbCommand.CommandText = "delete from articole_retete";
-                    fbCommand.ExecuteNonQuery();
-                    fbCommand.Connection.CloseConnection();
-
                     command.Connection.OpenConnection();
                     dt_art_ante.Load(command.ExecuteReader());
                 }
                 catch
                 {
                     e.Cancel = true;
-                    // A failure here ends the whole run with e.Cancel set and no exception passed
-                    // on.
-                    return;
+                    // A failure here ends the whole run; the exception reaches RunWorkerCompleted,
+                    // which shows it, and articole_retete keeps its rows.
+                    throw;
                 }
                 finally
                 {
@@ -326,6 +319,9 @@ namespace BaseLine.Forms
                 {
                     fbCommand.Connection.OpenConnection();
                     fbCommand.Transaction = fbCommand.Connection.BeginTransaction();
+                    // The delete runs in the insert transaction, so a failed insert keeps the old
+                    // rows.
+                    new FbCommand("delete from articole_retete", fbCommand.Connection, fbCommand.Transaction).ExecuteNonQuery();
 
                     foreach (DS_Saga.art_anteRow drArtAnte in dt_art_ante)
                     {
@@ -346,7 +342,7 @@ namespace BaseLine.Forms
                 {
                     e.Cancel = true;
                     if (fbCommand.Transaction != null) fbCommand.Transaction.Rollback();
-                    return;
+                    throw;
                 }
             }
 
@@ -453,17 +449,12 @@ namespace BaseLine.Forms
 
                 try
                 {
-                    // articole is emptied in a transaction that commits right after the source
-                    // rows are read, separately from the inserts further down. If those inserts
-                    // fail, articole is left empty.
+                    // articole is emptied only in the insert transaction further down, so a
+                    // failed read here or a failed insert there keeps the old articles.
                     fbCommand.OpenConnection();
                     fbCommand.Transaction = fbCommand.Connection.BeginTransaction();
 
                     //-------------------------------------------------------------------------------
-                    fbCommand.CommandText = "delete from articole";
-                    fbCommand.Parameters.Clear();
-                    fbCommand.ExecuteNonQuery();
-
                     command.OpenConnection();
                     dt_saga.Load(command.ExecuteReader());
 
@@ -589,6 +580,7 @@ namespace BaseLine.Forms
                     fbCommand.Transaction = fbCommand.Connection.BeginTransaction();
 
                     //-------------------------------------------------------------------------------
+                    new FbCommand("delete from articole", fbCommand.Connection, fbCommand.Transaction).ExecuteNonQuery();
                     foreach (DataRow drArt in dt_saga.Rows)
                     {
                         // Only trailing spaces are removed from the code, so leading ones are
@@ -675,12 +667,6 @@ namespace BaseLine.Forms
                 {
                     //------------------------------------------------------------------------
                     fbCommand.Parameters.Clear();
-                    fbCommand.Connection.OpenConnection();
-                    // This delete runs without the transaction begun below, so it stays in effect
-                    // if the load or the inserts fail.
-                    fbCommand.CommandText = "delete from art_clg";
-                    fbCommand.ExecuteNonQuery();
-                    fbCommand.Connection.CloseConnection();
                     //------------------------------------------------------------------------
 
                     command.CommandText = "select cod_art, tip, cod, pret FROM art_clg";
@@ -691,6 +677,10 @@ namespace BaseLine.Forms
 
                     fbCommand.Connection.OpenConnection();
                     fbCommand.Transaction = fbCommand.Connection.BeginTransaction();
+                    // The delete runs in the insert transaction, so a failed load or insert keeps
+                    // the old prices.
+                    fbCommand.CommandText = "delete from art_clg";
+                    fbCommand.ExecuteNonQuery();
                     //-------------------------------------------------------------------------------
                     fbCommand.Parameters.Clear();
                     fbCommand.CommandText = "insert into art_clg (cod_art,tip,cod,pret) " +
@@ -738,10 +728,6 @@ namespace BaseLine.Forms
                 {
                     //----------------------------------------------------------------------
                     fbCommand.Parameters.Clear();
-                    fbCommand.Connection.OpenConnection();
-                    fbCommand.CommandText = "delete from clienti";
-                    fbCommand.ExecuteNonQuery();
-                    fbCommand.Connection.CloseConnection();
                     //----------------------------------------------------------------------
 
                     if (globalShare.firmaSaga.IsSagaPS==false)
@@ -771,6 +757,8 @@ namespace BaseLine.Forms
 
                     fbCommand.Connection.OpenConnection();
                     fbCommand.Transaction = fbCommand.Connection.BeginTransaction();
+                    fbCommand.CommandText = "delete from clienti";
+                    fbCommand.ExecuteNonQuery();
                     //-------------------------------------------------------------------------------
                     fbCommand.Parameters.Clear();
                     fbCommand.CommandText = "insert into clienti (cod,denumire,cod_fiscal,reg_com,analitic,banca,cont_banca,judet,adresa,tara,telefon,email,discount,delegat,bi_serie,bi_numar,bi_pol,masina,cb_card,grupa,localitate)" +
@@ -894,12 +882,6 @@ namespace BaseLine.Forms
                 {
                     //-------------------------------------------------------------------------
                     fbCommand.Parameters.Clear();
-                    fbCommand.Connection.OpenConnection();
-                    // Deleted without a transaction, before the source is read; a later failure
-                    // leaves cli_gr empty.
-                    fbCommand.CommandText = "delete from cli_gr";
-                    fbCommand.ExecuteNonQuery();
-                    fbCommand.Connection.CloseConnection();
                     //-------------------------------------------------------------------------
 
                     command.CommandText = "select cod, denumire FROM cli_gr";
@@ -910,6 +892,10 @@ namespace BaseLine.Forms
 
                     fbCommand.Connection.OpenConnection();
                     fbCommand.Transaction = fbCommand.Connection.BeginTransaction();
+                    // Deleted in the insert transaction, after the source is read; a failure
+                    // keeps the old cli_gr rows.
+                    fbCommand.CommandText = "delete from cli_gr";
+                    fbCommand.ExecuteNonQuery();
 
                     //---------------------------------------------------------------------------
                     fbCommand.Parameters.Clear();
@@ -954,10 +940,6 @@ namespace BaseLine.Forms
                 {
                     //-----------------------------------------------------
                     fbCommand.Parameters.Clear();
-                    fbCommand.Connection.OpenConnection();
-                    fbCommand.CommandText = "delete from furnizori";
-                    fbCommand.ExecuteNonQuery();
-                    fbCommand.Connection.CloseConnection();
 
                     //-----------------------------------------------------
 
@@ -973,6 +955,8 @@ namespace BaseLine.Forms
 
                     fbCommand.Connection.OpenConnection();
                     fbCommand.Transaction = fbCommand.Connection.BeginTransaction();
+                    fbCommand.CommandText = "delete from furnizori";
+                    fbCommand.ExecuteNonQuery();
 
                     //---------------------------------------------------------------------------
                     fbCommand.Parameters.Clear();
@@ -1208,11 +1192,6 @@ namespace BaseLine.Forms
             {
                 fbCommand.Connection.OpenConnection();
 
-                // No transaction is begun for this delete.
-                fbCommand.CommandText = "delete from societ";
-                fbCommand.Parameters.Clear();
-                fbCommand.ExecuteNonQuery();
-
                 DataTable dt_societ = new DataTable("SOCIET");
                 List<string> columns = new List<string>() { "cap_soc", "is_tvai", "indice_cli", "indice", "tip_eval", "plata_tva", "localitate", "judet", "strada", "cod_post", "nr", "bl", "sc", "et", "sect", "B1", "C1", "F1", "CODF_S" };
                 command.CommandText = "SELECT " + string.Join(",", columns) + " FROM SOCIET";
@@ -1261,7 +1240,15 @@ namespace BaseLine.Forms
                 // Unchanged and are not written. If the source SOCIET table is empty, Rows[0]
                 // throws here and the catch reports it as an error.
                 dtSocietPas.Rows[0].SetAdded();
+                // The old row is deleted in the transaction of the new one's insert, after the
+                // source is read, so a failure keeps it.
+                fbCommand.Transaction = fbCommand.Connection.BeginTransaction();
+                fbCommand.CommandText = "delete from societ";
+                fbCommand.Parameters.Clear();
+                fbCommand.ExecuteNonQuery();
+                objfbAdap.InsertCommand.Transaction = fbCommand.Transaction;
                 objfbAdap.Update(dtSocietPas);
+                fbCommand.Transaction.Commit();
             }
             catch (Exception ex)
             {
@@ -1288,13 +1275,9 @@ namespace BaseLine.Forms
                 DS_Saga.vanzatorDataTable dt_agenti = new DS_Saga.vanzatorDataTable();
                 try
                 {
-                    fbCommand.Connection.OpenConnection();
-                    // The delete happens before the source is read; a failed load returns with
-                    // e.Cancel set and leaves agenti empty.
-                    fbCommand.CommandText = "delete from agenti";
+                    // agenti is emptied only in the insert transaction below, after the source is
+                    // read; a failed load is passed on with e.Cancel set and agenti kept.
                     fbCommand.Parameters.Clear();
-                    fbCommand.ExecuteNonQuery();
-                    fbCommand.Connection.CloseConnection();
 
                     command.Connection.OpenConnection();
                     dt_agenti.Load(command.ExecuteReader());
@@ -1302,7 +1285,7 @@ namespace BaseLine.Forms
                 catch
                 {
                     e.Cancel = true;
-                    return;
+                    throw;
                 }
                 finally
                 {
@@ -1311,7 +1294,7 @@ namespace BaseLine.Forms
                 }
 
                 fbCommand.CommandText = "insert into agenti(cod,denumire,telefon,bi_serie,bi_numar,bi_pol,masina) VALUES(@cod,@denumire,@telefon,@bi_serie,@bi_numar,@bi_pol,@masina)";
-                // Parameters were cleared before the delete above, so these names are added fresh.
+                // Parameters were cleared before the load above, so these names are added fresh.
                 fbCommand.Parameters.Add("@cod", FbDbType.VarChar);
                 fbCommand.Parameters.Add("@denumire", FbDbType.VarChar);
                 fbCommand.Parameters.Add("@telefon", FbDbType.VarChar);
@@ -1324,6 +1307,7 @@ namespace BaseLine.Forms
                 {
                     fbCommand.Connection.OpenConnection();
                     fbCommand.Transaction = fbCommand.Connection.BeginTransaction();
+                    new FbCommand("delete from agenti", fbCommand.Connection, fbCommand.Transaction).ExecuteNonQuery();
 
                     foreach (DS_Saga.vanzatorRow drVanzator in dt_agenti)
                     {
@@ -1363,12 +1347,8 @@ namespace BaseLine.Forms
                 DataTable dt_conturi = new DataTable();
                 try
                 {
-                    fbCommand.Connection.OpenConnection();
-                    // Same order as agenti: a failed load leaves conturi empty and ends the run.
-                    fbCommand.CommandText = "delete from conturi";
+                    // Same order as agenti: a failed load keeps conturi and ends the run.
                     fbCommand.Parameters.Clear();
-                    fbCommand.ExecuteNonQuery();
-                    fbCommand.Connection.CloseConnection();
 
                     command.Connection.OpenConnection();
                     dt_conturi.Load(command.ExecuteReader());
@@ -1376,7 +1356,7 @@ namespace BaseLine.Forms
                 catch
                 {
                     e.Cancel = true;
-                    return;
+                    throw;
                 }
                 finally
                 {
@@ -1392,6 +1372,7 @@ namespace BaseLine.Forms
                 {
                     fbCommand.Connection.OpenConnection();
                     fbCommand.Transaction = fbCommand.Connection.BeginTransaction();
+                    new FbCommand("delete from conturi", fbCommand.Connection, fbCommand.Transaction).ExecuteNonQuery();
 
                     foreach (DataRow drConturi in dt_conturi.Rows)
                     {
@@ -1427,12 +1408,8 @@ namespace BaseLine.Forms
                 DataTable dt_categorii = new DataTable();
                 try
                 {
-                    fbCommand.Connection.OpenConnection();
-                    // Same order again: a failed load leaves bug_categorii empty and ends the run.
-                    fbCommand.CommandText = "delete from bug_categorii";
+                    // Same order again: a failed load keeps bug_categorii and ends the run.
                     fbCommand.Parameters.Clear();
-                    fbCommand.ExecuteNonQuery();
-                    fbCommand.Connection.CloseConnection();
 
                     command.Connection.OpenConnection();
                     dt_categorii.Load(command.ExecuteReader());
@@ -1440,7 +1417,7 @@ namespace BaseLine.Forms
                 catch
                 {
                     e.Cancel = true;
-                    return;
+                    throw;
                 }
                 finally
                 {
@@ -1457,6 +1434,7 @@ namespace BaseLine.Forms
                 {
                     fbCommand.Connection.OpenConnection();
                     fbCommand.Transaction = fbCommand.Connection.BeginTransaction();
+                    new FbCommand("delete from bug_categorii", fbCommand.Connection, fbCommand.Transaction).ExecuteNonQuery();
 
                     foreach (DataRow dr in dt_categorii.Rows)
                     {
