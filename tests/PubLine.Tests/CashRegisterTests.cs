@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -145,6 +146,29 @@ namespace PubLine.Tests
 
             Assert.True(register.TiparesteBon().Success);
             Assert.Equal("S^Cafea^750^2000^buc^2^1\nS^Pizza^3000^1000^buc^1^1\nST^\nDV^500\nP^3^2000\nP^0^2000\n", CommandFile("bon_*.txt"));
+        }
+
+        [Fact]
+        public void Chd3050SendsTheDiscountDefinitionsBeforeTheReceipt()
+        {
+            BaseCashRegister.CashRegisters.Single(r => r.ClassName == "CHDPrinter").CodModel = "3050";
+            var register = Register("CHDPrinter", "", false);
+            register.Articole.Add(new Articol { Denumire = "DISCOUNT", UnitateMasura = "buc", TVA = 19, Cantitate = 1, PretTVA = -5m, Total = -5m });
+            // The vendor program: the send takes a second; the receipt lists what it finds. Mono starts
+            // it in the folder named as on Windows ("...\"), made here by that name.
+            File.WriteAllText(register.Cale, "#!/bin/sh\ncd \"$(dirname \"$0\")\"\n[ $1 = Send ] && sleep 1 && touch trimis\n[ $1 = ExecuteFiscal ] && ls > l && mv l vazut\n");
+            Process.Start("mkdir", "'" + dir + "\\'").WaitForExit();
+            try
+            {
+                Assert.True(register.TiparesteBon().Success);
+                string vazut = Path.Combine(dir, "vazut");
+                for (int i = 0; i < 50 && !File.Exists(vazut); i++) Thread.Sleep(100);
+                Assert.Contains("trimis", File.ReadAllText(vazut));
+            }
+            finally
+            {
+                Process.Start("rmdir", "'" + dir + "\\'").WaitForExit();
+            }
         }
 
         [Fact]

@@ -222,9 +222,9 @@ namespace CashRegisters.Classes.Case
 
                         var process_disc = new ProcessStartInfo(Path.GetFullPath(Cale), "Send 9 discount.txt");
                         process_disc.WorkingDirectory = working_folder;
-                        // The discount send is not awaited, so it runs alongside the receipt
-                        // command below.
-                        Process.Start(process_disc);
+                        // The receipt command below starts only after the discount send ends, so
+                        // the device knows the discount.
+                        Process.Start(process_disc).WaitForExit();
                     }
                 }
 
