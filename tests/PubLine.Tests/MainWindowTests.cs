@@ -121,8 +121,11 @@ namespace PubLine.Tests
             Form_AlegeMasa harta = Child<Form_AlegeMasa>();
             Control salon = Reflect.Field<FlowLayoutPanel>(harta, "flowLayoutPanel_Locatii").Controls.Cast<Control>().Single(b => b.Text == "Salon");
             Reflect.Call(harta, "radioBtnLocatie_Click", salon, EventArgs.Empty);
+            Control masaVeche = Reflect.Field<Panel>(harta, "panel_Mese").Controls[0];
             db.Execute("insert into comenzi (id, nr_comanda, data_comanda, stare_comanda, cod_masa, cod_ospatar, total) values (101, 1, current_timestamp, 'D', 1, 0, 0)");
             Wait(() => Reflect.Field<Panel>(harta, "panel_Mese").Controls.OfType<PubLine.UserControls.VistaButtonMasa>().Single().Masa.IdComanda == 101);
+            // The table button that the reload replaced is disposed, not left behind with its handle.
+            Assert.True(masaVeche.IsDisposed);
 
             globalShare.StartAdmin();
             Click("toolStripMenuItem_LivrariLaDomiciliu");

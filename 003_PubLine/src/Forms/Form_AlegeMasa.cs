@@ -197,6 +197,11 @@ namespace PubLine.Forms
             dtMese.Load(cmd.ExecuteReader());
             cmd.Connection.CloseConnection();
 
+            // The old table buttons are disposed, which also takes them out of the panel and closes
+            // their reservations popups, so their handles do not pile up over the reloads. Only the
+            // buttons go: the fonts they share with the restaurant settings stay.
+            foreach (Control masaVeche in this.panel_Mese.Controls.OfType<Control>().ToList())
+                masaVeche.Dispose();
             this.panel_Mese.Controls.Clear();
             this.panel_Mese.SuspendLayout();
             PubLine.UserControls.VistaButtonMasa vbm;
