@@ -78,7 +78,16 @@ namespace PubLine.Forms
             // this.
             if (fbEvent != null)
             {
-                fbEvent.CancelEvents();
+                try
+                {
+                    fbEvent.CancelEvents();
+                }
+                catch
+                {
+                    // The cancel fails when an event notification arrives as the screen closes (the
+                    // listener queues its events again on the same connection); the screen closes
+                    // all the same, as the order monitor's does.
+                }
                 this.fbConnMonitorizare.CloseConnection();
             }
             if (this.popupRezervari != null)
